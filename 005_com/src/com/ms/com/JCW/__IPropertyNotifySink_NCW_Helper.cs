@@ -1,0 +1,85 @@
+using System.ComponentModel;
+
+namespace com.ms.com.JCW
+{
+    /// <summary>
+    /// Entry points used when COM calls into a Java object implementing IPropertyNotifySink; each
+    /// converts Java-side exceptions back into COM errors.
+    /// </summary>
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    [System.Runtime.InteropServices.ComVisibleAttribute((false))]
+    [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+    [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+    public class __IPropertyNotifySink_NCW_Helper
+    {
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static void OnChanged(com.ms.com.IPropertyNotifySink _java_obj, int dispID)
+        {
+            System.Exception throwable = null;
+            try
+            {
+                try
+                {
+                    _java_obj.OnChanged((int) dispID);
+                }
+                catch (com.ms.com.ComSuccessException e){
+                    int hr = e.getHResult();
+                    if (hr != 0)
+                    {
+                        throwable = e;
+                    }
+                }
+                return;
+            }
+            catch (System.Exception e){
+                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+            }
+            finally
+            {
+                if (throwable != null)
+                {
+                    throw com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
+                }
+            }
+        }
+
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static void OnRequestEdit(com.ms.com.IPropertyNotifySink _java_obj, int dispID)
+        {
+            System.Exception throwable = null;
+            try
+            {
+                try
+                {
+                    _java_obj.OnRequestEdit((int) dispID);
+                }
+                catch (com.ms.com.ComSuccessException e){
+                    int hr = e.getHResult();
+                    if (hr != 0)
+                    {
+                        throwable = e;
+                    }
+                }
+                return;
+            }
+            catch (System.Exception e){
+                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+            }
+            finally
+            {
+                if (throwable != null)
+                {
+                    throw com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
+                }
+            }
+        }
+
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        public __IPropertyNotifySink_NCW_Helper()
+        {
+        }
+    }
+}

@@ -1,0 +1,511 @@
+using System;
+using System.Web;
+using System.ComponentModel;
+using System.Collections;
+using System.Data.SqlClient;
+
+namespace com.ms.com.JCW
+{
+    [global::com.ms.vjsharp.cor.JavaInterfaces(@"2;com/ms/com/IEnumVariant;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.Security.Permissions.PermissionSetAttribute(global::System.Security.Permissions.SecurityAction.InheritanceDemand, Name = @"FullTrust")]
+    [global::System.Security.Permissions.PermissionSetAttribute(global::System.Security.Permissions.SecurityAction.LinkDemand, Name = @"FullTrust")]
+    public class __IEnumVariant_Helper : global::com.ms.com.IEnumVariant, global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+    {
+        private global::com.ms.com.ILWrappers.IEnumVariant __obj;
+
+        private com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32770)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private __IEnumVariant_Helper(global::com.ms.com.ILWrappers.IEnumVariant obj, global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
+        {
+            this.__obj = obj;
+            this.__jccw_obj = jccw;
+        }
+        
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32770)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        private __IEnumVariant_Helper(global::com.ms.com.ILWrappers.IEnumVariant obj)
+        {
+            this.__obj = obj;
+            this.__jccw_obj = null;
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::com.ms.com.IEnumVariant AttemptQI(object obj)
+        {
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            {
+                jccw = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+            }
+            else
+            {
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                {
+                    jccw = (global::com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
+                }
+                else
+                {
+
+                    return (global::com.ms.com.IEnumVariant)obj;
+                }
+            }
+            
+            object comObject = jccw.getCOMObject();
+            global::com.ms.com.ILWrappers.IEnumVariant impl_obj = (global::com.ms.com.ILWrappers.IEnumVariant)comObject;
+            __IEnumVariant_Helper helper = (__IEnumVariant_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IEnumVariant_Helper");
+            if (helper == null)
+            {
+                helper = new __IEnumVariant_Helper(impl_obj, jccw);
+                jccw.setInterfaceWrapper("com.ms.com.JCW.__IEnumVariant_Helper", helper);
+            }
+            
+            return helper;
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32769)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual global::com.ms.com.IEnumVariant Clone()
+        {
+            try
+            {
+                global::System.Collections.IEnumerator retVal = (global::System.Collections.IEnumerator)this.__obj.Clone();
+                com.ms.com.IEnumVariant auxRetVal = getJavaCOMInterfaceWrapper(retVal);
+                return auxRetVal;
+            }
+            catch (global::System.Exception throwable_32788)
+            {
+                global::System.Exception throwable_32786 = throwable_32788;
+
+                global::System.Exception throwable_32783 = throwable_32786;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_32783);
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static bool IsInstanceOf(object obj)
+        {
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            {
+                jccw = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+            }
+            else
+            {
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                {
+                    jccw = (global::com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
+                }
+                else
+                {
+
+                    return obj is global::com.ms.com.IEnumVariant;
+                }
+            }
+            
+            object comObject = jccw.getCOMObject();
+            return comObject is global::com.ms.com.ILWrappers.IEnumVariant;
+        }
+        
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32769)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void Next(int celt, global::com.ms.com.Variant[] rgvar, int[] pceltFetched)
+        {
+            try
+            {
+                uint tempCelt_23041 = (uint)celt;
+                object tempRgvar_23040 = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject((rgvar != null) ? rgvar[0] : null);
+                uint tempPceltFetched_23039 = (uint)((pceltFetched != null) ? pceltFetched[0] : 0);
+                this.__obj.Next(tempCelt_23041, ref tempRgvar_23040, out tempPceltFetched_23039);
+                if (pceltFetched != null)
+                {
+                    pceltFetched[0] = (int)tempPceltFetched_23039;
+                }
+            }
+            catch (global::System.Exception throwable_23043)
+            {
+                global::System.Exception throwable_23084 = throwable_23043;
+
+                global::System.Exception throwable_23081 = throwable_23084;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_23081);
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32769)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void Reset()
+        {
+            try
+            {
+                this.__obj.Reset();
+            }
+            catch (global::System.Exception throwable_35535)
+            {
+                global::System.Exception throwable_35577 = throwable_35535;
+
+                global::System.Exception throwable_35574 = throwable_35577;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_35574);
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32769)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual void Skip(int celt)
+        {
+            try
+            {
+                uint tempCelt_30341 = (uint)celt;
+                this.__obj.Skip(tempCelt_30341);
+            }
+            catch (global::System.Exception throwable_30343)
+            {
+                global::System.Exception throwable_30383 = throwable_30343;
+
+                global::System.Exception throwable_30380 = throwable_30383;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_30380);
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::com.ms.com.ILWrappers.IEnumVariant getCOMInterface(object obj)
+        {
+            if (obj != null)
+            {
+                object impl_obj = null;
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+                {
+                    impl_obj = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW().getCOMObject();
+                }
+                else
+                {
+                    if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                    {
+                        impl_obj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper)obj).getCOMObject();
+                    }
+                    else
+                    {
+                        if (obj is global::com.ms.vjsharp.com.ICOMAccessable)
+                        {
+                            impl_obj = ((global::com.ms.vjsharp.com.ICOMAccessable)obj).getNETCallableWrapper();
+                        }
+                        else
+                        {
+                            throw new global::com.ms.com.ComError("Invalid COM Object");
+                        }
+                    }
+                }
+                
+                return (global::com.ms.com.ILWrappers.IEnumVariant)impl_obj;
+            }
+            else
+            {
+
+                return null;
+            }
+        }
+        
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::com.ms.com.ILWrappers.IEnumVariant[] getCOMInterfaceArray(object[] objArray)
+        {
+            if (objArray != null)
+            {
+                int len1 = objArray.Length;
+                global::com.ms.com.ILWrappers.IEnumVariant[] sysObjArray = new global::com.ms.com.ILWrappers.IEnumVariant[len1];
+                    
+                for(int iter = 0; iter < sysObjArray.Length; iter++)
+                {
+                    sysObjArray[iter] = getCOMInterface(objArray[iter]);
+                }
+
+                return sysObjArray;
+            }
+            else
+            {
+
+                return null;
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32769)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public virtual global::com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
+        {
+            if(__jccw_obj == null)
+                __jccw_obj = new com.ms.com.CUnknown(this.__obj);
+            return __jccw_obj;
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static IEnumVariant getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IEnumVariant obj)
+        {
+            if (obj != null)
+            {
+                if (obj is global::com.ms.vjsharp.com.INETCallableWrapper)
+                {
+                    object unwrappingObject = ((global::com.ms.vjsharp.com.INETCallableWrapper)obj).getWrappedObject();
+                    if (unwrappingObject is IEnumVariant)
+                    {
+
+                        return (IEnumVariant)unwrappingObject;
+                    }
+                    else
+                    {
+
+                        return new __IEnumVariant_Helper(obj);
+                    }
+                }
+                else
+                {
+
+                    return new __IEnumVariant_Helper(obj);
+                }
+            }
+            else
+            {
+
+                return null;
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static IEnumVariant getJavaCOMInterfaceWrapper(object obj)
+        {
+            return getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IEnumVariant)obj);
+        }
+        
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IEnumVariant[] sysObjArray, IEnumVariant[] javaArray)
+        {
+            if(sysObjArray == null || javaArray == null)
+                return;
+            int trueLength = javaArray.Length < sysObjArray.Length ? javaArray.Length : sysObjArray.Length;
+            
+            for(int iter = 0 ; iter < trueLength ; iter++)
+                javaArray[iter] = getJavaCOMInterfaceWrapper(sysObjArray[iter]);
+        }
+    }
+
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    [global::System.Security.Permissions.PermissionSetAttribute(global::System.Security.Permissions.SecurityAction.InheritanceDemand, Name = @"FullTrust")]
+    [global::System.Security.Permissions.PermissionSetAttribute(global::System.Security.Permissions.SecurityAction.LinkDemand, Name = @"FullTrust")]
+    public class __IEnumVariant_NCW_Helper
+    {
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32769)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public __IEnumVariant_NCW_Helper()
+        {
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static global::System.Collections.IEnumerator Clone(IEnumVariant _java_obj)
+        {
+            global::System.Exception localException_2069_27 = null;
+            try
+            {
+                global::com.ms.com.IEnumVariant retVal_25836 = null;
+                {
+                    com.ms.com.IEnumVariant bridgeTempVar_7838;
+                    try
+                    {
+                        bridgeTempVar_7838 = (com.ms.com.IEnumVariant)_java_obj.Clone();
+                        retVal_25836 = bridgeTempVar_7838;
+                    }
+                    catch (com.ms.com.ComSuccessException throwable2)
+                    {
+                        com.ms.com.ComSuccessException hr = throwable2;
+                        com.ms.com.ComSuccessException bridgeTempVar_7839 = hr;
+                        if (bridgeTempVar_7839.getHResult() != 0)
+                        {
+                            localException_2069_27 = bridgeTempVar_7839;
+                        }
+                    }
+                }
+                
+                global::System.Collections.IEnumerator auxRetVal_25836 = (global::System.Collections.IEnumerator)(object)__IEnumVariant_Helper.getCOMInterface(retVal_25836);
+                
+                return auxRetVal_25836;
+            }
+            catch (global::System.Exception throwable_42313)
+            {
+                global::System.Exception throwable_25824 = throwable_42313;
+
+                global::System.Exception throwable_25368 = throwable_42313;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_25368);
+            }
+            finally
+            {
+                if(localException_2069_27 != null)
+                {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_2069_27);
+                }
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void Next(IEnumVariant _java_obj, uint celt, ref object rgvar, ref uint pceltFetched)
+        {
+            global::System.Exception localException_9879_53 = null;
+            try
+            {
+                int tempCelt_9880_186 = (int)celt;
+                
+                
+                global::com.ms.com.Variant[] tempRgvar_9889_180 = new global::com.ms.com.Variant[1];
+                {
+                    com.ms.com.Variant bridgeTempVar_7851;
+                    bridgeTempVar_7851 = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(rgvar);
+                    tempRgvar_9889_180[0] = bridgeTempVar_7851;
+                }
+                
+                
+                int[] tempPceltFetched_9916_182 = new int[1];
+                
+                {
+                    try
+                    {
+                        _java_obj.Next(tempCelt_9880_186, tempRgvar_9889_180, tempPceltFetched_9916_182);
+                    }
+                    catch (com.ms.com.ComSuccessException throwable2)
+                    {
+                        com.ms.com.ComSuccessException hr = throwable2;
+                        com.ms.com.ComSuccessException bridgeTempVar_7849 = hr;
+                        if (bridgeTempVar_7849.getHResult() != 0)
+                        {
+                            localException_9879_53 = bridgeTempVar_7849;
+                        }
+                    }
+                }
+                
+                {
+                    try
+                    {
+                        pceltFetched = (uint)tempPceltFetched_9916_182[0];
+                    }
+                    catch (global::System.NullReferenceException throwable)
+                    {
+                        global::System.NullReferenceException e = throwable;
+                    }
+                }
+                return;
+            }
+            catch (global::System.Exception throwable_9879_57)
+            {
+                global::System.Exception throwable_9943_58 = throwable_9879_57;
+
+                global::System.Exception throwable_9879_59 = throwable_9879_57;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_9879_59);
+            }
+            finally
+            {
+                if(localException_9879_53 != null)
+                {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_9879_53);
+                }
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void Reset(IEnumVariant _java_obj)
+        {
+            global::System.Exception localException_19759_21 = null;
+            try
+            {
+                {
+                    try
+                    {
+                        _java_obj.Reset();
+                    }
+                    catch (com.ms.com.ComSuccessException throwable2)
+                    {
+                        com.ms.com.ComSuccessException hr = throwable2;
+                        com.ms.com.ComSuccessException bridgeTempVar_7855 = hr;
+                        if (bridgeTempVar_7855.getHResult() != 0)
+                        {
+                            localException_19759_21 = bridgeTempVar_7855;
+                        }
+                    }
+                }
+                return;
+            }
+            catch (global::System.Exception throwable_19759_22)
+            {
+                global::System.Exception throwable_19767_23 = throwable_19759_22;
+
+                global::System.Exception throwable_19759_24 = throwable_19759_22;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_19759_24);
+            }
+            finally
+            {
+                if(localException_19759_21 != null)
+                {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_19759_21);
+                }
+            }
+        }
+
+        [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32777)]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public static void Skip(IEnumVariant _java_obj, uint celt)
+        {
+            global::System.Exception localException_10294_27 = null;
+            try
+            {
+                int tempCelt_10291_184 = (int)celt;
+                {
+                    try
+                    {
+                        _java_obj.Skip(tempCelt_10291_184);
+                    }
+                    catch (com.ms.com.ComSuccessException throwable2)
+                    {
+                        com.ms.com.ComSuccessException hr = throwable2;
+                        com.ms.com.ComSuccessException bridgeTempVar_7835 = hr;
+                        if (bridgeTempVar_7835.getHResult() != 0)
+                        {
+                            localException_10294_27 = bridgeTempVar_7835;
+                        }
+                    }
+                }
+                return;
+            }
+            catch (global::System.Exception throwable_10294_28)
+            {
+                global::System.Exception throwable_10296_29 = throwable_10294_28;
+
+                global::System.Exception throwable_10294_30 = throwable_10294_28;
+
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_10294_30);
+            }
+            finally
+            {
+                if(localException_10294_27 != null)
+                {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_10294_27);
+                }
+            }
+        }
+
+    }
+}

@@ -1,0 +1,770 @@
+using System;
+using System.ComponentModel;
+using java.awt.@event;
+using java.awt;
+using System.Runtime.InteropServices;
+using com.ms.win32;
+
+namespace com.ms.win32
+{
+	/// <summary>
+	/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
+	/// </summary>
+	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBBUTTONINFO_T+TBBUTTONINFO_THelper")]
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	public class TBBUTTONINFO_T : com.ms.vjsharp.@struct.IJavaStruct
+	{
+		
+		/// <summary>
+		/// The constructor presets cbSize to 32. With a 4-byte text pointer, the helper layout adds
+		/// up to that: four ints (16), two sbytes and a short (4), lParam (4), pszText (4) and
+		/// cchText (4).
+		/// </summary>
+		public int cbSize;
+		
+		public int dwMask;
+		
+		public int idCommand;
+		
+		public int iImage;
+		
+		public sbyte fsState;
+		
+		public sbyte fsStyle;
+		
+		public short cx;
+		
+		public int lParam;
+		
+		public String pszText;
+		
+		public int cchText;
+		
+		/// <summary>
+		/// This is the marshalable mirror of the public fields. getAddr writes it to native memory,
+		/// and toJavaStruct fills it from native memory.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private TBBUTTONINFO_T.TBBUTTONINFO_THelper _helper_struct;
+		
+		/// <summary>
+		/// Nonzero while a copy between the public fields and the helper is in progress.
+		/// copyToJavaStruct and getUrtStruct check it so that a call made during a copy does
+		/// nothing.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private int _status_field;
+		
+		/// <summary>
+		/// Zero until the first getAddr call. After that it holds the pinned address, and it is
+		/// never reset here.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private IntPtr _addr_of_struct_fld;
+		
+		/// <summary>
+		/// Keeps the helper pinned so the address cached by getAddr stays valid. This class never
+		/// frees it.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private GCHandle _gc_handle_fld;
+		
+		public TBBUTTONINFO_T()
+		{
+			// Only the parameterless constructor sets this size. An object built from a helper
+			// gets its cbSize when copyToJavaStruct copies it from that helper.
+			this.cbSize = 32;
+            this._helper_struct = new TBBUTTONINFO_T.TBBUTTONINFO_THelper();
+			this._status_field = 0;
+            // The helper was just created, so this only stores the same reference again through
+            // the virtual setter.
+            this.initStructHelper(_helper_struct);
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		public TBBUTTONINFO_T(TBBUTTONINFO_T.TBBUTTONINFO_THelper _obj)
+		{
+            this._helper_struct = _obj;
+		}
+		
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		public virtual System.Object MemberwiseClone()
+		{
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return (System.Object) (base.MemberwiseClone());
+		}
+		
+		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		public override String ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual void  copyToJavaStruct(System.Object _new_data)
+		{
+			if (_new_data is TBBUTTONINFO_T.TBBUTTONINFO_THelper)
+			{
+				// A copy is already in progress, so this nested call is dropped and its data is
+				// not copied.
+				if (this._status_field != 0)
+					return ;
+				this._status_field = 1;
+				// When toJavaStruct passes this object's own helper, these assignments leave the
+				// helper unchanged. Only the public fields are refreshed.
+				TBBUTTONINFO_T.TBBUTTONINFO_THelper tmp_struct = (TBBUTTONINFO_T.TBBUTTONINFO_THelper) _new_data;
+				this._helper_struct.cbSize = tmp_struct.cbSize;
+				this._helper_struct.cchText = tmp_struct.cchText;
+				this._helper_struct.cx = tmp_struct.cx;
+				this._helper_struct.dwMask = tmp_struct.dwMask;
+				this._helper_struct.fsState = tmp_struct.fsState;
+				this._helper_struct.fsStyle = tmp_struct.fsStyle;
+				this._helper_struct.iImage = tmp_struct.iImage;
+				this._helper_struct.idCommand = tmp_struct.idCommand;
+				this._helper_struct.lParam = tmp_struct.lParam;
+				this._helper_struct.pszText = tmp_struct.pszText;
+				// The public fields are read back from the helper rather than from tmp_struct, so
+				// both sides end up holding identical values.
+				this.cbSize = this._helper_struct.cbSize;
+				this.cchText = this._helper_struct.cchText;
+				this.cx = this._helper_struct.cx;
+				this.dwMask = this._helper_struct.dwMask;
+				this.fsState = this._helper_struct.fsState;
+				this.fsStyle = this._helper_struct.fsStyle;
+				this.iImage = this._helper_struct.iImage;
+				this.idCommand = this._helper_struct.idCommand;
+				this.lParam = this._helper_struct.lParam;
+				// The native string form is turned into a Java string through the runtime helper,
+				// not assigned directly.
+				this.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pszText);
+				this._status_field = 0;
+			}
+			else
+			{
+				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.TBBUTTONINFO_T+TBBUTTONINFO_THelper");
+			}
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual System.IntPtr getAddr()
+		{
+			// The helper is pinned on the first call only. Later calls reuse the same address and
+			// overwrite its contents.
+			if (this._addr_of_struct_fld.Equals((IntPtr) System.IntPtr.Zero))
+			{
+				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
+				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+			}
+			// Passing false means whatever was written at this address before is not released
+			// before it is overwritten.
+			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+			return (System.IntPtr) this._addr_of_struct_fld;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual System.Object getUrtStruct()
+		{
+			if (this._status_field != 0)
+				return (System.Object) (TBBUTTONINFO_T.TBBUTTONINFO_THelper) this._helper_struct;
+			this._status_field = 1;
+			this._helper_struct.cbSize = this.cbSize;
+			this._helper_struct.cchText = this.cchText;
+			this._helper_struct.cx = this.cx;
+			this._helper_struct.dwMask = this.dwMask;
+			this._helper_struct.fsState = this.fsState;
+			this._helper_struct.fsStyle = this.fsStyle;
+			this._helper_struct.iImage = this.iImage;
+			this._helper_struct.idCommand = this.idCommand;
+			this._helper_struct.lParam = this.lParam;
+			// The Java string is converted to a system string for the LPTStr field.
+			this._helper_struct.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
+			object tmp_struct;
+			tmp_struct = this._helper_struct;
+			// The guard is cleared before returning. An exception thrown above would leave it set,
+			// and later copies would then be skipped.
+			this._status_field = 0;
+			return tmp_struct;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		public virtual void  initStructHelper(System.Object _struct_helper)
+		{
+			this._helper_struct = (TBBUTTONINFO_T.TBBUTTONINFO_THelper) _struct_helper;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		public static System.Object toJavaStruct(System.Object _obj)
+		{
+			if (_obj == null)
+				return (System.Object) null;
+			System.Object tmp_struct_helper;
+			// This first assignment is replaced for pointers by the ptrToStruct result just below,
+			// so only the non-pointer branch is kept.
+			if (_obj is System.IntPtr)
+				tmp_struct_helper = (System.Object) ((System.IntPtr) _obj);
+			else
+				tmp_struct_helper = (System.Object) _obj;
+			if (_obj is System.IntPtr)
+				tmp_struct_helper = (System.Object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTONINFO_T)), (System.IntPtr) ((System.IntPtr) _obj));
+			// If the argument is neither a pointer nor this helper type, this cast throws
+			// InvalidCastException.
+			TBBUTTONINFO_T new_struct = new TBBUTTONINFO_T((TBBUTTONINFO_T.TBBUTTONINFO_THelper) tmp_struct_helper);
+			// Passing the object's own helper fills the public fields from what was read or given.
+			new_struct.copyToJavaStruct(new_struct._helper_struct);
+			return (System.Object) new_struct;
+		}
+		
+		/// <summary>
+		/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
+		/// </summary>
+		[StructLayout(LayoutKind.Sequential, Pack=8, CharSet=CharSet.Auto)]
+		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+		public class TBBUTTONINFO_THelper
+		{
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int cbSize;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int dwMask;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int idCommand;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int iImage;
+			
+			[MarshalAs(UnmanagedType.I1)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public sbyte fsState;
+			
+			[MarshalAs(UnmanagedType.I1)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public sbyte fsStyle;
+			
+			[MarshalAs(UnmanagedType.I2)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public short cx;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int lParam;
+			
+			/// <summary>
+			/// Marshaled as a pointer to a string of the platform's character type. cchText is a
+			/// separate field and is not derived from this string.
+			/// </summary>
+			[MarshalAs(UnmanagedType.LPTStr)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public String pszText;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int cchText;
+			
+			public TBBUTTONINFO_THelper() : 
+					base()
+			{
+			}
+			
+			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			public virtual System.Object MemberwiseClone()
+			{
+				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				return (System.Object) (base.MemberwiseClone());
+			}
+			
+			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			public override String ToString()
+			{
+				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			}
+		}
+	}
+}
+
+namespace com.ms.win32
+{
+	
+	
+	/// <summary>
+	/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
+	/// </summary>
+	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBREPLACEBITMAP+TBREPLACEBITMAPHelper")]
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	public class TBREPLACEBITMAP : com.ms.vjsharp.@struct.IJavaStruct
+	{
+		
+		/// <summary>
+		/// The handle values are held as 32-bit ints in both the public fields and the helper.
+		/// </summary>
+		public int hInstOld;
+		
+		public int nIDOld;
+		
+		public int hInstNew;
+		
+		public int nIDNew;
+		
+		public int nButtons;
+		
+		/// <summary>
+		/// This is the marshalable mirror of the public fields, used by getAddr and toJavaStruct.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private TBREPLACEBITMAP.TBREPLACEBITMAPHelper _helper_struct;
+		
+		/// <summary>
+		/// Nonzero during a copy between the public fields and the helper. Nested calls return
+		/// early instead of copying.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private int _status_field;
+		
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private IntPtr _addr_of_struct_fld;
+		
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private GCHandle _gc_handle_fld;
+		
+		public TBREPLACEBITMAP()
+		{
+            this._helper_struct = new TBREPLACEBITMAP.TBREPLACEBITMAPHelper();
+			this._status_field = 0;
+            this.initStructHelper(_helper_struct);
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		public TBREPLACEBITMAP(TBREPLACEBITMAP.TBREPLACEBITMAPHelper _obj)
+		{
+			// The public fields stay zero until copyToJavaStruct copies them from this helper.
+			this._helper_struct = _obj;
+		}
+		
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		public virtual System.Object MemberwiseClone()
+		{
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return (System.Object) (base.MemberwiseClone());
+		}
+		
+		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		public override String ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual void  copyToJavaStruct(System.Object _new_data)
+		{
+			if (_new_data is TBREPLACEBITMAP.TBREPLACEBITMAPHelper)
+			{
+				// A copy is already in progress, so this call is dropped.
+				if (this._status_field != 0)
+					return ;
+				this._status_field = 1;
+				TBREPLACEBITMAP.TBREPLACEBITMAPHelper tmp_struct = (TBREPLACEBITMAP.TBREPLACEBITMAPHelper) _new_data;
+				this._helper_struct.hInstNew = tmp_struct.hInstNew;
+				this._helper_struct.hInstOld = tmp_struct.hInstOld;
+				this._helper_struct.nButtons = tmp_struct.nButtons;
+				this._helper_struct.nIDNew = tmp_struct.nIDNew;
+				this._helper_struct.nIDOld = tmp_struct.nIDOld;
+				this.hInstNew = this._helper_struct.hInstNew;
+				this.hInstOld = this._helper_struct.hInstOld;
+				this.nButtons = this._helper_struct.nButtons;
+				this.nIDNew = this._helper_struct.nIDNew;
+				this.nIDOld = this._helper_struct.nIDOld;
+				this._status_field = 0;
+			}
+			else
+			{
+				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.TBREPLACEBITMAP+TBREPLACEBITMAPHelper");
+			}
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual System.IntPtr getAddr()
+		{
+			// The helper is pinned on the first call. Later calls write into the same address.
+			if (this._addr_of_struct_fld.Equals((IntPtr) System.IntPtr.Zero))
+			{
+				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
+				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+			}
+			// Writes the helper, not the public fields. getUrtStruct syncs the two.
+			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+			return (System.IntPtr) this._addr_of_struct_fld;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual System.Object getUrtStruct()
+		{
+			if (this._status_field != 0)
+				return (System.Object) (TBREPLACEBITMAP.TBREPLACEBITMAPHelper) this._helper_struct;
+			this._status_field = 1;
+			this._helper_struct.hInstNew = this.hInstNew;
+			this._helper_struct.hInstOld = this.hInstOld;
+			this._helper_struct.nButtons = this.nButtons;
+			this._helper_struct.nIDNew = this.nIDNew;
+			this._helper_struct.nIDOld = this.nIDOld;
+			object tmp_struct;
+			tmp_struct = this._helper_struct;
+			// The guard is cleared only on a normal return.
+			this._status_field = 0;
+			return tmp_struct;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		public virtual void  initStructHelper(System.Object _struct_helper)
+		{
+			this._helper_struct = (TBREPLACEBITMAP.TBREPLACEBITMAPHelper) _struct_helper;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		public static System.Object toJavaStruct(System.Object _obj)
+		{
+			// A null argument returns null. A pointer is read into a new helper, and any other
+			// value must already be the helper type or the cast below throws.
+			if (_obj == null)
+				return (System.Object) null;
+			System.Object tmp_struct_helper;
+			if (_obj is System.IntPtr)
+				tmp_struct_helper = (System.Object) ((System.IntPtr) _obj);
+			else
+				tmp_struct_helper = (System.Object) _obj;
+			if (_obj is System.IntPtr)
+				tmp_struct_helper = (System.Object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBREPLACEBITMAP)), (System.IntPtr) ((System.IntPtr) _obj));
+			TBREPLACEBITMAP new_struct = new TBREPLACEBITMAP((TBREPLACEBITMAP.TBREPLACEBITMAPHelper) tmp_struct_helper);
+			// This refreshes the public fields from the helper, which copying the helper onto
+			// itself leaves unchanged.
+			new_struct.copyToJavaStruct(new_struct._helper_struct);
+			return (System.Object) new_struct;
+		}
+		
+		/// <summary>
+		/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
+		/// </summary>
+		[StructLayout(LayoutKind.Sequential, Pack=1)]
+		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+		public class TBREPLACEBITMAPHelper
+		{
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int hInstOld;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int nIDOld;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int hInstNew;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int nIDNew;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int nButtons;
+			
+			public TBREPLACEBITMAPHelper() : 
+					base()
+			{
+			}
+			
+			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			public virtual System.Object MemberwiseClone()
+			{
+				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				return (System.Object) (base.MemberwiseClone());
+			}
+			
+			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			public override String ToString()
+			{
+				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			}
+		}
+	}
+}
+
+namespace com.ms.win32
+{
+	
+	
+	/// <summary>
+	/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
+	/// </summary>
+	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBSAVEPARAMS+TBSAVEPARAMSHelper")]
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	public class TBSAVEPARAMS : com.ms.vjsharp.@struct.IJavaStruct
+	{
+		
+		/// <summary>
+		/// Like the two fields after it, this is held as a 32-bit int and copied as a raw value,
+		/// with no string conversion.
+		/// </summary>
+		public int hkr;
+		
+		/// <summary>
+		/// This is a raw int value, unlike pszText in the first type, so no string marshaling is
+		/// applied here.
+		/// </summary>
+		public int pszSubKey;
+		
+		public int pszValueName;
+		
+		/// <summary>
+		/// This is the marshalable mirror of the public fields, used by getAddr and toJavaStruct.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private TBSAVEPARAMS.TBSAVEPARAMSHelper _helper_struct;
+		
+		/// <summary>
+		/// Nonzero during a copy between the public fields and the helper. Nested calls return
+		/// early.
+		/// </summary>
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private int _status_field;
+		
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private IntPtr _addr_of_struct_fld;
+		
+		[System.NonSerialized]
+		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		private GCHandle _gc_handle_fld;
+		
+		public TBSAVEPARAMS()
+		{
+            this._helper_struct = new TBSAVEPARAMS.TBSAVEPARAMSHelper();
+			this._status_field = 0;
+            this.initStructHelper(_helper_struct);
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		public TBSAVEPARAMS(TBSAVEPARAMS.TBSAVEPARAMSHelper _obj)
+		{
+            // The public fields stay zero until copyToJavaStruct copies them from this helper.
+            this._helper_struct = _obj;
+		}
+		
+		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		public virtual System.Object MemberwiseClone()
+		{
+			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			return (System.Object) (base.MemberwiseClone());
+		}
+		
+		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		public override String ToString()
+		{
+			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual void  copyToJavaStruct(System.Object _new_data)
+		{
+			if (_new_data is TBSAVEPARAMS.TBSAVEPARAMSHelper)
+			{
+				// A copy is already in progress, so this call is dropped.
+				if (this._status_field != 0)
+					return ;
+				this._status_field = 1;
+				TBSAVEPARAMS.TBSAVEPARAMSHelper tmp_struct = (TBSAVEPARAMS.TBSAVEPARAMSHelper) _new_data;
+				this._helper_struct.hkr = tmp_struct.hkr;
+				this._helper_struct.pszSubKey = tmp_struct.pszSubKey;
+				this._helper_struct.pszValueName = tmp_struct.pszValueName;
+				this.hkr = this._helper_struct.hkr;
+				this.pszSubKey = this._helper_struct.pszSubKey;
+				this.pszValueName = this._helper_struct.pszValueName;
+				this._status_field = 0;
+			}
+			else
+			{
+				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.TBSAVEPARAMS+TBSAVEPARAMSHelper");
+			}
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual System.IntPtr getAddr()
+		{
+			// The helper is pinned on the first call. Later calls write into the same address.
+			if (this._addr_of_struct_fld.Equals((IntPtr) System.IntPtr.Zero))
+			{
+				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
+				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+			}
+			// Writes the helper's values. Call getUrtStruct first so that changes to the public
+			// fields are included.
+			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+			return (System.IntPtr) this._addr_of_struct_fld;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		public virtual System.Object getUrtStruct()
+		{
+			if (this._status_field != 0)
+				return (System.Object) (TBSAVEPARAMS.TBSAVEPARAMSHelper) this._helper_struct;
+			this._status_field = 1;
+			this._helper_struct.hkr = this.hkr;
+			this._helper_struct.pszSubKey = this.pszSubKey;
+			this._helper_struct.pszValueName = this.pszValueName;
+			object tmp_struct;
+			tmp_struct = this._helper_struct;
+			// The guard is cleared only on a normal return.
+			this._status_field = 0;
+			return tmp_struct;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		public virtual void  initStructHelper(System.Object _struct_helper)
+		{
+			this._helper_struct = (TBSAVEPARAMS.TBSAVEPARAMSHelper) _struct_helper;
+		}
+		
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		public static System.Object toJavaStruct(System.Object _obj)
+		{
+			// A null argument returns null. A pointer is read into a new helper, and any other
+			// value must be the helper type.
+			if (_obj == null)
+				return (System.Object) null;
+			System.Object tmp_struct_helper;
+			if (_obj is System.IntPtr)
+				tmp_struct_helper = (System.Object) ((System.IntPtr) _obj);
+			else
+				tmp_struct_helper = (System.Object) _obj;
+			if (_obj is System.IntPtr)
+				tmp_struct_helper = (System.Object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBSAVEPARAMS)), (System.IntPtr) ((System.IntPtr) _obj));
+			TBSAVEPARAMS new_struct = new TBSAVEPARAMS((TBSAVEPARAMS.TBSAVEPARAMSHelper) tmp_struct_helper);
+			// This fills the public fields from the helper that was read or given.
+			new_struct.copyToJavaStruct(new_struct._helper_struct);
+			return (System.Object) new_struct;
+		}
+		
+		/// <summary>
+		/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
+		/// </summary>
+		[StructLayout(LayoutKind.Sequential, Pack=1, CharSet=CharSet.Auto)]
+		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
+		public class TBSAVEPARAMSHelper
+		{
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			public int hkr;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int pszSubKey;
+			
+			[MarshalAs(UnmanagedType.I4)]
+			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			public int pszValueName;
+			
+			public TBSAVEPARAMSHelper() : 
+					base()
+			{
+			}
+			
+			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			public virtual System.Object MemberwiseClone()
+			{
+				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				return (System.Object) (base.MemberwiseClone());
+			}
+			
+			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			public override String ToString()
+			{
+				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			}
+		}
+	}
+}

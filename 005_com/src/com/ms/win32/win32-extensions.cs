@@ -1,0 +1,606 @@
+using System;
+using java.lang;
+using com.ms.vjsharp.@struct;
+
+namespace com.ms.win32
+{
+    /// <summary>
+    /// Managed view of a list view cache range hint. The public fields are for program code, and
+    /// the nested helper is the copy that gets marshalled to native memory.
+    /// </summary>
+    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMLVCACHEHINT+NMLVCACHEHINTHelper")]
+    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+    public class NMLVCACHEHINT
+        : com.ms.vjsharp.@struct.IJavaStruct
+    {
+        public NMHDR hdr;
+        public int iFrom;
+        public int iTo;
+        [NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32898)]
+
+        private NMLVCACHEHINTHelper _helper_struct;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private int _status_field;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+
+        private System.IntPtr _addr_of_struct_fld;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+
+        /// <summary>
+        /// The default constructor creates an empty helper with the guard cleared. Public fields,
+        /// including hdr, start as null or zero.
+        /// </summary>
+        public NMLVCACHEHINT()
+        {
+            this._helper_struct = new NMLVCACHEHINTHelper();
+            this._status_field = 0;
+            this.initStructHelper(this._helper_struct);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32772)]
+
+        public NMLVCACHEHINT(NMLVCACHEHINTHelper _obj)
+        {
+            this._helper_struct = _obj;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+
+        public virtual object MemberwiseClone()
+        {
+            // The Java-side clone check runs before the shallow copy, as
+            // CloneNotSupportedException is declared. The copy shares hdr, the helper, and any
+            // pinned address with the source.
+            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            return base.MemberwiseClone();
+        }
+        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+
+        public override string ToString()
+        {
+            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual void copyToJavaStruct(object _new_data)
+        {
+            // Only the matching helper type is accepted; any other object, including null, raises
+            // IllegalArgumentException before any state changes.
+            if (!(_new_data is NMLVCACHEHINTHelper))
+            {
+                throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.NMLVCACHEHINT+NMLVCACHEHINTHelper");
+            }
+            // _status_field is a reentrancy guard. It is 1 only while a copy is in progress, so a
+            // nested call that reaches this object again returns at once instead of recursing
+            // without end.
+            if (this._status_field != 0)
+            {
+                return;
+            }
+            this._status_field = 1;
+            NMLVCACHEHINTHelper source = (NMLVCACHEHINTHelper)_new_data;
+            // Stage the incoming values in this object's own helper first. The public fields below
+            // are then filled from that helper, so after the call the helper and the fields agree.
+            this._helper_struct.hdr = source.hdr;
+            this._helper_struct.iFrom = source.iFrom;
+            this._helper_struct.iTo = source.iTo;
+            // An existing hdr object is refilled in place, so other references to it see the new
+            // values. Only when hdr is null is a fresh one built from the helper.
+            NMHDR header = this.hdr;
+            if (header != null)
+            {
+                header.copyToJavaStruct(this._helper_struct.hdr);
+            }
+            else
+            {
+                this.hdr = (NMHDR)NMHDR.toJavaStruct(this._helper_struct.hdr);
+            }
+            this.iFrom = this._helper_struct.iFrom;
+            this.iTo = this._helper_struct.iTo;
+            // Clear the guard last. If a nested copy throws, the guard stays at 1 and later copies
+            // on this object return without doing anything.
+            this._status_field = 0;
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32769)]
+
+        public virtual System.IntPtr getAddr()
+        {
+            // The helper is pinned once, on the first call, and the handle is kept in a field.
+            // Every later call returns the same address, so native code may hold it between calls.
+            if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
+            {
+                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
+                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+            }
+            // Each call rewrites the pinned bytes from the helper, not from the public fields.
+            // Call getUrtStruct first if the fields were changed since the last sync. Passing
+            // false means the old native contents are overwritten without being freed first.
+            System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+            return this._addr_of_struct_fld;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual object getUrtStruct()
+        {
+            // During a sync already in progress, hand back the helper as it stands. This breaks
+            // cycles the same way copyToJavaStruct does.
+            if (this._status_field != 0)
+            {
+                return this._helper_struct;
+            }
+            this._status_field = 1;
+            NMLVCACHEHINTHelper helper = this._helper_struct;
+            NMHDR header = this.hdr;
+            // A null hdr leaves whatever header the helper already held, so clearing the field
+            // does not clear the native header.
+            if (header != null)
+            {
+                helper.hdr = (NMHDR.NMHDRHelper)header.getUrtStruct();
+            }
+            this._helper_struct.iFrom = this.iFrom;
+            this._helper_struct.iTo = this.iTo;
+            // The returned object is the live helper, not a copy. Later changes to it show up in
+            // this wrapper.
+            NMLVCACHEHINTHelper result = this._helper_struct;
+            this._status_field = 0;
+            return (object)result;
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32772)]
+
+        public virtual void initStructHelper(object _struct_helper)
+        {
+            this._helper_struct = (NMLVCACHEHINTHelper)_struct_helper;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32777), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public static object toJavaStruct(object _obj)
+        {
+            // Null maps to null. An IntPtr is read as native memory in this type's layout. Any
+            // other object must already be the helper, or the cast throws InvalidCastException.
+            if (_obj == null)
+            {
+                return null;
+            }
+            NMLVCACHEHINT result = new NMLVCACHEHINT(_obj is System.IntPtr ? (NMLVCACHEHINTHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(NMLVCACHEHINT)), (System.IntPtr)_obj) : (NMLVCACHEHINTHelper)_obj);
+            // The new wrapper starts with null public fields. Copying the helper into itself fills
+            // them, and builds a fresh nested hdr through NMHDR.toJavaStruct.
+            result.copyToJavaStruct(result._helper_struct);
+            return (object)result;
+        }
+        /// <summary>
+        /// Sequential layout with 8-byte packing. Field order here must match the native record
+        /// exactly, because the marshaller lays the fields out in declaration order.
+        /// </summary>
+        [com.ms.vjsharp.cor.JavaFlags(32809), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
+        [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+        [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public class NMLVCACHEHINTHelper
+        {
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public NMHDR.NMHDRHelper hdr;
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+            public int iFrom;
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+            public int iTo;
+            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+
+            public virtual object MemberwiseClone()
+            {
+                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                return base.MemberwiseClone();
+            }
+            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+
+            public override string ToString()
+            {
+                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            }
+        }
+
+    }
+
+    /// <summary>
+    /// Managed view of list view custom drawing data: the common draw record plus the text and text
+    /// background colours, each held as a raw int.
+    /// </summary>
+    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMLVCUSTOMDRAW+NMLVCUSTOMDRAWHelper")]
+    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+    public class NMLVCUSTOMDRAW
+        : com.ms.vjsharp.@struct.IJavaStruct
+    {
+        public NMCUSTOMDRAW nmcd;
+        public int clrText;
+        public int clrTextBk;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private NMLVCUSTOMDRAWHelper _helper_struct;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private int _status_field;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private System.IntPtr _addr_of_struct_fld;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+
+        public NMLVCUSTOMDRAW()
+        {
+            this._helper_struct = new NMLVCUSTOMDRAWHelper();
+            this._status_field = 0;
+            this.initStructHelper(this._helper_struct);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32772)]
+
+        public NMLVCUSTOMDRAW(NMLVCUSTOMDRAWHelper _obj)
+        {
+            this._helper_struct = _obj;
+        }
+        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+
+        public virtual object MemberwiseClone()
+        {
+            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            return base.MemberwiseClone();
+        }
+        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+
+        public override string ToString()
+        {
+            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual void copyToJavaStruct(object _new_data)
+        {
+            if (!(_new_data is NMLVCUSTOMDRAWHelper))
+            {
+                throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.NMLVCUSTOMDRAW+NMLVCUSTOMDRAWHelper");
+            }
+            // Same guard as the other wrappers. A nested call on this object during a copy returns
+            // without copying.
+            if (this._status_field != 0)
+            {
+                return;
+            }
+            this._status_field = 1;
+            NMLVCUSTOMDRAWHelper source = (NMLVCUSTOMDRAWHelper)_new_data;
+            // The colour ints are copied straight through. Their order relative to nmcd does not
+            // matter, because the nested copy does not read them.
+            this._helper_struct.clrText = source.clrText;
+            this._helper_struct.clrTextBk = source.clrTextBk;
+            this._helper_struct.nmcd = source.nmcd;
+            this.clrText = this._helper_struct.clrText;
+            this.clrTextBk = this._helper_struct.clrTextBk;
+            // An existing nmcd is refilled in place. A null nmcd is replaced with a new wrapper
+            // built from the helper.
+            NMCUSTOMDRAW customDraw = this.nmcd;
+            if (customDraw != null)
+            {
+                customDraw.copyToJavaStruct(this._helper_struct.nmcd);
+            }
+            else
+            {
+                this.nmcd = (NMCUSTOMDRAW)NMCUSTOMDRAW.toJavaStruct(this._helper_struct.nmcd);
+            }
+            this._status_field = 0;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual System.IntPtr getAddr()
+        {
+            // The helper is pinned once and the address is reused. The bytes are refreshed from
+            // the helper on every call.
+            if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
+            {
+                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
+                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+            }
+            System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+            return this._addr_of_struct_fld;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual object getUrtStruct()
+        {
+            // During a sync in progress, return the helper unchanged to stop recursion.
+            if (this._status_field != 0)
+            {
+                return this._helper_struct;
+            }
+            this._status_field = 1;
+            this._helper_struct.clrText = this.clrText;
+            this._helper_struct.clrTextBk = this.clrTextBk;
+            NMLVCUSTOMDRAWHelper helper = this._helper_struct;
+            NMCUSTOMDRAW customDraw = this.nmcd;
+            // A null nmcd keeps the draw record the helper already holds.
+            if (customDraw != null)
+            {
+                helper.nmcd = (NMCUSTOMDRAW.NMCUSTOMDRAWHelper)customDraw.getUrtStruct();
+            }
+            NMLVCUSTOMDRAWHelper result = this._helper_struct;
+            this._status_field = 0;
+            return (object)result;
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32772)]
+
+        public virtual void initStructHelper(object _struct_helper)
+        {
+            this._helper_struct = (NMLVCUSTOMDRAWHelper)_struct_helper;
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32777)]
+
+        public static object toJavaStruct(object _obj)
+        {
+            // Null gives null. An IntPtr is read from native memory, and any other object is cast
+            // to the helper.
+            if (_obj == null)
+            {
+                return null;
+            }
+            NMLVCUSTOMDRAW result = new NMLVCUSTOMDRAW(_obj is System.IntPtr ? (NMLVCUSTOMDRAWHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(NMLVCUSTOMDRAW)), (System.IntPtr)_obj) : (NMLVCUSTOMDRAWHelper)_obj);
+            result.copyToJavaStruct(result._helper_struct);
+            return (object)result;
+        }
+        /// <summary>
+        /// Sequential with Pack 8. nmcd must stay first and the colours after it, to match the
+        /// native record.
+        /// </summary>
+        [com.ms.vjsharp.cor.JavaFlags(32809), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
+        [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+        [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public class NMLVCUSTOMDRAWHelper
+        {
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+            public NMCUSTOMDRAW.NMCUSTOMDRAWHelper nmcd;
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+            public int clrText;
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+            public int clrTextBk;
+            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+
+            public virtual object MemberwiseClone()
+            {
+                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                return base.MemberwiseClone();
+            }
+            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+
+            public override string ToString()
+            {
+                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            }
+        }
+
+    }
+
+    /// <summary>
+    /// Managed view of list view item display info: a header followed by an LVITEM record.
+    /// </summary>
+    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMLVDISPINFO+NMLVDISPINFOHelper")]
+    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+    public class NMLVDISPINFO
+        : com.ms.vjsharp.@struct.IJavaStruct
+    {
+        public NMHDR hdr;
+        public LVITEM item;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private NMLVDISPINFOHelper _helper_struct;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private int _status_field;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private System.IntPtr _addr_of_struct_fld;
+        [NonSerialized]
+        [com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
+
+        public NMLVDISPINFO()
+        {
+            this._helper_struct = new NMLVDISPINFOHelper();
+            this._status_field = 0;
+            this.initStructHelper(this._helper_struct);
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32772)]
+
+        public NMLVDISPINFO(NMLVDISPINFOHelper _obj)
+        {
+            this._helper_struct = _obj;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+
+        public virtual object MemberwiseClone()
+        {
+            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            return base.MemberwiseClone();
+        }
+        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+
+        public override string ToString()
+        {
+            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual void copyToJavaStruct(object _new_data)
+        {
+            if (!(_new_data is NMLVDISPINFOHelper))
+            {
+                throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.NMLVDISPINFO+NMLVDISPINFOHelper");
+            }
+            // Reentrancy guard. It stops recursion when the nested hdr or item leads back to this
+            // object.
+            if (this._status_field != 0)
+            {
+                return;
+            }
+            this._status_field = 1;
+            NMLVDISPINFOHelper source = (NMLVDISPINFOHelper)_new_data;
+            this._helper_struct.hdr = source.hdr;
+            this._helper_struct.item = source.item;
+            // hdr and item are each refilled in place when present, and built fresh when null. The
+            // two are handled independently, so one may be reused while the other is new.
+            NMHDR header = this.hdr;
+            if (header != null)
+            {
+                header.copyToJavaStruct(this._helper_struct.hdr);
+            }
+            else
+            {
+                this.hdr = (NMHDR)NMHDR.toJavaStruct(this._helper_struct.hdr);
+            }
+            LVITEM listItem = this.item;
+            if (listItem != null)
+            {
+                listItem.copyToJavaStruct(this._helper_struct.item);
+            }
+            else
+            {
+                this.item = (LVITEM)LVITEM.toJavaStruct(this._helper_struct.item);
+            }
+            // Cleared only after both nested copies succeed.
+            this._status_field = 0;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual System.IntPtr getAddr()
+        {
+            // The helper is pinned once and the same address is returned afterwards. Each call
+            // rewrites the bytes from the helper.
+            if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
+            {
+                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
+                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+            }
+            System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+            return this._addr_of_struct_fld;
+        }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [com.ms.vjsharp.cor.JavaFlags(32769)]
+
+        public virtual object getUrtStruct()
+        {
+            // Returning the helper as is during a sync in progress breaks cycles.
+            if (this._status_field != 0)
+            {
+                return this._helper_struct;
+            }
+            this._status_field = 1;
+            NMLVDISPINFOHelper helper = this._helper_struct;
+            NMHDR header = this.hdr;
+            if (header != null)
+            {
+                helper.hdr = (NMHDR.NMHDRHelper)header.getUrtStruct();
+            }
+            NMLVDISPINFOHelper itemHelper = this._helper_struct;
+            LVITEM listItem = this.item;
+            // A null item leaves the helper's previous item record in place rather than zeroing
+            // it.
+            if (listItem != null)
+            {
+                itemHelper.item = (LVITEM.LVITEMHelper)listItem.getUrtStruct();
+            }
+            NMLVDISPINFOHelper result = this._helper_struct;
+            this._status_field = 0;
+            return (object)result;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public virtual void initStructHelper(object _struct_helper)
+        {
+            this._helper_struct = (NMLVDISPINFOHelper)_struct_helper;
+        }
+        [com.ms.vjsharp.cor.JavaFlags(32777), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+
+        public static object toJavaStruct(object _obj)
+        {
+            // Null maps to null. An IntPtr is read from native memory, and any other object must
+            // be the helper.
+            if (_obj == null)
+            {
+                return null;
+            }
+            NMLVDISPINFO result = new NMLVDISPINFO(_obj is System.IntPtr ? (NMLVDISPINFOHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(NMLVDISPINFO)), (System.IntPtr)_obj) : (NMLVDISPINFOHelper)_obj);
+            result.copyToJavaStruct(result._helper_struct);
+            return (object)result;
+        }
+        /// <summary>
+        /// CharSet Auto picks the platform default character set for any strings marshalled inside
+        /// this record, which includes those in the nested item.
+        /// </summary>
+        [com.ms.vjsharp.cor.JavaFlags(32809), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
+        [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+        [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public class NMLVDISPINFOHelper
+        {
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public NMHDR.NMHDRHelper hdr;
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            public LVITEM.LVITEMHelper item;
+            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+
+            public virtual object MemberwiseClone()
+            {
+                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                return base.MemberwiseClone();
+            }
+            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+
+            public override string ToString()
+            {
+                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            }
+        }
+
+    }
+}

@@ -62,7 +62,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Anonymizer.sd20051002
 
 		public override Version GetSupportedVersion()
 		{
-			return Version.Version20051002;
+			return Version.NS20051002;
 		}
     }
 }

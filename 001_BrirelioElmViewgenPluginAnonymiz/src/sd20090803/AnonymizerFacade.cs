@@ -17,7 +17,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Anonymizer.sd20090803
 		/// </summary>
 		public override Version GetSupportedVersion()
 		{
-			return Version.Version20090803;
+			return Version.NS20090803;
 		}
 	}
 }

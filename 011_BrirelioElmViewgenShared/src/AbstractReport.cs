@@ -100,6 +100,7 @@ namespace Brirelio.Elm.Viewgen.Shared {
 			string target = Path.GetDirectoryName(reportInfo.OutputFilename);
 			if (!string.IsNullOrEmpty(target)){
 				Console.WriteLine(target);
+				Directory.CreateDirectory(target);
 			}
 			// The PDF is built completely in memory before the file is opened, so a failed
 			// generation leaves no partial output.

@@ -10,6 +10,7 @@ namespace Brirelio.Elm.Viewgen.Shared {
 	public class XmlResourceResolver : XmlUrlResolver {
 		private const string SCHEME = "res";
 		private readonly Type type;
+		private readonly string basePath;
 		private readonly Uri baseUri;
 
 		/// <summary/>
@@ -20,6 +21,7 @@ namespace Brirelio.Elm.Viewgen.Shared {
 		/// <param name="basePath">The resource folder relative names start in, e.g. Xsl.sd20051002.reports</param>
 		public XmlResourceResolver(Type type, string basePath) {
 			this.type = type;
+			this.basePath = basePath;
 			this.baseUri = new Uri(SCHEME + ":///" + (basePath.Length == 0 ? "" : basePath.Replace('.', '/') + "/"));
 		}
 
@@ -32,8 +34,12 @@ namespace Brirelio.Elm.Viewgen.Shared {
 
 		/// <summary/>
 		public override Uri ResolveUri(Uri baseUri, string relativeUri) {
-			// a full resource name such as a stylesheet parameter's value
+			// a full resource name such as a stylesheet parameter's value; one below basePath gets the
+			// same URI as the relative name, so that its own includes resolve in its folder
 			if (GetManifestResourceStream(relativeUri) != null) {
+				if (basePath.Length > 0 && relativeUri.StartsWith(basePath + ".")) {
+					return new Uri(this.baseUri, relativeUri.Substring(basePath.Length + 1));
+				}
 				return new Uri(this.baseUri, "/" + relativeUri);
 			}
 			if (baseUri != null && baseUri.IsAbsoluteUri && baseUri.Scheme != SCHEME) {

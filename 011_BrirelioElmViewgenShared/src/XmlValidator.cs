@@ -52,17 +52,18 @@ namespace Brirelio.Elm.Viewgen.Shared {
 			// includes resolve against that group's resource folder.
 			resolver = new XmlSchemaResolver(typeof(XmlValidator), baseResource);
 			xmlSchemaSet.XmlResolver = resolver;
-			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationServiceTypes.xsd")), null));
-			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationConsumerServiceTypes.xsd")), null));
-			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationTxAB.xsd")), null));
+			// Each reader carries its resource's URI, without which Mono resolves no include or import.
+			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.ResolveUri(null, baseResource + ".SalaryDeclarationServiceTypes.xsd").AbsoluteUri, resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationServiceTypes.xsd")), null));
+			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.ResolveUri(null, baseResource + ".SalaryDeclarationConsumerServiceTypes.xsd").AbsoluteUri, resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationConsumerServiceTypes.xsd")), null));
+			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.ResolveUri(null, baseResource + ".SalaryDeclarationTxAB.xsd").AbsoluteUri, resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationTxAB.xsd")), null));
 			xmlSchemaSet.Compile();
 
 			// load v3 schemas
 			baseResource = @"Schema.sd20090803";
 			resolver = new XmlSchemaResolver(typeof(XmlValidator), baseResource);
 			xmlSchemaSet.XmlResolver = resolver;
-			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationServiceTypes.xsd")), null));
-			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationConsumerServiceTypes.xsd")), null));
+			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.ResolveUri(null, baseResource + ".SalaryDeclarationServiceTypes.xsd").AbsoluteUri, resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationServiceTypes.xsd")), null));
+			xmlSchemaSet.Add(XmlSchema.Read(new XmlTextReader(resolver.ResolveUri(null, baseResource + ".SalaryDeclarationConsumerServiceTypes.xsd").AbsoluteUri, resolver.GetManifestResourceStream(baseResource + ".SalaryDeclarationConsumerServiceTypes.xsd")), null));
 
 			try {
 				// The final compile checks all groups together. The message is logged before

@@ -46,6 +46,17 @@ namespace Viewgen.Tests {
 			Assert.Contains("Plug-In Anonymizer (Anonymizer), version 1.0.0.0, namespace http://www.brirelio.ch/schema/sd/20090803/SalaryDeclaration", v.Output);
 		}
 
+		[Theory]
+		[InlineData("--log")]
+		[InlineData("-log")]
+		public void LogWritesCommandLineAndOutputToLogFile(string log) {
+			Viewgen v = new Viewgen().Run("-p", "Validator", "-x", Viewgen.Data("sd20051002.xml"), log);
+			string logged = File.ReadAllText(v.InDir("viewgen.log"));
+			Assert.Contains("viewgen.exe", logged);
+			Assert.Contains("Document successfully validated!", logged);
+			Assert.DoesNotContain("Document successfully validated!", v.Output);
+		}
+
 		[Fact]
 		public void CreatePdfRendersXslFo() {
 			XmlDocument fo = new XmlDocument();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using Brirelio.Elm.Viewgen.Shared;
+using Version = Brirelio.Elm.Viewgen.Shared.Version;
 using CommandLine;
 using System.Drawing.Imaging;
 
@@ -77,7 +78,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Validator.sd20051002
 		}
 		public override Version GetSupportedVersion()
 		{
-			return (Version.ELM48);
+			return (Version.NS20051002);
 		}
 
 		public override string GetName()

@@ -1,5 +1,6 @@
 using System;
 using Brirelio.Elm.Viewgen.Shared;
+using Version = Brirelio.Elm.Viewgen.Shared.Version;
 using CommandLine;
 using System.Drawing.Imaging;
 
@@ -19,7 +20,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Validator.sd20090803
 		/// </summary>
 		public override Version GetSupportedVersion ()
 		{
-			return (Version.ELM52);
+			return (Version.NS20090803);
 		}
 	}
 	

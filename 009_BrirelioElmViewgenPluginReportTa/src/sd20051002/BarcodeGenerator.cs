@@ -184,18 +184,18 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {//version 1
             if(barcodes == null) {
                 return;
             }
-            // An empty directory leaves the path starting with a backslash, which points at the
-            // root of the current drive.
+            // An empty directory leaves the file name alone, so the file lands in the current
+            // directory.
             if(!string.IsNullOrEmpty(outputDirectory)) {
                 Directory.CreateDirectory(outputDirectory);
             }
             for(int j = 0; j < barcodes.TaxSalaryImages.Count; j++) {
                 Image taxImage = barcodes.TaxSalaryImages[j];
-                taxImage.Save(outputDirectory + "\\" + filePrefix + "_" + personIndex + "_0_" + (j + 1) + "." + imageFormat.ToString().ToLower(), imageFormat);
+                taxImage.Save(Path.Combine(outputDirectory, filePrefix + "_" + personIndex + "_0_" + (j + 1) + "." + imageFormat.ToString().ToLower()), imageFormat);
             }
             for(int j = 0; j < barcodes.TaxAnnuityImages.Count; j++) {
                 Image annuityImage = barcodes.TaxAnnuityImages[j];
-                annuityImage.Save(outputDirectory + "\\" + filePrefix + "_" + personIndex + "_" + (j + 1) + "_0." + imageFormat.ToString().ToLower(), imageFormat);
+                annuityImage.Save(Path.Combine(outputDirectory, filePrefix + "_" + personIndex + "_" + (j + 1) + "_0." + imageFormat.ToString().ToLower()), imageFormat);
             }
         }
 

@@ -62,7 +62,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {//version1
         }
 
         public override Shared.Version GetSupportedVersion() {
-            return Shared.Version.sd20051002;
+            return Shared.Version.NS20051002;
         }
 
         public override string GetName() {

@@ -36,7 +36,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002
 
         public override Version GetSupportedVersion()
         {
-            return Version.Sd20051002;
+            return Version.NS20051002;
         }
 
         /// <summary>
@@ -150,18 +150,17 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002
             //check whether dom signature is correct
             SignatureCheckerResult result = SignatureChecker.CheckSignature(vd);
 
-            // Corrupted and Invalid both map to "broken". Any other status adds no sigValue
-            // parameter.
+            // Broken and InvalidCertificates both map to "broken".
             switch (result.SignatureStatus)
             {
                 case SignatureCheckerResult.Status.Valid:
                     arguments.AddParam(SIGVALUE, String.Empty, "correct");
                     break;
-                case SignatureCheckerResult.Status.Corrupted:
-                case SignatureCheckerResult.Status.Invalid:
+                case SignatureCheckerResult.Status.Broken:
+                case SignatureCheckerResult.Status.InvalidCertificates:
                     arguments.AddParam(SIGVALUE, String.Empty, "broken");
                     break;
-                case SignatureCheckerResult.Status.Absent:
+                case SignatureCheckerResult.Status.NoSignature:
                     arguments.AddParam(SIGVALUE, String.Empty, "noSig");
                     break;
             }

@@ -12,7 +12,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20090803
     {
         public override Version GetSupportedVersion()
         {
-            return Version.Sd20090803;
+            return Version.NS20090803;
         }
 
         /// <summary>

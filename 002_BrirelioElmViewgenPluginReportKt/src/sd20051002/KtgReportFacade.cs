@@ -24,7 +24,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Ktg.sd20051002
 
 		public override Version GetSupportedVersion()
 		{
-			return Version.SD20051002;
+			return Version.NS20051002;
 		}
 
 		public override string GetDescription()

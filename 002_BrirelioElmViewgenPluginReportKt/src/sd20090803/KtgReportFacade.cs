@@ -23,7 +23,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Ktg.sd20090803
 		/// </summary>
 		public override Version GetSupportedVersion()
 		{
-			return Version.SD20090803;
+			return Version.NS20090803;
 		}
 
 		protected override AbstractReport GetReport()

@@ -20,7 +20,7 @@ public class UvgReport : AbstractReport {
 	/// Must return the same version as the facade that creates this report.
 	/// </summary>
 	public override Version GetSupportedVersion() {
-		return Version.SD20051002;
+		return Version.NS20051002;
 	}
 }
 

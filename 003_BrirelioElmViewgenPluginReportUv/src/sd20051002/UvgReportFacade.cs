@@ -15,7 +15,7 @@ public class UvgReportFacade : AbstractReportFacade {
 	}
 
 	public override Version GetSupportedVersion() {
-		return Version.SD20051002;
+		return Version.NS20051002;
 	}
 
 	public override string GetDescription() {

@@ -16,7 +16,7 @@ public class UvgReport : AbstractReport {
 	}
 
 	public override Version GetSupportedVersion() {
-		return Version.SD20090803;
+		return Version.NS20090803;
 	}
 }
 

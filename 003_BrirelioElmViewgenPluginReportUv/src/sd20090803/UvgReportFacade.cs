@@ -12,7 +12,7 @@ public class UvgReportFacade : sd20051002.UvgReportFacade {
 	public UvgReportFacade() : base() { }
 
 	public override Version GetSupportedVersion() {
-		return Version.SD20090803;
+		return Version.NS20090803;
 	}
 
 	/// <summary>

@@ -10,7 +10,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Uvgz.sd20051002 {
             return("Xsl.sd20051002.reports.UvgzReport.xsl");
         }
         public override Version GetSupportedVersion() {
-            return(Version.V20051002);
+            return(Version.NS20051002);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Uvgz.sd20051002 {
             return("UvgzReport");
         }
         public override Version GetSupportedVersion() {
-            return(Version.V20051002);
+            return(Version.NS20051002);
         }
         public override string GetDescription() {
             return("UVGZ Report");

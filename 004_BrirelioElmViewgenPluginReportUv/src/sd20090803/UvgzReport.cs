@@ -9,7 +9,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Uvgz.sd20090803 {
             return("Xsl.sd20090803.reports.UvgzReport.xsl");
         }
         public override Version GetSupportedVersion() {
-            return(Version.V20090803);
+            return(Version.NS20090803);
         }
     }
 }

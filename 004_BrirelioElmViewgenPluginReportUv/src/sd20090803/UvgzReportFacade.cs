@@ -7,7 +7,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Uvgz.sd20090803 {
     /// </summary>
     public class UvgzReportFacade : Brirelio.Elm.Viewgen.Plugin.Report.Uvgz.sd20051002.UvgzReportFacade {
         public override Version GetSupportedVersion() {
-            return(Version.V20090803);
+            return(Version.NS20090803);
         }
         protected override AbstractReport GetReport() {
             // Resolves to the sd20090803 UvgzReport in this namespace, not the inherited 2005

@@ -12,7 +12,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Ahv.sd20051002
 		}
 		public override Brirelio.Elm.Viewgen.Shared.Version GetSupportedVersion()
 		{
-			return Shared.Version.sd20051002;
+			return Shared.Version.NS20051002;
 		}
 		public AhvReport()
 		{

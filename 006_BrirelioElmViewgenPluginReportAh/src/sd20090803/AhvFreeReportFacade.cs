@@ -10,7 +10,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Ahv.sd20090803
 		/// </summary>
 		public override Brirelio.Elm.Viewgen.Shared.Version GetSupportedVersion()
 		{
-			return Shared.Version.sd20090803;
+			return Shared.Version.NS20090803;
 		}
 		/// <summary>
 		/// Resolves to this namespace's AhvFreeReport, giving the 2009-08-03 stylesheet.

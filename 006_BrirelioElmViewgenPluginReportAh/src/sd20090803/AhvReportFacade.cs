@@ -10,7 +10,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Ahv.sd20090803
 		/// </summary>
 		public override Brirelio.Elm.Viewgen.Shared.Version GetSupportedVersion()
 		{
-			return Shared.Version.sd20090803;
+			return Shared.Version.NS20090803;
 		}
 		/// <summary>
 		/// Must return the 2009-08-03 report, or the base class's 2005-10-02 stylesheet would be

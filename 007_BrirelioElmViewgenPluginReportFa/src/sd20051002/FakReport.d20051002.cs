@@ -14,7 +14,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Fak.sd20051002
 
 		public override Shared.Version GetSupportedVersion()
 		{
-			return Shared.Version.sd20090803;
+			return Shared.Version.NS20090803;
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Fak.sd20051002
 		}
 		public override Shared.Version GetSupportedVersion()
 		{
-			return Shared.Version.sd20051002;
+			return Shared.Version.NS20051002;
 		}
 
 		public override String GetDescription()

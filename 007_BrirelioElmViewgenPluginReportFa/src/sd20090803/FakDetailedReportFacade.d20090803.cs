@@ -11,7 +11,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Fak.sd20090803
 		}
 		public override Shared.Version GetSupportedVersion()
 		{
-			return Shared.Version.sd20090803;
+			return Shared.Version.NS20090803;
 		}
 
 		public override String GetDescription()

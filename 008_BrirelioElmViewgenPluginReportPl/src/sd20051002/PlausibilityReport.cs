@@ -25,7 +25,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Plausibility.sd20051002
 
         public override Version GetSupportedVersion()
         {
-            return Version.V1;
+            return Version.NS20051002;
         }
 
         protected override string BasePath()

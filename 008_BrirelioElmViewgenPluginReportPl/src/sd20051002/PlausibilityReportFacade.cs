@@ -17,7 +17,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Plausibility.sd20051002
 
         public override Version GetSupportedVersion()
         {
-            return Version.V1;
+            return Version.NS20051002;
         }
 
         public override string GetDescription()

@@ -11,7 +11,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Plausibility.sd20090803
     {
         public override Version GetSupportedVersion()
         {
-            return Version.V2;
+            return Version.NS20090803;
         }
     }
 }

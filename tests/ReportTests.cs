@@ -1,4 +1,3 @@
-using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -53,14 +52,8 @@ namespace Viewgen.Tests {
 		[Fact]
 		public void SpecimenOptionUsesTheSpecimenBackground() {
 			Viewgen v = new Viewgen().Run("-p", "UvgReport", "-x", Viewgen.Data("sd20051002.xml"), "-s", "-o", "s.pdf");
-			ProcessStartInfo psi = new ProcessStartInfo("pdfimages", "-list \"" + v.InDir("s.pdf") + "\"");
-			psi.UseShellExecute = false;
-			psi.RedirectStandardOutput = true;
-			using (Process p = Process.Start(psi)) {
-				// the specimen placeholder is 10x14 pixels, the default background 20x28
-				Assert.Matches(@"image\s+10\s+14\s", p.StandardOutput.ReadToEnd());
-				p.WaitForExit();
-			}
+			// the specimen placeholder is 10x14 pixels, the default background 20x28
+			Assert.Matches(@"image\s+10\s+14\s", v.PdfImages("s.pdf"));
 		}
 
 		[Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -207,18 +206,12 @@ namespace Viewgen.Tests {
 
 		// page, width and height of each image in the PDF, read with pdfimages -list
 		private static List<int[]> Images(Viewgen v, string pdf) {
-			ProcessStartInfo psi = new ProcessStartInfo("pdfimages", "-list \"" + v.InDir(pdf) + "\"");
-			psi.UseShellExecute = false;
-			psi.RedirectStandardOutput = true;
 			List<int[]> images = new List<int[]>();
-			using (Process p = Process.Start(psi)) {
-				string[] lines = p.StandardOutput.ReadToEnd().Split('\n');
-				p.WaitForExit();
-				for (int i = 2; i < lines.Length; i++) {
-					string[] c = lines[i].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-					if (c.Length > 4) {
-						images.Add(new[] { int.Parse(c[0]), int.Parse(c[3]), int.Parse(c[4]) });
-					}
+			string[] lines = v.PdfImages(pdf).Split('\n');
+			for (int i = 2; i < lines.Length; i++) {
+				string[] c = lines[i].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				if (c.Length > 4) {
+					images.Add(new[] { int.Parse(c[0]), int.Parse(c[3]), int.Parse(c[4]) });
 				}
 			}
 			return images;

@@ -37,7 +37,16 @@ namespace Viewgen.Tests {
 
 		/// <summary>The text of a PDF, read with pdftotext</summary>
 		public string PdfText(string pdf) {
-			ProcessStartInfo psi = new ProcessStartInfo("pdftotext", "-layout \"" + InDir(pdf) + "\" -");
+			return Tool("pdftotext", "-layout \"" + InDir(pdf) + "\" -");
+		}
+
+		/// <summary>The list of a PDF's images (page, size, ...), read with pdfimages</summary>
+		public string PdfImages(string pdf) {
+			return Tool("pdfimages", "-list \"" + InDir(pdf) + "\"");
+		}
+
+		private static string Tool(string tool, string args) {
+			ProcessStartInfo psi = new ProcessStartInfo(tool, args);
 			psi.UseShellExecute = false;
 			psi.RedirectStandardOutput = true;
 			using (Process p = Process.Start(psi)) {

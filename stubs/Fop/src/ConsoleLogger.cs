@@ -4,7 +4,7 @@ using System;
 
 namespace org.apache.avalon.framework.logger
 {
-    public class ConsoleLogger : Logger
+    public class ConsoleLogger
     {
         public const int LEVEL_DEBUG = 0;
         public const int LEVEL_INFO = 1;

@@ -1,6 +1,6 @@
 // Stand-in for the FOP Driver from the J# FOP library: instead of rendering in-process it
-// writes the XSL-FO to a temporary file and runs the external `fop` command (Apache FOP, or the
-// command named by the environment variable FOP_COMMAND) to make the PDF.
+// writes the XSL-FO to a temporary file and runs the external `fop` command (Apache FOP) to make
+// the PDF.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -15,7 +15,7 @@ namespace org.apache.fop.apps
 
         private readonly Stream foInput;
         private readonly Stream pdfOutput;
-        private Logger logger;
+        private ConsoleLogger logger;
 
         public Driver(Stream foInput, Stream pdfOutput)
         {
@@ -23,7 +23,7 @@ namespace org.apache.fop.apps
             this.pdfOutput = pdfOutput;
         }
 
-        public void setLogger(Logger logger)
+        public void setLogger(ConsoleLogger logger)
         {
             this.logger = logger;
         }
@@ -41,11 +41,7 @@ namespace org.apache.fop.apps
             string baseName = Path.Combine(Path.GetTempPath(), "viewgen-" + Guid.NewGuid().ToString("N"));
             string foFile = baseName + ".fo";
             string pdfFile = baseName + ".pdf";
-            string command = Environment.GetEnvironmentVariable("FOP_COMMAND");
-            if (string.IsNullOrEmpty(command))
-            {
-                command = "fop";
-            }
+            const string command = "fop";
             List<string> errors = new List<string>();
             try
             {

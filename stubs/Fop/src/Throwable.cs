@@ -4,10 +4,6 @@ namespace java.lang
 {
     public class Throwable : System.Exception
     {
-        public Throwable()
-        {
-        }
-
         public Throwable(string message)
             : base(message)
         {

@@ -13,7 +13,7 @@ namespace Viewgen.Tests {
 			Assert.Equal(0, v.ExitCode);
 			Assert.Contains("Assembly: Brirelio.Elm.Viewgen.Shared", v.Output);
 			Assert.Contains("Assembly: CommandLine", v.Output);
-			Assert.EndsWith("Assembly: viewgen\nAssembly: 1.0.0.0", v.Output.Trim());
+			Assert.EndsWith("Assembly: viewgen\nVersion: 1.0.0.0", v.Output.Trim());
 		}
 
 		[Fact]

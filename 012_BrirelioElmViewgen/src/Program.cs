@@ -25,7 +25,7 @@ namespace Brirelio.Elm.Viewgen {
 				System.Console.WriteLine("");
 			}
 			System.Console.WriteLine("Assembly: " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Name);
-			System.Console.WriteLine("Assembly: " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
+			System.Console.WriteLine("Version: " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version);
 
 			Environment.Exit(0);
 		}

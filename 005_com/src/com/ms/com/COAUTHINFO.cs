@@ -14,7 +14,7 @@ namespace com.ms.com
 	/// and _helper_struct holds the layout that is marshalled to native memory. Values move between
 	/// the two only through getUrtStruct and copyToJavaStruct.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")][com.ms.vjsharp.cor.JavaStruct("com.ms.com.ILWrappers.COAUTHINFO")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")][global::com.ms.vjsharp.cor.JavaStruct("com.ms.com.ILWrappers.COAUTHINFO")]
 	[PermissionSet(SecurityAction.LinkDemand,Name="FullTrust")]	[PermissionSet(SecurityAction.InheritanceDemand,Name="FullTrust")]	public class COAUTHINFO  : IJavaStruct
 	{
 		public int dwAuthnSvc;
@@ -24,13 +24,13 @@ namespace com.ms.com
 		public int dwImpersonationLevel;
 		public COAUTHIDENTITY  pAuthIdentityData;
 		public int dwCapabilities;
-		[EditorBrowsable(EditorBrowsableState.Never)]		[com.ms.vjsharp.cor.JavaFlags(32898)]
-		[NonSerialized] private com.ms.com.ILWrappers.COAUTHINFO _helper_struct;
-		[EditorBrowsable(EditorBrowsableState.Never)]		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[EditorBrowsable(EditorBrowsableState.Never)]		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized] private global::com.ms.com.ILWrappers.COAUTHINFO _helper_struct;
+		[EditorBrowsable(EditorBrowsableState.Never)]		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[NonSerialized] private int _status_field;
-		[EditorBrowsable(EditorBrowsableState.Never)]		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[EditorBrowsable(EditorBrowsableState.Never)]		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[NonSerialized] private IntPtr _addr_of_struct_fld;
-		[EditorBrowsable(EditorBrowsableState.Never)]		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[EditorBrowsable(EditorBrowsableState.Never)]		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[NonSerialized] private GCHandle _gc_handle_fld;
 		/// <summary>
 		/// Creates a fresh helper struct and leaves the status at 0, so the first conversion in
@@ -41,8 +41,8 @@ namespace com.ms.com
 			// Inline initialization of instance fields
 			{
 				// field initializer
-				com.ms.com.ILWrappers.COAUTHINFO local;
-				local = new com.ms.com.ILWrappers.COAUTHINFO();
+				global::com.ms.com.ILWrappers.COAUTHINFO local;
+				local = new global::com.ms.com.ILWrappers.COAUTHINFO();
 				this._helper_struct = local;
 				this._status_field = 0;
 			}
@@ -54,34 +54,34 @@ namespace com.ms.com
 		/// Wraps an existing helper struct without copying its values into the public fields.
 		/// toJavaStruct calls copyToJavaStruct right after this to fill them in.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)][com.ms.vjsharp.cor.JavaFlags(32772)]
-		public COAUTHINFO(com.ms.com.ILWrappers.COAUTHINFO _obj) 
+		[EditorBrowsable(EditorBrowsableState.Never)][global::com.ms.vjsharp.cor.JavaFlags(32772)]
+		public COAUTHINFO(global::com.ms.com.ILWrappers.COAUTHINFO _obj) 
 		{
 			this._helper_struct = _obj;
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual Object MemberwiseClone() 
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString() 
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)][com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsable(EditorBrowsableState.Never)][global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void copyToJavaStruct(Object _new_data) 
 		{
 			// _status_field is set to 1 while a copy is in progress, so a reentrant call during
 			// the copy is ignored rather than looping. A wrong argument type throws whatever the
 			// status is.
-			if (_new_data is com.ms.com.ILWrappers.COAUTHINFO && _status_field == 0) {
+			if (_new_data is global::com.ms.com.ILWrappers.COAUTHINFO && _status_field == 0) {
 				_status_field = 1;
-				com.ms.com.ILWrappers.COAUTHINFO _temp = (com.ms.com.ILWrappers.COAUTHINFO)_new_data;
+				global::com.ms.com.ILWrappers.COAUTHINFO _temp = (global::com.ms.com.ILWrappers.COAUTHINFO)_new_data;
 				_helper_struct.dwAuthnLevel = _temp.dwAuthnLevel;
 				_helper_struct.dwAuthnSvc = _temp.dwAuthnSvc;
 				_helper_struct.dwAuthzSvc = _temp.dwAuthzSvc;
@@ -99,7 +99,7 @@ namespace com.ms.com
 				// created from the pointer.
 				COAUTHIDENTITY _temp_cls = pAuthIdentityData;
 				if (_temp_cls != null) {
-					java.lang.Class _struct_class = com.ms.vjsharp.lang.ObjectImpl.getClass(_temp_cls);
+					java.lang.Class _struct_class = global::com.ms.vjsharp.lang.ObjectImpl.getClass(_temp_cls);
 					IntPtr _struct_ptr = _helper_struct.pAuthIdentityData;
 					if (_struct_ptr != IntPtr.Zero)
 						_temp_cls.copyToJavaStruct(JavaStructMarshalHelper.ptrToStruct(_struct_class, _struct_ptr));
@@ -109,7 +109,7 @@ namespace com.ms.com
 				pwszServerPrincName = JavaStructMarshalHelper.marshalIntPtrToString(_helper_struct.pwszServerPrincName);
 				_status_field = 0;
 			}
-			else if (!(_new_data is com.ms.com.ILWrappers.COAUTHINFO))
+			else if (!(_new_data is global::com.ms.com.ILWrappers.COAUTHINFO))
 				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.com.ILWrappers.COAUTHINFO");
 		}
 
@@ -118,7 +118,7 @@ namespace com.ms.com
 		/// calls, so every call returns the same address. Each call copies the current helper
 		/// contents into that address again.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(32769)][EditorBrowsable(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)][EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr() 
 		{
 			if (_addr_of_struct_fld.Equals((System.IntPtr)0)) {
@@ -129,7 +129,7 @@ namespace com.ms.com
 			return _addr_of_struct_fld;
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)][com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsable(EditorBrowsableState.Never)][global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual Object getUrtStruct() 
 		{
 			// Pushes the public fields into the helper struct. The ints are cast to uint
@@ -156,22 +156,22 @@ namespace com.ms.com
 			return _helper_struct;
 		}
 
-		[EditorBrowsable(EditorBrowsableState.Never)][com.ms.vjsharp.cor.JavaFlags(32772)]
+		[EditorBrowsable(EditorBrowsableState.Never)][global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void initStructHelper(Object _struct_helper) 
 		{
-			this._helper_struct = (com.ms.com.ILWrappers.COAUTHINFO)_struct_helper;
+			this._helper_struct = (global::com.ms.com.ILWrappers.COAUTHINFO)_struct_helper;
 		}
 
 		/// <summary>
 		/// Accepts either a native pointer or a helper struct and returns null for null. Any other
 		/// type fails the cast.
 		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)][com.ms.vjsharp.cor.JavaFlags(32777)]
+		[EditorBrowsable(EditorBrowsableState.Never)][global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static Object toJavaStruct(Object _obj) 
 		{
 			if (_obj == null)
 				return null;
-			COAUTHINFO _temp_obj = new COAUTHINFO((com.ms.com.ILWrappers.COAUTHINFO)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(COAUTHINFO)), (IntPtr)_obj) : _obj));
+			COAUTHINFO _temp_obj = new COAUTHINFO((global::com.ms.com.ILWrappers.COAUTHINFO)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(COAUTHINFO)), (IntPtr)_obj) : _obj));
 			_temp_obj.copyToJavaStruct(_temp_obj._helper_struct);
 			return _temp_obj;
 		}

@@ -46,7 +46,7 @@ namespace com.ms.com
 		/// Deserialization constructor. There are no extra fields, so everything is restored by the
 		/// base class.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public ComError(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

@@ -17,15 +17,15 @@ namespace com.ms.com
 	[Serializable]	[PermissionSet(SecurityAction.LinkDemand,Name="FullTrust")]	[PermissionSet(SecurityAction.InheritanceDemand,Name="FullTrust")]	public abstract class ComException : java.lang.RuntimeException
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]		[DllImport("kernel32", EntryPoint="FormatMessage", CharSet=CharSet.Unicode)]
-		[com.ms.vjsharp.cor.JavaFlags(33034)]
+		[global::com.ms.vjsharp.cor.JavaFlags(33034)]
 		private static extern int FormatMessageNative(int dwFlags, int psrc, int dwMessageId, int dwLanguageId, System.Text.StringBuilder lpBuffer, int nSize, [In] [Out] int[] Arguments);
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public int hr;
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public System.String m_source;
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public System.String m_helpFile;
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public int m_helpContext;
 		private const long serialVersionUID = -1194474358384050332L;
 		
@@ -49,10 +49,10 @@ namespace com.ms.com
 			return (VJSlibConsts.getString(1887) + java.lang.Integer.toHexString(errorcode) + VJSlibConsts.getString(1888) + msgbuffer);
 		}
 		// stub that marshals the FormatMessage buffer from a java string buffer to a .net string builder
-		[System.Diagnostics.DebuggerHidden][com.ms.vjsharp.cor.JavaFlags(266)]
-		[com.ms.vjsharp.cor.PInvokeHelperName("FormatMessage<PInvokeHelper>kernel32")]
+		[System.Diagnostics.DebuggerHidden][global::com.ms.vjsharp.cor.JavaFlags(266)]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("FormatMessage<PInvokeHelper>kernel32")]
 		private static int FormatMessage(int dwFlags, int psrc, int dwMessageId, int dwLanguageId, java.lang.StringBuffer lpBuffer, int nSize, [In][Out] int[] Arguments) 
-		{ return FormatMessageNative(dwFlags,psrc,dwMessageId,dwLanguageId,com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer),nSize,Arguments);}
+		{ return FormatMessageNative(dwFlags,psrc,dwMessageId,dwLanguageId,global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer),nSize,Arguments);}
 	
 		/// <summary>Constructs a throwable with the specified hresult and an empty message.
 		/// </summary>
@@ -227,7 +227,7 @@ namespace com.ms.com
 			return __getHexString(hr) + base.getMessage();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(26)]
+		[global::com.ms.vjsharp.cor.JavaFlags(26)]
 		private static System.String __getHexString(int hResult)
 		{
 			return VJSlibConsts.getString(1889) + java.lang.Integer.toHexString(hResult) + VJSlibConsts.getString(1890);
@@ -252,7 +252,7 @@ namespace com.ms.com
 			info.AddValue("m_helpContext", m_helpContext);
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public ComException(SerializationInfo info, StreamingContext context) : base(info, context) 
 		{
 			hr = info.GetInt32("hr");

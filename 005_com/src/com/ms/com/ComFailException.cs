@@ -177,7 +177,7 @@ namespace com.ms.com
 		public ComFailException(System.Exception sysexception) : base(sysexception)
 		{
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public ComFailException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}

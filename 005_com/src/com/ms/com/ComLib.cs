@@ -13,38 +13,38 @@ namespace com.ms.com
 	[PermissionSet(SecurityAction.InheritanceDemand,Name="FullTrust")]	public class ComLib
 	{
 		[DllImport("ole32", EntryPoint="CoFreeUnusedLibraries", CharSet=CharSet.Ansi)]
-		[com.ms.vjsharp.cor.JavaFlags(266)]
+		[global::com.ms.vjsharp.cor.JavaFlags(266)]
 		private static extern void CoFreeUnusedLibraries();
 		/// <summary>
 		/// Interface IDs used in queries such as supportsInterface.
 		/// </summary>
 		public static readonly _Guid IID_IUnknown = new _Guid(VJSlibConsts.getString(1891));
 		public static readonly _Guid IID_IDispatch = new _Guid(VJSlibConsts.getString(1892));
-		[com.ms.vjsharp.cor.JavaFlags(4122)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4122)]
 		internal const int ApartmentThreaded = 4;
-		[com.ms.vjsharp.cor.JavaFlags(4122)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4122)]
 		internal const int FreeThreaded = 8;
 
 		/// <summary>
 		/// Not supported; always throws a ComFailException.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(12)]
+		[global::com.ms.vjsharp.cor.JavaFlags(12)]
 		public static void setDataWrapperSize(System.Object DataWrapper, int cb) 
 		{throw new ComFailException(VJSlibString.getString(10073));}
 
 		public static int jcdwOffsetOf(System.Object jcdw, System.String fieldName) 
 		{
-			return com.ms.dll.DllLib.offsetOf(com.ms.vjsharp.lang.ObjectImpl.getClass(jcdw), fieldName);
+			return global::com.ms.dll.DllLib.offsetOf(global::com.ms.vjsharp.lang.ObjectImpl.getClass(jcdw), fieldName);
 		}
 		
 		public static int jcdwClassOffsetOf(java.lang.Class cls, System.String fieldName) 
 		{
-			return com.ms.dll.DllLib.offsetOf(cls, fieldName);
+			return global::com.ms.dll.DllLib.offsetOf(cls, fieldName);
 		}
 		
 		public static System.Object makeProxyRef(System.Object o) 
 		{
-			return com.ms.vjsharp.com.COMMarshaller.makeProxy(o);
+			return global::com.ms.vjsharp.com.COMMarshaller.makeProxy(o);
 		}
 
 		
@@ -54,7 +54,7 @@ namespace com.ms.com
 		/// </summary>
 		public static void  release(System.Object o) 
 		{
-			System.Object native = com.ms.vjsharp.com.COMMarshaller.toSystemObject(o);
+			System.Object native = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(o);
 			if (System.Runtime.InteropServices.Marshal.IsComObject(native))
 			{
 				System.Runtime.InteropServices.Marshal.ReleaseComObject(native);
@@ -81,10 +81,10 @@ namespace com.ms.com
 		/// </summary>
 		public static bool  supportsInterface(System.Object pComObject, _Guid iid) 
 		{
-			if (!com.ms.com.JCW.__IUnknown_Helper.IsInstanceOf(pComObject))
+			if (!global::com.ms.com.JCW.__IUnknown_Helper.IsInstanceOf(pComObject))
 				return false;
 			
-			IntPtr ptrIn = Marshal.GetIUnknownForObject(com.ms.vjsharp.com.COMMarshaller.toSystemObject(pComObject));
+			IntPtr ptrIn = Marshal.GetIUnknownForObject(global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(pComObject));
 			if (ptrIn.Equals((System.IntPtr)0))
 				return false;
 			
@@ -103,7 +103,7 @@ namespace com.ms.com
 		/// <summary>
 		/// Always returns true, whatever the argument.
 		/// </summary>
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
 		public static bool  ownsCleanup(System.Object structObj) 
 		{
 			return true;
@@ -154,7 +154,7 @@ namespace com.ms.com
 			IntPtr ptra;
 			IntPtr ptrb;
 			
-			ptra = Marshal.GetIUnknownForObject(com.ms.vjsharp.com.COMMarshaller.toSystemObject(obj));
+			ptra = Marshal.GetIUnknownForObject(global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(obj));
 			if (ptra.Equals((System.IntPtr)0))
 				return 0;
 			ptrb = (System.IntPtr)0;
@@ -179,8 +179,8 @@ namespace com.ms.com
 			System.IntPtr ptra;
 			System.IntPtr ptrb;
 			
-			ptra = Marshal.GetIUnknownForObject(com.ms.vjsharp.com.COMMarshaller.toSystemObject(o1));
-			ptrb = Marshal.GetIUnknownForObject(com.ms.vjsharp.com.COMMarshaller.toSystemObject(o2));
+			ptra = Marshal.GetIUnknownForObject(global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(o1));
+			ptrb = Marshal.GetIUnknownForObject(global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(o2));
 			
 			if (!ptra.Equals((System.IntPtr)0))
 				Marshal.Release(ptra);
@@ -212,17 +212,17 @@ namespace com.ms.com
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")][global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone() 
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString() 
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -10,9 +10,9 @@ namespace com.ms.com
 	[JavaComFlags(2)]
 	[System.Runtime.InteropServices.ComVisible(false)]
 	[JavaInterfaces("1;com/ms/com/ISequentialStream;")]
-	[com.ms.vjsharp.cor.JavaComUnderlyingComInterface("com.ms.com.ILWrappers.IStream")]
+	[global::com.ms.vjsharp.cor.JavaComUnderlyingComInterface("com.ms.com.ILWrappers.IStream")]
 	[JavaInterface()]
-	public interface IStream : com.ms.com.ISequentialStream
+	public interface IStream : global::com.ms.com.ISequentialStream
 	{
 		/// <summary>
 		/// Read and Write take an offset and a count into the caller's array, so only buf[off]
@@ -33,7 +33,7 @@ namespace com.ms.com
 		/// pcbRead and pcbWritten are one-element arrays that act as out parameters, so the byte
 		/// counts come back in element zero.
 		/// </summary>
-		void CopyTo(com.ms.com.IStream pstm, long cb, long[] pcbRead, long[] pcbWritten);
+		void CopyTo(global::com.ms.com.IStream pstm, long cb, long[] pcbRead, long[] pcbWritten);
 		void Commit(int grfCommitFlags);
 		void Revert();
 		/// <summary>
@@ -46,8 +46,8 @@ namespace com.ms.com
 		/// grfStatFlag takes STATFLAG_* values that can be combined; STATFLAG_NONAME leaves out the
 		/// element name.
 		/// </summary>
-		void Stat(com.ms.com.STATSTG pstatstg, int grfStatFlag);
-		com.ms.com.IStream Clone();
+		void Stat(global::com.ms.com.STATSTG pstatstg, int grfStatFlag);
+		global::com.ms.com.IStream Clone();
 		/// <summary>
 		/// This is the standard IID of the COM IStream interface and must stay unchanged for
 		/// QueryInterface to match.

@@ -2,13 +2,13 @@ namespace com.ms.lang {
 	using System;
 	using System.Security;
 	using System.Security.Permissions;
-	using com.ms.security;
-	using com.ms.vjsharp;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.lang;
-	using com.ms.vjsharp.util;
-	using com.ms.vjsharp.win32;
-	using com.ms.vjsharp.windowing.win32;
+	using global::com.ms.security;
+	using global::com.ms.vjsharp;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.util;
+	using global::com.ms.vjsharp.win32;
+	using global::com.ms.vjsharp.windowing.win32;
 	using java.io;
 	using java.lang;
 	using java.util;
@@ -127,7 +127,7 @@ namespace com.ms.lang {
 				result = UnsafeWin32Calls.RegOpenKeyEx(rkParent.__hKey, subKey, 0, __mapAccessConstantsToWin32(access), hKey);
 			}
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10130));
 			__hKey = hKey[(int)(0)];
 			// The name is stored as the parent name plus the subkey and always ends with a
@@ -175,7 +175,7 @@ namespace com.ms.lang {
 			PermissionObjects.UnmanagedCode.Assert();
 			int result = UnsafeWin32Calls.RegDeleteKey(__hKey, sub);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10132));
 		}
 		
@@ -189,7 +189,7 @@ namespace com.ms.lang {
 			PermissionObjects.UnmanagedCode.Assert();
 			int result = UnsafeWin32Calls.RegDeleteValue(__hKey, val);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10133));
 		}
 
@@ -212,7 +212,7 @@ namespace com.ms.lang {
 			int result = UnsafeWin32Calls.RegEnumKeyEx(__hKey, idx, key, maxKeyLen, 
 					null, null, null, fileTime);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				return null;
 			return key.ToString();
 		}
@@ -259,7 +259,7 @@ namespace com.ms.lang {
 			int result = UnsafeWin32Calls.RegEnumValue(__hKey, idx, valueName, maxKeyValue, 
 					null, theType, value, size, valueStr);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				return null;
 			
 			
@@ -338,7 +338,7 @@ namespace com.ms.lang {
 			__checkAccess(this, RegKey.KEYOPEN_READ);
 			PermissionObjects.UnmanagedCode.Assert();
 			int result = UnsafeWin32Calls.RegQueryValueEx(__hKey, name, null, null, null, size);
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS) {
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS) {
 				return null;
 			}
 			
@@ -350,7 +350,7 @@ namespace com.ms.lang {
 			
 			result = UnsafeWin32Calls.RegQueryValueEx(__hKey, name, null, null, valBin, size);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS) {
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS) {
 				return null;
 			}
 			return valBin;
@@ -458,7 +458,7 @@ namespace com.ms.lang {
 			PermissionObjects.UnmanagedCode.Assert();
 			int result = UnsafeWin32Calls.RegLoadKey(__hKey, subKey, fileName);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10138));
 		}
 		
@@ -589,7 +589,7 @@ namespace com.ms.lang {
 					);
 			}
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10139));
 			RegQueryInfo info = new RegQueryInfo();
 			info.lastWriteTime = __getLastWriteTime(lastWriteTime);
@@ -612,7 +612,7 @@ namespace com.ms.lang {
 			PermissionObjects.UnmanagedCode.Assert();
 			int result = UnsafeWin32Calls.RegReplaceKey(__hKey, subKey, newFile, oldFile);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10140));
 		}
 		
@@ -624,7 +624,7 @@ namespace com.ms.lang {
 			// The native flag is 1 when vol is true and 2 otherwise.
 			int result = UnsafeWin32Calls.RegRestoreKey(__hKey, filename, vol ? 1 : 2);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10141));
 		}
 		
@@ -653,7 +653,7 @@ namespace com.ms.lang {
 				value.Length
 				);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10143));
 		}
 		
@@ -674,7 +674,7 @@ namespace com.ms.lang {
 				val.Length
 				);
 			CodeAccessPermission.RevertAssert();
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10144));
 		}
 		
@@ -700,7 +700,7 @@ namespace com.ms.lang {
 				);
 			CodeAccessPermission.RevertAssert();
 
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10145));
 		}
 
@@ -711,7 +711,7 @@ namespace com.ms.lang {
 		[JavaThrownExceptions("1;com/ms/lang/RegKeyException;")]
 		public virtual void unload(string subKey) {
 			int result = UnsafeWin32Calls.RegUnLoadKey(__hKey, subKey);
-			if (result != com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
+			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10146));
 		}
 

@@ -1,9 +1,9 @@
 namespace com.ms.lang {
 	using System.Security;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.lang;
-	using com.ms.vjsharp.win32;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.win32;
 	
 	[PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]

@@ -1,8 +1,8 @@
 namespace com.ms.lang {
 	using System.Security;
 	using System.Security.Permissions;
-	using com.ms.vjsharp;
-	using com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp;
+	using global::com.ms.vjsharp.lang;
 	using java.lang;
 	
 	[PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]

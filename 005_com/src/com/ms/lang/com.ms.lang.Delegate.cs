@@ -1,24 +1,24 @@
 namespace com.ms.lang
 {
 	
-	[com.ms.vjsharp.cor.JavaInterfaces("1;System/ICloneable;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;System/ICloneable;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	public abstract partial class Delegate : System.ICloneable
 	{
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public System.Delegate __sysDelegate = null;
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public System.Object __objTarget = null;
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public java.lang.reflect.Method __methodTarget = null;
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public Delegate(System.Object objTarget, System.String strMethodName, System.String strMethodSignature)
 		{
 			// A null target is rejected before the subclass helper runs.
 			if (objTarget == null)
-				throw new java.lang.NullPointerException(com.ms.vjsharp.VJSlibString.getString(10127));
+				throw new java.lang.NullPointerException(global::com.ms.vjsharp.VJSlibString.getString(10127));
 			// The base createDelegateHelper returns null, so subclasses must override it or the
 			// next line throws a NullReferenceException.
 			this.__sysDelegate = this.createDelegateHelper(objTarget, strMethodName);
@@ -32,7 +32,7 @@ namespace com.ms.lang
 		{
 			try
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			catch (java.lang.CloneNotSupportedException e)
@@ -41,8 +41,8 @@ namespace com.ms.lang
 			}
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x19)]
-		public static com.ms.lang.Delegate combine(com.ms.lang.Delegate delA, com.ms.lang.Delegate delB)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x19)]
+		public static global::com.ms.lang.Delegate combine(global::com.ms.lang.Delegate delA, global::com.ms.lang.Delegate delB)
 		{
 			if (delA == null)
 				return delB;
@@ -50,31 +50,31 @@ namespace com.ms.lang
 				return delA;
 			// Both wrappers must be of the same runtime class; the instance combine then decides
 			// whether multicast is allowed.
-			if ((System.Object) com.ms.vjsharp.lang.ObjectImpl.getClass(delA) != (System.Object) com.ms.vjsharp.lang.ObjectImpl.getClass(delB))
-				throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10128));
+			if ((System.Object) global::com.ms.vjsharp.lang.ObjectImpl.getClass(delA) != (System.Object) global::com.ms.vjsharp.lang.ObjectImpl.getClass(delB))
+				throw new java.lang.IllegalArgumentException(global::com.ms.vjsharp.VJSlibString.getString(10128));
 			return delA.combine(delB);
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x19)]
-		public static com.ms.lang.Delegate combine(com.ms.lang.Delegate[] rgDelegates)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x19)]
+		public static global::com.ms.lang.Delegate combine(global::com.ms.lang.Delegate[] rgDelegates)
 		{
 			if (rgDelegates == null || rgDelegates.Length == 0)
 				return null;
-			com.ms.lang.Delegate combinedDelegate = rgDelegates[0];
+			global::com.ms.lang.Delegate combinedDelegate = rgDelegates[0];
 			for (int i = 1; i < rgDelegates.Length; i++)
-				combinedDelegate = com.ms.lang.Delegate.combine(combinedDelegate, rgDelegates[i]);
+				combinedDelegate = global::com.ms.lang.Delegate.combine(combinedDelegate, rgDelegates[i]);
 			return combinedDelegate;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;com/ms/lang/MulticastNotSupportedException;")]
-		public virtual com.ms.lang.Delegate combine(com.ms.lang.Delegate delTail)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;com/ms/lang/MulticastNotSupportedException;")]
+		public virtual global::com.ms.lang.Delegate combine(global::com.ms.lang.Delegate delTail)
 		{
-			throw new com.ms.lang.MulticastNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10603, com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName()));
+			throw new global::com.ms.lang.MulticastNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10603, global::com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName()));
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("2;java/lang/IllegalArgumentException;java/lang/reflect/InvocationTargetException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x11)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("2;java/lang/IllegalArgumentException;java/lang/reflect/InvocationTargetException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x11)]
 		public System.Object dynamicInvoke(System.Object[] args)
 		{
 			// A null argument array goes straight to the runtime delegate, bypassing the subclass
@@ -98,14 +98,14 @@ namespace com.ms.lang
 		{
 			// Equality is delegated to the runtime delegate, so two wrappers of the same target
 			// and method compare equal.
-			if ((objOther is com.ms.lang.Delegate && this.__sysDelegate.Equals((System.Object) ((com.ms.lang.Delegate) objOther).__sysDelegate)))
+			if ((objOther is global::com.ms.lang.Delegate && this.__sysDelegate.Equals((System.Object) ((global::com.ms.lang.Delegate) objOther).__sysDelegate)))
 			{
 				return true;
 			}
 			return false;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x11)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x11)]
 		public java.lang.reflect.Method getMethod()
 		{
 			// For a combined delegate, the method and target reported are those of the last entry
@@ -114,7 +114,7 @@ namespace com.ms.lang
 			return new java.lang.reflect.Method(targets[targets.Length - 1].Method);
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x11)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x11)]
 		public System.Object getTarget()
 		{
 			System.Delegate[] targets = this.__sysDelegate.GetInvocationList();
@@ -125,11 +125,11 @@ namespace com.ms.lang
 		{
 			// Uses the fields fixed at construction; wrappers made from a System.Delegate alone
 			// leave them null, and this line then throws.
-			return com.ms.vjsharp.lang.ObjectImpl.hashCode(this.__objTarget) ^ this.__methodTarget.GetHashCode();
+			return global::com.ms.vjsharp.lang.ObjectImpl.hashCode(this.__objTarget) ^ this.__methodTarget.GetHashCode();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x14)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/Throwable;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x14)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/Throwable;")]
 		public System.Object invokeHelper(System.Object[] args)
 		{
 			System.Object returnValue;
@@ -144,8 +144,8 @@ namespace com.ms.lang
 			return returnValue;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
-		public virtual com.ms.lang.Delegate remove(com.ms.lang.Delegate delValue)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
+		public virtual global::com.ms.lang.Delegate remove(global::com.ms.lang.Delegate delValue)
 		{
 			// Targets are compared by reference, methods by equality; a match removes the only
 			// entry and leaves null.
@@ -157,21 +157,21 @@ namespace com.ms.lang
 				return this;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x19)]
-		public static com.ms.lang.Delegate remove(com.ms.lang.Delegate delSource, com.ms.lang.Delegate delValue)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x19)]
+		public static global::com.ms.lang.Delegate remove(global::com.ms.lang.Delegate delSource, global::com.ms.lang.Delegate delValue)
 		{
 			if (delSource == null)
 				return null;
 			if (delValue == null)
 				return delSource;
-			return (com.ms.lang.Delegate) delSource.remove(delValue);
+			return (global::com.ms.lang.Delegate) delSource.remove(delValue);
 		}
 		
 		/// <summary>
 		/// Leaves __objTarget and __methodTarget null, which affects GetHashCode and the base
 		/// remove.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public Delegate(System.Delegate sd)
 		{
 			this.__sysDelegate = sd;
@@ -193,10 +193,10 @@ namespace com.ms.lang
 			return this.__sysDelegate;
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

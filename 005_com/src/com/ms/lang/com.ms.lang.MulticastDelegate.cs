@@ -3,36 +3,36 @@ namespace com.ms.lang
 	
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public abstract class MulticastDelegate : com.ms.lang.Delegate
+	public abstract class MulticastDelegate : global::com.ms.lang.Delegate
 	{
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public MulticastDelegate(System.Object objTarget, System.String strMethodName, System.String strMethodSignature) : base(objTarget, strMethodName, strMethodSignature)
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public MulticastDelegate(System.Delegate sd) : base(sd)
 		{
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
-		public override com.ms.lang.Delegate combine(com.ms.lang.Delegate delTail)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
+		public override global::com.ms.lang.Delegate combine(global::com.ms.lang.Delegate delTail)
 		{
-			com.ms.lang.MulticastDelegate __dummyThisReference = this;
+			global::com.ms.lang.MulticastDelegate __dummyThisReference = this;
 			// Both runtime delegates must have the exact same delegate type, otherwise the combine
 			// is refused before reaching the runtime.
 			if ((System.Object) this.__sysDelegate.GetType() != (System.Object) delTail.__sysDelegate.GetType())
 				throw new java.lang.IllegalArgumentException();
 			// The result is wrapped in a clone of this instance, so the head decides the wrapper's
 			// runtime class.
-			System.Delegate combinedSysDelegate = com.ms.lang.MulticastDelegate.combineHelper(this.__sysDelegate, delTail.__sysDelegate);
+			System.Delegate combinedSysDelegate = global::com.ms.lang.MulticastDelegate.combineHelper(this.__sysDelegate, delTail.__sysDelegate);
 			return __dummyThisReference.wrapSystemDelegate(combinedSysDelegate);
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
-		public override com.ms.lang.Delegate remove(com.ms.lang.Delegate delValue)
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
+		public override global::com.ms.lang.Delegate remove(global::com.ms.lang.Delegate delValue)
 		{
-			com.ms.lang.MulticastDelegate __dummyThisReference = this;
+			global::com.ms.lang.MulticastDelegate __dummyThisReference = this;
 			if (delValue == null)
 				return this;
 			// Removes the last occurrence of the value's invocation list; removing everything
@@ -41,9 +41,9 @@ namespace com.ms.lang
 			return __dummyThisReference.wrapSystemDelegate(newSys);
 		}
 		
-		public override com.ms.lang.Delegate[] getInvocationList()
+		public override global::com.ms.lang.Delegate[] getInvocationList()
 		{
-			com.ms.lang.MulticastDelegate __dummyThisReference = this;
+			global::com.ms.lang.MulticastDelegate __dummyThisReference = this;
 			System.Delegate[] invokeList = this.__sysDelegate.GetInvocationList();
 			int length = invokeList.Length;
 			if (length >= 0)
@@ -53,7 +53,7 @@ namespace com.ms.lang
 				throw new java.lang.NegativeArraySizeException();
 			// Each entry is wrapped in its own clone of this object, so every element keeps the
 			// wrapper's class.
-			com.ms.lang.Delegate[] sdarray = new com.ms.lang.Delegate[length];
+			global::com.ms.lang.Delegate[] sdarray = new global::com.ms.lang.Delegate[length];
 			for (int n = 0; n < invokeList.Length; n++)
 				sdarray[n] = __dummyThisReference.wrapSystemDelegate(invokeList[n]);
 			return sdarray;
@@ -69,20 +69,20 @@ namespace com.ms.lang
 			return base.GetHashCode();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x14)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/Throwable;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x14)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/Throwable;")]
 		public void  invokeHelperMulticast(System.Object[] args)
 		{
 			this.invokeHelper(args);
 		}
 		
-		private com.ms.lang.Delegate wrapSystemDelegate(System.Delegate sd)
+		private global::com.ms.lang.Delegate wrapSystemDelegate(System.Delegate sd)
 		{
 			if (sd == null)
 				return null;
 			// MemberwiseClone copies the cached target and method fields too, so the clone keeps
 			// the head's values even though its runtime delegate changes.
-			com.ms.lang.Delegate newDelegate = (com.ms.lang.Delegate) ((com.ms.lang.Delegate) this).MemberwiseClone();
+			global::com.ms.lang.Delegate newDelegate = (global::com.ms.lang.Delegate) ((global::com.ms.lang.Delegate) this).MemberwiseClone();
 			newDelegate.__sysDelegate = sd;
 			return newDelegate;
 		}
@@ -98,11 +98,11 @@ namespace com.ms.lang
 			}
 			catch (System.ArgumentException e)
 			{
-				throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10129));
+				throw new java.lang.IllegalArgumentException(global::com.ms.vjsharp.VJSlibString.getString(10129));
 			}
 			catch (System.MulticastNotSupportedException e)
 			{
-				throw new com.ms.lang.MulticastNotSupportedException();
+				throw new global::com.ms.lang.MulticastNotSupportedException();
 			}
 			return combinedSysDelegate;
 		}

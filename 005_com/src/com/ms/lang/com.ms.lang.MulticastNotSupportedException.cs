@@ -26,7 +26,7 @@ namespace com.ms.lang
 		/// <summary>
 		/// Needed for runtime deserialization of the Serializable exception.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(0x4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x4)]
 		public MulticastNotSupportedException(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context):base(info, context)
 		{
 		}

@@ -11,7 +11,7 @@ namespace com.ms.util {
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [JavaInterfaces("2;System/ICloneable;com/ms/util/SetComparison;")]
-    public partial class IntRanges : System.ICloneable, com.ms.util.SetComparison {
+    public partial class IntRanges : System.ICloneable, global::com.ms.util.SetComparison {
         /// <summary>
         /// Flat list of bounds: even slots hold a range start and the following odd slot its
         /// inclusive end, so [1, 3, 7, 7] means 1..3 plus the single value 7. Every method indexes
@@ -25,7 +25,7 @@ namespace com.ms.util {
         private object __olock;
         public IntRanges() : this("") {
         }
-        public IntRanges(System.String str) : this(str, com.ms.vjsharp.VJSlibConsts.getString(1977)) {
+        public IntRanges(System.String str) : this(str, global::com.ms.vjsharp.VJSlibConsts.getString(1977)) {
         }
         public IntRanges(System.String @string, System.String delims) {
             __rangeArray = new System.Collections.ArrayList();
@@ -42,18 +42,18 @@ namespace com.ms.util {
         [MethodImpl(MethodImplOptions.Synchronized)]
         public virtual void addRange(int start, int end) {
             if (__olock != null)
-                throw new java.lang.SecurityException(com.ms.vjsharp.VJSlibString.getString(10516));
+                throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
             // Only start <= end is checked; the range is appended as given, with no sorting or
             // merging until sort or condense runs.
             if (start > end)
-                throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10570, new System.Object[]{java.lang.Integer.toString(start), java.lang.Integer.toString(end)}));
+                throw new java.lang.IllegalArgumentException(global::com.ms.vjsharp.VJSlibString.getString(10570, new System.Object[]{java.lang.Integer.toString(start), java.lang.Integer.toString(end)}));
             __rangeArray.Add(start);
             __rangeArray.Add(end);
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public virtual void addRanges(com.ms.util.IntRanges r) {
+        public virtual void addRanges(global::com.ms.util.IntRanges r) {
             if (__olock != null)
-                throw new java.lang.SecurityException(com.ms.vjsharp.VJSlibString.getString(10516));
+                throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
             // Appends the other set's raw pairs, duplicates and overlaps included; the other set's
             // lock is neither checked nor copied.
             for (int index = 0; index < r.__rangeArray.Count; index++)
@@ -70,12 +70,12 @@ namespace com.ms.util {
         public virtual System.Object MemberwiseClone() {
             return (new IntRanges(this.__rangeArray, this.__olock));
         }
-        public virtual int compare(com.ms.util.IntRanges other) {
+        public virtual int compare(global::com.ms.util.IntRanges other) {
             return compareSet(other);
         }
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual int compare(com.ms.util.IntRanges intRange1, com.ms.util.IIntRangeComparator judge) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual int compare(global::com.ms.util.IntRanges intRange1, global::com.ms.util.IIntRangeComparator judge) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         /// <summary>
         /// Result codes: 2 disjoint or not IntRanges, 8 both empty, 6 only this empty, 7 only other
@@ -84,17 +84,17 @@ namespace com.ms.util {
         /// </summary>
         public virtual int compareSet(System.Object other) {
             if (__olock != null)
-                throw new java.lang.SecurityException(com.ms.vjsharp.VJSlibString.getString(10516));
+                throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
             if (!(other is IntRanges))
                 return 2;
-            com.ms.util.IntRanges otherRanges = (com.ms.util.IntRanges) other;
+            global::com.ms.util.IntRanges otherRanges = (global::com.ms.util.IntRanges) other;
             if (isEmpty() && otherRanges.isEmpty())
                 return 8;
             else if (isEmpty())
                 return 6;
             else if (otherRanges.isEmpty())
                 return 7;
-            com.ms.util.IntRanges common;
+            global::com.ms.util.IntRanges common;
             // Intersect condenses both sets first, so the __equals checks below compare normalized
             // lists; for example {1..5} against {1..3, 4..9} gives common {1..5}, equal to this,
             // so the result is 3.
@@ -117,7 +117,7 @@ namespace com.ms.util {
         /// Compares pair lists slot by slot, so it only means set equality once both sides are
         /// condensed; [1,2,3,4] and [1,4] differ here though they cover the same values.
         /// </summary>
-        private bool __equals(com.ms.util.IntRanges other) {
+        private bool __equals(global::com.ms.util.IntRanges other) {
             int count;
             count = __rangeArray.Count;
             if (count != other.__rangeArray.Count)
@@ -131,33 +131,33 @@ namespace com.ms.util {
         public static System.String ComparisonResulttoString(int cmp) {
             switch (cmp) {
             case 1: 
-                return com.ms.vjsharp.VJSlibString.getString(10517);
+                return global::com.ms.vjsharp.VJSlibString.getString(10517);
             case 2: 
-                return com.ms.vjsharp.VJSlibString.getString(10518);
+                return global::com.ms.vjsharp.VJSlibString.getString(10518);
             case 3: 
-                return com.ms.vjsharp.VJSlibString.getString(10520);
+                return global::com.ms.vjsharp.VJSlibString.getString(10520);
             case 4: 
-                return com.ms.vjsharp.VJSlibString.getString(10521);
+                return global::com.ms.vjsharp.VJSlibString.getString(10521);
             case 5: 
-                return com.ms.vjsharp.VJSlibString.getString(10522);
+                return global::com.ms.vjsharp.VJSlibString.getString(10522);
             case 6: 
-                return com.ms.vjsharp.VJSlibString.getString(10523);
+                return global::com.ms.vjsharp.VJSlibString.getString(10523);
             case 7: 
-                return com.ms.vjsharp.VJSlibString.getString(10526);
+                return global::com.ms.vjsharp.VJSlibString.getString(10526);
             case 8: 
-                return com.ms.vjsharp.VJSlibString.getString(10527);
+                return global::com.ms.vjsharp.VJSlibString.getString(10527);
             default: 
                 System.String template;
-                template = com.ms.vjsharp.VJSlibString.getString(10528);
+                template = global::com.ms.vjsharp.VJSlibString.getString(10528);
                 // Codes outside 1..8 fall through to a template in which the numeric code replaces
                 // a placeholder.
-                return template.Replace(com.ms.vjsharp.VJSlibConsts.getString(2423), new java.lang.Integer(cmp).ToString());
+                return template.Replace(global::com.ms.vjsharp.VJSlibConsts.getString(2423), new java.lang.Integer(cmp).ToString());
             }
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual void condense(com.ms.util.IIntRangeComparator judge) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual void condense(global::com.ms.util.IIntRangeComparator judge) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         /// <summary>
         /// Sorts, then merges each range with the next when they overlap or touch; with end + 1,
@@ -189,7 +189,7 @@ namespace com.ms.util {
         [MethodImpl(MethodImplOptions.Synchronized)]
         public virtual bool contains(int s, int e) {
             if (s > e)
-                throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10571, new System.Object[]{java.lang.Integer.toString(s), java.lang.Integer.toString(e)}));
+                throw new java.lang.IllegalArgumentException(global::com.ms.vjsharp.VJSlibString.getString(10571, new System.Object[]{java.lang.Integer.toString(s), java.lang.Integer.toString(e)}));
             condense();
             int count;
             count = __rangeArray.Count;
@@ -200,8 +200,8 @@ namespace com.ms.util {
             return false;
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
-        public virtual com.ms.util.IntRanges copy() {
-            return (com.ms.util.IntRanges) MemberwiseClone();
+        public virtual global::com.ms.util.IntRanges copy() {
+            return (global::com.ms.util.IntRanges) MemberwiseClone();
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         public virtual int[] getRanges() {
@@ -228,18 +228,18 @@ namespace com.ms.util {
             return indexOf(find, 0);
         }
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual com.ms.util.IntRanges intersect(com.ms.util.IntRanges intRange1, com.ms.util.IIntRangeComparator judge) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual global::com.ms.util.IntRanges intersect(global::com.ms.util.IntRanges intRange1, global::com.ms.util.IIntRangeComparator judge) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         /// <summary>
         /// Two-pointer sweep over both condensed lists; at each step the range that ends first is
         /// emitted clipped and then skipped. For example {1..5} with {3..9} gives {3..5}. Both
         /// inputs are changed in place by condense, so either being locked throws.
         /// </summary>
-        public virtual com.ms.util.IntRanges intersect(com.ms.util.IntRanges intRange1) {
+        public virtual global::com.ms.util.IntRanges intersect(global::com.ms.util.IntRanges intRange1) {
             int thisIndex = 0;
             int otherIndex = 0;
-            com.ms.util.IntRanges result = new IntRanges();
+            global::com.ms.util.IntRanges result = new IntRanges();
             condense();
             intRange1.condense();
             int thisCount = __rangeArray.Count;
@@ -292,7 +292,7 @@ namespace com.ms.util {
         [MethodImpl(MethodImplOptions.Synchronized)]
         public virtual bool @lock(System.Object key) {
             if (key == null)
-                throw new java.lang.NullPointerException(com.ms.vjsharp.VJSlibString.getString(10531));
+                throw new java.lang.NullPointerException(global::com.ms.vjsharp.VJSlibString.getString(10531));
             if (__olock == null) {
                 __olock = key;
                 return true;
@@ -300,7 +300,7 @@ namespace com.ms.util {
                 return false;
         }
         public virtual void parse(System.String str) {
-            parse(str, com.ms.vjsharp.VJSlibConsts.getString(1977));
+            parse(str, global::com.ms.vjsharp.VJSlibConsts.getString(1977));
         }
         /// <summary>
         /// No lock check is made here, but sort throws if the set is locked. Each overlapped range
@@ -308,7 +308,7 @@ namespace com.ms.util {
         /// </summary>
         public virtual bool removeRange(int rs, int re) {
             if (rs > re)
-                throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10574, new System.Object[]{java.lang.Integer.toString(rs), java.lang.Integer.toString(re)}));
+                throw new java.lang.IllegalArgumentException(global::com.ms.vjsharp.VJSlibString.getString(10574, new System.Object[]{java.lang.Integer.toString(rs), java.lang.Integer.toString(re)}));
             bool removed = false;
             sort();
             for (int index = 0; index < __rangeArray.Count; index += 2) {
@@ -338,30 +338,30 @@ namespace com.ms.util {
             return removed;
         }
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual void removeRange(int i, com.ms.util.IIntRangeComparator hook) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual void removeRange(int i, global::com.ms.util.IIntRangeComparator hook) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         public virtual void removeRange(int i) {
             removeRanges(i, 1);
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual bool removeRange(int rs, int re, com.ms.util.IIntRangeComparator hook) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual bool removeRange(int rs, int re, global::com.ms.util.IIntRangeComparator hook) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual void removeRanges(int i, int count, com.ms.util.IIntRangeComparator hook) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual void removeRanges(int i, int count, global::com.ms.util.IIntRangeComparator hook) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         /// <summary>
         /// Removes count pairs beginning at pair ordinal i; bounds are checked before the lock.
         /// </summary>
         public virtual void removeRanges(int i, int count) {
             if (i + count > __rangeArray.Count / 2)
-                throw new java.lang.ArrayIndexOutOfBoundsException(com.ms.vjsharp.VJSlibString.getString(10575, new System.Object[]{java.lang.Integer.toString(i)}));
+                throw new java.lang.ArrayIndexOutOfBoundsException(global::com.ms.vjsharp.VJSlibString.getString(10575, new System.Object[]{java.lang.Integer.toString(i)}));
             if (__olock != null)
-                throw new java.lang.SecurityException(com.ms.vjsharp.VJSlibString.getString(10516));
+                throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
             __rangeArray.RemoveRange(2 * i, 2 * count);
         }
         /// <summary>
@@ -394,13 +394,13 @@ namespace com.ms.util {
             return removed;
         }
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual bool removeSingleton(int n, com.ms.util.IIntRangeComparator hook) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual bool removeSingleton(int n, global::com.ms.util.IIntRangeComparator hook) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         public virtual void setRanges(int[] array) {
             if (__olock != null)
-                throw new java.lang.SecurityException(com.ms.vjsharp.VJSlibString.getString(10516));
+                throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
             __rangeArray.Clear();
             for (int index = 0; index < array.Length; index++)
                 __rangeArray.Add(array[index]);
@@ -410,12 +410,12 @@ namespace com.ms.util {
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         [CompatError(CompatErrorType.CannotUse)]
-        public virtual void sort(com.ms.util.IIntRangeComparator judge) {
-            throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+        public virtual void sort(global::com.ms.util.IIntRangeComparator judge) {
+            throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
         public virtual void sort() {
             if (__olock != null)
-                throw new java.lang.SecurityException(com.ms.vjsharp.VJSlibString.getString(10516));
+                throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
 
             int count = __rangeArray.Count;
 
@@ -445,7 +445,7 @@ namespace com.ms.util {
             __rangeArray[j] = temp;
         }
         public override System.String ToString() {
-            return new java.lang.StringBuffer().append(appendToStringBuffer(new java.lang.StringBuffer(com.ms.vjsharp.VJSlibConsts.getString(1973)))).append(com.ms.vjsharp.VJSlibConsts.getString(1974)).ToString();
+            return new java.lang.StringBuffer().append(appendToStringBuffer(new java.lang.StringBuffer(global::com.ms.vjsharp.VJSlibConsts.getString(1973)))).append(global::com.ms.vjsharp.VJSlibConsts.getString(1974)).ToString();
         }
         /// <summary>
         /// Every pair except the last is followed by a separator; a single value is written alone
@@ -457,18 +457,18 @@ namespace com.ms.util {
             int index = 0;
             for (; index < __rangeArray.Count - 2; index += 2)
                 if (((int) __rangeArray[index]).Equals((int) __rangeArray[index + 1]))
-                    builder.append(new java.lang.StringBuffer().append(__rangeArray[index]).append(com.ms.vjsharp.VJSlibConsts.getString(257)).ToString()); else
-                    builder.append(new java.lang.StringBuffer().append(__rangeArray[index]).append(com.ms.vjsharp.VJSlibConsts.getString(1976)).append(__rangeArray[index + 1]).append(com.ms.vjsharp.VJSlibConsts.getString(257)).ToString());
+                    builder.append(new java.lang.StringBuffer().append(__rangeArray[index]).append(global::com.ms.vjsharp.VJSlibConsts.getString(257)).ToString()); else
+                    builder.append(new java.lang.StringBuffer().append(__rangeArray[index]).append(global::com.ms.vjsharp.VJSlibConsts.getString(1976)).append(__rangeArray[index + 1]).append(global::com.ms.vjsharp.VJSlibConsts.getString(257)).ToString());
             if (index < __rangeArray.Count)
                 if (((int) __rangeArray[index]).Equals((int) __rangeArray[index + 1]))
                     builder.append(__rangeArray[index]); else
-                    builder.append(new java.lang.StringBuffer().append(__rangeArray[index]).append(com.ms.vjsharp.VJSlibConsts.getString(1976)).append(__rangeArray[index + 1]).ToString());
+                    builder.append(new java.lang.StringBuffer().append(__rangeArray[index]).append(global::com.ms.vjsharp.VJSlibConsts.getString(1976)).append(__rangeArray[index + 1]).ToString());
             return builder.ToString();
         }
         [MethodImpl(MethodImplOptions.Synchronized)]
         public virtual bool unlock(System.Object key) {
             if (key == null)
-                throw new java.lang.NullPointerException(com.ms.vjsharp.VJSlibString.getString(10531));
+                throw new java.lang.NullPointerException(global::com.ms.vjsharp.VJSlibString.getString(10531));
             // Matching is by reference, so only the exact object passed to lock can unlock; an
             // equal but distinct object returns false.
             if (__olock == key) {

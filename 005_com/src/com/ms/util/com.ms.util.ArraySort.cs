@@ -1,6 +1,6 @@
 namespace com.ms.util
 {
-    using com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.cor;
     
     
     /// <summary>
@@ -40,7 +40,7 @@ namespace com.ms.util
         {
             // Sorts the whole array, from index 0 up to its length; a null array fails on reading
             // the length.
-            com.ms.util.Sort.sort(array, comparison, 0, array.Length);
+            global::com.ms.util.Sort.sort(array, comparison, 0, array.Length);
         }
         
         [global::com.ms.vjsharp.cor.JavaFlags(4)]

@@ -1,8 +1,8 @@
 namespace com.ms.util
 {
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp;
+    using global::com.ms.vjsharp.lang;
     
     
     /// <summary>

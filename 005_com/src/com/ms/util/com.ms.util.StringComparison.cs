@@ -1,7 +1,7 @@
 namespace com.ms.util
 {
-    using com.ms.vjsharp.lang;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.cor;
     
     
     /// <summary>

@@ -6,8 +6,8 @@ namespace com.ms.util
 	/// instance can be created or used on this platform; it exists only so ported code that names
 	/// the type still compiles.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Runnable;")]
-	[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/Runnable;")]
+	[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
 	public class TaskManager : java.lang.Runnable
@@ -17,12 +17,12 @@ namespace com.ms.util
 		/// </summary>
 		public TaskManager(java.lang.ThreadGroup threadGroup)
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		public TaskManager(java.lang.ThreadGroup threadGroup, bool runTasksAsDaemons)
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		/// <summary>
@@ -32,7 +32,7 @@ namespace com.ms.util
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual bool cancel(int id)
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		/// <summary>
@@ -40,22 +40,22 @@ namespace com.ms.util
 		/// </summary>
 		public static TaskManager global ( )
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		public virtual void  run()
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		public virtual int schedule(java.lang.Runnable runnable)
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		public virtual int schedule(java.lang.Runnable runnable, long when)
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		/// <summary>
@@ -64,21 +64,21 @@ namespace com.ms.util
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual int schedule(java.lang.Runnable runnable, long when, bool lightWeight)
 		{
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x408005)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

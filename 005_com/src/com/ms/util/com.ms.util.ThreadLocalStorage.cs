@@ -13,7 +13,7 @@ namespace com.ms.util
 			// The slot name comes from a fixed string table entry, so every instance allocates
 			// under the same name; allocating a named slot that already exists throws in the
 			// runtime.
-			this.__slot = System.Threading.Thread.AllocateNamedDataSlot(com.ms.vjsharp.VJSlibConsts.getString(1952));
+			this.__slot = System.Threading.Thread.AllocateNamedDataSlot(global::com.ms.vjsharp.VJSlibConsts.getString(1952));
 		}
 		
 		public virtual System.Object get()
@@ -27,7 +27,7 @@ namespace com.ms.util
 		/// </summary>
 		public virtual void  release()
 		{
-			System.Threading.Thread.FreeNamedDataSlot(com.ms.vjsharp.VJSlibConsts.getString(1952));
+			System.Threading.Thread.FreeNamedDataSlot(global::com.ms.vjsharp.VJSlibConsts.getString(1952));
 		}
 		
 		public virtual void  set(System.Object obj)
@@ -37,18 +37,18 @@ namespace com.ms.util
 			System.Threading.Thread.SetData(this.__slot, obj);
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x408005)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -42,15 +42,15 @@ namespace com.ms.util
 			this.__repeating = r;
 		}
 		
-		public Timer(com.ms.util.TimerListener defaultListener, long p) : this(defaultListener, p, 0, false)
+		public Timer(global::com.ms.util.TimerListener defaultListener, long p) : this(defaultListener, p, 0, false)
 		{
 		}
 		
-		public Timer(com.ms.util.TimerListener defaultListener, long p, int id) : this(defaultListener, p, id, false)
+		public Timer(global::com.ms.util.TimerListener defaultListener, long p, int id) : this(defaultListener, p, id, false)
 		{
 		}
 		
-		public Timer(com.ms.util.TimerListener defaultListener, long p, bool r) : this(defaultListener, p, 0, r)
+		public Timer(global::com.ms.util.TimerListener defaultListener, long p, bool r) : this(defaultListener, p, 0, r)
 		{
 		}
 		
@@ -58,7 +58,7 @@ namespace com.ms.util
 		/// The default listener is added without a null check; a null entry makes the first firing
 		/// fail with an exception when it is cast and called.
 		/// </summary>
-		public Timer(com.ms.util.TimerListener defaultListener, long p, int id, bool r)
+		public Timer(global::com.ms.util.TimerListener defaultListener, long p, int id, bool r)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -72,8 +72,8 @@ namespace com.ms.util
 			this.__repeating = r;
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, long p)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, long p)
 		{
 			// Every TaskManager overload resets the fields and then throws, so no Timer is ever
 			// built on a TaskManager.
@@ -83,11 +83,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, long p, int id)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, long p, int id)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -95,11 +95,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, long p, bool r)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, long p, bool r)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -107,11 +107,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, long p, int id, bool r)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, long p, int id, bool r)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -119,11 +119,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, com.ms.util.TimerListener defaultListener, long p)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, global::com.ms.util.TimerListener defaultListener, long p)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -131,11 +131,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, com.ms.util.TimerListener defaultListener, long p, int id)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, global::com.ms.util.TimerListener defaultListener, long p, int id)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -143,11 +143,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, com.ms.util.TimerListener defaultListener, long p, bool r)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, global::com.ms.util.TimerListener defaultListener, long p, bool r)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -155,11 +155,11 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
-		[com.ms.vjsharp.cor.CompatError(com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
-		public Timer(com.ms.util.TaskManager tm, com.ms.util.TimerListener defaultListener, long p, int id, bool r)
+		[global::com.ms.vjsharp.cor.CompatError(global::com.ms.vjsharp.cor.CompatErrorType.CannotUse)]
+		public Timer(global::com.ms.util.TaskManager tm, global::com.ms.util.TimerListener defaultListener, long p, int id, bool r)
 		{
 			this.__period = 0L;
 			this.__id = 0;
@@ -167,13 +167,13 @@ namespace com.ms.util
 			this.__listeners = new System.Collections.ArrayList();
 			this.__running = false;
 			this.__timer = null;
-			throw new com.ms.vjsharp.MethodNotSupportedException(com.ms.vjsharp.VJSlibString.getString(10533));
+			throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
 		}
 		
 		/// <summary>
 		/// Duplicates are allowed; a listener added twice is notified twice per firing.
 		/// </summary>
-		public virtual void  addTimerListener(com.ms.util.TimerListener listener)
+		public virtual void  addTimerListener(global::com.ms.util.TimerListener listener)
 		{
 			this.__listeners.Add(listener);
 		}
@@ -202,7 +202,7 @@ namespace com.ms.util
 		/// ArrayList.Remove drops only the first matching entry and does nothing if the listener is
 		/// absent.
 		/// </summary>
-		public virtual void  removeTimerListener(com.ms.util.TimerListener listener)
+		public virtual void  removeTimerListener(global::com.ms.util.TimerListener listener)
 		{
 			this.__listeners.Remove(listener);
 		}
@@ -214,14 +214,14 @@ namespace com.ms.util
 		{
 			if (!this.isRunning())
 			{
-				System.Type c = System.Type.GetType(com.ms.vjsharp.VJSlibConsts.getString(2009));
+				System.Type c = System.Type.GetType(global::com.ms.vjsharp.VJSlibConsts.getString(2009));
 				// The callback is bound by name to a method on this instance, looked up through a
 				// type name from the string table, so renaming __timeTriggered breaks this binding
 				// at run time, not at compile time.
-				System.Threading.TimerCallback callBack = (System.Threading.TimerCallback) System.Delegate.CreateDelegate(c, this, com.ms.vjsharp.VJSlibConsts.getString(2010));
+				System.Threading.TimerCallback callBack = (System.Threading.TimerCallback) System.Delegate.CreateDelegate(c, this, global::com.ms.vjsharp.VJSlibConsts.getString(2010));
 				// One TimerEvent is created per start and reused for every firing of a repeating
 				// timer; listeners that keep it see its time overwritten.
-				com.ms.util.TimerEvent t = new com.ms.util.TimerEvent(this, this.__period, this.__id);
+				global::com.ms.util.TimerEvent t = new global::com.ms.util.TimerEvent(this, this.__period, this.__id);
 				this.__running = true;
 				// A due time of __period fires first after one period; a period of -1 means fire
 				// once, otherwise repeat every __period ms. For example p=500, r=true fires at
@@ -243,32 +243,32 @@ namespace com.ms.util
 		
 		private void  __timeTriggered(System.Object timerEvent)
 		{
-			com.ms.util.TimerEvent t = (com.ms.util.TimerEvent) timerEvent;
+			global::com.ms.util.TimerEvent t = (global::com.ms.util.TimerEvent) timerEvent;
 			// The time carried by the event is the firing time in milliseconds, replacing the
 			// period it was created with.
 			t.setTime(java.lang.System.currentTimeMillis());
 			// Runs on a thread-pool thread; listeners added or removed during the loop change
 			// Count mid-iteration.
 			for (int i = 0; i < this.__listeners.Count; i++)
-				((com.ms.util.TimerListener) this.__listeners[i]).timeTriggered(t);
+				((global::com.ms.util.TimerListener) this.__listeners[i]).timeTriggered(t);
 			// A one-shot timer marks itself stopped only after all listeners return, so isRunning
 			// stays true during the callbacks.
 			if (this.__repeating == false)
 				this.__running = false;
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x408005)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x408001)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

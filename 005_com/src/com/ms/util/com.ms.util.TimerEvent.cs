@@ -13,7 +13,7 @@ namespace com.ms.util
 		/// Only this assembly constructs events; the time starts as the timer period and is
 		/// replaced on each firing.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(0x1002)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x1002)]
 		internal TimerEvent(System.Object source, long time, int userID)
 		{
 			this.__source = source;
@@ -21,7 +21,7 @@ namespace com.ms.util
 			this.__userID = userID;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(0x1002)]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x1002)]
 		internal virtual void  setTime(long time)
 		{
 			this.__time = time;
@@ -45,14 +45,14 @@ namespace com.ms.util
 		public override System.String ToString()
 		{
 			// The user id is not included in the text, only the source and the time.
-			return new java.lang.StringBuffer().append(com.ms.vjsharp.VJSlibConsts.getString(2412)).append(this.__source).append(com.ms.vjsharp.VJSlibConsts.getString(2413)).append(this.__time).append(com.ms.vjsharp.VJSlibConsts.getString(937)).ToString();
+			return new java.lang.StringBuffer().append(global::com.ms.vjsharp.VJSlibConsts.getString(2412)).append(this.__source).append(global::com.ms.vjsharp.VJSlibConsts.getString(2413)).append(this.__time).append(global::com.ms.vjsharp.VJSlibConsts.getString(937)).ToString();
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(0x408005)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 	}

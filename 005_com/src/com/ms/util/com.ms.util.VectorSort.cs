@@ -1,6 +1,6 @@
 namespace com.ms.util
 {
-    using com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.cor;
     
     
     /// <summary>
@@ -32,7 +32,7 @@ namespace com.ms.util
         public static void sort(java.util.Vector vector, Comparison comparison)
         {
             // Sorts the whole vector, from index 0 up to its current size.
-            com.ms.util.Sort.sort(vector, comparison, 0, vector.size());
+            global::com.ms.util.Sort.sort(vector, comparison, 0, vector.size());
         }
         
         [global::com.ms.vjsharp.cor.JavaFlags(4)]

@@ -11,26 +11,26 @@ namespace com.ms.vjsharp
 	/// Wraps one open registry key handle and a display name built from its parent's name; callers
 	/// must call close to release the native handle.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaFlags(4146), EditorBrowsableAttribute(EditorBrowsableState.Never), SuppressUnmanagedCodeSecurityAttribute(),PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
+	[global::com.ms.vjsharp.cor.JavaFlags(4146), EditorBrowsableAttribute(EditorBrowsableState.Never), SuppressUnmanagedCodeSecurityAttribute(),PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
 	sealed internal class RegistryKey 
 	{
-		[DllImport("vjsnativ", EntryPoint="BJRegCloseKey", CharSet=CharSet.Unicode),com.ms.vjsharp.cor.JavaFlags(266)]
+		[DllImport("vjsnativ", EntryPoint="BJRegCloseKey", CharSet=CharSet.Unicode),global::com.ms.vjsharp.cor.JavaFlags(266)]
 		private static extern System.Int32 RegCloseKey([In,Out]System.IntPtr hKey);
 		public static readonly System.IntPtr HKEY_CLASSES_ROOT;
 		public static readonly System.IntPtr HKEY_CURRENT_USER;
 		public static readonly System.IntPtr HKEY_LOCAL_MACHINE;
 		public static readonly System.IntPtr HKEY_USERS;
 		public static readonly System.IntPtr HKEY_PERFORMANCE_DATA;
-		[DllImport("vjsnativ", EntryPoint="BJRegOpenKeyEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never),com.ms.vjsharp.cor.JavaFlags(33034)]
+		[DllImport("vjsnativ", EntryPoint="BJRegOpenKeyEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never),global::com.ms.vjsharp.cor.JavaFlags(33034)]
 		private static extern System.Int32 cnz([In,Out]System.IntPtr hKey, string lpSubKey, System.Int32 ulOptions, System.Int32 samDesired,[In,Out] System.IntPtr[] phkResult);
 
-		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(33034)]
+		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(33034)]
 		private static extern System.Int32 coa([In,Out]System.IntPtr hKey, string lpValueName, [In,Out]int[] lpReserved, [In,Out]int[] lpType, [In,Out]SByte[] lpData, [In,Out]int[] lpcbData);
-		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(33034)]
+		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(33034)]
 		private static extern System.Int32 coa([In,Out]System.IntPtr hKey, string lpValueName, [In,Out]int[] lpReserved, [In,Out]int[] lpType, [In,Out]Int32[] lpData, [In,Out]int[] lpcbData);
-		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never),com.ms.vjsharp.cor.JavaFlags(33034)]
+		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never),global::com.ms.vjsharp.cor.JavaFlags(33034)]
 		private static extern System.Int32 coa([In,Out]System.IntPtr hKey, string lpValueName,[In,Out]int[] lpReserved,[In,Out]int[] lpType,[In,Out]char[] lpData,[In,Out]int[] lpcbData);
-		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never),com.ms.vjsharp.cor.JavaFlags(33034)]
+		[DllImport("vjsnativ",EntryPoint="BJRegQueryValueEx", CharSet=CharSet.Unicode), EditorBrowsableAttribute(EditorBrowsableState.Never),global::com.ms.vjsharp.cor.JavaFlags(33034)]
 		private static extern System.Int32 coa([In,Out]System.IntPtr hKey, string lpValueName,[In,Out]int[] lpReserved,[In,Out]int[] lpType, System.Text.StringBuilder lpData,[In,Out]int[] lpcbData);
 
 		System.IntPtr hkey;
@@ -118,25 +118,25 @@ namespace com.ms.vjsharp
 			else
 				return null;
 		}
-		[com.ms.vjsharp.cor.PInvokeHelperName("RegOpenKeyEx<PInvokeHelper>vjsnativ"),com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("RegOpenKeyEx<PInvokeHelper>vjsnativ"),global::com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
 		private static int RegOpenKeyEx([In,Out]System.IntPtr hKey,String lpSubKey,int ulOptions,int samDesired,[In,Out]System.IntPtr[] phkResult)
 		{return RegistryKey.cnz(hKey,lpSubKey,ulOptions,samDesired,phkResult);}
-		[com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),global::com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
 		private static int RegQueryValueEx([In,Out]System.IntPtr hKey,String lpValueName,[In,Out]int[] lpReserved,[In,Out]int[] lpType,[In,Out]SByte[] lpData,[In,Out]int[] lpcbData)
 		{return RegistryKey.coa(hKey,lpValueName,lpReserved,lpType,lpData,lpcbData);}
-		[com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),global::com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
 		private static int RegQueryValueEx([In,Out]System.IntPtr hKey,String lpValueName,[In,Out]int[] lpReserved,[In,Out]int[] lpType,[In,Out]int[] lpData,[In,Out]int[] lpcbData)
 		{return RegistryKey.coa(hKey,lpValueName,lpReserved,lpType,lpData,lpcbData);}
-		[com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),global::com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
 		private static int RegQueryValueEx([In,Out]System.IntPtr hKey,String lpValueName,[In,Out]int[] lpReserved,[In,Out]int[] lpType,[In,Out]char[] lpData,[In,Out]int[] lpcbData)
 		{return RegistryKey.coa(hKey,lpValueName,lpReserved,lpType,lpData,lpcbData);}
-		[com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("RegQueryValueEx<PInvokeHelper>vjsnativ"),global::com.ms.vjsharp.cor.JavaFlags(266),DebuggerHidden()]
 		private static int RegQueryValueEx([In,Out]System.IntPtr hKey,String lpValueName,[In,Out]int[] lpReserved,[In,Out]int[] lpType, java.lang.StringBuffer lpData,[In,Out]int[] lpcbData)
-		{return RegistryKey.coa(hKey,lpValueName,lpReserved,lpType,com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpData),lpcbData);}
-		[com.ms.vjsharp.cor.JavaFlags(4227077),com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public new object MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		{return RegistryKey.coa(hKey,lpValueName,lpReserved,lpType,global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpData),lpcbData);}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077),global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public new object MemberwiseClone()
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 	}
 }

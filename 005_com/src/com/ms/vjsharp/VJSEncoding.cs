@@ -20,12 +20,12 @@ namespace com.ms.vjsharp {
 		public System.Object MemberwiseClone() {
 			// The Java clone check runs before the shallow copy, so failure leaves nothing
 			// allocated.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(4227073)]
 		public override System.String ToString() {
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		#endregion /// java.lang.Object
 	}

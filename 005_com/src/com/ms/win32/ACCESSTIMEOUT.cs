@@ -5,23 +5,23 @@ namespace com.ms.win32
 	/// Public fields are the caller-facing copy; the nested helper is the form handed to native
 	/// code, and the two are synced explicitly.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.ACCESSTIMEOUT+ACCESSTIMEOUTHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.ACCESSTIMEOUT+ACCESSTIMEOUTHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class ACCESSTIMEOUT : System.Object, com.ms.vjsharp.@struct.IJavaStruct
+	public class ACCESSTIMEOUT : System.Object, global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int cbSize;
 		public int dwFlags;
 		public int iTimeOutMSec;
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
 			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
@@ -30,39 +30,39 @@ namespace com.ms.win32
 		{
 			// The native structure size: three 4-byte integers, 3 × 4 = 12.
 			this.cbSize = 12;
-			this._helper_struct = new com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper();
+			this._helper_struct = new global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper();
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.NonSerialized]
-		private com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper _helper_struct;
+		private global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper _helper_struct;
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.NonSerialized]
 		private int _status_field;
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.NonSerialized]
 		private System.IntPtr _addr_of_struct_fld;
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.NonSerialized]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public ACCESSTIMEOUT(com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper _obj)
+		public ACCESSTIMEOUT(global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper _obj)
 		{
 			// Wraps an existing helper without copying it; the public fields keep their defaults
 			// (cbSize 0) until copyToJavaStruct runs.
-			this._helper_struct = (com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)_obj;
+			this._helper_struct = (global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)_obj;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(System.Object _new_data)
 		{
-			if (_new_data is com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)
+			if (_new_data is global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)
 			{
 				// A nonzero status means a copy between the helper and this object is already in
 				// progress; the call then does nothing instead of copying again.
@@ -72,7 +72,7 @@ namespace com.ms.win32
 				else
 				{
 					this._status_field = 1;
-					com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper helper = (com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)_new_data;
+					global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper helper = (global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)_new_data;
 					// The incoming values go into the shared helper first and then into the public
 					// fields, so both end up holding the same three values.
 					this._helper_struct.cbSize = helper.cbSize;
@@ -89,7 +89,7 @@ namespace com.ms.win32
 				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.ACCESSTIMEOUT+ACCESSTIMEOUTHelper");
 			}
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual System.IntPtr getAddr()
 		{
@@ -107,11 +107,11 @@ namespace com.ms.win32
 			System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual System.Object getUrtStruct()
 		{
-			com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper result;
+			global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper result;
 			// While a copy is in progress, the helper is returned as it stands rather than
 			// refilled from the public fields.
 			if (this._status_field != 0)
@@ -129,13 +129,13 @@ namespace com.ms.win32
 			}
 			return result;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void initStructHelper(System.Object _struct_helper)
 		{
-			this._helper_struct = (com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)_struct_helper;
+			this._helper_struct = (global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)_struct_helper;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
@@ -147,7 +147,7 @@ namespace com.ms.win32
 			{
 				// An IntPtr argument is read from native memory into a new helper; any other
 				// argument must already be an ACCESSTIMEOUTHelper or the cast throws.
-				com.ms.win32.ACCESSTIMEOUT _java_struct = new com.ms.win32.ACCESSTIMEOUT((com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)((_obj is System.IntPtr) ? (com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.ACCESSTIMEOUT)), (System.IntPtr)_obj)) : (_obj)));
+				global::com.ms.win32.ACCESSTIMEOUT _java_struct = new global::com.ms.win32.ACCESSTIMEOUT((global::com.ms.win32.ACCESSTIMEOUT.ACCESSTIMEOUTHelper)((_obj is System.IntPtr) ? (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.ACCESSTIMEOUT)), (System.IntPtr)_obj)) : (_obj)));
 				// The helper passed in or read from the pointer is copied into the public fields,
 				// so the returned object reflects the native values straight away.
 				_java_struct.copyToJavaStruct(_java_struct._helper_struct);
@@ -162,29 +162,29 @@ namespace com.ms.win32
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		public class ACCESSTIMEOUTHelper : System.Object
 		{
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
 			public int cbSize;
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
 			public int dwFlags;
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
 			public int iTimeOutMSec;
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
 				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
 				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);

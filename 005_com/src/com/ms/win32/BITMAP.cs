@@ -27,7 +27,7 @@ namespace com.ms.win32
 		[global::System.NonSerialized]
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
-		private com.ms.win32.BITMAP.BITMAPHelper _helper_struct;
+		private global::com.ms.win32.BITMAP.BITMAPHelper _helper_struct;
 		/// <summary>
 		/// Reentrancy guard for the two copy directions: set to 1 while a copy is in progress and
 		/// back to 0 when it ends. A copy started while it is nonzero is skipped.
@@ -57,7 +57,7 @@ namespace com.ms.win32
 			{
 				// The helper must exist before any copy or getAddr call; every later step
 				// dereferences it without a null check.
-				_helper_struct = new com.ms.win32.BITMAP.BITMAPHelper();
+				_helper_struct = new global::com.ms.win32.BITMAP.BITMAPHelper();
 				_status_field = 0;
 				initStructHelper(_helper_struct);
 			}
@@ -94,9 +94,9 @@ namespace com.ms.win32
 		{
 			// Any other argument type, including null, is rejected with IllegalArgumentException
 			// rather than copied.
-			if ((global::System.Object)_new_data is com.ms.win32.BITMAP.BITMAPHelper)
+			if ((global::System.Object)_new_data is global::com.ms.win32.BITMAP.BITMAPHelper)
 			{
-				global::com.ms.win32.BITMAP.BITMAPHelper _struct_helper = (com.ms.win32.BITMAP.BITMAPHelper)_new_data;
+				global::com.ms.win32.BITMAP.BITMAPHelper _struct_helper = (global::com.ms.win32.BITMAP.BITMAPHelper)_new_data;
 				// A copy already in progress in either direction makes this call do nothing, which
 				// breaks a loop between the two copy methods.
 				if (_status_field != 0)
@@ -182,7 +182,7 @@ namespace com.ms.win32
 		public virtual void initStructHelper(object _struct_helper)
 		{
 			// A cast, so an argument of any other type throws InvalidCastException.
-			_helper_struct = ((com.ms.win32.BITMAP.BITMAPHelper)_struct_helper);
+			_helper_struct = ((global::com.ms.win32.BITMAP.BITMAPHelper)_struct_helper);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
@@ -199,13 +199,13 @@ namespace com.ms.win32
 			// into a new helper.
 			if (!(_obj is global::System.IntPtr))
 			{
-				_struct_helper = (com.ms.win32.BITMAP.BITMAPHelper)_obj;
+				_struct_helper = (global::com.ms.win32.BITMAP.BITMAPHelper)_obj;
 			}
 			else
 			{
-				_struct_helper = (com.ms.win32.BITMAP.BITMAPHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.BITMAP)), (global::System.IntPtr)_obj);
+				_struct_helper = (global::com.ms.win32.BITMAP.BITMAPHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.BITMAP)), (global::System.IntPtr)_obj);
 			}
-			com.ms.win32.BITMAP _impl = new com.ms.win32.BITMAP(_struct_helper);
+			global::com.ms.win32.BITMAP _impl = new global::com.ms.win32.BITMAP(_struct_helper);
 			// Fills the public fields from the helper that the constructor just stored.
 			_impl.copyToJavaStruct(_impl._helper_struct);
 			return ((object)_impl);

@@ -20,7 +20,7 @@ namespace com.ms.win32
 		[global::System.NonSerialized]
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
-		private com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper _helper_struct;
+		private global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper _helper_struct;
 		/// <summary>
 		/// Set to 1 while a copy runs in either direction, so a nested copy request returns at once
 		/// instead of recursing.
@@ -52,7 +52,7 @@ namespace com.ms.win32
 				// shorts, 4 + 4×2. It reaches native code only when getUrtStruct copies it into
 				// the helper.
 				bcSize = 12;
-				_helper_struct = new com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper();
+				_helper_struct = new global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper();
 				_status_field = 0;
 				initStructHelper(_helper_struct);
 			}
@@ -89,9 +89,9 @@ namespace com.ms.win32
 		{
 			// Null and helpers of other record types fall through to the IllegalArgumentException
 			// below.
-			if ((global::System.Object)_new_data is com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)
+			if ((global::System.Object)_new_data is global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)
 			{
-				global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper _struct_helper = (com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)_new_data;
+				global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper _struct_helper = (global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)_new_data;
 				// Guards against reentry while getUrtStruct or another copy is running. During
 				// that time the call is silently dropped.
 				if (_status_field != 0)
@@ -171,7 +171,7 @@ namespace com.ms.win32
 		{
 			// The cast throws for any other type. Calling this after getAddr has pinned a helper
 			// splits the address from the data.
-			_helper_struct = ((com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)_struct_helper);
+			_helper_struct = ((global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)_struct_helper);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
@@ -188,13 +188,13 @@ namespace com.ms.win32
 			// anything else must already be a helper, or the cast throws.
 			if (!(_obj is global::System.IntPtr))
 			{
-				_struct_helper = (com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)_obj;
+				_struct_helper = (global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)_obj;
 			}
 			else
 			{
-				_struct_helper = (com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.BITMAPCOREHEADER)), (global::System.IntPtr)_obj);
+				_struct_helper = (global::com.ms.win32.BITMAPCOREHEADER.BITMAPCOREHEADERHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.BITMAPCOREHEADER)), (global::System.IntPtr)_obj);
 			}
-			com.ms.win32.BITMAPCOREHEADER _impl = new com.ms.win32.BITMAPCOREHEADER(_struct_helper);
+			global::com.ms.win32.BITMAPCOREHEADER _impl = new global::com.ms.win32.BITMAPCOREHEADER(_struct_helper);
 			// Fills the public fields, including bcSize as read from the source rather than the
 			// default 12.
 			_impl.copyToJavaStruct(_impl._helper_struct);

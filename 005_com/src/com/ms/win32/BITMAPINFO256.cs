@@ -4,9 +4,9 @@ namespace com.ms.win32
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using com.ms.vjsharp;
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
     
     
     /// <summary>
@@ -16,7 +16,7 @@ namespace com.ms.win32
     [JavaStruct(@"com.ms.win32.BITMAPINFO256+BITMAPINFO256Helper")]
     [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
     [PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-    public class BITMAPINFO256 : com.ms.vjsharp.@struct.IJavaStruct
+    public class BITMAPINFO256 : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         
         public int bmiHeader_biSize;
@@ -49,7 +49,7 @@ namespace com.ms.win32
         [NonSerialized]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32898)]
-        private com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _helper_struct;
+        private global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _helper_struct;
         
         /// <summary>
         /// 0 means idle and 1 means a copy between the public fields and the helper is in progress.
@@ -80,7 +80,7 @@ namespace com.ms.win32
             // 40). The helper constructor below does not set it, so that path leaves it 0 until
             // copyToJavaStruct fills it.
             this.bmiHeader_biSize = ((int)(40));
-            this._helper_struct = new com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper();
+            this._helper_struct = new global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
@@ -91,7 +91,7 @@ namespace com.ms.win32
         /// <param name="_obj">The param to this constructor.</param>
         [JavaFlags(32772)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public BITMAPINFO256(com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _obj) {
+        public BITMAPINFO256(global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _obj) {
             // This path skips the default setup, so biSize stays 0 and the helper is the caller's
             // own object, not a copy.
             this._helper_struct = _obj;
@@ -126,12 +126,12 @@ namespace com.ms.win32
         [JavaFlags(32769)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void copyToJavaStruct(object _new_data) {
-            if (_new_data is com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper) {
+            if (_new_data is global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper) {
                 // _status_field guards against re-entry: while a copy is in progress it is 1, and
                 // a nested call returns without copying anything.
                 if (this._status_field == 0) {
                     this._status_field = 1;
-                    com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _new_helper = ((com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)(_new_data));
+                    global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _new_helper = ((global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)(_new_data));
                     // bmiColors is assigned by reference, so the helper and this object end up
                     // sharing one array. A later edit to either one shows in both.
                     this._helper_struct.bmiColors = _new_helper.bmiColors;
@@ -194,7 +194,7 @@ namespace com.ms.win32
         [JavaFlags(32769)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual object getUrtStruct() {
-            com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _local_helper;
+            global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper _local_helper;
             // While another copy is in progress, the helper is returned as it stands, without
             // taking the public field values.
             if (this._status_field != 0) {
@@ -228,7 +228,7 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void initStructHelper(object _struct_helper) {
             // The cast throws InvalidCastException when given anything but a helper.
-            this._helper_struct = ((com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)(_struct_helper));
+            this._helper_struct = ((global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)(_struct_helper));
         }
         
         /// <summary>
@@ -242,10 +242,10 @@ namespace com.ms.win32
             if ((_obj == null)) {
                 return null;
             }
-            com.ms.win32.BITMAPINFO256 _new_obj;
+            global::com.ms.win32.BITMAPINFO256 _new_obj;
             // An IntPtr is read from native memory into a new helper. Any other object is cast
             // straight to the helper type, so a wrong type throws InvalidCastException.
-            _new_obj = new com.ms.win32.BITMAPINFO256(((com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)((((_obj is System.IntPtr)) 
+            _new_obj = new global::com.ms.win32.BITMAPINFO256(((global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)((((_obj is System.IntPtr)) 
                                 == false) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(global::com.ms.win32.BITMAPINFO256)), ((System.IntPtr)(_obj))))));
             // This loads the public fields from the helper. Copying the helper onto itself first
             // has no effect.

@@ -231,7 +231,7 @@ namespace com.ms.win32
 			global::com.ms.win32.BY_HANDLE_FILE_INFORMATION ret_val;
 			// An IntPtr source is first read into a new helper; any other object must already be
 			// the helper type or the cast throws.
-			ret_val = new global::com.ms.win32.BY_HANDLE_FILE_INFORMATION((global::com.ms.win32.BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper) (_obj is IntPtr?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.BY_HANDLE_FILE_INFORMATION)), (IntPtr) _obj):_obj));
+			ret_val = new global::com.ms.win32.BY_HANDLE_FILE_INFORMATION((global::com.ms.win32.BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper) (_obj is IntPtr?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.BY_HANDLE_FILE_INFORMATION)), (IntPtr) _obj):_obj));
 			// Passing its own helper copies the helper into itself and then fills the public
 			// fields from it.
 			ret_val.copyToJavaStruct(ret_val._helper_struct);

@@ -169,7 +169,7 @@ namespace com.ms.win32
 				return null;
 			}
 			CHARFORMAT ret_val;
-			ret_val = new CHARFORMAT((CHARFORMATHelper) (_obj is IntPtr?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARFORMAT)), (IntPtr) _obj):_obj));
+			ret_val = new CHARFORMAT((CHARFORMATHelper) (_obj is IntPtr?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARFORMAT)), (IntPtr) _obj):_obj));
 			// Fills the public fields, cbSize and szFaceName included, from the helper built
 			// above.
 			ret_val.copyToJavaStruct(ret_val._helper_struct);

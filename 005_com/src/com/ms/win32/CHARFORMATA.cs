@@ -9,10 +9,10 @@ namespace com.ms.win32
 	/// Keeps public fields for callers and a sequential-layout helper copy for marshaling; the two
 	/// are synced by getUrtStruct and copyToJavaStruct.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.CHARFORMATA+CHARFORMATAHelper")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.CHARFORMATA+CHARFORMATAHelper")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class CHARFORMATA : com.ms.vjsharp.@struct.IJavaStruct
+	public class CHARFORMATA : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int cbSize;
 		public int dwMask;
@@ -39,7 +39,7 @@ namespace com.ms.win32
 		{
 			// Set before the helper exists, so the size comes from this type's own layout as
 			// DllLib reports it.
-			cbSize = com.ms.dll.DllLib.sizeOf(this);
+			cbSize = global::com.ms.dll.DllLib.sizeOf(this);
 			// The face name holds 32 chars, matching SizeConst on the helper field; a longer or
 			// shorter array would not fit the marshaled slot.
 			szFaceName = new char[32];
@@ -56,12 +56,12 @@ namespace com.ms.win32
 		}
 		public virtual object MemberwiseClone() //affects clone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
@@ -155,7 +155,7 @@ namespace com.ms.win32
 			// An IntPtr is first read into a new helper; any other object must already be a
 			// CHARFORMATAHelper or the cast throws.
 			CHARFORMATA _so = new CHARFORMATA(
-				(CHARFORMATAHelper)((_obj is IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARFORMATA)), (IntPtr)_obj) : _obj));
+				(CHARFORMATAHelper)((_obj is IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARFORMATA)), (IntPtr)_obj) : _obj));
 			_so.copyToJavaStruct(_so.helper_struct);
 			return _so;
 		} //toJavaStruct()
@@ -193,12 +193,12 @@ namespace com.ms.win32
 
 			public virtual object MemberwiseClone() //affects clone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	} //CHARFORMATA

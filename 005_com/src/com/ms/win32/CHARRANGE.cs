@@ -9,10 +9,10 @@ namespace com.ms.win32
 	/// Keeps public cpMin and cpMax for callers and a helper copy with a fixed layout for native
 	/// calls.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.CHARRANGE+CHARRANGEHelper")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.CHARRANGE+CHARRANGEHelper")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
-	public class CHARRANGE : com.ms.vjsharp.@struct.IJavaStruct
+	public class CHARRANGE : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int cpMin;
 		public int cpMax;
@@ -43,12 +43,12 @@ namespace com.ms.win32
 		}
 		public virtual object MemberwiseClone() //affects clone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
@@ -118,7 +118,7 @@ namespace com.ms.win32
 			// An IntPtr is read into a new helper first; anything else must already be a
 			// CHARRANGEHelper or the cast throws.
 			CHARRANGE _so = new CHARRANGE(
-				(CHARRANGEHelper)((_obj is IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARRANGE)), (IntPtr)_obj) : _obj));
+				(CHARRANGEHelper)((_obj is IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARRANGE)), (IntPtr)_obj) : _obj));
 			_so.copyToJavaStruct(_so.helper_struct);
 			return _so;
 		} //toJavaStruct()
@@ -139,12 +139,12 @@ namespace com.ms.win32
 
 			public virtual object MemberwiseClone() //affects clone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	} //CHARRANGE

@@ -8,10 +8,10 @@ namespace com.ms.win32
 	/// <summary>
 	/// Keeps public fields for callers and a helper copy with a fixed layout for native calls.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.CHARSETINFO+CHARSETINFOHelper")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.CHARSETINFO+CHARSETINFOHelper")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
-	public class CHARSETINFO : com.ms.vjsharp.@struct.IJavaStruct
+	public class CHARSETINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int ciCharset;
 		public int ciACP;
@@ -47,12 +47,12 @@ namespace com.ms.win32
 		}
 		public virtual object MemberwiseClone() //affects clone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
@@ -130,7 +130,7 @@ namespace com.ms.win32
 			// An IntPtr is read into a new helper first; any other object must already be a
 			// CHARSETINFOHelper or the cast throws.
 			CHARSETINFO _so = new CHARSETINFO(
-				(CHARSETINFOHelper)((_obj is IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARSETINFO)), (IntPtr)_obj) : _obj));
+				(CHARSETINFOHelper)((_obj is IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARSETINFO)), (IntPtr)_obj) : _obj));
 			_so.copyToJavaStruct(_so.helper_struct);
 			return _so;
 		} //toJavaStruct()
@@ -155,12 +155,12 @@ namespace com.ms.win32
 
 			public virtual object MemberwiseClone() //affects clone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	} //CHARSETINFO

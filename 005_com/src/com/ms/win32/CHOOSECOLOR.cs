@@ -19,7 +19,7 @@ namespace com.ms.win32
 		{
 			// Only the helper type can be copied from. Anything else, including null, ends in the
 			// IllegalArgumentException below.
-			if (_new_data is com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper)
+			if (_new_data is global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper)
 			{
 				// A nonzero status means a copy in either direction is already running on this
 				// object. Returning here keeps a nested call from overwriting the helper halfway
@@ -31,7 +31,7 @@ namespace com.ms.win32
 				// The status is set before the first write and cleared only at the end. If a field
 				// copy throws, the status stays at 1, and later calls then skip their copies.
 				_status_field = 1;
-				com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper _tmp = (com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper) _new_data;
+				global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper _tmp = (global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper) _new_data;
 				// Values go into this object's own helper first, and the public fields are then
 				// filled from that helper. That way both views hold the same values when the copy
 				// ends, even when _tmp is the helper itself.
@@ -52,7 +52,7 @@ namespace com.ms.win32
 				lpCustColors = _helper_struct.lpCustColors;
 				// The native-side string is turned back into a managed string. It is the only
 				// field here that needs conversion.
-				lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpTemplateName);
+				lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpTemplateName);
 				lpfnHook = _helper_struct.lpfnHook;
 				rgbResult = _helper_struct.rgbResult;
 				_status_field = 0;
@@ -101,7 +101,7 @@ namespace com.ms.win32
 				_helper_struct.lpCustColors = lpCustColors;
 				// The public string is converted to the form that the LPTStr field marshals as a
 				// native string pointer.
-				_helper_struct.lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpTemplateName);
+				_helper_struct.lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpTemplateName);
 				_helper_struct.lpfnHook = lpfnHook;
 				_helper_struct.rgbResult = rgbResult;
 				_tmp_urt_struct = _helper_struct;
@@ -116,11 +116,11 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
-			_helper_struct = ((com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper) _struct_helper);
+			_helper_struct = ((global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper) _struct_helper);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
-		public CHOOSECOLOR(com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper _obj)
+		public CHOOSECOLOR(global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper _obj)
 		{
 			// This adopts the given helper as it is. The public fields stay at their defaults
 			// until copyToJavaStruct runs.
@@ -134,7 +134,7 @@ namespace com.ms.win32
 			// The helper is packed with no padding. It holds eight 4-byte ints plus one string
 			// pointer, so with 4-byte pointers the size is 8*4 + 4 = 36.
 			lStructSize = 36;
-			_helper_struct = new com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper();
+			_helper_struct = new global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper();
 			_status_field = 0;
 			// This assigns the helper it was just given. Its effect is the same as the assignment
 			// above.
@@ -160,7 +160,7 @@ namespace com.ms.win32
 			// An IntPtr is read as native memory and unpacked into a helper first. Any other
 			// object is cast straight to the helper type, and an InvalidCastException is thrown if
 			// it is not one.
-			com.ms.win32.CHOOSECOLOR _struct_obj = new com.ms.win32.CHOOSECOLOR((global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper) ((_obj is System.IntPtr) ? (com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(global::com.ms.win32.CHOOSECOLOR)), (System.IntPtr) _obj)) : (_obj)));
+			global::com.ms.win32.CHOOSECOLOR _struct_obj = new global::com.ms.win32.CHOOSECOLOR((global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper) ((_obj is System.IntPtr) ? (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(global::com.ms.win32.CHOOSECOLOR)), (System.IntPtr) _obj)) : (_obj)));
 			// The new wrapper copies from its own helper. This fills the public fields from the
 			// values that were just read in.
 			_struct_obj.copyToJavaStruct(_struct_obj._helper_struct);

@@ -17,7 +17,7 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
-			if (_new_data is com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper)
+			if (_new_data is global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper)
 			{
 				// A nonzero status means a copy is already running on this object. The nested call
 				// does nothing, so the helper is not overwritten halfway through.
@@ -28,7 +28,7 @@ namespace com.ms.win32
 				// The status stays at 1 if a copy below throws, and after that both copy methods
 				// skip their work.
 				_status_field = 1;
-				com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper _tmp = (com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper) _new_data;
+				global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper _tmp = (global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper) _new_data;
 				_helper_struct.Flags = _tmp.Flags;
 				// The padding field is copied along with the real fields, so it round-trips
 				// unchanged.
@@ -58,9 +58,9 @@ namespace com.ms.win32
 				lpLogFont = _helper_struct.lpLogFont;
 				// Both string fields are converted back from their native form. All other fields
 				// are copied as they are.
-				lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpTemplateName);
+				lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpTemplateName);
 				lpfnHook = _helper_struct.lpfnHook;
-				lpszStyle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpszStyle);
+				lpszStyle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpszStyle);
 				nFontType = _helper_struct.nFontType;
 				nSizeMax = _helper_struct.nSizeMax;
 				nSizeMin = _helper_struct.nSizeMin;
@@ -112,11 +112,11 @@ namespace com.ms.win32
 				_helper_struct.lCustData = lCustData;
 				_helper_struct.lStructSize = lStructSize;
 				_helper_struct.lpLogFont = lpLogFont;
-				_helper_struct.lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpTemplateName);
+				_helper_struct.lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpTemplateName);
 				_helper_struct.lpfnHook = lpfnHook;
 				// Both lpTemplateName and lpszStyle are converted to strings that marshal as
 				// LPTStr pointers.
-				_helper_struct.lpszStyle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpszStyle);
+				_helper_struct.lpszStyle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpszStyle);
 				_helper_struct.nFontType = nFontType;
 				_helper_struct.nSizeMax = nSizeMax;
 				_helper_struct.nSizeMin = nSizeMin;
@@ -130,11 +130,11 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
-			_helper_struct = ((com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper) _struct_helper);
+			_helper_struct = ((global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper) _struct_helper);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
-		public CHOOSEFONT(com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper _obj)
+		public CHOOSEFONT(global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper _obj)
 		{
 			// This takes the given helper as is. The public fields are not filled until
 			// copyToJavaStruct is called.
@@ -149,7 +149,7 @@ namespace com.ms.win32
 			// packed helper adds up to 60: nine ints make 36, then two string pointers and
 			// hInstance add 12, the two shorts add 4, and nSizeMin and nSizeMax add 8.
 			lStructSize = global::com.ms.dll.DllLib.sizeOf(this);
-			_helper_struct = new com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper();
+			_helper_struct = new global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper();
 			_status_field = 0;
 			initStructHelper(_helper_struct);
 		}
@@ -173,7 +173,7 @@ namespace com.ms.win32
 			}
 			// An IntPtr is unpacked from native memory into a helper. Any other object must
 			// already be a CHOOSEFONTHelper, or the cast throws.
-			com.ms.win32.CHOOSEFONT _struct_obj = new com.ms.win32.CHOOSEFONT((global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper) ((_obj is System.IntPtr) ? (com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(global::com.ms.win32.CHOOSEFONT)), (System.IntPtr) _obj)) : (_obj)));
+			global::com.ms.win32.CHOOSEFONT _struct_obj = new global::com.ms.win32.CHOOSEFONT((global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper) ((_obj is System.IntPtr) ? (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(global::java.lang.Class.FromType(typeof(global::com.ms.win32.CHOOSEFONT)), (System.IntPtr) _obj)) : (_obj)));
 			// Copying from its own helper is what fills the new wrapper's public fields.
 			_struct_obj.copyToJavaStruct(_struct_obj._helper_struct);
 			return _struct_obj;

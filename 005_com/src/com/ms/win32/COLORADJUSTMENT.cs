@@ -12,12 +12,12 @@ namespace com.ms.win32 {
     using PermissionSetAttribute = System.Security.Permissions.PermissionSetAttribute;
     using SecurityAction = System.Security.Permissions.SecurityAction;
 
-    using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
-    using IJavaStruct = com.ms.vjsharp.@struct.IJavaStruct;
-    using JavaInterfacesAttribute = com.ms.vjsharp.cor.JavaInterfacesAttribute;
-    using JavaStructAttribute = com.ms.vjsharp.cor.JavaStructAttribute;
-    using JavaFlagsAttribute = com.ms.vjsharp.cor.JavaFlagsAttribute;
-    using JavaThrownExceptionsAttribute = com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
+    using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
+    using IJavaStruct = global::com.ms.vjsharp.@struct.IJavaStruct;
+    using JavaInterfacesAttribute = global::com.ms.vjsharp.cor.JavaInterfacesAttribute;
+    using JavaStructAttribute = global::com.ms.vjsharp.cor.JavaStructAttribute;
+    using JavaFlagsAttribute = global::com.ms.vjsharp.cor.JavaFlagsAttribute;
+    using JavaThrownExceptionsAttribute = global::com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
     using Class = java.lang.Class;
     /// <summary>
     /// Summary of COLORADJUSTMENT.
@@ -195,7 +195,7 @@ namespace com.ms.win32 {
             // An IntPtr input is first read into a new helper from native memory. Any other input
             // is cast straight to the helper type, so an object of the wrong type throws
             // InvalidCastException here.
-            COLORADJUSTMENT _impl = new COLORADJUSTMENT((COLORADJUSTMENTHelper)(_obj is IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(COLORADJUSTMENT)), (IntPtr)_obj) : _obj));
+            COLORADJUSTMENT _impl = new COLORADJUSTMENT((COLORADJUSTMENTHelper)(_obj is IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(COLORADJUSTMENT)), (IntPtr)_obj) : _obj));
             _impl.copyToJavaStruct(_impl._helper_struct);
             return _impl;
         }

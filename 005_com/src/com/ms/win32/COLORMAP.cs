@@ -12,12 +12,12 @@ namespace com.ms.win32 {
     using PermissionSetAttribute = System.Security.Permissions.PermissionSetAttribute;
     using SecurityAction = System.Security.Permissions.SecurityAction;
 
-    using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
-    using IJavaStruct = com.ms.vjsharp.@struct.IJavaStruct;
-    using JavaInterfacesAttribute = com.ms.vjsharp.cor.JavaInterfacesAttribute;
-    using JavaStructAttribute = com.ms.vjsharp.cor.JavaStructAttribute;
-    using JavaFlagsAttribute = com.ms.vjsharp.cor.JavaFlagsAttribute;
-    using JavaThrownExceptionsAttribute = com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
+    using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
+    using IJavaStruct = global::com.ms.vjsharp.@struct.IJavaStruct;
+    using JavaInterfacesAttribute = global::com.ms.vjsharp.cor.JavaInterfacesAttribute;
+    using JavaStructAttribute = global::com.ms.vjsharp.cor.JavaStructAttribute;
+    using JavaFlagsAttribute = global::com.ms.vjsharp.cor.JavaFlagsAttribute;
+    using JavaThrownExceptionsAttribute = global::com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
     using Class = java.lang.Class;
     /// <summary>
     /// Summary of COLORMAP.
@@ -141,7 +141,7 @@ namespace com.ms.win32 {
                 return null;
             // An IntPtr input is read from native memory into a new helper. Any other object must
             // already be a COLORMAPHelper, or the cast throws.
-            COLORMAP _impl = new COLORMAP((COLORMAPHelper)(_obj is IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(COLORMAP)), (IntPtr)_obj) : _obj));
+            COLORMAP _impl = new COLORMAP((COLORMAPHelper)(_obj is IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(COLORMAP)), (IntPtr)_obj) : _obj));
             _impl.copyToJavaStruct(_impl._helper_struct);
             return _impl;
         }

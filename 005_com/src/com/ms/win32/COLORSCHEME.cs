@@ -13,12 +13,12 @@ namespace com.ms.win32 {
     using PermissionSetAttribute = System.Security.Permissions.PermissionSetAttribute;
     using SecurityAction = System.Security.Permissions.SecurityAction;
 
-    using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
-    using IJavaStruct = com.ms.vjsharp.@struct.IJavaStruct;
-    using JavaInterfacesAttribute = com.ms.vjsharp.cor.JavaInterfacesAttribute;
-    using JavaStructAttribute = com.ms.vjsharp.cor.JavaStructAttribute;
-    using JavaFlagsAttribute = com.ms.vjsharp.cor.JavaFlagsAttribute;
-    using JavaThrownExceptionsAttribute = com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
+    using ObjectImpl = global::com.ms.vjsharp.lang.ObjectImpl;
+    using IJavaStruct = global::com.ms.vjsharp.@struct.IJavaStruct;
+    using JavaInterfacesAttribute = global::com.ms.vjsharp.cor.JavaInterfacesAttribute;
+    using JavaStructAttribute = global::com.ms.vjsharp.cor.JavaStructAttribute;
+    using JavaFlagsAttribute = global::com.ms.vjsharp.cor.JavaFlagsAttribute;
+    using JavaThrownExceptionsAttribute = global::com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
     using Class = java.lang.Class;
     /// <summary>
     /// Summary of COLORSCHEME.
@@ -50,7 +50,7 @@ namespace com.ms.win32 {
             // dwSize is taken from the library's size computation for this object, not written as
             // a constant. It is set only here, so wrappers built from a helper keep the helper's
             // dwSize instead.
-            this.dwSize = (com.ms.dll.DllLib.sizeOf(this));
+            this.dwSize = (global::com.ms.dll.DllLib.sizeOf(this));
             this._helper_struct = new COLORSCHEMEHelper();
             this._status_field = 0;
             // The helper must be assigned before the sync and address methods run, since they
@@ -150,7 +150,7 @@ namespace com.ms.win32 {
                 return null;
             // An IntPtr input is read from native memory into a new helper. Any other object must
             // be a COLORSCHEMEHelper, or the cast throws.
-            COLORSCHEME _impl = new COLORSCHEME((COLORSCHEMEHelper)(_obj is IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(COLORSCHEME)), (IntPtr)_obj) : _obj));
+            COLORSCHEME _impl = new COLORSCHEME((COLORSCHEMEHelper)(_obj is IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(COLORSCHEME)), (IntPtr)_obj) : _obj));
             _impl.copyToJavaStruct(_impl._helper_struct);
             return _impl;
         }

@@ -16,8 +16,8 @@ namespace com.ms.win32
     /// </summary>
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.COMPAREITEMSTRUCT+COMPAREITEMSTRUCTHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.COMPAREITEMSTRUCT+COMPAREITEMSTRUCTHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     public class COMPAREITEMSTRUCT : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         
@@ -42,7 +42,7 @@ namespace com.ms.win32
         /// by copyToJavaStruct and getUrtStruct, so a change to one is not seen in the other until
         /// one of those runs.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private global::com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper _helper_struct;
@@ -52,7 +52,7 @@ namespace com.ms.win32
         /// progress; both copy methods set it on entry and clear it on exit, so a nested call
         /// returns early instead of copying again.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
@@ -61,7 +61,7 @@ namespace com.ms.win32
         /// Zero until getAddr first pins the helper; after that the same address is reused on every
         /// call.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private global::System.IntPtr _addr_of_struct_fld;
@@ -70,7 +70,7 @@ namespace com.ms.win32
         /// Pins the helper once it is allocated; nothing shown frees it, so the helper stays pinned
         /// for the life of this wrapper.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
@@ -86,32 +86,32 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
-        public COMPAREITEMSTRUCT(com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper _obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
+        public COMPAREITEMSTRUCT(global::com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper _obj)
         {
             // Adopts the given helper as is and leaves the public fields at zero; toJavaStruct
             // fills them right after with copyToJavaStruct.
             this._helper_struct = _obj;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
             // Runs the Java clone check first, so a clone that the runtime refuses throws before
             // the shallow copy is made; the copy shares the same helper and pinned address.
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             // Only a helper of this exact type is accepted; anything else, including null, falls
@@ -126,7 +126,7 @@ namespace com.ms.win32
                 // Copies into the own helper first and then into the public fields, so both end up
                 // equal; when the argument is the own helper, as in toJavaStruct, the first half
                 // changes nothing.
-                com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper _cs_helper = ((com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper)(_new_data));
+                global::com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper _cs_helper = ((global::com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper)(_new_data));
                 this._helper_struct.CtlID = _cs_helper.CtlID;
                 this._helper_struct.CtlType = _cs_helper.CtlType;
                 this._helper_struct.dwLocaleId = _cs_helper.dwLocaleId;
@@ -150,7 +150,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual global::System.IntPtr getAddr()
         {
             // Pins only on the first call; later calls keep the same address because the pinned
@@ -168,7 +168,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
             COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper _tmp_helper_struct;
@@ -196,16 +196,16 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
             // The cast throws if the argument is not this helper type; a null argument leaves the
             // helper null.
-            this._helper_struct = ((com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper)(_struct_helper));
+            this._helper_struct = ((global::com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper)(_struct_helper));
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             // A null input gives null rather than an empty wrapper.
@@ -214,9 +214,9 @@ namespace com.ms.win32
             }
             // An IntPtr is read as native memory and turned into a helper; any other object is
             // cast straight to the helper type and throws if it is not one.
-            com.ms.win32.COMPAREITEMSTRUCT _new_java_obj = new com.ms.win32.COMPAREITEMSTRUCT(((com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper)(((!(_obj is System.IntPtr)) 
+            global::com.ms.win32.COMPAREITEMSTRUCT _new_java_obj = new global::com.ms.win32.COMPAREITEMSTRUCT(((global::com.ms.win32.COMPAREITEMSTRUCT.COMPAREITEMSTRUCTHelper)(((!(_obj is System.IntPtr)) 
                             ? _obj
-                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.COMPAREITEMSTRUCT)), ((System.IntPtr)(_obj)))))));
+                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.COMPAREITEMSTRUCT)), ((System.IntPtr)(_obj)))))));
             // Fills the public fields from the adopted helper; the wrapper constructor leaves them
             // at zero.
             _new_java_obj.copyToJavaStruct(_new_java_obj._helper_struct);
@@ -232,48 +232,48 @@ namespace com.ms.win32
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
         public class COMPAREITEMSTRUCTHelper
         {
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int CtlType;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int CtlID;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int hwndItem;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int itemID1;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int itemData1;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int itemID2;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int itemData2;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int dwLocaleId;
             
@@ -282,18 +282,18 @@ namespace com.ms.win32
             {
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

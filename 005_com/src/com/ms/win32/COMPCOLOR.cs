@@ -15,8 +15,8 @@ namespace com.ms.win32
     /// </summary>
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.COMPCOLOR+COMPCOLORHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.COMPCOLOR+COMPCOLORHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     public class COMPCOLOR : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         
@@ -31,7 +31,7 @@ namespace com.ms.win32
         /// copyToJavaStruct or getUrtStruct has run.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private global::com.ms.win32.COMPCOLOR.COMPCOLORHelper _helper_struct;
         
@@ -40,12 +40,12 @@ namespace com.ms.win32
         /// makes nested copy calls return early.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private int _status_field;
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private global::System.IntPtr _addr_of_struct_fld;
         
@@ -54,7 +54,7 @@ namespace com.ms.win32
         /// helper stays fixed in memory while this wrapper lives.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
         
@@ -67,30 +67,30 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
-        public COMPCOLOR(com.ms.win32.COMPCOLOR.COMPCOLORHelper _obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
+        public COMPCOLOR(global::com.ms.win32.COMPCOLOR.COMPCOLORHelper _obj)
         {
             // Takes the helper without copying its values out; callers need copyToJavaStruct to
             // fill the public fields.
             this._helper_struct = _obj;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             // Only this helper type is accepted; null or any other type ends in
@@ -100,7 +100,7 @@ namespace com.ms.win32
                     return;
                 }
                 this._status_field = 1;
-                com.ms.win32.COMPCOLOR.COMPCOLORHelper _cs_helper = ((com.ms.win32.COMPCOLOR.COMPCOLORHelper)(_new_data));
+                global::com.ms.win32.COMPCOLOR.COMPCOLORHelper _cs_helper = ((global::com.ms.win32.COMPCOLOR.COMPCOLORHelper)(_new_data));
                 // Copies into the own helper and then back into the public fields, so the two end
                 // in the same state.
                 this._helper_struct.crBackground = _cs_helper.crBackground;
@@ -116,7 +116,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual global::System.IntPtr getAddr()
         {
             // The helper is pinned only once; the zero test on the saved address marks whether
@@ -133,7 +133,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
             COMPCOLOR.COMPCOLORHelper _tmp_helper_struct;
@@ -155,14 +155,14 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
-            this._helper_struct = ((com.ms.win32.COMPCOLOR.COMPCOLORHelper)(_struct_helper));
+            this._helper_struct = ((global::com.ms.win32.COMPCOLOR.COMPCOLORHelper)(_struct_helper));
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             if ((_obj == null)) {
@@ -170,9 +170,9 @@ namespace com.ms.win32
             }
             // An IntPtr input is read from native memory into a new helper; any other input must
             // already be a helper or the cast throws.
-            com.ms.win32.COMPCOLOR _new_java_obj = new com.ms.win32.COMPCOLOR(((com.ms.win32.COMPCOLOR.COMPCOLORHelper)(((!(_obj is System.IntPtr)) 
+            global::com.ms.win32.COMPCOLOR _new_java_obj = new global::com.ms.win32.COMPCOLOR(((global::com.ms.win32.COMPCOLOR.COMPCOLORHelper)(((!(_obj is System.IntPtr)) 
                             ? _obj
-                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.COMPCOLOR)), ((System.IntPtr)(_obj)))))));
+                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.COMPCOLOR)), ((System.IntPtr)(_obj)))))));
             _new_java_obj.copyToJavaStruct(_new_java_obj._helper_struct);
             return _new_java_obj;
         }
@@ -184,23 +184,23 @@ namespace com.ms.win32
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8, CharSet=global::System.Runtime.InteropServices.CharSet.Auto)]
         public class COMPCOLORHelper
         {
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int crText;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int crBackground;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int dwEffects;
             
@@ -209,18 +209,18 @@ namespace com.ms.win32
             {
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -15,8 +15,8 @@ namespace com.ms.win32
     /// </summary>
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.COMSTAT+COMSTATHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.COMSTAT+COMSTATHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     public class COMSTAT : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         
@@ -45,7 +45,7 @@ namespace com.ms.win32
         public const int fTxim = 64;
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private global::com.ms.win32.COMSTAT.COMSTATHelper _helper_struct;
         
@@ -54,12 +54,12 @@ namespace com.ms.win32
         /// see it and return early.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private int _status_field;
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private global::System.IntPtr _addr_of_struct_fld;
         
@@ -68,7 +68,7 @@ namespace com.ms.win32
         /// pinned for the life of this wrapper.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [global::System.NonSerialized()]
         private global::System.Runtime.InteropServices.GCHandle _gc_handle_fld;
         
@@ -81,30 +81,30 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
-        public COMSTAT(com.ms.win32.COMSTAT.COMSTATHelper _obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
+        public COMSTAT(global::com.ms.win32.COMSTAT.COMSTATHelper _obj)
         {
             // Uses the given helper directly; the public fields stay zero until copyToJavaStruct
             // runs.
             this._helper_struct = _obj;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             // Any argument other than this helper type, null included, raises
@@ -114,7 +114,7 @@ namespace com.ms.win32
                     return;
                 }
                 this._status_field = 1;
-                com.ms.win32.COMSTAT.COMSTATHelper _cs_helper = ((com.ms.win32.COMSTAT.COMSTATHelper)(_new_data));
+                global::com.ms.win32.COMSTAT.COMSTATHelper _cs_helper = ((global::com.ms.win32.COMSTAT.COMSTATHelper)(_new_data));
                 // Copies into the own helper before the public fields, so both hold the same queue
                 // counts and flags afterwards.
                 this._helper_struct.cbInQue = _cs_helper.cbInQue;
@@ -130,7 +130,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual global::System.IntPtr getAddr()
         {
             // Pins lazily, once; the stored address is reused on later calls.
@@ -145,7 +145,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
             COMSTAT.COMSTATHelper _tmp_helper_struct;
@@ -167,14 +167,14 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
-            this._helper_struct = ((com.ms.win32.COMSTAT.COMSTATHelper)(_struct_helper));
+            this._helper_struct = ((global::com.ms.win32.COMSTAT.COMSTATHelper)(_struct_helper));
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             if ((_obj == null)) {
@@ -182,9 +182,9 @@ namespace com.ms.win32
             }
             // Reads an IntPtr as native memory; any other object must already be a helper or the
             // cast fails.
-            com.ms.win32.COMSTAT _new_java_obj = new com.ms.win32.COMSTAT(((com.ms.win32.COMSTAT.COMSTATHelper)(((!(_obj is System.IntPtr)) 
+            global::com.ms.win32.COMSTAT _new_java_obj = new global::com.ms.win32.COMSTAT(((global::com.ms.win32.COMSTAT.COMSTATHelper)(((!(_obj is System.IntPtr)) 
                             ? _obj
-                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.COMSTAT)), ((System.IntPtr)(_obj)))))));
+                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.COMSTAT)), ((System.IntPtr)(_obj)))))));
             _new_java_obj.copyToJavaStruct(_new_java_obj._helper_struct);
             return _new_java_obj;
         }
@@ -197,23 +197,23 @@ namespace com.ms.win32
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
         public class COMSTATHelper
         {
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int fBitFields;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int cbInQue;
             
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I4)]
             public int cbOutQue;
             
@@ -222,18 +222,18 @@ namespace com.ms.win32
             {
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

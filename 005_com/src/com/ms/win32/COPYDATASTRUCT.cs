@@ -75,14 +75,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[JavaFlags(32769)]
@@ -163,7 +163,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			COPYDATASTRUCT copydatastruct = new COPYDATASTRUCT(((_obj is System.IntPtr) ? ((com.ms.win32.COPYDATASTRUCT.COPYDATASTRUCTHelper)(com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.COPYDATASTRUCT)), (System.IntPtr)(_obj)))) : (COPYDATASTRUCTHelper)(_obj)));
+			COPYDATASTRUCT copydatastruct = new COPYDATASTRUCT(((_obj is System.IntPtr) ? ((global::com.ms.win32.COPYDATASTRUCT.COPYDATASTRUCTHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.COPYDATASTRUCT)), (System.IntPtr)(_obj)))) : (COPYDATASTRUCTHelper)(_obj)));
 			copydatastruct.copyToJavaStruct(copydatastruct._helper_struct);
 			return copydatastruct;
 		}
@@ -196,14 +196,14 @@ namespace com.ms.win32
 			[JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

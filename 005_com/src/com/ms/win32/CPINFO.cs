@@ -66,14 +66,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077)]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[JavaFlags(32769)]
@@ -152,7 +152,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			CPINFO cpinfo = new CPINFO(((_obj is System.IntPtr) ? ((com.ms.win32.CPINFO.CPINFOHelper)(com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.CPINFO)), (System.IntPtr)(_obj)))) : (CPINFOHelper)(_obj)));
+			CPINFO cpinfo = new CPINFO(((_obj is System.IntPtr) ? ((global::com.ms.win32.CPINFO.CPINFOHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.CPINFO)), (System.IntPtr)(_obj)))) : (CPINFOHelper)(_obj)));
 			cpinfo.copyToJavaStruct(cpinfo._helper_struct);
 			return cpinfo;
 		}
@@ -185,14 +185,14 @@ namespace com.ms.win32
 			[JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

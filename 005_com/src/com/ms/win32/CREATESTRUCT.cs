@@ -80,14 +80,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[JavaFlags(32769)]
@@ -123,8 +123,8 @@ namespace com.ms.win32
 				this.lpCreateParams = this._helper_struct.lpCreateParams;
 				// A conversion is needed here because the helper stores the System form of the
 				// string used for LPTStr marshalling.
-				this.lpszClass = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpszClass);
-				this.lpszName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpszName);
+				this.lpszClass = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpszClass);
+				this.lpszName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpszName);
 				this.style = this._helper_struct.style;
 				this.x = this._helper_struct.x;
 				this.y = this._helper_struct.y;
@@ -169,8 +169,8 @@ namespace com.ms.win32
 				this._helper_struct.hMenu = this.hMenu;
 				this._helper_struct.hwndParent = this.hwndParent;
 				this._helper_struct.lpCreateParams = this.lpCreateParams;
-				this._helper_struct.lpszClass = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpszClass);
-				this._helper_struct.lpszName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpszName);
+				this._helper_struct.lpszClass = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpszClass);
+				this._helper_struct.lpszName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpszName);
 				this._helper_struct.style = this.style;
 				this._helper_struct.x = this.x;
 				this._helper_struct.y = this.y;
@@ -195,7 +195,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			CREATESTRUCT createstruct = new CREATESTRUCT(((_obj is System.IntPtr) ? ((com.ms.win32.CREATESTRUCT.CREATESTRUCTHelper)(com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.CREATESTRUCT)), (System.IntPtr)(_obj)))) : (CREATESTRUCTHelper)(_obj)));
+			CREATESTRUCT createstruct = new CREATESTRUCT(((_obj is System.IntPtr) ? ((global::com.ms.win32.CREATESTRUCT.CREATESTRUCTHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.CREATESTRUCT)), (System.IntPtr)(_obj)))) : (CREATESTRUCTHelper)(_obj)));
 			createstruct.copyToJavaStruct(createstruct._helper_struct);
 			return createstruct;
 		}
@@ -269,14 +269,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -4,13 +4,13 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.dll;
-using com.ms.fx;
-using com.ms.lang;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.lang;
-using com.ms.vjsharp.@struct;
-using com.ms.win32;
+using global::com.ms.dll;
+using global::com.ms.fx;
+using global::com.ms.lang;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.lang;
+using global::com.ms.vjsharp.@struct;
+using global::com.ms.win32;
 using java.lang;
 
 //-----------------------------------------------------------------------------------------
@@ -162,7 +162,7 @@ public class CWPSTRUCT : IJavaStruct {
                 return null;
             // An IntPtr is read as a native structure. Any other object is cast directly, so a
             // wrong type throws InvalidCastException here.
-            CWPSTRUCT _java_struct = new CWPSTRUCT((CWPSTRUCTHelper)(!(_obj is IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.CWPSTRUCT)), (IntPtr)_obj)));
+            CWPSTRUCT _java_struct = new CWPSTRUCT((CWPSTRUCTHelper)(!(_obj is IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.CWPSTRUCT)), (IntPtr)_obj)));
             // This fills the public fields from the helper, because the helper-taking constructor
             // does not.
             _java_struct.copyToJavaStruct(_java_struct._helper_struct);

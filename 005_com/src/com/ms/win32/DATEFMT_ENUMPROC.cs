@@ -2,11 +2,11 @@ namespace com.ms.win32;
 using System;
 using System.ComponentModel;
 using System.Security.Permissions;
-using com.ms.dll;
-using com.ms.fx;
-using com.ms.lang;
-using com.ms.vjsharp.cor;
-using com.ms.win32;
+using global::com.ms.dll;
+using global::com.ms.fx;
+using global::com.ms.lang;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.win32;
 using java.lang;
 
 //-----------------------------------------------------------------------------------------

@@ -4,13 +4,13 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.dll;
-using com.ms.fx;
-using com.ms.lang;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.lang;
-using com.ms.vjsharp.@struct;
-using com.ms.win32;
+using global::com.ms.dll;
+using global::com.ms.fx;
+using global::com.ms.lang;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.lang;
+using global::com.ms.vjsharp.@struct;
+using global::com.ms.win32;
 using java.lang;
 
 //-----------------------------------------------------------------------------------------
@@ -236,7 +236,7 @@ public class DCB : IJavaStruct {
                 return null;
             // An IntPtr is read as a native DCB. Any other non-null object is cast, and a wrong
             // type throws InvalidCastException.
-            DCB _java_struct = new DCB((DCBHelper)(!(_obj is IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.DCB)), (IntPtr)_obj)));
+            DCB _java_struct = new DCB((DCBHelper)(!(_obj is IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.DCB)), (IntPtr)_obj)));
             // This fills the public fields from the helper, since the helper-taking constructor
             // leaves them unset.
             _java_struct.copyToJavaStruct(_java_struct._helper_struct);

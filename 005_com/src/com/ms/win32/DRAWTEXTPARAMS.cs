@@ -3,7 +3,7 @@ namespace com.ms.win32 {
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.cor;
     
     
     /// <summary>
@@ -15,7 +15,7 @@ namespace com.ms.win32 {
     [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
     [PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-    public class DRAWTEXTPARAMS : com.ms.vjsharp.@struct.IJavaStruct {
+    public class DRAWTEXTPARAMS : global::com.ms.vjsharp.@struct.IJavaStruct {
         
         /// <summary>
         /// Byte size of the structure. It is set to 20 in the default constructor, which is five
@@ -83,13 +83,13 @@ namespace com.ms.win32 {
         [JavaFlags(4227077)]
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
         [JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         /// <summary>
@@ -181,7 +181,7 @@ namespace com.ms.win32 {
                 return null;
             }
             else {
-                DRAWTEXTPARAMS javaStruct = new DRAWTEXTPARAMS(((DRAWTEXTPARAMSHelper)((_obj is System.IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(DRAWTEXTPARAMS)), ((System.IntPtr)(_obj))) : _obj)));
+                DRAWTEXTPARAMS javaStruct = new DRAWTEXTPARAMS(((DRAWTEXTPARAMSHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(DRAWTEXTPARAMS)), ((System.IntPtr)(_obj))) : _obj)));
                 // Copying the helper onto itself is how the public fields get filled from it.
                 javaStruct.copyToJavaStruct(javaStruct._helper_struct);
                 return javaStruct;
@@ -232,13 +232,13 @@ namespace com.ms.win32 {
             [JavaFlags(4227077)]
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
             [JavaFlags(4227073)]
             public override string ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -3,7 +3,7 @@ namespace com.ms.win32 {
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.cor;
     
     
     /// <summary>
@@ -14,7 +14,7 @@ namespace com.ms.win32 {
     [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
     [PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-    public class DROPSTRUCT : com.ms.vjsharp.@struct.IJavaStruct {
+    public class DROPSTRUCT : global::com.ms.vjsharp.@struct.IJavaStruct {
         
         /// <summary>
         /// Window handles are held as 32-bit ints here and marshalled as I4.
@@ -83,13 +83,13 @@ namespace com.ms.win32 {
         [JavaFlags(4227077)]
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
         [JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         /// <summary>
@@ -202,7 +202,7 @@ namespace com.ms.win32 {
                 return null;
             }
             else {
-                DROPSTRUCT javaStruct = new DROPSTRUCT(((DROPSTRUCTHelper)((_obj is System.IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(DROPSTRUCT)), ((System.IntPtr)(_obj))) : _obj)));
+                DROPSTRUCT javaStruct = new DROPSTRUCT(((DROPSTRUCTHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(DROPSTRUCT)), ((System.IntPtr)(_obj))) : _obj)));
                 javaStruct.copyToJavaStruct(javaStruct._helper_struct);
                 return javaStruct;
             }
@@ -255,13 +255,13 @@ namespace com.ms.win32 {
             [JavaFlags(4227077)]
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
             [JavaFlags(4227073)]
             public override string ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

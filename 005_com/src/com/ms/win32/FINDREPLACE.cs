@@ -4,14 +4,14 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 /// <summary>
 /// Managed side of the find/replace dialog record. The public fields are what callers edit. The
 /// nested helper holds the native layout, and every transfer goes through getUrtStruct (managed to
 /// helper) or copyToJavaStruct (helper to managed).
 /// </summary>
 [JavaStruct("com.ms.win32.FINDREPLACE+FINDREPLACEHelper"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust"), PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
+public class FINDREPLACE : global::com.ms.vjsharp.@struct.IJavaStruct
 {
     public int lStructSize;
     public int hwndOwner;
@@ -59,7 +59,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;") ]
     public virtual Object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
@@ -67,7 +67,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
     [JavaFlags(4227073) ]
     public override String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     // method: copyToJavaStruct
@@ -109,7 +109,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
                 // Only the template name needs conversion. The other fields are raw integers,
                 // including the find and replace buffers, which are held as addresses and never as
                 // text.
-                lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpTemplateName);
+                lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpTemplateName);
                 lpfnHook = _helper_struct.lpfnHook;
                 lpstrFindWhat = _helper_struct.lpstrFindWhat;
                 lpstrReplaceWith = _helper_struct.lpstrReplaceWith;
@@ -170,7 +170,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
             // The managed template string is converted back into the helper's string form. With
             // CharSet.Auto and LPTStr, its native encoding follows the platform's default
             // character set.
-            _helper_struct.lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpTemplateName);
+            _helper_struct.lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpTemplateName);
             _helper_struct.lpfnHook = lpfnHook;
             _helper_struct.lpstrFindWhat = lpstrFindWhat;
             _helper_struct.lpstrReplaceWith = lpstrReplaceWith;
@@ -199,7 +199,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
         // A null argument gives null. An IntPtr is read as a native record at that address. Any
         // other object must already be a helper, or the cast throws.
         if (_obj is null) return null;
-        FINDREPLACE _javaStruct = new FINDREPLACE((FINDREPLACEHelper)((_obj is IntPtr) ? (Object)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FINDREPLACE)), (IntPtr)_obj) : _obj));
+        FINDREPLACE _javaStruct = new FINDREPLACE((FINDREPLACEHelper)((_obj is IntPtr) ? (Object)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FINDREPLACE)), (IntPtr)_obj) : _obj));
         // Passing the object's own helper copies each field onto itself, then fills the public
         // fields from it.
         _javaStruct.copyToJavaStruct(_javaStruct._helper_struct);
@@ -252,7 +252,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;") ]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
@@ -260,7 +260,7 @@ public class FINDREPLACE : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227073) ]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

@@ -4,13 +4,13 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 /// <summary>
 /// Managed side of the rich-text search record: a character range plus the text to find. The string
 /// is marshalled with CharSet.Auto.
 /// </summary>
 [JavaStruct("com.ms.win32.FINDTEXT+FINDTEXTHelper"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust"), PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
+public class FINDTEXT : global::com.ms.vjsharp.@struct.IJavaStruct
 {
     public CHARRANGE chrg;
     public string lpstrText;
@@ -43,7 +43,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;") ]
     public virtual Object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
@@ -51,7 +51,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
     [JavaFlags(4227073) ]
     public override String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     // method: copyToJavaStruct
@@ -84,7 +84,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
                 }
                 // The search text is converted last. The range has already been updated if this
                 // conversion throws.
-                lpstrText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpstrText);
+                lpstrText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpstrText);
                 _status_field = 0;
             }
         }
@@ -130,7 +130,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
             // range left by an earlier copy. It is not cleared.
             if (chrg_1 != null)
                 _helper_struct.chrg = (CHARRANGE.CHARRANGEHelper)chrg_1.getUrtStruct();
-            _helper_struct.lpstrText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpstrText);
+            _helper_struct.lpstrText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpstrText);
             result = _helper_struct;
             _status_field = 0;
         }
@@ -153,7 +153,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
         if (_obj is null) return null;
         // A null argument gives null. An IntPtr is read as a native record. Any other object must
         // be a FINDTEXTHelper, or the cast throws.
-        FINDTEXT _javaStruct = new FINDTEXT((FINDTEXTHelper)((_obj is IntPtr) ? (Object)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FINDTEXT)), (IntPtr)_obj) : _obj));
+        FINDTEXT _javaStruct = new FINDTEXT((FINDTEXTHelper)((_obj is IntPtr) ? (Object)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FINDTEXT)), (IntPtr)_obj) : _obj));
         _javaStruct.copyToJavaStruct(_javaStruct._helper_struct);
         return _javaStruct;
     }
@@ -177,7 +177,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;") ]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
@@ -185,7 +185,7 @@ public class FINDTEXT : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227073) ]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

@@ -4,13 +4,13 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 /// <summary>
 /// Record of the same shape as FINDTEXT, but its search text is always marshalled as a single-byte
 /// (ANSI) string, whatever the platform's default character set is.
 /// </summary>
 [JavaStruct("com.ms.win32.FINDTEXTA+FINDTEXTAHelper"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
-public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
+public class FINDTEXTA : global::com.ms.vjsharp.@struct.IJavaStruct
 {
     public CHARRANGE chrg;
     public string lpstrText;
@@ -43,7 +43,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;") ]
     public virtual Object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
@@ -51,7 +51,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
     [JavaFlags(4227073) ]
     public override String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     // method: copyToJavaStruct
@@ -84,7 +84,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
                 }
                 // The ANSI text from the helper is turned into the managed string. The range has
                 // already been updated by this point.
-                lpstrText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpstrText);
+                lpstrText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpstrText);
                 _status_field = 0;
             }
         }
@@ -129,7 +129,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
             // A null chrg leaves the helper's previous range in place rather than clearing it.
             if (chrg_1 != null)
                 _helper_struct.chrg = (CHARRANGE.CHARRANGEHelper)chrg_1.getUrtStruct();
-            _helper_struct.lpstrText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpstrText);
+            _helper_struct.lpstrText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpstrText);
             result = _helper_struct;
             _status_field = 0;
         }
@@ -152,7 +152,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
         if (_obj is null) return null;
         // A null argument gives null. An IntPtr is read through FINDTEXTA's native layout. Any
         // other object must be a FINDTEXTAHelper, or the cast throws.
-        FINDTEXTA _javaStruct = new FINDTEXTA((FINDTEXTAHelper)((_obj is IntPtr) ? (Object)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FINDTEXTA)), (IntPtr)_obj) : _obj));
+        FINDTEXTA _javaStruct = new FINDTEXTA((FINDTEXTAHelper)((_obj is IntPtr) ? (Object)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FINDTEXTA)), (IntPtr)_obj) : _obj));
         _javaStruct.copyToJavaStruct(_javaStruct._helper_struct);
         return _javaStruct;
     }
@@ -176,7 +176,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;") ]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
@@ -184,7 +184,7 @@ public class FINDTEXTA : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227073) ]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

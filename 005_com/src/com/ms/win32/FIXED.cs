@@ -6,7 +6,7 @@ namespace com.ms.win32
 	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.FIXED+FIXEDHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class FIXED:com.ms.vjsharp.@struct.IJavaStruct
+	public class FIXED:global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public short fract;
 		
@@ -50,13 +50,13 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
@@ -158,7 +158,7 @@ namespace com.ms.win32
 				else
 				{
 					System.IntPtr _ptr_to_struct = (System.IntPtr) _obj;
-					_new_this = new FIXED((FIXEDHelper) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FIXED)), _ptr_to_struct));
+					_new_this = new FIXED((FIXEDHelper) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FIXED)), _ptr_to_struct));
 				}
 				// Fills the public fields from the helper, since the one-argument constructor sets
 				// only the helper.
@@ -192,13 +192,13 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -4,7 +4,7 @@ namespace com.ms.win32
 	
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-	public abstract class FONTENUMPROC:com.ms.dll.Callback
+	public abstract class FONTENUMPROC:global::com.ms.dll.Callback
 	{
 		public abstract int fontenumproc(LOGFONT lplf, TEXTMETRIC lptm, int dwType, int lpData);
 		
@@ -14,7 +14,7 @@ namespace com.ms.win32
 			// Both pointers are converted into new managed objects on every call, so a change made
 			// to lplf or lptm inside fontenumproc is not written back to native memory. The int
 			// result goes straight back to the native caller.
-			return fontenumproc((LOGFONT) com.ms.dll.DllLib.ptrToStruct(java.lang.Class.FromType(typeof(LOGFONT)), lplf), (TEXTMETRIC) com.ms.dll.DllLib.ptrToStruct(java.lang.Class.FromType(typeof(TEXTMETRIC)), lptm), dwType, lpData);
+			return fontenumproc((LOGFONT) global::com.ms.dll.DllLib.ptrToStruct(java.lang.Class.FromType(typeof(LOGFONT)), lplf), (TEXTMETRIC) global::com.ms.dll.DllLib.ptrToStruct(java.lang.Class.FromType(typeof(TEXTMETRIC)), lptm), dwType, lpData);
 		}
 		
 		public FONTENUMPROC()

@@ -6,7 +6,7 @@ namespace com.ms.win32
 	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.FONTSIGNATURE+FONTSIGNATUREHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-	public class FONTSIGNATURE:com.ms.vjsharp.@struct.IJavaStruct
+	public class FONTSIGNATURE:global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int[] fsUsb;
 		
@@ -52,13 +52,13 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
@@ -157,7 +157,7 @@ namespace com.ms.win32
 				else
 				{
 					System.IntPtr _ptr_to_struct = (System.IntPtr) _obj;
-					_new_this = new FONTSIGNATURE((FONTSIGNATUREHelper) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FONTSIGNATURE)), _ptr_to_struct));
+					_new_this = new FONTSIGNATURE((FONTSIGNATUREHelper) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FONTSIGNATURE)), _ptr_to_struct));
 				}
 				// Fills the public fields from the helper, since the one-argument constructor
 				// leaves them unset.
@@ -191,13 +191,13 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -6,7 +6,7 @@ namespace com.ms.win32
 	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.FORMATRANGE+FORMATRANGEHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-	public class FORMATRANGE:com.ms.vjsharp.@struct.IJavaStruct
+	public class FORMATRANGE:global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// Device handles are kept as 32-bit ints, and the helper marshals them as I4. On a process
@@ -78,13 +78,13 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
@@ -213,7 +213,7 @@ namespace com.ms.win32
 				else
 				{
 					System.IntPtr _ptr_to_struct = (System.IntPtr) _obj;
-					_new_this = new FORMATRANGE((FORMATRANGEHelper) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FORMATRANGE)), _ptr_to_struct));
+					_new_this = new FORMATRANGE((FORMATRANGEHelper) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FORMATRANGE)), _ptr_to_struct));
 				}
 				// Populates the public fields, which the one-argument constructor leaves at zero.
 				_new_this.copyToJavaStruct(_new_this._helper_struct);
@@ -297,13 +297,13 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

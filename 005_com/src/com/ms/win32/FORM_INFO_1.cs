@@ -84,7 +84,7 @@ namespace com.ms.win32
 				this._helper_struct.Size = _new_helper.Size;
 				this._helper_struct.pName = _new_helper.pName;
 				this.Flags = this._helper_struct.Flags;
-				com.ms.win32.RECTL _tmp_struct = this.ImageableArea;
+				global::com.ms.win32.RECTL _tmp_struct = this.ImageableArea;
 				// An existing nested wrapper is refreshed in place, so other references to it see
 				// the new values. A null one is replaced by a fresh wrapper built from the helper.
 				if(_tmp_struct != null)
@@ -92,14 +92,14 @@ namespace com.ms.win32
 					_tmp_struct.copyToJavaStruct(this._helper_struct.ImageableArea);
 				}
 				else
-					this.ImageableArea = ((RECTL)com.ms.win32.RECTL.toJavaStruct(this._helper_struct.ImageableArea));
-				com.ms.win32.SIZE _tmp_struct0 = this.Size;
+					this.ImageableArea = ((RECTL)global::com.ms.win32.RECTL.toJavaStruct(this._helper_struct.ImageableArea));
+				global::com.ms.win32.SIZE _tmp_struct0 = this.Size;
 				if(_tmp_struct0 != null)
 				{
 					_tmp_struct0.copyToJavaStruct(this._helper_struct.Size);
 				}
 				else
-					this.Size = ((SIZE)com.ms.win32.SIZE.toJavaStruct(this._helper_struct.Size));
+					this.Size = ((SIZE)global::com.ms.win32.SIZE.toJavaStruct(this._helper_struct.Size));
 				// Strings are converted on each copy rather than shared, so the native string type
 				// never reaches the public field.
 				this.pName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pName);
@@ -141,7 +141,7 @@ namespace com.ms.win32
 				this._helper_struct.Flags = this.Flags;
 				{
 					FORM_INFO_1.FORM_INFO_1Helper _tmp_obj = this._helper_struct;
-					com.ms.win32.RECTL _tmp_obj0 = this.ImageableArea;
+					global::com.ms.win32.RECTL _tmp_obj0 = this.ImageableArea;
 					// A null nested field leaves the helper's previous nested value in place
 					// instead of clearing it.
 					if(_tmp_obj0 != null)
@@ -149,7 +149,7 @@ namespace com.ms.win32
 				}
 				{
 					FORM_INFO_1.FORM_INFO_1Helper _tmp_obj1 = this._helper_struct;
-					com.ms.win32.SIZE _tmp_obj2 = this.Size;
+					global::com.ms.win32.SIZE _tmp_obj2 = this.Size;
 					if(_tmp_obj2 != null)
 						_tmp_obj1.Size = (SIZE.SIZEHelper)_tmp_obj2.getUrtStruct();
 				}
@@ -177,7 +177,7 @@ namespace com.ms.win32
 				_tmp_local8 = null;
 			else
 			{
-				com.ms.win32.FORM_INFO_1 _tmp_local9 = new FORM_INFO_1((com.ms.win32.FORM_INFO_1.FORM_INFO_1Helper)(!(_obj is System.IntPtr)?((object)_obj):((object)((com.ms.win32.FORM_INFO_1.FORM_INFO_1Helper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.FORM_INFO_1)), (System.IntPtr)_obj)))));
+				global::com.ms.win32.FORM_INFO_1 _tmp_local9 = new FORM_INFO_1((global::com.ms.win32.FORM_INFO_1.FORM_INFO_1Helper)(!(_obj is System.IntPtr)?((object)_obj):((object)((global::com.ms.win32.FORM_INFO_1.FORM_INFO_1Helper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.FORM_INFO_1)), (System.IntPtr)_obj)))));
 				_tmp_local9.copyToJavaStruct(_tmp_local9._helper_struct);
 				_tmp_local8 = _tmp_local9;
 			}

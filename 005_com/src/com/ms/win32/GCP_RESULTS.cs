@@ -168,7 +168,7 @@ namespace com.ms.win32
 				_tmp_local8 = null;
 			else
 			{
-				com.ms.win32.GCP_RESULTS _tmp_local9 = new GCP_RESULTS((com.ms.win32.GCP_RESULTS.GCP_RESULTSHelper)(!(_obj is System.IntPtr)?((object)_obj):((object)((com.ms.win32.GCP_RESULTS.GCP_RESULTSHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.GCP_RESULTS)), (System.IntPtr)_obj)))));
+				global::com.ms.win32.GCP_RESULTS _tmp_local9 = new GCP_RESULTS((global::com.ms.win32.GCP_RESULTS.GCP_RESULTSHelper)(!(_obj is System.IntPtr)?((object)_obj):((object)((global::com.ms.win32.GCP_RESULTS.GCP_RESULTSHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.GCP_RESULTS)), (System.IntPtr)_obj)))));
 				_tmp_local9.copyToJavaStruct(_tmp_local9._helper_struct);
 				_tmp_local8 = _tmp_local9;
 			}

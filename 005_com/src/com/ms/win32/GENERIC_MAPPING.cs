@@ -69,12 +69,12 @@ namespace com.ms.win32
         [JavaFlags(0x408005)]
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone() { 
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
         }
 
         [JavaFlags(0x408001)]
-        public override System.String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
+        public override System.String ToString() { return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
 
         [JavaFlags(0x8001)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -159,7 +159,7 @@ namespace com.ms.win32
             if (_obj == null) return null;
             // An IntPtr is read as native memory into a new helper, and any other object is cast
             // to the helper type, so a wrong type throws InvalidCastException here.
-            GENERIC_MAPPING _new_obj = new GENERIC_MAPPING((GENERIC_MAPPINGHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.GENERIC_MAPPING)), (System.IntPtr)_obj) : _obj));
+            GENERIC_MAPPING _new_obj = new GENERIC_MAPPING((GENERIC_MAPPINGHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.GENERIC_MAPPING)), (System.IntPtr)_obj) : _obj));
             _new_obj.copyToJavaStruct(_new_obj._helper_struct);
             return _new_obj;
         }
@@ -194,11 +194,11 @@ namespace com.ms.win32
             [JavaFlags(0x408005)]
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone() { 
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
             }
             [JavaFlags(0x408001)]
-            public override string ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
+            public override string ToString() { return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
         }
     }
 }

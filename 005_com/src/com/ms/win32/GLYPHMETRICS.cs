@@ -64,12 +64,12 @@ namespace com.ms.win32
         [JavaFlags(0x408005)]
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone() { 
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
         }
 
         [JavaFlags(0x408001)]
-        public override System.String ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
+        public override System.String ToString() { return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
 
         [JavaFlags(0x8001)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -155,7 +155,7 @@ namespace com.ms.win32
             if (_obj == null) return null;
             // Handles an IntPtr by reading native memory into a fresh helper. Anything else must
             // already be a GLYPHMETRICSHelper.
-            GLYPHMETRICS _new_obj = new GLYPHMETRICS((GLYPHMETRICSHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.GLYPHMETRICS)), (System.IntPtr)_obj) : _obj));
+            GLYPHMETRICS _new_obj = new GLYPHMETRICS((GLYPHMETRICSHelper)((_obj is System.IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.GLYPHMETRICS)), (System.IntPtr)_obj) : _obj));
             _new_obj.copyToJavaStruct(_new_obj._helper_struct);
             return _new_obj;
         }
@@ -195,11 +195,11 @@ namespace com.ms.win32
             [JavaFlags(0x408005)]
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone() { 
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
             }
             [JavaFlags(0x408001)]
-            public override string ToString() { return com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
+            public override string ToString() { return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this); }
         }
     }
 }

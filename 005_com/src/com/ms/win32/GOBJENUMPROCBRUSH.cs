@@ -18,10 +18,10 @@ namespace com.ms.win32
          * @param lpLogObject
          * @param lParam
          */
-        public abstract void gobjenumproc(com.ms.win32.LOGBRUSH lpLogObject, int lParam);
+        public abstract void gobjenumproc(global::com.ms.win32.LOGBRUSH lpLogObject, int lParam);
         // invoker
         [JavaFlags(0x4)]
-        public virtual void callback(int lpLogObject, int lParam) { gobjenumproc((com.ms.win32.LOGBRUSH)DllLib.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.LOGBRUSH)), lpLogObject), lParam); }
+        public virtual void callback(int lpLogObject, int lParam) { gobjenumproc((global::com.ms.win32.LOGBRUSH)DllLib.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.LOGBRUSH)), lpLogObject), lParam); }
 
         public GOBJENUMPROCBRUSH() { }
         [JavaFlags(0x8004)]

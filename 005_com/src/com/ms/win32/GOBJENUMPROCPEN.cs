@@ -17,10 +17,10 @@ namespace com.ms.win32
          * @param lpLogObject
          * @param lParam
          */
-        public abstract void gobjenumproc(com.ms.win32.LOGPEN lpLogObject, int lParam);
+        public abstract void gobjenumproc(global::com.ms.win32.LOGPEN lpLogObject, int lParam);
         // invoker
         [JavaFlags(0x4)]
-        public virtual void callback(int lpLogObject, int lParam) { gobjenumproc((com.ms.win32.LOGPEN)DllLib.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.LOGPEN)), lpLogObject), lParam); }
+        public virtual void callback(int lpLogObject, int lParam) { gobjenumproc((global::com.ms.win32.LOGPEN)DllLib.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.LOGPEN)), lpLogObject), lParam); }
 
         public GOBJENUMPROCPEN() { }
         [EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8004)]

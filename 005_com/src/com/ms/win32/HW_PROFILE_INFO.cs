@@ -16,7 +16,7 @@ namespace com.ms.win32
     
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
+public class HW_PROFILE_INFO : global::com.ms.vjsharp.@struct.IJavaStruct
 {
 		public int dwDockInfo;
 		
@@ -29,7 +29,7 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 		/// They describe this instance's native buffer, not the profile data.
 		/// </summary>
 		[JavaFlags(32898)]
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized()]private com.ms.win32.HW_PROFILE_INFO.HW_PROFILE_INFOHelper _helper_struct;
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized()]private global::com.ms.win32.HW_PROFILE_INFO.HW_PROFILE_INFOHelper _helper_struct;
 		
 		[JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never), NonSerialized()]private int _status_field;
@@ -57,7 +57,7 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 		/// </summary>
 		[JavaFlags(32772)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public HW_PROFILE_INFO(com.ms.win32.HW_PROFILE_INFO.HW_PROFILE_INFOHelper _obj)
+        public HW_PROFILE_INFO(global::com.ms.win32.HW_PROFILE_INFO.HW_PROFILE_INFOHelper _obj)
 		{
 			this._helper_struct = _obj;
 		}
@@ -66,7 +66,7 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-		    com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		    global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -74,7 +74,7 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		/// <summary>
@@ -100,8 +100,8 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 				this._helper_struct.szHwProfileGuid = helper.szHwProfileGuid;
 				this._helper_struct.szHwProfileName = helper.szHwProfileName;
 				this.dwDockInfo = this._helper_struct.dwDockInfo;
-				this.szHwProfileGuid = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szHwProfileGuid);
-				this.szHwProfileName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szHwProfileName);
+				this.szHwProfileGuid = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szHwProfileGuid);
+				this.szHwProfileName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szHwProfileName);
 				// The flag is reset only on the normal path. If a conversion throws, the instance
 				// stays INITIALIZING, and later copies then return early.
 				this._status_field = HW_PROFILE_INFO.NOT_SYNC;
@@ -147,8 +147,8 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 			// The strings are stored as ByValTStr buffers. With SizeConst 39, at most 38
 			// characters survive the copy, because one slot is kept for the terminating null. The
 			// name field likewise keeps at most 79 characters.
-			this._helper_struct.szHwProfileGuid = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szHwProfileGuid);
-			this._helper_struct.szHwProfileName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szHwProfileName);
+			this._helper_struct.szHwProfileGuid = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szHwProfileGuid);
+			this._helper_struct.szHwProfileName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szHwProfileName);
 			System.Object result = this._helper_struct;
 			this._status_field = HW_PROFILE_INFO.NOT_SYNC;
 			
@@ -172,7 +172,7 @@ public class HW_PROFILE_INFO : com.ms.vjsharp.@struct.IJavaStruct
 		{
 			if (_obj == null)
 				return null;
-			HW_PROFILE_INFO javaStruct = new HW_PROFILE_INFO((com.ms.win32.HW_PROFILE_INFO.HW_PROFILE_INFOHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(HW_PROFILE_INFO)), ((System.IntPtr) _obj)):_obj));
+			HW_PROFILE_INFO javaStruct = new HW_PROFILE_INFO((global::com.ms.win32.HW_PROFILE_INFO.HW_PROFILE_INFOHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(HW_PROFILE_INFO)), ((System.IntPtr) _obj)):_obj));
 			// The wrapper's own helper is passed in, so the copy fills the public fields from the
 			// data that was just read.
 			javaStruct.copyToJavaStruct(javaStruct._helper_struct);
@@ -216,7 +216,7 @@ public class HW_PROFILE_INFOHelper
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
@@ -224,7 +224,7 @@ public class HW_PROFILE_INFOHelper
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	

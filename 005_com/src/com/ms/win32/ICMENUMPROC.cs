@@ -7,7 +7,7 @@ namespace com.ms.win32
 {
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-public abstract class ICMENUMPROC : com.ms.dll.Callback
+public abstract class ICMENUMPROC : global::com.ms.dll.Callback
 	{
 		public abstract int icmenumproc(System.String lpszFilename, int lParam);
 		
@@ -18,7 +18,7 @@ public abstract class ICMENUMPROC : com.ms.dll.Callback
         [JavaFlags(4)]
         public virtual System.Int32 callback(System.Int32 lpszFilename, System.Int32 lParam)
 		{
-			return this.icmenumproc(com.ms.dll.DllLib.ptrToString(lpszFilename), lParam);
+			return this.icmenumproc(global::com.ms.dll.DllLib.ptrToString(lpszFilename), lParam);
 		}
 		
 		public ICMENUMPROC()

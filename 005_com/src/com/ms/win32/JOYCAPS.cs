@@ -78,7 +78,7 @@ namespace com.ms.win32
 		
 		public JOYCAPS()
 		{
-			_helper_struct = new com.ms.win32.JOYCAPS.JOYCAPSHelper();
+			_helper_struct = new global::com.ms.win32.JOYCAPS.JOYCAPSHelper();
 			_status_field = 0;
 			initStructHelper(_helper_struct);
 		}
@@ -130,7 +130,7 @@ namespace com.ms.win32
 				// The helper's values are copied into this object's own helper first, then from
 				// there into the public fields. Passing this object's own helper, as toJavaStruct
 				// does, turns the first step into a self-assignment.
-				com.ms.win32.JOYCAPS.JOYCAPSHelper tmp_away_tls_helper_struct = (JOYCAPSHelper) _new_data;
+				global::com.ms.win32.JOYCAPS.JOYCAPSHelper tmp_away_tls_helper_struct = (JOYCAPSHelper) _new_data;
 				_helper_struct.szOEMVxD = tmp_away_tls_helper_struct.szOEMVxD;
 				_helper_struct.szPname = tmp_away_tls_helper_struct.szPname;
 				_helper_struct.szRegKey = tmp_away_tls_helper_struct.szRegKey;
@@ -211,7 +211,7 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual System.Object getUrtStruct()
 		{
-			com.ms.win32.JOYCAPS.JOYCAPSHelper tmp_away_ret_tls_helper_struct;
+			global::com.ms.win32.JOYCAPS.JOYCAPSHelper tmp_away_ret_tls_helper_struct;
 			// During a copy that is still running, the helper is returned as it stands, without a
 			// fresh sync from the public fields.
 			if (_status_field != 0)
@@ -273,7 +273,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			com.ms.win32.JOYCAPS tmp_away_ret_java_struct = new JOYCAPS(!(_obj is IntPtr)?(JOYCAPSHelper) _obj:(JOYCAPSHelper) JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.JOYCAPS)), (IntPtr) _obj));
+			global::com.ms.win32.JOYCAPS tmp_away_ret_java_struct = new JOYCAPS(!(_obj is IntPtr)?(JOYCAPSHelper) _obj:(JOYCAPSHelper) JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.JOYCAPS)), (IntPtr) _obj));
 			tmp_away_ret_java_struct.copyToJavaStruct(tmp_away_ret_java_struct._helper_struct);
 			return tmp_away_ret_java_struct;
 		}

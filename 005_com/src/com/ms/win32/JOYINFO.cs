@@ -49,7 +49,7 @@ namespace com.ms.win32
 		
 		public JOYINFO()
 		{
-			_helper_struct = new com.ms.win32.JOYINFO.JOYINFOHelper();
+			_helper_struct = new global::com.ms.win32.JOYINFO.JOYINFOHelper();
 			_status_field = 0;
 			initStructHelper(_helper_struct);
 		}
@@ -96,7 +96,7 @@ namespace com.ms.win32
 				// The incoming helper is copied into this object's own helper, then into the
 				// public fields. When the argument is that same helper, the first step changes
 				// nothing.
-				com.ms.win32.JOYINFO.JOYINFOHelper tmp_away_tls_helper_struct = (JOYINFOHelper) _new_data;
+				global::com.ms.win32.JOYINFO.JOYINFOHelper tmp_away_tls_helper_struct = (JOYINFOHelper) _new_data;
 				_helper_struct.wButtons = tmp_away_tls_helper_struct.wButtons;
 				_helper_struct.wXpos = tmp_away_tls_helper_struct.wXpos;
 				_helper_struct.wYpos = tmp_away_tls_helper_struct.wYpos;
@@ -132,7 +132,7 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual System.Object getUrtStruct()
 		{
-			com.ms.win32.JOYINFO.JOYINFOHelper tmp_away_ret_tls_helper_struct;
+			global::com.ms.win32.JOYINFO.JOYINFOHelper tmp_away_ret_tls_helper_struct;
 			// During a running copy, the helper is handed back without a fresh sync.
 			if (_status_field != 0)
 			{
@@ -169,7 +169,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			com.ms.win32.JOYINFO tmp_away_ret_java_struct = new JOYINFO(!(_obj is IntPtr)?(JOYINFOHelper) _obj:(JOYINFOHelper) JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.JOYINFO)), (IntPtr) _obj));
+			global::com.ms.win32.JOYINFO tmp_away_ret_java_struct = new JOYINFO(!(_obj is IntPtr)?(JOYINFOHelper) _obj:(JOYINFOHelper) JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.JOYINFO)), (IntPtr) _obj));
 			tmp_away_ret_java_struct.copyToJavaStruct(tmp_away_ret_java_struct._helper_struct);
 			return tmp_away_ret_java_struct;
 		}

@@ -8,7 +8,7 @@ namespace com.ms.win32 {
 	#pragma warning disable 1591
 	public
 	#pragma warning restore 1591
-	class JOYINFOEX: com.ms.vjsharp.@struct.IJavaStruct {
+	class JOYINFOEX: global::com.ms.vjsharp.@struct.IJavaStruct {
 		/// <summary>
 		/// These public fields are the caller-facing copy. They differ from the helper's fields
 		/// until one of the copy methods runs.

@@ -1,24 +1,24 @@
 #pragma warning disable 109
 namespace com.ms.win32 {
   using System;
-  using com.ms.sys;
-  using com.ms.umsdx;
-  using com.ms.com;
-  using com.ms.directx;
-  using com.ms.dxmedia;
-  using com.ms.activeSetup;
+  using global::com.ms.sys;
+  using global::com.ms.umsdx;
+  using global::com.ms.com;
+  using global::com.ms.directx;
+  using global::com.ms.dxmedia;
+  using global::com.ms.activeSetup;
   using java.io;
   using java.lang;
   using java.util;
   using java.text;
   using java.awt;
   using java.awt.peer;
-  using com.ms.win32;
-  using com.ms.xml;
+  using global::com.ms.win32;
+  using global::com.ms.xml;
   using System.Runtime.InteropServices;
-  using com.ms.dll;
+  using global::com.ms.dll;
   using System.Security.Permissions;
-  using com.ms.vjsharp.cor;
+  using global::com.ms.vjsharp.cor;
 
   public partial class Kernel32 {
     

@@ -382,9 +382,9 @@ namespace com.ms.win32
             // Each string field is read from its pointer with DllLib.ptrToString. The pointers
             // must be read here, straight after the native call, because STARTUPINFO_I keeps only
             // the pointer and not a copy of the text.
-            lpStartupInfo.lpReserved = com.ms.dll.DllLib.ptrToString(__native__obj.lpReserved);
-            lpStartupInfo.lpDesktop = com.ms.dll.DllLib.ptrToString(__native__obj.lpDesktop);
-            lpStartupInfo.lpTitle = com.ms.dll.DllLib.ptrToString(__native__obj.lpTitle);
+            lpStartupInfo.lpReserved = global::com.ms.dll.DllLib.ptrToString(__native__obj.lpReserved);
+            lpStartupInfo.lpDesktop = global::com.ms.dll.DllLib.ptrToString(__native__obj.lpDesktop);
+            lpStartupInfo.lpTitle = global::com.ms.dll.DllLib.ptrToString(__native__obj.lpTitle);
             lpStartupInfo.dwX = __native__obj.dwX;
             lpStartupInfo.dwY = __native__obj.dwY;
             lpStartupInfo.dwXSize = __native__obj.dwXSize;

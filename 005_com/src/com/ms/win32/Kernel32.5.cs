@@ -17,7 +17,7 @@ namespace com.ms.win32
         /// gets a writable text buffer. The three int[] arguments are [Out, In], and the call
         /// writes its single result into element 0 of each.
         /// </summary>
-        [com.ms.vjsharp.cor.PInvokeHelperName("GetVolumeInformation<PInvokeHelper>kernel32"), DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("GetVolumeInformation<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool GetVolumeInformation(string lpRootPathName, java.lang.StringBuffer lpVolumeNameBuffer, int nVolumeNameSize, [Out, In] int[] lpVolumeSerialNumber, [Out, In] int[] lpMaximumComponentLength, [Out, In] int[] lpFileSystemFlags, java.lang.StringBuffer lpFileSystemNameBuffer, int nFileSystemNameSize) => 
             GetVolumeInformationPInvokeHelper(lpRootPathName, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpVolumeNameBuffer), nVolumeNameSize, lpVolumeSerialNumber, lpMaximumComponentLength, lpFileSystemFlags, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpFileSystemNameBuffer), nFileSystemNameSize);
 
@@ -25,15 +25,15 @@ namespace com.ms.win32
         /// The Java StringBuffer is converted to a StringBuilder before the call. uSize is
         /// forwarded unchanged as the buffer capacity.
         /// </summary>
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("GetWindowsDirectory<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("GetWindowsDirectory<PInvokeHelper>kernel32")]
         public static int GetWindowsDirectory(java.lang.StringBuffer lpBuffer, int uSize) => 
             GetWindowsDirectoryPInvokeHelper(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), uSize);
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("GlobalAddAtom<PInvokeHelper>kernel32"), DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalAddAtom<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static short GlobalAddAtom(string lpString) => 
             GlobalAddAtomPInvokeHelper(lpString);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("GlobalFindAtom<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalFindAtom<PInvokeHelper>kernel32")]
         public static short GlobalFindAtom(string lpString) => 
             GlobalFindAtomPInvokeHelper(lpString);
 
@@ -41,11 +41,11 @@ namespace com.ms.win32
         /// lpBuffer gets the same StringBuffer-to-StringBuilder conversion as the other text-output
         /// functions. nSize is passed through without any check.
         /// </summary>
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("GlobalGetAtomName<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalGetAtomName<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int GlobalGetAtomName(short nAtom, java.lang.StringBuffer lpBuffer, int nSize) => 
             GlobalGetAtomNamePInvokeHelper(nAtom, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("GlobalMemoryStatus<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalMemoryStatus<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static void GlobalMemoryStatus(MEMORYSTATUS lpBuffer)
         {
             MEMORYSTATUS mEMORYSTATUS = lpBuffer;
@@ -63,19 +63,19 @@ namespace com.ms.win32
             }
         }
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("LCMapString<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("LCMapString<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int LCMapString(int Locale, int dwMapFlags, string lpSrcStr, int cchSrc, java.lang.StringBuffer lpDestStr, int cchDest) => 
             LCMapStringPInvokeHelper(Locale, dwMapFlags, lpSrcStr, cchSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDestStr), cchDest);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("LoadLibrary<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("LoadLibrary<PInvokeHelper>kernel32")]
         public static int LoadLibrary(string lpLibFileName) => 
             LoadLibraryPInvokeHelper(lpLibFileName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("LoadLibraryEx<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("LoadLibraryEx<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int LoadLibraryEx(string lpLibFileName, int hFile, int dwFlags) => 
             LoadLibraryExPInvokeHelper(lpLibFileName, hFile, dwFlags);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("LocalFileTimeToFileTime<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("LocalFileTimeToFileTime<PInvokeHelper>kernel32")]
         public static bool LocalFileTimeToFileTime(FILETIME lpLocalFileTime, FILETIME lpFileTime)
         {
             // Both FILETIME arguments are converted separately, so either may be null on its own.
@@ -105,7 +105,7 @@ namespace com.ms.win32
             return flag;
         }
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("LockFileEx<PInvokeHelper>kernel32"), DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("LockFileEx<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool LockFileEx(int hFile, int dwFlags, int dwReserved, int nNumberOfBytesToLockLow, int nNumberOfBytesToLockHigh, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -123,19 +123,19 @@ namespace com.ms.win32
             return flag;
         }
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("MoveFile<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("MoveFile<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool MoveFile(string lpExistingFileName, string lpNewFileName) => 
             MoveFilePInvokeHelper(lpExistingFileName, lpNewFileName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("MoveFileEx<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("MoveFileEx<PInvokeHelper>kernel32")]
         public static bool MoveFileEx(string lpExistingFileName, string lpNewFileName, int dwFlags) => 
             MoveFileExPInvokeHelper(lpExistingFileName, lpNewFileName, dwFlags);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("OpenEvent<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OpenEvent<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int OpenEvent(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
             OpenEventPInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("OpenFile<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenFile<PInvokeHelper>kernel32")]
         public static int OpenFile(string lpFileName, OFSTRUCT lpReOpenBuff, int uStyle)
         {
             OFSTRUCT oFSTRUCT = lpReOpenBuff;
@@ -151,23 +151,23 @@ namespace com.ms.win32
             return num;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("OpenFileMapping<PInvokeHelper>kernel32")]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OpenFileMapping<PInvokeHelper>kernel32")]
         public static int OpenFileMapping(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
             OpenFileMappingPInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("OpenMutex<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenMutex<PInvokeHelper>kernel32")]
         public static int OpenMutex(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
             OpenMutexPInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("OpenSemaphore<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OpenSemaphore<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int OpenSemaphore(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
             OpenSemaphorePInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("OpenWaitableTimer<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenWaitableTimer<PInvokeHelper>kernel32")]
         public static int OpenWaitableTimer(int dwDesiredAccess, bool bInheritHandle, string lpTimerName) => 
             OpenWaitableTimerPInvokeHelper(dwDesiredAccess, bInheritHandle, lpTimerName);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("OutputDebugString<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OutputDebugString<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static void OutputDebugString(string lpOutputString)
         {
             // The string is forwarded as it is, with no conversion.
@@ -179,11 +179,11 @@ namespace com.ms.win32
         /// helper and not checked here. The three int[] counters are [In, Out], and the call writes
         /// into their first elements.
         /// </summary>
-        [com.ms.vjsharp.cor.PInvokeHelperName("PeekNamedPipe<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("PeekNamedPipe<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool PeekNamedPipe(int hNamedPipe, object lpBuffer, int nBufferSize, [In, Out] int[] lpBytesRead, [In, Out] int[] lpTotalBytesAvail, [In, Out] int[] lpBytesLeftThisMessage) => 
             PeekNamedPipePInvokeHelper(hNamedPipe, lpBuffer, nBufferSize, lpBytesRead, lpTotalBytesAvail, lpBytesLeftThisMessage);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("PostQueuedCompletionStatus<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("PostQueuedCompletionStatus<PInvokeHelper>kernel32")]
         public static bool PostQueuedCompletionStatus(int CompletionPort, int dwNumberOfBytesTransferred, int dwCompletionKey, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -198,11 +198,11 @@ namespace com.ms.win32
             return flag;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("QueryDosDevice<PInvokeHelper>kernel32"), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("QueryDosDevice<PInvokeHelper>kernel32"), DebuggerHidden]
         public static int QueryDosDevice(string lpDeviceName, object lpTargetPath, int ucchMax) => 
             QueryDosDevicePInvokeHelper(lpDeviceName, lpTargetPath, ucchMax);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("QueueUserAPC<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("QueueUserAPC<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int QueueUserAPC(PAPCFUNC pfnAPC, int hThread, int dwData)
         {
             PAPCFUNC papcfunc = pfnAPC;
@@ -241,7 +241,7 @@ namespace com.ms.win32
         /// This private variant takes the coordinate already packed into an int by expandCoord.
         /// That is why it has its own helper name ending in _I.
         /// </summary>
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("ReadConsoleOutputCharacter_I<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x10a)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("ReadConsoleOutputCharacter_I<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x10a)]
         private static bool ReadConsoleOutputCharacter_I(int hConsoleOutput, java.lang.StringBuffer lpCharacter, int nLength, int dwReadCoord, [In, Out] int[] lpNumberOfCharsRead) => 
             ReadConsoleOutputCharacter_IPInvokeHelper(hConsoleOutput, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpCharacter), nLength, dwReadCoord, lpNumberOfCharsRead);
 
@@ -270,7 +270,7 @@ namespace com.ms.win32
         public static bool ReadConsoleOutputCharacter(int hConsoleOutput, java.lang.StringBuffer lpCharacter, int nLength, COORD dwReadCoord, int[] lpNumberOfCharsRead) => 
             ReadConsoleOutputCharacter_I(hConsoleOutput, lpCharacter, nLength, expandCoord(dwReadCoord), lpNumberOfCharsRead);
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("ReadConsole<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadConsole<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool ReadConsole(int hConsoleInput, object lpBuffer, int nNumberOfCharsToRead, [In, Out] int[] lpNumberOfCharsRead, int lpReserved) => 
             ReadConsolePInvokeHelper(hConsoleInput, lpBuffer, nNumberOfCharsToRead, lpNumberOfCharsRead, lpReserved);
 
@@ -278,7 +278,7 @@ namespace com.ms.win32
         /// This wrapper converts two things before the call, the OVERLAPPED and the completion
         /// routine. Only the OVERLAPPED is copied back; the delegate has no result to return.
         /// </summary>
-        [com.ms.vjsharp.cor.PInvokeHelperName("ReadDirectoryChangesW<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadDirectoryChangesW<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool ReadDirectoryChangesW(int hDirectory, object lpBuffer, int nBufferLength, bool bWatchSubtree, int dwNotifyFilter, [In, Out] int[] lpBytesReturned, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -300,7 +300,7 @@ namespace com.ms.win32
         /// sbyte[], byte[], char[]). Each one repeats the same OVERLAPPED conversion and copy-back,
         /// so a change to that sequence has to be made in all four.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), DebuggerHidden]
         public static bool ReadFile(int hFile, object lpBuffer, int nNumberOfBytesToRead, [In, Out] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -318,7 +318,7 @@ namespace com.ms.win32
         /// back again. nNumberOfBytesToRead is passed unchanged and is not checked against the
         /// array length here.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), DebuggerHidden]
         public static bool ReadFile(int hFile, [Out, In] sbyte[] lpBuffer, int nNumberOfBytesToRead, [Out, In] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -335,7 +335,7 @@ namespace com.ms.win32
         /// The byte[] overload follows the same rules as the sbyte[] one; only the element type of
         /// the buffer differs.
         /// </summary>
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool ReadFile(int hFile, [In, Out] byte[] lpBuffer, int nNumberOfBytesToRead, [In, Out] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -352,7 +352,7 @@ namespace com.ms.win32
         /// For the char[] overload nNumberOfBytesToRead is still a byte count and is passed through
         /// unchanged. For example, 10 bytes would fill 5 two-byte chars.
         /// </summary>
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFile<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool ReadFile(int hFile, [In, Out] char[] lpBuffer, int nNumberOfBytesToRead, [In, Out] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -369,7 +369,7 @@ namespace com.ms.win32
         /// The ReadFileEx overloads mirror the ReadFile overloads, but each one also converts the
         /// completion routine. Any change to this sequence has to be made in all four variants.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32"), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32"), DebuggerHidden]
         public static bool ReadFileEx(int hFile, object lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -384,7 +384,7 @@ namespace com.ms.win32
             return flag;
         }
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool ReadFileEx(int hFile, [Out, In] sbyte[] lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -399,7 +399,7 @@ namespace com.ms.win32
             return flag;
         }
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool ReadFileEx(int hFile, [In, Out] byte[] lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -414,7 +414,7 @@ namespace com.ms.win32
             return flag;
         }
 
-        [DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109), com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32")]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("ReadFileEx<PInvokeHelper>kernel32")]
         public static bool ReadFileEx(int hFile, [Out, In] char[] lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
@@ -429,11 +429,11 @@ namespace com.ms.win32
             return flag;
         }
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("ReadProcessMemory<PInvokeHelper>kernel32"), DebuggerHidden, com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadProcessMemory<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool ReadProcessMemory(int hProcess, int lpBaseAddress, object lpBuffer, int nSize, [In, Out] int[] lpNumberOfBytesRead) => 
             ReadProcessMemoryPInvokeHelper(hProcess, lpBaseAddress, lpBuffer, nSize, lpNumberOfBytesRead);
 
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("RemoveDirectory<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("RemoveDirectory<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool RemoveDirectory(string lpPathName) => 
             RemoveDirectoryPInvokeHelper(lpPathName);
 
@@ -441,11 +441,11 @@ namespace com.ms.win32
         /// lpFilePart is a plain int and is passed through unchanged. Only lpBuffer gets the
         /// StringBuilder conversion.
         /// </summary>
-        [com.ms.vjsharp.cor.PInvokeHelperName("SearchPath<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("SearchPath<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static int SearchPath(string lpPath, string lpFileName, string lpExtension, int nBufferLength, java.lang.StringBuffer lpBuffer, int lpFilePart) => 
             SearchPathPInvokeHelper(lpPath, lpFileName, lpExtension, nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), lpFilePart);
 
-        [com.ms.vjsharp.cor.PInvokeHelperName("SetCommState<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
+        [global::com.ms.vjsharp.cor.PInvokeHelperName("SetCommState<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool SetCommState(int hFile, DCB lpDCB)
         {
             DCB dcb = lpDCB;
@@ -473,7 +473,7 @@ namespace com.ms.win32
         ///   <para>If the function succeeds, the return value is nonzero.</para>
         ///   <para>If the function fails, the return value is zero. To get extended error information, call GetLastError.</para>
         /// </returns>
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("SetCommTimeouts<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("SetCommTimeouts<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool SetCommTimeouts(int hFile, COMMTIMEOUTS lpCommTimeouts)
         {
             COMMTIMEOUTS commtimeouts = lpCommTimeouts;
@@ -498,7 +498,7 @@ namespace com.ms.win32
         ///   <para>If the function succeeds, the return value is nonzero.</para>
         ///   <para>If the function fails, the return value is zero. To get extended error information, call GetLastError.</para>
         /// </returns>
-        [DebuggerHidden, com.ms.vjsharp.cor.PInvokeHelperName("SetComputerName<PInvokeHelper>kernel32"), com.ms.vjsharp.cor.JavaFlags(0x109)]
+        [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("SetComputerName<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool SetComputerName(string lpComputerName) => 
             SetComputerNamePInvokeHelper(lpComputerName);
     }

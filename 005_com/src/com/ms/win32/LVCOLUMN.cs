@@ -3,7 +3,7 @@ namespace com.ms.win32
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 
 	/// <summary>
 	/// Wraps a list-view column record: public int fields for callers, plus a sequential helper
@@ -13,7 +13,7 @@ namespace com.ms.win32
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class LVCOLUMN : com.ms.vjsharp.@struct.IJavaStruct
+	public class LVCOLUMN : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		#region Helper Struct Definition
 
@@ -78,14 +78,14 @@ namespace com.ms.win32
 			[JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 
 			#endregion
@@ -160,14 +160,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -311,7 +311,7 @@ namespace com.ms.win32
 			{
 				// An IntPtr is first read into a new helper, so the wrapper never points at the
 				// caller's memory.
-				LVCOLUMN _struct_class_obj = new LVCOLUMN((LVCOLUMNHelper)((_obj is IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVCOLUMN)), (IntPtr)_obj):_obj));
+				LVCOLUMN _struct_class_obj = new LVCOLUMN((LVCOLUMNHelper)((_obj is IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVCOLUMN)), (IntPtr)_obj):_obj));
 				_struct_class_obj.copyToJavaStruct(_struct_class_obj._helper_struct);
 
 				return _struct_class_obj;

@@ -3,7 +3,7 @@ namespace com.ms.win32
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 
 	/// <summary>
 	/// Text form of the column record: pszText is a managed string, converted to and from the
@@ -13,7 +13,7 @@ namespace com.ms.win32
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class LVCOLUMN_T : com.ms.vjsharp.@struct.IJavaStruct
+	public class LVCOLUMN_T : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		#region Helper Struct Definition
 
@@ -78,14 +78,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 
 			#endregion
@@ -154,14 +154,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -205,7 +205,7 @@ namespace com.ms.win32
 					this.mask = _helper_struct.mask;
 					// Text coming back from native code is converted to the Java string form; the
 					// numeric fields are copied straight across.
-					this.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.pszText);
+					this.pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.pszText);
 
 
 					// everything copied..
@@ -272,7 +272,7 @@ namespace com.ms.win32
 				_helper_struct.mask = this.mask;
 				// Java text is turned into a system string before marshalling; the int fields need
 				// no conversion.
-				_helper_struct.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
+				_helper_struct.pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
 
 				_unmanaged_struct = _helper_struct;
 				_status_field = 0;
@@ -303,7 +303,7 @@ namespace com.ms.win32
 			{
 				// An address is first read into a new helper, so the native string is copied out
 				// at this point.
-				LVCOLUMN_T _struct_class_obj = new LVCOLUMN_T((LVCOLUMN_THelper)((_obj is IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVCOLUMN_T)), (IntPtr)_obj):_obj));
+				LVCOLUMN_T _struct_class_obj = new LVCOLUMN_T((LVCOLUMN_THelper)((_obj is IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVCOLUMN_T)), (IntPtr)_obj):_obj));
 				_struct_class_obj.copyToJavaStruct(_struct_class_obj._helper_struct);
 
 				return _struct_class_obj;

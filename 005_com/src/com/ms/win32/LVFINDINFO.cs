@@ -3,7 +3,7 @@ namespace com.ms.win32
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 
 	/// <summary>
 	/// Wraps the list-view find record; every field is an int, so no text conversion is done.
@@ -12,7 +12,7 @@ namespace com.ms.win32
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class LVFINDINFO : com.ms.vjsharp.@struct.IJavaStruct
+	public class LVFINDINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		#region Helper Struct Definition
 
@@ -70,14 +70,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 
 			#endregion
@@ -141,14 +141,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -280,7 +280,7 @@ namespace com.ms.win32
 			#region ToJavaStruct
 			if (_obj != null)
 			{
-				LVFINDINFO _struct_class_obj = new LVFINDINFO((LVFINDINFOHelper)((_obj is IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVFINDINFO)), (IntPtr)_obj):_obj));
+				LVFINDINFO _struct_class_obj = new LVFINDINFO((LVFINDINFOHelper)((_obj is IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVFINDINFO)), (IntPtr)_obj):_obj));
 				_struct_class_obj.copyToJavaStruct(_struct_class_obj._helper_struct);
 
 				return _struct_class_obj;

@@ -15,7 +15,7 @@ namespace com.ms.win32
 	
 	[PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
 
-	public class LVHITTESTINFO : com.ms.vjsharp.@struct.IJavaStruct
+	public class LVHITTESTINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int pt_x = new int();
 
@@ -65,14 +65,14 @@ namespace com.ms.win32
 	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	public virtual object MemberwiseClone()
 	{
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 
 	[JavaFlags(4227073)]
 	public override string ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
 
 	[JavaFlags(32769)]
@@ -166,7 +166,7 @@ namespace com.ms.win32
 			result = null;
 			return result;
 		}
-		LVHITTESTINFO lvhittestinfo = new LVHITTESTINFO((LVHITTESTINFO.LVHITTESTINFOHelper)((!(_obj is IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVHITTESTINFO)), (IntPtr)_obj)));
+		LVHITTESTINFO lvhittestinfo = new LVHITTESTINFO((LVHITTESTINFO.LVHITTESTINFOHelper)((!(_obj is IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVHITTESTINFO)), (IntPtr)_obj)));
 
 		lvhittestinfo.copyToJavaStruct(lvhittestinfo._helper_struct);
 		result = lvhittestinfo;
@@ -212,14 +212,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

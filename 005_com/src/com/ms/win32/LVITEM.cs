@@ -15,7 +15,7 @@ namespace com.ms.win32
 	
 	[PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
 
-	public class LVITEM : com.ms.vjsharp.@struct.IJavaStruct
+	public class LVITEM : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int mask = new int();
 
@@ -75,14 +75,14 @@ namespace com.ms.win32
 	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	public virtual object MemberwiseClone()
 	{
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 
 	[JavaFlags(4227073)]
 	public override string ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
 
 	[JavaFlags(32769)]
@@ -191,7 +191,7 @@ namespace com.ms.win32
 			result = null;
 			return result;
 		}
-		LVITEM lvitem = new LVITEM((LVITEM.LVITEMHelper)((!(_obj is IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVITEM)), (IntPtr)_obj)));
+		LVITEM lvitem = new LVITEM((LVITEM.LVITEMHelper)((!(_obj is IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVITEM)), (IntPtr)_obj)));
 
 		lvitem.copyToJavaStruct(lvitem._helper_struct);
 		result = lvitem;
@@ -262,14 +262,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

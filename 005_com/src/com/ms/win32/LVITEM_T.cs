@@ -13,7 +13,7 @@ namespace com.ms.win32
 	
 	[PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
 	
-	public class LVITEM_T : com.ms.vjsharp.@struct.IJavaStruct
+	public class LVITEM_T : global::com.ms.vjsharp.@struct.IJavaStruct
 	{		
 		public int mask = new int();
 
@@ -73,14 +73,14 @@ namespace com.ms.win32
 	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	public virtual object MemberwiseClone()
 	{
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 
 	[JavaFlags(4227073)]
 	public override string ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
 
 	[JavaFlags(32769)]
@@ -115,7 +115,7 @@ namespace com.ms.win32
 			this.iSubItem = this._helper_struct.iSubItem;
 			this.lParam = this._helper_struct.lParam;
 			this.mask = this._helper_struct.mask;
-			this.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pszText);
+			this.pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pszText);
 			this.state = this._helper_struct.state;
 			this.stateMask = this._helper_struct.stateMask;
 
@@ -163,7 +163,7 @@ namespace com.ms.win32
 		this._helper_struct.iSubItem = this.iSubItem;
 		this._helper_struct.lParam = this.lParam;
 		this._helper_struct.mask = this.mask;
-		this._helper_struct.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
+		this._helper_struct.pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
 		this._helper_struct.state = this.state;
 		this._helper_struct.stateMask = this.stateMask;
 
@@ -190,7 +190,7 @@ namespace com.ms.win32
 			return result;
 		}
 
-		LVITEM_T lvitem_t = new LVITEM_T((LVITEM_T.LVITEM_THelper)((!(_obj is IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVITEM_T)), (IntPtr)_obj)));
+		LVITEM_T lvitem_t = new LVITEM_T((LVITEM_T.LVITEM_THelper)((!(_obj is IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(LVITEM_T)), (IntPtr)_obj)));
 
 		lvitem_t.copyToJavaStruct(lvitem_t._helper_struct);
 		result = lvitem_t;
@@ -261,14 +261,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -9,8 +9,8 @@ namespace com.ms.win32
 	/// fields and copyToJavaStruct reads back from; getAddr hands out the helper's pinned address
 	/// for native calls.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_OPEN_PARMS+MCI_ANIM_OPEN_PARMSHelper"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class MCI_ANIM_OPEN_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_OPEN_PARMS+MCI_ANIM_OPEN_PARMSHelper"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
+	public class MCI_ANIM_OPEN_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int dwCallback;
 		public int wDeviceID;
@@ -19,13 +19,13 @@ namespace com.ms.win32
 		public string lpstrAlias;
 		public int dwStyle;
 		public int hWndParent;
-		[NonSerialized(), com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[NonSerialized(), global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		private MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper _helper_struct;
-		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
-		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
-		[NonSerialized(), com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[NonSerialized(), global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
 		public MCI_ANIM_OPEN_PARMS()
 		{
@@ -33,20 +33,20 @@ namespace com.ms.win32
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public MCI_ANIM_OPEN_PARMS(MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper _obj)
 		{
 			this._helper_struct = _obj;
 			return ;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
-		{ com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		{ global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone(); }
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-		{ return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
-		[com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		{ return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
 			if (!(_new_data is MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper))
@@ -74,13 +74,13 @@ return base.MemberwiseClone(); }
 			this.hWndParent = this._helper_struct.hWndParent;
 			// The strings pass through the marshal helper in this direction and back through
 			// marshalToSystemString in getUrtStruct.
-			this.lpstrAlias = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrAlias);
-			this.lpstrDeviceType = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrDeviceType);
-			this.lpstrElementName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrElementName);
+			this.lpstrAlias = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrAlias);
+			this.lpstrDeviceType = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrDeviceType);
+			this.lpstrElementName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrElementName);
 			this.wDeviceID = this._helper_struct.wDeviceID;
 			this._status_field = 0;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
 			// The helper is pinned only once; the handle is kept in a field and is never freed
@@ -95,7 +95,7 @@ return base.MemberwiseClone(); }
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual object getUrtStruct()
 		{
 			// During a running copy the helper is returned as it stands, without refreshing it
@@ -108,21 +108,21 @@ return base.MemberwiseClone(); }
 			this._helper_struct.dwCallback = this.dwCallback;
 			this._helper_struct.dwStyle = this.dwStyle;
 			this._helper_struct.hWndParent = this.hWndParent;
-			this._helper_struct.lpstrAlias = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrAlias);
-			this._helper_struct.lpstrDeviceType = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrDeviceType);
-			this._helper_struct.lpstrElementName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrElementName);
+			this._helper_struct.lpstrAlias = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrAlias);
+			this._helper_struct.lpstrDeviceType = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrDeviceType);
+			this._helper_struct.lpstrElementName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrElementName);
 			this._helper_struct.wDeviceID = this.wDeviceID;
 			MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper _lcl_item;
 			_lcl_item = this._helper_struct;
 			this._status_field = 0;
 			return _lcl_item;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
 			this._helper_struct = ((MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper)_struct_helper);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32777)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static object toJavaStruct(object _obj)
 		{
 			if (_obj == null)
@@ -131,7 +131,7 @@ return base.MemberwiseClone(); }
 			}
 			// An IntPtr is read into a new helper through ptrToStruct, and any other value must
 			// already be a helper, or the cast throws; the null case is handled above.
-			MCI_ANIM_OPEN_PARMS _ret_struct = new MCI_ANIM_OPEN_PARMS((MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper) ((_obj is IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_ANIM_OPEN_PARMS)), (IntPtr)_obj):(_obj)));
+			MCI_ANIM_OPEN_PARMS _ret_struct = new MCI_ANIM_OPEN_PARMS((MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper) ((_obj is IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_ANIM_OPEN_PARMS)), (IntPtr)_obj):(_obj)));
 			_ret_struct.copyToJavaStruct(_ret_struct._helper_struct);
 			return _ret_struct;
 		}
@@ -139,34 +139,34 @@ return base.MemberwiseClone(); }
 		/// Sequential, packed to one byte and with automatic character set, so the three LPTStr
 		/// strings marshal as platform strings.
 		/// </summary>
-		[StructLayout(LayoutKind.Sequential, Pack=1, CharSet=CharSet.Auto), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust"), com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[StructLayout(LayoutKind.Sequential, Pack=1, CharSet=CharSet.Auto), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust"), global::com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public class MCI_ANIM_OPEN_PARMSHelper
 		{
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int dwCallback;
-			[MarshalAs(UnmanagedType.I4), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[MarshalAs(UnmanagedType.I4), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int wDeviceID;
-			[MarshalAs(UnmanagedType.LPTStr), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.LPTStr), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public string lpstrDeviceType;
-			[MarshalAs(UnmanagedType.LPTStr), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.LPTStr), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public string lpstrElementName;
-			[MarshalAs(UnmanagedType.LPTStr), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[MarshalAs(UnmanagedType.LPTStr), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public string lpstrAlias;
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int dwStyle;
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int hWndParent;
 			public MCI_ANIM_OPEN_PARMSHelper()
 			{
 				return ;
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
-			{ com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			{ global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone(); }
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
-			{ return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{ return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 		}
 	}
 }

@@ -4,20 +4,20 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 namespace com.ms.win32
 {
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_PLAY_PARMS+MCI_ANIM_PLAY_PARMSHelper"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class MCI_ANIM_PLAY_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_PLAY_PARMS+MCI_ANIM_PLAY_PARMSHelper"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
+	public class MCI_ANIM_PLAY_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int dwCallback;
 		public int dwFrom;
 		public int dwTo;
 		public int dwSpeed;
-		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private MCI_ANIM_PLAY_PARMS.MCI_ANIM_PLAY_PARMSHelper _helper_struct;
-		[NonSerialized(), com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[NonSerialized(), global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		private int _status_field;
-		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
-		[NonSerialized(), com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[NonSerialized(), global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
 		public MCI_ANIM_PLAY_PARMS()
 		{
@@ -25,20 +25,20 @@ namespace com.ms.win32
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public MCI_ANIM_PLAY_PARMS(MCI_ANIM_PLAY_PARMS.MCI_ANIM_PLAY_PARMSHelper _obj)
 		{
 			this._helper_struct = _obj;
 			return ;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
-		{ com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		{ global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone(); }
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-		{ return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
-		[com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		{ return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
 			if (!(_new_data is MCI_ANIM_PLAY_PARMS.MCI_ANIM_PLAY_PARMSHelper))
@@ -63,7 +63,7 @@ return base.MemberwiseClone(); }
 			this.dwTo = this._helper_struct.dwTo;
 			this._status_field = 0;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
 			// The helper is pinned once and the handle is kept, so every later call returns the
@@ -78,7 +78,7 @@ return base.MemberwiseClone(); }
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual object getUrtStruct()
 		{
 			if (this._status_field != 0)
@@ -97,12 +97,12 @@ return base.MemberwiseClone(); }
 			this._status_field = 0;
 			return _lcl_item;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
 			this._helper_struct = ((MCI_ANIM_PLAY_PARMS.MCI_ANIM_PLAY_PARMSHelper)_struct_helper);
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32777)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static object toJavaStruct(object _obj)
 		{
 			if (_obj == null)
@@ -111,32 +111,32 @@ return base.MemberwiseClone(); }
 			}
 			// A raw pointer is read into a new helper; otherwise the object must already be a
 			// helper, or the cast throws.
-			MCI_ANIM_PLAY_PARMS _ret_struct = new MCI_ANIM_PLAY_PARMS((MCI_ANIM_PLAY_PARMS.MCI_ANIM_PLAY_PARMSHelper) ((_obj is IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_ANIM_PLAY_PARMS)), (IntPtr)_obj):(_obj)));
+			MCI_ANIM_PLAY_PARMS _ret_struct = new MCI_ANIM_PLAY_PARMS((MCI_ANIM_PLAY_PARMS.MCI_ANIM_PLAY_PARMSHelper) ((_obj is IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_ANIM_PLAY_PARMS)), (IntPtr)_obj):(_obj)));
 			_ret_struct.copyToJavaStruct(_ret_struct._helper_struct);
 			return _ret_struct;
 		}
-		[StructLayout(LayoutKind.Sequential, Pack=1), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust"), com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[StructLayout(LayoutKind.Sequential, Pack=1), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust"), global::com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public class MCI_ANIM_PLAY_PARMSHelper
 		{
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int dwCallback;
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int dwFrom;
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int dwTo;
-			[MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+			[MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public int dwSpeed;
 			public MCI_ANIM_PLAY_PARMSHelper()
 			{
 				return ;
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
-			{ com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			{ global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone(); }
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
-			{ return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{ return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 		}
 	}
 }

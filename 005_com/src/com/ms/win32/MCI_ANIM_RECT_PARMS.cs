@@ -4,18 +4,18 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 namespace com.ms.win32
 {
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_RECT_PARMS+MCI_ANIM_RECT_PARMSHelper"), com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class MCI_ANIM_RECT_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_RECT_PARMS+MCI_ANIM_RECT_PARMSHelper"), global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
+	public class MCI_ANIM_RECT_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int dwCallback;
 		public RECT rc;
-		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper _helper_struct;
-		[NonSerialized(), com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[NonSerialized(), global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		private int _status_field;
-		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[NonSerialized(), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
-		[NonSerialized(), com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[NonSerialized(), global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
 		public MCI_ANIM_RECT_PARMS()
 		{
@@ -23,20 +23,20 @@ namespace com.ms.win32
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public MCI_ANIM_RECT_PARMS(MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper _obj)
 		{
 			this._helper_struct = _obj;
 			return ;
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual object MemberwiseClone()
-		{ com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		{ global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone(); }
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-		{ return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
-		[com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		{ return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
 			if (!(_new_data is MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper))
@@ -69,7 +69,7 @@ return base.MemberwiseClone(); }
 			}
 			this._status_field = 0;
 		}
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
@@ -82,7 +82,7 @@ return base.MemberwiseClone(); }
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual object getUrtStruct()
 		{
 			if (this._status_field != 0)
@@ -104,44 +104,44 @@ return base.MemberwiseClone(); }
 			this._status_field = 0;
 			return _lcl_item0;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
 			this._helper_struct = ((MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper)_struct_helper);
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32777), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public static object toJavaStruct(object _obj)
 		{
 			if (_obj == null)
 			{
 				return null;
 			}
-			MCI_ANIM_RECT_PARMS _ret_struct = new MCI_ANIM_RECT_PARMS((MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper) ((_obj is IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_ANIM_RECT_PARMS)), (IntPtr)_obj):(_obj)));
+			MCI_ANIM_RECT_PARMS _ret_struct = new MCI_ANIM_RECT_PARMS((MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper) ((_obj is IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_ANIM_RECT_PARMS)), (IntPtr)_obj):(_obj)));
 			_ret_struct.copyToJavaStruct(_ret_struct._helper_struct);
 			return _ret_struct;
 		}
-		[StructLayout(LayoutKind.Sequential, Pack=1), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust"), com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		[StructLayout(LayoutKind.Sequential, Pack=1), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust"), global::com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsableAttribute(EditorBrowsableState.Never)]
 		public class MCI_ANIM_RECT_PARMSHelper
 		{
-			[MarshalAs(UnmanagedType.I4), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[MarshalAs(UnmanagedType.I4), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwCallback;
 			/// <summary>
 			/// Marshalled as an inline structure, so the rectangle sits inside this layout rather
 			/// than being reached by pointer.
 			/// </summary>
-			[MarshalAs(UnmanagedType.Struct), EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[MarshalAs(UnmanagedType.Struct), EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public RECT.RECTHelper rc;
 			public MCI_ANIM_RECT_PARMSHelper()
 			{
 				return ;
 			}
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
-			{ com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			{ global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone(); }
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
-			{ return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{ return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 		}
 	}
 }

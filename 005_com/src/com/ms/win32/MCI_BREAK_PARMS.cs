@@ -80,7 +80,7 @@ namespace com.ms.win32
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
@@ -88,7 +88,7 @@ namespace com.ms.win32
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 
@@ -185,7 +185,7 @@ namespace com.ms.win32
 				// A pointer is read into a new helper, while any other non-null object is cast
 				// directly. An object that is not a helper throws InvalidCastException at this
 				// point.
-				MCI_BREAK_PARMS _ret = new MCI_BREAK_PARMS((!(_obj is System.IntPtr)) ? ((MCI_BREAK_PARMSHelper)_obj) : ((MCI_BREAK_PARMSHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_BREAK_PARMS)), (System.IntPtr)_obj)));
+				MCI_BREAK_PARMS _ret = new MCI_BREAK_PARMS((!(_obj is System.IntPtr)) ? ((MCI_BREAK_PARMSHelper)_obj) : ((MCI_BREAK_PARMSHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_BREAK_PARMS)), (System.IntPtr)_obj)));
 				// This pulls the helper values into the public fields of the new wrapper.
 				_ret.copyToJavaStruct(_ret._helper_struct);
 				return _ret;
@@ -227,7 +227,7 @@ namespace com.ms.win32
 			[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
@@ -235,7 +235,7 @@ namespace com.ms.win32
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

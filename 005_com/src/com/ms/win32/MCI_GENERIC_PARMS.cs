@@ -61,7 +61,7 @@ namespace com.ms.win32
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
@@ -69,7 +69,7 @@ namespace com.ms.win32
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 
@@ -153,7 +153,7 @@ namespace com.ms.win32
 			{
 				// An IntPtr is read into a new helper, and any other non-null object must already
 				// be a helper or the cast throws. Null gives null.
-				MCI_GENERIC_PARMS _ret = new MCI_GENERIC_PARMS((!(_obj is System.IntPtr)) ? ((MCI_GENERIC_PARMSHelper)_obj) : ((MCI_GENERIC_PARMSHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_GENERIC_PARMS)), (System.IntPtr)_obj)));
+				MCI_GENERIC_PARMS _ret = new MCI_GENERIC_PARMS((!(_obj is System.IntPtr)) ? ((MCI_GENERIC_PARMSHelper)_obj) : ((MCI_GENERIC_PARMSHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_GENERIC_PARMS)), (System.IntPtr)_obj)));
 				// This fills dwCallback on the new wrapper from its helper.
 				_ret.copyToJavaStruct(_ret._helper_struct);
 				return _ret;
@@ -185,7 +185,7 @@ namespace com.ms.win32
 			[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
@@ -193,7 +193,7 @@ namespace com.ms.win32
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -73,7 +73,7 @@ namespace com.ms.win32
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
@@ -81,7 +81,7 @@ namespace com.ms.win32
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 
@@ -172,7 +172,7 @@ namespace com.ms.win32
 			{
 				// A pointer is read into a new helper, and any other object is cast and throws if
 				// it is not a helper.
-				MCI_GETDEVCAPS_PARMS _ret = new MCI_GETDEVCAPS_PARMS((!(_obj is System.IntPtr)) ? ((MCI_GETDEVCAPS_PARMSHelper)_obj) : ((MCI_GETDEVCAPS_PARMSHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_GETDEVCAPS_PARMS)), (System.IntPtr)_obj)));
+				MCI_GETDEVCAPS_PARMS _ret = new MCI_GETDEVCAPS_PARMS((!(_obj is System.IntPtr)) ? ((MCI_GETDEVCAPS_PARMSHelper)_obj) : ((MCI_GETDEVCAPS_PARMSHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_GETDEVCAPS_PARMS)), (System.IntPtr)_obj)));
 				// This fills the public fields of the result from its helper.
 				_ret.copyToJavaStruct(_ret._helper_struct);
 				return _ret;
@@ -213,7 +213,7 @@ namespace com.ms.win32
 			[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
@@ -221,7 +221,7 @@ namespace com.ms.win32
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -12,7 +12,7 @@ namespace com.ms.win32
     /// helper holds the sequential native layout that getAddr and getUrtStruct hand out.
     /// </summary>
     [JavaStruct("com.ms.win32.MCI_INFO_PARMS+MCI_INFO_PARMSHelper"), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    public class MCI_INFO_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+    public class MCI_INFO_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int dwCallback;
         public String lpstrReturn;
@@ -29,7 +29,7 @@ namespace com.ms.win32
 
         public MCI_INFO_PARMS()
         {
-            this._helper_struct = new com.ms.win32.MCI_INFO_PARMS.MCI_INFO_PARMSHelper();
+            this._helper_struct = new global::com.ms.win32.MCI_INFO_PARMS.MCI_INFO_PARMSHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
@@ -43,14 +43,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace com.ms.win32
                 this.dwRetSize = this._helper_struct.dwRetSize;
                 // The native string is converted to the runtime string type before it is exposed
                 // through lpstrReturn.
-                this.lpstrReturn = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrReturn);
+                this.lpstrReturn = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrReturn);
                 // Status is reset only on the normal path; if the conversion throws, it stays 1
                 // and later calls skip their copy.
                 this._status_field = 0;
@@ -117,7 +117,7 @@ namespace com.ms.win32
                 this._helper_struct.dwRetSize = this.dwRetSize;
                 // The public string is converted to the system string type so that the LPTStr
                 // field can be marshaled.
-                this._helper_struct.lpstrReturn = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrReturn);
+                this._helper_struct.lpstrReturn = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrReturn);
                 obj = (Object) this._helper_struct;
                 this._status_field = 0;
             }
@@ -137,7 +137,7 @@ namespace com.ms.win32
                 return (Object) null;
             // Accepts either a native pointer, which is first read into a helper, or a helper
             // object itself; any other type makes the cast throw.
-            MCI_INFO_PARMS mciInfoParms = new MCI_INFO_PARMS((MCI_INFO_PARMS.MCI_INFO_PARMSHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (MCI_INFO_PARMS)), (IntPtr) _obj)));
+            MCI_INFO_PARMS mciInfoParms = new MCI_INFO_PARMS((MCI_INFO_PARMS.MCI_INFO_PARMSHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (MCI_INFO_PARMS)), (IntPtr) _obj)));
             // The wrapper starts out holding this same helper, so the copy fills the public fields
             // from it.
             mciInfoParms.copyToJavaStruct((Object) mciInfoParms._helper_struct);
@@ -161,14 +161,14 @@ namespace com.ms.win32
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
             public virtual Object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(4227073)]
             public override String ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -12,7 +12,7 @@ namespace com.ms.win32
     /// that holds a callback and a file name.
     /// </summary>
     [JavaStruct("com.ms.win32.MCI_LOAD_PARMS+MCI_LOAD_PARMSHelper"), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    public class MCI_LOAD_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+    public class MCI_LOAD_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int dwCallback;
         public String lpfilename;
@@ -28,7 +28,7 @@ namespace com.ms.win32
 
         public MCI_LOAD_PARMS()
         {
-            this._helper_struct = new com.ms.win32.MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper();
+            this._helper_struct = new global::com.ms.win32.MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
@@ -42,14 +42,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -70,7 +70,7 @@ namespace com.ms.win32
                 this.dwCallback = this._helper_struct.dwCallback;
                 // The file name is converted to the runtime string type; status is cleared only if
                 // this succeeds.
-                this.lpfilename = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpfilename);
+                this.lpfilename = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpfilename);
                 this._status_field = 0;
             }
             else
@@ -109,7 +109,7 @@ namespace com.ms.win32
                 this._helper_struct.dwCallback = this.dwCallback;
                 // The public file name is converted for LPTStr marshaling before native code sees
                 // it.
-                this._helper_struct.lpfilename = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpfilename);
+                this._helper_struct.lpfilename = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpfilename);
                 obj = (Object) this._helper_struct;
                 this._status_field = 0;
             }
@@ -129,7 +129,7 @@ namespace com.ms.win32
                 return (Object) null;
             // A pointer is read through ptrToStruct into a new helper; an object is cast straight
             // to the helper type, and a mismatch throws.
-            MCI_LOAD_PARMS mciLoadParms = new MCI_LOAD_PARMS((MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (MCI_LOAD_PARMS)), (IntPtr) _obj)));
+            MCI_LOAD_PARMS mciLoadParms = new MCI_LOAD_PARMS((MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (MCI_LOAD_PARMS)), (IntPtr) _obj)));
             mciLoadParms.copyToJavaStruct((Object) mciLoadParms._helper_struct);
             return (Object) mciLoadParms;
         }
@@ -149,14 +149,14 @@ namespace com.ms.win32
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
             public virtual Object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(4227073)]
             public override String ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -12,7 +12,7 @@ namespace com.ms.win32
     /// name, alias), copied between object form and native layout.
     /// </summary>
     [PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust"), JavaStruct("com.ms.win32.MCI_OPEN_PARMS+MCI_OPEN_PARMSHelper"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    public class MCI_OPEN_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+    public class MCI_OPEN_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int dwCallback;
         public int wDeviceID;
@@ -31,7 +31,7 @@ namespace com.ms.win32
 
         public MCI_OPEN_PARMS()
         {
-            this._helper_struct = new com.ms.win32.MCI_OPEN_PARMS.MCI_OPEN_PARMSHelper();
+            this._helper_struct = new global::com.ms.win32.MCI_OPEN_PARMS.MCI_OPEN_PARMSHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
@@ -45,14 +45,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -78,9 +78,9 @@ namespace com.ms.win32
                 this.dwCallback = this._helper_struct.dwCallback;
                 // Each of the three strings is converted separately, and a failure in any of them
                 // leaves status at 1.
-                this.lpstrAlias = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrAlias);
-                this.lpstrDeviceType = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrDeviceType);
-                this.lpstrElementName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrElementName);
+                this.lpstrAlias = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrAlias);
+                this.lpstrDeviceType = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrDeviceType);
+                this.lpstrElementName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrElementName);
                 this.wDeviceID = this._helper_struct.wDeviceID;
                 this._status_field = 0;
             }
@@ -118,9 +118,9 @@ namespace com.ms.win32
                 this._helper_struct.dwCallback = this.dwCallback;
                 // The strings are converted to the system string type one by one; a null public
                 // string is passed to the marshal helper as it stands.
-                this._helper_struct.lpstrAlias = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrAlias);
-                this._helper_struct.lpstrDeviceType = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrDeviceType);
-                this._helper_struct.lpstrElementName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrElementName);
+                this._helper_struct.lpstrAlias = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrAlias);
+                this._helper_struct.lpstrDeviceType = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrDeviceType);
+                this._helper_struct.lpstrElementName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrElementName);
                 // The device ID goes out as a plain 32-bit value; the wrapper applies no range
                 // check.
                 this._helper_struct.wDeviceID = this.wDeviceID;
@@ -143,7 +143,7 @@ namespace com.ms.win32
                 return (Object) null;
             // A pointer is read into a helper with ptrToStruct; a non-pointer must already be a
             // helper, or the cast throws.
-            MCI_OPEN_PARMS mciOpenParms = new MCI_OPEN_PARMS((MCI_OPEN_PARMS.MCI_OPEN_PARMSHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (MCI_OPEN_PARMS)), (IntPtr) _obj)));
+            MCI_OPEN_PARMS mciOpenParms = new MCI_OPEN_PARMS((MCI_OPEN_PARMS.MCI_OPEN_PARMSHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (MCI_OPEN_PARMS)), (IntPtr) _obj)));
             mciOpenParms.copyToJavaStruct((Object) mciOpenParms._helper_struct);
             return (Object) mciOpenParms;
         }
@@ -169,14 +169,14 @@ namespace com.ms.win32
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
             public virtual Object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(4227073)]
             public override String ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

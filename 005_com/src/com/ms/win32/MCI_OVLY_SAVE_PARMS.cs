@@ -58,14 +58,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(32769)]
@@ -86,7 +86,7 @@ namespace com.ms.win32
                 this.dwCallback = _helper_struct.dwCallback;
                 // The helper holds a system string while the public field holds a runtime string,
                 // so the text is converted rather than assigned.
-                this.lpfilename = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpfilename);
+                this.lpfilename = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpfilename);
                 // An existing RECT is filled in place so that callers holding it see the new
                 // values; a new RECT is built only when the field is null.
                 RECT _trans_rc = rc;
@@ -129,7 +129,7 @@ namespace com.ms.win32
                 return _helper_struct;
             _status_field = 1;
             _helper_struct.dwCallback = this.dwCallback;
-            _helper_struct.lpfilename = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpfilename);
+            _helper_struct.lpfilename = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpfilename);
             MCI_OVLY_SAVE_PARMSHelper _tmp_helper_struct = _helper_struct;
             RECT _trans_rc = rc;
             // A null rc leaves the helper's earlier rectangle in place rather than clearing it.
@@ -159,7 +159,7 @@ namespace com.ms.win32
                 return null;
             // Accepts either a helper object or a pointer to native memory; a pointer is read into
             // a new helper first. Any other type fails the cast.
-            MCI_OVLY_SAVE_PARMS _result = new MCI_OVLY_SAVE_PARMS((MCI_OVLY_SAVE_PARMSHelper)(!(_obj is System.IntPtr)?_obj:com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_OVLY_SAVE_PARMS)), (System.IntPtr)_obj)));
+            MCI_OVLY_SAVE_PARMS _result = new MCI_OVLY_SAVE_PARMS((MCI_OVLY_SAVE_PARMSHelper)(!(_obj is System.IntPtr)?_obj:global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_OVLY_SAVE_PARMS)), (System.IntPtr)_obj)));
             _result.copyToJavaStruct(_result._helper_struct);
             return _result;
         }
@@ -204,14 +204,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

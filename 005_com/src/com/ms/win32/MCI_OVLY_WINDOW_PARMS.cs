@@ -61,14 +61,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(32769)]
@@ -90,7 +90,7 @@ namespace com.ms.win32
                 this.hWnd = _helper_struct.hWnd;
                 // The window text is converted from a system string to a runtime string; the other
                 // fields are plain integers copied directly.
-                this.lpstrText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpstrText);
+                this.lpstrText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpstrText);
                 this.nCmdShow = _helper_struct.nCmdShow;
                 _status_field = 0;
             }
@@ -127,7 +127,7 @@ namespace com.ms.win32
             _helper_struct.hWnd = this.hWnd;
             // The text field is converted to a system string before it is marshaled as a native
             // string pointer.
-            _helper_struct.lpstrText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrText);
+            _helper_struct.lpstrText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrText);
             _helper_struct.nCmdShow = this.nCmdShow;
             System.Object tempObject2;
             tempObject2 = _helper_struct;
@@ -150,7 +150,7 @@ namespace com.ms.win32
                 return null;
             // A pointer argument is read from native memory into a helper; a helper argument is
             // used as given.
-            MCI_OVLY_WINDOW_PARMS _result = new MCI_OVLY_WINDOW_PARMS((MCI_OVLY_WINDOW_PARMSHelper)(!(_obj is System.IntPtr)?_obj:com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_OVLY_WINDOW_PARMS)), (System.IntPtr)_obj)));
+            MCI_OVLY_WINDOW_PARMS _result = new MCI_OVLY_WINDOW_PARMS((MCI_OVLY_WINDOW_PARMSHelper)(!(_obj is System.IntPtr)?_obj:global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_OVLY_WINDOW_PARMS)), (System.IntPtr)_obj)));
             _result.copyToJavaStruct(_result._helper_struct);
             return _result;
         }
@@ -196,14 +196,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

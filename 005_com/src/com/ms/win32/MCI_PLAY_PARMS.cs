@@ -59,14 +59,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(32769)]
@@ -142,7 +142,7 @@ namespace com.ms.win32
                 return null;
             // Accepts a helper or a native pointer; a null argument yields null instead of an
             // empty structure.
-            MCI_PLAY_PARMS _result = new MCI_PLAY_PARMS((MCI_PLAY_PARMSHelper)(!(_obj is System.IntPtr)?_obj:com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_PLAY_PARMS)), (System.IntPtr)_obj)));
+            MCI_PLAY_PARMS _result = new MCI_PLAY_PARMS((MCI_PLAY_PARMSHelper)(!(_obj is System.IntPtr)?_obj:global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_PLAY_PARMS)), (System.IntPtr)_obj)));
             _result.copyToJavaStruct(_result._helper_struct);
             return _result;
         }
@@ -179,14 +179,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

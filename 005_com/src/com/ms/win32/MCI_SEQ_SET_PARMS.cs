@@ -3,8 +3,8 @@ namespace com.ms.win32 {
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.@struct;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.@struct;
 	using java.lang;
 	
 	/// <summary>
@@ -95,13 +95,13 @@ namespace com.ms.win32 {
 		[JavaFlags(4227077)]
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone() {
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString() {
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[JavaFlags(32769)]
@@ -250,13 +250,13 @@ namespace com.ms.win32 {
 			[JavaFlags(4227077)]
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone() {
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override string ToString() {
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

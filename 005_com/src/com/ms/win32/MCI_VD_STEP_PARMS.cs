@@ -70,14 +70,14 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 	[JavaFlags(4227077)]
 	public virtual object MemberwiseClone()
 	{
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 
 	[JavaFlags(4227073)]
 	public override String ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]

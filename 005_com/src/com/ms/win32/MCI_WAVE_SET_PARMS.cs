@@ -9,11 +9,11 @@ namespace com.ms.win32
     /// which holds the layout passed to native code. Callers edit these fields, and getUrtStruct or
     /// getAddr pushes them into the helper before use.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_WAVE_SET_PARMS+MCI_WAVE_SET_PARMSHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_WAVE_SET_PARMS+MCI_WAVE_SET_PARMSHelper")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
-    public class MCI_WAVE_SET_PARMS : com.ms.vjsharp.@struct.IJavaStruct
+    public class MCI_WAVE_SET_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         /// <summary>
         /// Field order here matches the helper, but only the helper's order sets the native layout;
@@ -41,14 +41,14 @@ namespace com.ms.win32
         public short wBitsPerSample;
         public short wReserved5;
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8082), NonSerialized]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8082), NonSerialized]
         private MCI_WAVE_SET_PARMS.MCI_WAVE_SET_PARMSHelper _helper_struct;
-        [com.ms.vjsharp.cor.JavaFlags(0x8082), NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8082), NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         private int _status_field;
-        [com.ms.vjsharp.cor.JavaFlags(0x8082), NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8082), NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         private IntPtr _addr_of_struct_fld;
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8082), System.NonSerialized]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8082), System.NonSerialized]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
         public MCI_WAVE_SET_PARMS()
         {
@@ -63,27 +63,27 @@ namespace com.ms.win32
         /// Wraps a helper that came from native data; the status field keeps its default of 0, and
         /// the public fields stay zero until copyToJavaStruct fills them.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(0x8004), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8004), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public MCI_WAVE_SET_PARMS(MCI_WAVE_SET_PARMS.MCI_WAVE_SET_PARMSHelper _obj)
         {
             this._helper_struct = _obj;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x408005), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x408005), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8001)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             if (!(_new_data is MCI_WAVE_SET_PARMS.MCI_WAVE_SET_PARMSHelper))
@@ -131,7 +131,7 @@ namespace com.ms.win32
         }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8001)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
         public virtual IntPtr getAddr()
         {
             if (this._addr_of_struct_fld == System.IntPtr.Zero)
@@ -146,7 +146,7 @@ namespace com.ms.win32
         }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8001)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
         public virtual object getUrtStruct()
         {
             if (this._status_field == 0)
@@ -173,21 +173,21 @@ namespace com.ms.win32
         }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8004)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8004)]
         public virtual void initStructHelper(object _struct_helper)
         {
             this._helper_struct = (MCI_WAVE_SET_PARMS.MCI_WAVE_SET_PARMSHelper)_struct_helper;
         }
 
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(0x8009)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8009)]
         public static object toJavaStruct(object _obj)
         {
             if (_obj == null)
             {
                 return null;
             }
-            MCI_WAVE_SET_PARMS wave_set_parms = new MCI_WAVE_SET_PARMS((MCI_WAVE_SET_PARMS.MCI_WAVE_SET_PARMSHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_WAVE_SET_PARMS)), (System.IntPtr) _obj)));
+            MCI_WAVE_SET_PARMS wave_set_parms = new MCI_WAVE_SET_PARMS((MCI_WAVE_SET_PARMS.MCI_WAVE_SET_PARMSHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MCI_WAVE_SET_PARMS)), (System.IntPtr) _obj)));
             // Passes the wrapper's own helper, so the first copy step sets each value equal to
             // itself, and the second fills the public fields.
             wave_set_parms.copyToJavaStruct(wave_set_parms._helper_struct);
@@ -198,53 +198,53 @@ namespace com.ms.win32
         /// Pack=1 removes padding, so offsets follow directly from field sizes: dwCallback at 0,
         /// wFormatTag at 20, nSamplesPerSec at 24, wBitsPerSample at 36.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential, Pack=1), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8029)]
+        [System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential, Pack=1), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8029)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
         public class MCI_WAVE_SET_PARMSHelper
         {
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
             public int dwCallback;
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
             public int dwTimeFormat;
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
             public int dwAudio;
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public int wInput;
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4)]
             public int wOutput;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I2)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I2)]
             public short wFormatTag;
-            [MarshalAs(UnmanagedType.I2), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [MarshalAs(UnmanagedType.I2), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public short wReserved2;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I2)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I2)]
             public short nChannels;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I2), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I2), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public short wReserved3;
-            [MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public int nSamplesPerSec;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4)]
             public int nAvgBytesPerSec;
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I2)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I2)]
             public short nBlockAlign;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I2)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I2)]
             public short wReserved4;
-            [MarshalAs(UnmanagedType.I2), com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I2), global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public short wBitsPerSample;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I2), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I2), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public short wReserved5;
 
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(0x408005)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -8,10 +8,10 @@ namespace com.ms.win32
     /// Managed view of the MDI child-creation record; the strings are converted between Java and
     /// system forms in each direction, and everything else is copied as is.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MDICREATESTRUCT+MDICREATESTRUCTHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MDICREATESTRUCT+MDICREATESTRUCTHelper")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-    public class MDICREATESTRUCT : com.ms.vjsharp.@struct.IJavaStruct
+    public class MDICREATESTRUCT : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public string szClass;
         public string szTitle;
@@ -26,17 +26,17 @@ namespace com.ms.win32
         public int cy;
         public int style;
         public int lParam;
-        [System.NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8082)]
+        [System.NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8082)]
         private MDICREATESTRUCT.MDICREATESTRUCTHelper _helper_struct;
         /// <summary>
         /// Re-entrancy guard used as in the wave wrapper: a copy call made while it is 1 does
         /// nothing.
         /// </summary>
-        [System.NonSerialized, com.ms.vjsharp.cor.JavaFlags(0x8082), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [System.NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(0x8082), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         private int _status_field;
-        [com.ms.vjsharp.cor.JavaFlags(0x8082), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), System.NonSerialized]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8082), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), System.NonSerialized]
         private IntPtr _addr_of_struct_fld;
-        [com.ms.vjsharp.cor.JavaFlags(0x8082), System.NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8082), System.NonSerialized, System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
         public MDICREATESTRUCT()
         {
@@ -45,26 +45,26 @@ namespace com.ms.win32
             this.initStructHelper(this._helper_struct);
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x8004), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8004), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public MDICREATESTRUCT(MDICREATESTRUCT.MDICREATESTRUCTHelper _obj)
         {
             this._helper_struct = _obj;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x408005), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x408005), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             if (!(_new_data is MDICREATESTRUCT.MDICREATESTRUCTHelper))
@@ -89,15 +89,15 @@ namespace com.ms.win32
                 this.hOwner = this._helper_struct.hOwner;
                 this.lParam = this._helper_struct.lParam;
                 this.style = this._helper_struct.style;
-                this.szClass = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szClass);
-                this.szTitle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szTitle);
+                this.szClass = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szClass);
+                this.szTitle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szTitle);
                 this.x = this._helper_struct.x;
                 this.y = this._helper_struct.y;
                 this._status_field = 0;
             }
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
             if (this._addr_of_struct_fld == System.IntPtr.Zero)
@@ -109,7 +109,7 @@ namespace com.ms.win32
             return this._addr_of_struct_fld;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public virtual object getUrtStruct()
         {
             if (this._status_field == 0)
@@ -120,8 +120,8 @@ namespace com.ms.win32
                 this._helper_struct.hOwner = this.hOwner;
                 this._helper_struct.lParam = this.lParam;
                 this._helper_struct.style = this.style;
-                this._helper_struct.szClass = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szClass);
-                this._helper_struct.szTitle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szTitle);
+                this._helper_struct.szClass = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szClass);
+                this._helper_struct.szTitle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szTitle);
                 this._helper_struct.x = this.x;
                 this._helper_struct.y = this.y;
                 this._status_field = 0;
@@ -129,20 +129,20 @@ namespace com.ms.win32
             return this._helper_struct;
         }
 
-        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8004)]
+        [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8004)]
         public virtual void initStructHelper(object _struct_helper)
         {
             this._helper_struct = (MDICREATESTRUCT.MDICREATESTRUCTHelper)_struct_helper;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(0x8009), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(0x8009), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public static object toJavaStruct(object _obj)
         {
             if (_obj == null)
             {
                 return null;
             }
-            MDICREATESTRUCT mdicreatestruct = new MDICREATESTRUCT((MDICREATESTRUCT.MDICREATESTRUCTHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MDICREATESTRUCT)), (System.IntPtr) _obj)));
+            MDICREATESTRUCT mdicreatestruct = new MDICREATESTRUCT((MDICREATESTRUCT.MDICREATESTRUCTHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MDICREATESTRUCT)), (System.IntPtr) _obj)));
             mdicreatestruct.copyToJavaStruct(mdicreatestruct._helper_struct);
             return mdicreatestruct;
         }
@@ -152,41 +152,41 @@ namespace com.ms.win32
         /// platform. The strings are pointer-sized, so with Pack=8 the offsets of the int fields
         /// shift on 64-bit.
         /// </summary>
-        [System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential, CharSet=CharSet.Auto, Pack=8), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8029)]
+        [System.Runtime.InteropServices.StructLayout(LayoutKind.Sequential, CharSet=CharSet.Auto, Pack=8), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8029)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
         public class MDICREATESTRUCTHelper
         {
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.LPTStr)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.LPTStr)]
             public string szClass;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.LPTStr), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.LPTStr), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public string szTitle;
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public int hOwner;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public int x;
-            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4)]
+            [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4)]
             public int y;
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public int cx;
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(0x8001), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public int cy;
-            [MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(0x8001)]
+            [MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
             public int style;
-            [com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x8001), MarshalAs(UnmanagedType.I4), System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public int lParam;
 
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), com.ms.vjsharp.cor.JavaFlags(0x408005)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(0x408001)]
+            [global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

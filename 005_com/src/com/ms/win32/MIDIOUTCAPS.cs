@@ -11,8 +11,8 @@ namespace com.ms.win32
 	/// the values Java code reads and writes, and the nested helper holds the native layout. Values
 	/// move between the two only through copyToJavaStruct and getUrtStruct.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MIDIOUTCAPS+MIDIOUTCAPSHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MIDIOUTCAPS+MIDIOUTCAPSHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")] public class MIDIOUTCAPS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// Instance fields of struct
@@ -28,53 +28,53 @@ namespace com.ms.win32
 		/// Mirror Variables
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper _helper_struct;
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private GCHandle _gc_handle_fld;
 		/// Default instance constructor
 		public MIDIOUTCAPS()
 		{
 			// The helper must exist before any copy or getAddr call, because every other member
 			// reads or writes through it.
-			_helper_struct = new com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper();
+			_helper_struct = new global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper();
 			_status_field = 0;
 			initStructHelper(_helper_struct);
 		}
 		/// Instance constructor specially for helper
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public MIDIOUTCAPS(global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper _obj)
 		{
 			// Only the helper reference is stored, so the public fields keep their defaults.
 			// toJavaStruct calls copyToJavaStruct right after this to fill them.
 			this._helper_struct = _obj;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return (System.String)(com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+			return (System.String)(global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
 		}
 		// Instance methods
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			if (_new_data is global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper)
@@ -88,7 +88,7 @@ namespace com.ms.win32
 				_status_field = 1;
 				// The helper fields are copied first, then the public fields are set from the
 				// helper, so both sides end up holding the same values.
-				com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper _local_data = (global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) ((global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) _new_data);
+				global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper _local_data = (global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) ((global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) _new_data);
 				_helper_struct.dwSupport = _local_data.dwSupport;
 				_helper_struct.szPname = _local_data.szPname;
 				_helper_struct.vDriverVersion = _local_data.vDriverVersion;
@@ -102,7 +102,7 @@ namespace com.ms.win32
 				dwSupport = _helper_struct.dwSupport;
 				// The fixed-size native name is turned into a Java string. The marshal helper does
 				// the conversion, not a plain assignment.
-				szPname = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.szPname);
+				szPname = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.szPname);
 				vDriverVersion = _helper_struct.vDriverVersion;
 				wChannelMask = _helper_struct.wChannelMask;
 				wMid = _helper_struct.wMid;
@@ -119,7 +119,7 @@ namespace com.ms.win32
 				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MIDIOUTCAPS+MIDIOUTCAPSHelper");
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// The helper is pinned once, on the first call, and the same address is reused
@@ -139,7 +139,7 @@ namespace com.ms.win32
 			return _addr_of_struct_fld;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			// During a copy in progress, the helper is returned as it is, without loading the
@@ -150,7 +150,7 @@ namespace com.ms.win32
 			_helper_struct.dwSupport = dwSupport;
 			// The Java name string is converted before it is stored. The native layout keeps at
 			// most 32 characters, as the helper's SizeConst sets.
-			_helper_struct.szPname = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(szPname);
+			_helper_struct.szPname = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(szPname);
 			_helper_struct.vDriverVersion = vDriverVersion;
 			_helper_struct.wChannelMask = wChannelMask;
 			_helper_struct.wMid = wMid;
@@ -158,19 +158,19 @@ namespace com.ms.win32
 			_helper_struct.wPid = wPid;
 			_helper_struct.wTechnology = wTechnology;
 			_helper_struct.wVoices = wVoices;
-			com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper _result = _helper_struct;
+			global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper _result = _helper_struct;
 			_status_field = 0;
 			return _result;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			_helper_struct = (global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) ((global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) _struct_helper);
 		}
 		// Static methods
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			
@@ -179,7 +179,7 @@ namespace com.ms.win32
 			// An IntPtr argument is first read into a new helper from native memory. Any other
 			// non-null object is cast straight to the helper type, and an object of another type
 			// throws an invalid cast exception here.
-			global::com.ms.win32.MIDIOUTCAPS _temp_val = new com.ms.win32.MIDIOUTCAPS((global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.MIDIOUTCAPS)), (IntPtr) _obj):_obj));
+			global::com.ms.win32.MIDIOUTCAPS _temp_val = new global::com.ms.win32.MIDIOUTCAPS((global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.MIDIOUTCAPS)), (IntPtr) _obj):_obj));
 			_temp_val.copyToJavaStruct(_temp_val._helper_struct);
 			return _temp_val;
 			
@@ -190,21 +190,21 @@ namespace com.ms.win32
 		/// </summary>
 		[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")] [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Auto, Pack=1)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		public class MIDIOUTCAPSHelper
 		{
 			/// Instance fields of struct
 			[MarshalAs(UnmanagedType.I2)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wMid;
 			[MarshalAs(UnmanagedType.I2)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wPid;
 			[MarshalAs(UnmanagedType.I4)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int vDriverVersion;
 			/// <summary>
 			/// The name is stored inline as a fixed 32-character buffer, so longer names are cut
@@ -212,43 +212,43 @@ namespace com.ms.win32
 			/// </summary>
 			[MarshalAs(UnmanagedType.ByValTStr, SizeConst=32)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public System.String szPname;
 			[MarshalAs(UnmanagedType.I2)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wTechnology;
 			[MarshalAs(UnmanagedType.I2)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wVoices;
 			[MarshalAs(UnmanagedType.I2)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wNotes;
 			[MarshalAs(UnmanagedType.I2)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wChannelMask;
 			[MarshalAs(UnmanagedType.I4)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwSupport;
 			
 			public MIDIOUTCAPSHelper()
 			{
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return (System.String)(com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+				return (System.String)(global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
 			}
 		}
 	}

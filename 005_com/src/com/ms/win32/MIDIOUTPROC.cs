@@ -7,10 +7,10 @@ namespace com.ms.win32
 	/// Base for MIDI output callbacks. Subclasses implement midioutproc, and the runtime reaches it
 	/// through the delegate built in createCallbackHelper.
 	/// </summary>
-	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"),  System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")] public abstract class MIDIOUTPROC : com.ms.dll.Callback
+	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"),  System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")] public abstract class MIDIOUTPROC : global::com.ms.dll.Callback
 	{
 		public abstract void  midioutproc(int hmo, int uMsg, int dwInstance, int dwParam1, int dwParam2);
-		[com.ms.vjsharp.cor.JavaFlags(4)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public virtual void  callback(int hmo, int uMsg, int dwInstance, int dwParam1, int dwParam2)
 		{
 			// All five arguments are passed on unchanged and in the same order.
@@ -22,16 +22,16 @@ namespace com.ms.win32
 		}
 		// Instance methods
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public override System.Delegate createCallbackHelper()
 		{
 			// The delegate is bound to callback, not to midioutproc, so every native call passes
 			// through callback first.
-			return new com.ms.win32.MIDIOUTPROC.awc(callback);
+			return new global::com.ms.win32.MIDIOUTPROC.awc(callback);
 		}
-		[com.ms.vjsharp.cor.JavaFlags(32818)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32818)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.Inner]
+		[global::com.ms.vjsharp.cor.Inner]
 		private delegate void awc(int hmo, int uMsg, int dwInstance, int dwParam1, int dwParam2);
 	}
 }

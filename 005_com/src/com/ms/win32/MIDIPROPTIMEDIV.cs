@@ -9,8 +9,8 @@ namespace com.ms.win32
 	/// Java-visible mirror of the native MIDI time-division property record. It follows the same
 	/// copy, status and pinning pattern as the tempo wrapper.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MIDIPROPTIMEDIV+MIDIPROPTIMEDIVHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MIDIPROPTIMEDIV+MIDIPROPTIMEDIVHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"),  System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")] public class MIDIPROPTIMEDIV : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// Instance fields of struct
@@ -19,19 +19,19 @@ namespace com.ms.win32
 		/// Mirror Variables
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper _helper_struct;
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
 		[NonSerialized]  
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private GCHandle _gc_handle_fld;
 		/// Default instance constructor
 		public MIDIPROPTIMEDIV()
@@ -39,34 +39,34 @@ namespace com.ms.win32
 			// The size field is preset to 8, for two 4-byte ints laid out with no padding. Native
 			// code may check this value, so it must track the helper's size.
 			this.cbStruct = 8;
-			_helper_struct = new com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper();
+			_helper_struct = new global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper();
 			_status_field = 0;
 			initStructHelper(_helper_struct);
 		}
 		/// Instance constructor specially for helper
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public MIDIPROPTIMEDIV(global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper _obj)
 		{
 			// Only the helper reference is kept, so the public fields stay at 0 until
 			// copyToJavaStruct runs.
 			this._helper_struct = _obj;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return (System.String)(com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+			return (System.String)(global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
 		}
 		// Instance methods
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			if (_new_data is global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper)
@@ -78,7 +78,7 @@ namespace com.ms.win32
 					return ;
 				}
 				_status_field = 1;
-				com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper _local_data = (global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) ((global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) _new_data);
+				global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper _local_data = (global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) ((global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) _new_data);
 				_helper_struct.cbStruct = _local_data.cbStruct;
 				_helper_struct.dwTimeDiv = _local_data.dwTimeDiv;
 				
@@ -93,7 +93,7 @@ namespace com.ms.win32
 				throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MIDIPROPTIMEDIV+MIDIPROPTIMEDIVHelper");
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// The first call pins the helper and stores its address. Later calls skip the
@@ -111,7 +111,7 @@ namespace com.ms.win32
 			return _addr_of_struct_fld;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			// During a copy already in progress, the helper is returned as it stands.
@@ -120,19 +120,19 @@ namespace com.ms.win32
 			_status_field = 1;
 			_helper_struct.cbStruct = cbStruct;
 			_helper_struct.dwTimeDiv = dwTimeDiv;
-			com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper _result = _helper_struct;
+			global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper _result = _helper_struct;
 			_status_field = 0;
 			return _result;
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			_helper_struct = (global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) ((global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) _struct_helper);
 		}
 		// Static methods
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			
@@ -140,7 +140,7 @@ namespace com.ms.win32
 				return null;
 			// An IntPtr is read as a native record, and any other object must already be a helper.
 			// A null argument returns null before this line.
-			global::com.ms.win32.MIDIPROPTIMEDIV _temp_val = new com.ms.win32.MIDIPROPTIMEDIV((global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.MIDIPROPTIMEDIV)), (IntPtr) _obj):_obj));
+			global::com.ms.win32.MIDIPROPTIMEDIV _temp_val = new global::com.ms.win32.MIDIPROPTIMEDIV((global::com.ms.win32.MIDIPROPTIMEDIV.MIDIPROPTIMEDIVHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.MIDIPROPTIMEDIV)), (IntPtr) _obj):_obj));
 			_temp_val.copyToJavaStruct(_temp_val._helper_struct);
 			return _temp_val;
 			
@@ -151,33 +151,33 @@ namespace com.ms.win32
 		/// </summary>
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"),  System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")] [StructLayout(LayoutKind.Sequential, Pack=1)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		public class MIDIPROPTIMEDIVHelper
 		{
 			/// Instance fields of struct
 			[MarshalAs(UnmanagedType.I4)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int cbStruct;
 			[MarshalAs(UnmanagedType.I4)]  
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]  
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwTimeDiv;
 			
 			public MIDIPROPTIMEDIVHelper()
 			{
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return (System.String)(com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+				return (System.String)(global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
 			}
 		}
 	}

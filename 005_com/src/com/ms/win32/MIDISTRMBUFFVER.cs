@@ -2,8 +2,8 @@ namespace com.ms.win32
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.@struct;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.@struct;
 	/// <summary>
 	/// <code>
 	/// MIDISTRMBUFFVER [Platform SDK: struct]
@@ -14,7 +14,7 @@ namespace com.ms.win32
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name=@"FullTrust")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name=@"FullTrust")]
-	public class MIDISTRMBUFFVER : com.ms.vjsharp.@struct.IJavaStruct
+	public class MIDISTRMBUFFVER : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		///<summary>public int dwVersion;</summary>
 		public Int32/*int*/ dwVersion;
@@ -60,13 +60,13 @@ namespace com.ms.win32
 		[JavaFlags(4227077)]
 		virtual public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[JavaFlags(32769)]
@@ -160,7 +160,7 @@ namespace com.ms.win32
 					// to the helper, and a wrong type fails that cast.
 					if (_obj is IntPtr)
 					{
-						wrapper = new MIDISTRMBUFFVER((MIDISTRMBUFFVERHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MIDISTRMBUFFVER)), (IntPtr)_obj));
+						wrapper = new MIDISTRMBUFFVER((MIDISTRMBUFFVERHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MIDISTRMBUFFVER)), (IntPtr)_obj));
 					}
 					else
 					{
@@ -194,13 +194,13 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			virtual public System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -2,8 +2,8 @@ namespace com.ms.win32
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.@struct;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.@struct;
 	/// <summary>
 	/// <code>
 	/// MINIMIZEDMETRICS [Platform SDK: struct]
@@ -14,7 +14,7 @@ namespace com.ms.win32
 	[JavaStruct("com.ms.win32.MINIMIZEDMETRICS+MINIMIZEDMETRICSHelper")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name=@"FullTrust")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name=@"FullTrust")]
-	public class MINIMIZEDMETRICS : com.ms.vjsharp.@struct.IJavaStruct
+	public class MINIMIZEDMETRICS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		///<summary>public int cbSize;</summary>
 		public Int32/*int*/ cbSize;
@@ -63,13 +63,13 @@ namespace com.ms.win32
 		[JavaFlags(4227077)]
 		virtual public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		[JavaFlags(32769)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace com.ms.win32
 					// other inputs are cast directly.
 					if (_obj is IntPtr)
 					{
-						wrapper = new MINIMIZEDMETRICS((MINIMIZEDMETRICSHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MINIMIZEDMETRICS)), (IntPtr)_obj));
+						wrapper = new MINIMIZEDMETRICS((MINIMIZEDMETRICSHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MINIMIZEDMETRICS)), (IntPtr)_obj));
 					}
 					else
 					{
@@ -199,13 +199,13 @@ namespace com.ms.win32
 			[JavaFlags(4227077)]
 			virtual public System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -2,8 +2,8 @@ namespace com.ms.win32
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.@struct;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.@struct;
 	/// <summary>
 	/// <code>
 	/// MINMAXINFO [Platform SDK: struct]
@@ -14,18 +14,18 @@ namespace com.ms.win32
 	[JavaStruct("com.ms.win32.MINMAXINFO+MINMAXINFOHelper")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name=@"FullTrust")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name=@"FullTrust")]
-	public class MINMAXINFO : com.ms.vjsharp.@struct.IJavaStruct
+	public class MINMAXINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		///<summary>public com.ms.win32.POINT ptReserved;</summary>
-		public com.ms.win32.POINT/*com.ms.win32.POINT*/ ptReserved;
+		public global::com.ms.win32.POINT/*com.ms.win32.POINT*/ ptReserved;
 		///<summary>public com.ms.win32.POINT ptMaxSize;</summary>
-		public com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMaxSize;
+		public global::com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMaxSize;
 		///<summary>public com.ms.win32.POINT ptMaxPosition;</summary>
-		public com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMaxPosition;
+		public global::com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMaxPosition;
 		///<summary>public com.ms.win32.POINT ptMinTrackSize;</summary>
-		public com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMinTrackSize;
+		public global::com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMinTrackSize;
 		///<summary>public com.ms.win32.POINT ptMaxTrackSize;</summary>
-		public com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMaxTrackSize;
+		public global::com.ms.win32.POINT/*com.ms.win32.POINT*/ ptMaxTrackSize;
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[NonSerialized()]
 		[JavaFlags(32898)]
@@ -64,13 +64,13 @@ namespace com.ms.win32
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		virtual public System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[JavaFlags(32769)]
@@ -99,7 +99,7 @@ namespace com.ms.win32
 					}
 					else
 					{
-						this.ptMaxPosition = (com.ms.win32.POINT)com.ms.win32.POINT.toJavaStruct(copyStruct.ptMaxPosition);
+						this.ptMaxPosition = (global::com.ms.win32.POINT)global::com.ms.win32.POINT.toJavaStruct(copyStruct.ptMaxPosition);
 					}
 					if (this.ptMaxSize != null)
 					{
@@ -107,7 +107,7 @@ namespace com.ms.win32
 					}
 					else
 					{
-						this.ptMaxSize = (com.ms.win32.POINT)com.ms.win32.POINT.toJavaStruct(copyStruct.ptMaxSize);
+						this.ptMaxSize = (global::com.ms.win32.POINT)global::com.ms.win32.POINT.toJavaStruct(copyStruct.ptMaxSize);
 					}
 					if (this.ptMaxTrackSize != null)
 					{
@@ -115,7 +115,7 @@ namespace com.ms.win32
 					}
 					else
 					{
-						this.ptMaxTrackSize = (com.ms.win32.POINT)com.ms.win32.POINT.toJavaStruct(copyStruct.ptMaxTrackSize);
+						this.ptMaxTrackSize = (global::com.ms.win32.POINT)global::com.ms.win32.POINT.toJavaStruct(copyStruct.ptMaxTrackSize);
 					}
 					if (this.ptMinTrackSize != null)
 					{
@@ -123,7 +123,7 @@ namespace com.ms.win32
 					}
 					else
 					{
-						this.ptMinTrackSize = (com.ms.win32.POINT)com.ms.win32.POINT.toJavaStruct(copyStruct.ptMinTrackSize);
+						this.ptMinTrackSize = (global::com.ms.win32.POINT)global::com.ms.win32.POINT.toJavaStruct(copyStruct.ptMinTrackSize);
 					}
 					if (this.ptReserved != null)
 					{
@@ -131,7 +131,7 @@ namespace com.ms.win32
 					}
 					else
 					{
-						this.ptReserved = (com.ms.win32.POINT)com.ms.win32.POINT.toJavaStruct(copyStruct.ptReserved);
+						this.ptReserved = (global::com.ms.win32.POINT)global::com.ms.win32.POINT.toJavaStruct(copyStruct.ptReserved);
 					}
 					this._status_field = 0;
 				}
@@ -167,15 +167,15 @@ namespace com.ms.win32
 				// object. Later edits to the POINT wrapper then show up once its getUrtStruct runs
 				// again.
 				if (ptMaxPosition != null)
-					_helper_struct.ptMaxPosition = (com.ms.win32.POINT.POINTHelper)ptMaxPosition.getUrtStruct();
+					_helper_struct.ptMaxPosition = (global::com.ms.win32.POINT.POINTHelper)ptMaxPosition.getUrtStruct();
 				if (ptMaxSize != null)
-					_helper_struct.ptMaxSize = (com.ms.win32.POINT.POINTHelper)ptMaxSize.getUrtStruct();
+					_helper_struct.ptMaxSize = (global::com.ms.win32.POINT.POINTHelper)ptMaxSize.getUrtStruct();
 				if (ptMaxTrackSize != null)
-					_helper_struct.ptMaxTrackSize = (com.ms.win32.POINT.POINTHelper)ptMaxTrackSize.getUrtStruct();
+					_helper_struct.ptMaxTrackSize = (global::com.ms.win32.POINT.POINTHelper)ptMaxTrackSize.getUrtStruct();
 				if (ptMinTrackSize != null)
-					_helper_struct.ptMinTrackSize = (com.ms.win32.POINT.POINTHelper)ptMinTrackSize.getUrtStruct();
+					_helper_struct.ptMinTrackSize = (global::com.ms.win32.POINT.POINTHelper)ptMinTrackSize.getUrtStruct();
 				if (ptReserved != null)
-					_helper_struct.ptReserved = (com.ms.win32.POINT.POINTHelper)ptReserved.getUrtStruct();
+					_helper_struct.ptReserved = (global::com.ms.win32.POINT.POINTHelper)ptReserved.getUrtStruct();
 				MINMAXINFOHelper result = _helper_struct;
 				_status_field = 0;
 				return result;
@@ -205,7 +205,7 @@ namespace com.ms.win32
 					MINMAXINFO wrapper;
 					if (_obj is IntPtr)
 					{
-						wrapper = new MINMAXINFO((MINMAXINFOHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MINMAXINFO)), (IntPtr)_obj));
+						wrapper = new MINMAXINFO((MINMAXINFOHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MINMAXINFO)), (IntPtr)_obj));
 					}
 					else
 					{
@@ -228,15 +228,15 @@ namespace com.ms.win32
 		public class MINMAXINFOHelper
 		{
 			[MarshalAs(UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
-			public com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptReserved;
+			public global::com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptReserved;
 			[MarshalAs(UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
-			public com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMaxSize;
+			public global::com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMaxSize;
 			[MarshalAs(UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
-			public com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMaxPosition;
+			public global::com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMaxPosition;
 			[MarshalAs(UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
-			public com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMinTrackSize;
+			public global::com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMinTrackSize;
 			[MarshalAs(UnmanagedType.Struct), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
-			public com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMaxTrackSize;
+			public global::com.ms.win32.POINT.POINTHelper/*com.ms.win32.POINT+POINTHelper*/ ptMaxTrackSize;
 			public MINMAXINFOHelper()
 			{
 			}
@@ -244,13 +244,13 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			virtual public System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -131,14 +131,14 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		/// <exclude/>
 		[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		/// <exclude/>
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -415,14 +415,14 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			/// <exclude/>
 			[global::com.ms.vjsharp.cor.JavaFlags(0x408001)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -14,8 +14,8 @@ namespace com.ms.win32
 	/// <seealso cref="com.ms.win32.User32">
 	/// </seealso>
 	
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MOUSEKEYS+MOUSEKEYSHelper"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class MOUSEKEYS : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MOUSEKEYS+MOUSEKEYSHelper"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+	public class MOUSEKEYS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		private void  InitBlock()
 		{
@@ -51,13 +51,13 @@ namespace com.ms.win32
 		/* DO NOT directly use the members in the MOUSEKEYSHelper class. Any documented member in this class, which is not forbidden, and it's not documented in com.ms.win32.MOUSEKEYS, is clearly stated ONLY for the helper object returned by getUrtStruct() method. Use the getUrtStruct method to obtain a proper helper object before accessing those members. 
 		* The members in this class are also NOT listed here as they are mere mirror copies of the original members. Under no circumstances should this help object be exposed for all or any part of the API other then those directly related with this structure.  
 		*/
-		[NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
+		[NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
 		private nint _addr_of_struct_fld;
-		[NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
+		[NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
-		[NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
+		[NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
 		private int _status_field;
-		[NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
+		[NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
 		private MOUSEKEYSHelper _helper_struct;
 
 		/// <summary> Create a structure initializing its members to NULL or 0 by default.</summary>
@@ -68,26 +68,26 @@ namespace com.ms.win32
 			initStructHelper(_helper_struct);
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
 		public MOUSEKEYS(MOUSEKEYSHelper _obj)
 		{
 			_helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this); /* may throw CloneNotSupportedException */
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this); /* may throw CloneNotSupportedException */
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
-        [com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			if (!(_new_data is MOUSEKEYSHelper))
@@ -113,7 +113,7 @@ namespace com.ms.win32
 			_status_field = 0;
 		}
 		
-        [com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual nint getAddr()
 		{
 			if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
@@ -125,7 +125,7 @@ namespace com.ms.win32
 			return _addr_of_struct_fld;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual System.Object getUrtStruct()
 		{
 			if (_status_field != 0)
@@ -143,50 +143,50 @@ namespace com.ms.win32
 			return _result;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			_helper_struct = (MOUSEKEYSHelper) _struct_helper;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(32777), EditorBrowsable(EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777), EditorBrowsable(EditorBrowsableState.Never)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			if (_obj == null)
 				return null;
-			MOUSEKEYS _jo_struct_0 = new MOUSEKEYS((MOUSEKEYSHelper) ((!(_obj is nint)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MOUSEKEYS)), (nint) _obj)));
+			MOUSEKEYS _jo_struct_0 = new MOUSEKEYS((MOUSEKEYSHelper) ((!(_obj is nint)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MOUSEKEYS)), (nint) _obj)));
 			_jo_struct_0.copyToJavaStruct(_jo_struct_0._helper_struct);
 
 			return _jo_struct_0;
 		}
 		
-        [com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsable(EditorBrowsableState.Never), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsable(EditorBrowsableState.Never), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
 		public class MOUSEKEYSHelper
 		{
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int cbSize;
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwFlags;
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int iMaxSpeed;
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int iTimeToMaxSpeed;
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int iCtrlSpeed;
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwReserved1;
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwReserved2;
-			[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this); /* may throw CloneNotSupportedException */
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this); /* may throw CloneNotSupportedException */
 				return base.MemberwiseClone();
 			}
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

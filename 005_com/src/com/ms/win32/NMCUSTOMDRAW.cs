@@ -8,17 +8,17 @@ namespace com.ms.win32
 	/// <remarks>
 	/// We don't recommend that you use this class!! Please find a workaround without this class.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMCUSTOMDRAW+NMCUSTOMDRAWHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMCUSTOMDRAW+NMCUSTOMDRAWHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class NMCUSTOMDRAW : com.ms.vjsharp.@struct.IJavaStruct
+	public class NMCUSTOMDRAW : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// <para>May be null.</para>
 		/// <para>Represents field 'hdr' of Structure NMHDR. Refer to the document of it</para>
 		/// .
 		/// </summary>
-		public com.ms.win32.NMHDR hdr;
+		public global::com.ms.win32.NMHDR hdr;
 		/// <summary>
 		/// <para>May be 0.</para>
 		/// <para>Represents field 'dwDrawStage' with type 'I4'.</para>
@@ -34,7 +34,7 @@ namespace com.ms.win32
 		/// <para>Represents field 'rc' of Structure RECT. Refer to the document of it</para>
 		/// .
 		/// </summary>
-		public com.ms.win32.RECT rc;
+		public global::com.ms.win32.RECT rc;
 		/// <summary>
 		/// <para>May be 0.</para>
 		/// <para>Represents field 'dwItemSpec' with type 'U4'.</para>
@@ -55,7 +55,7 @@ namespace com.ms.win32
 		/// by copyToJavaStruct and getUrtStruct.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
-		private com.ms.win32.NMCUSTOMDRAW.NMCUSTOMDRAWHelper _helper_struct;
+		private global::com.ms.win32.NMCUSTOMDRAW.NMCUSTOMDRAWHelper _helper_struct;
 
 		/// <summary>
 		/// Reentrancy guard for the copy methods. It is 1 only while a copy is in progress, so a
@@ -82,7 +82,7 @@ namespace com.ms.win32
 			initStructHelper(_helper_struct);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
-		public NMCUSTOMDRAW(com.ms.win32.NMCUSTOMDRAW.NMCUSTOMDRAWHelper _obj) 
+		public NMCUSTOMDRAW(global::com.ms.win32.NMCUSTOMDRAW.NMCUSTOMDRAWHelper _obj) 
 		{
 			// The status field is left at its default of zero and initStructHelper is not called.
 			// The given helper object becomes the live buffer as it is.
@@ -138,12 +138,12 @@ namespace com.ms.win32
 					if (hdr != null)
 						hdr.copyToJavaStruct(this._helper_struct.hdr);
 					else
-						hdr = (com.ms.win32.NMHDR) NMHDR.toJavaStruct(this._helper_struct.hdr);
+						hdr = (global::com.ms.win32.NMHDR) NMHDR.toJavaStruct(this._helper_struct.hdr);
 					this.lItemlParam = this._helper_struct.lItemlParam;
 					if (rc != null)
 						rc.copyToJavaStruct(this._helper_struct.rc);
 					else
-						rc = (com.ms.win32.RECT) RECT.toJavaStruct(this._helper_struct.rc);
+						rc = (global::com.ms.win32.RECT) RECT.toJavaStruct(this._helper_struct.rc);
 					this.uItemState = this._helper_struct.uItemState;
 
 					// The guard is reset only on normal completion. If a nested copy throws, the
@@ -235,13 +235,13 @@ namespace com.ms.win32
 		public class NMCUSTOMDRAWHelper
 		{
 			[MarshalAs(UnmanagedType.Struct), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
-			public com.ms.win32.NMHDR.NMHDRHelper hdr;
+			public global::com.ms.win32.NMHDR.NMHDRHelper hdr;
 			[MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwDrawStage;
 			[MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int hdc;
 			[MarshalAs(UnmanagedType.Struct), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
-			public com.ms.win32.RECT.RECTHelper rc;
+			public global::com.ms.win32.RECT.RECTHelper rc;
 			[MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwItemSpec;
 			[MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]

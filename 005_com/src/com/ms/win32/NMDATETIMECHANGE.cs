@@ -8,17 +8,17 @@ namespace com.ms.win32
 	/// <remarks>
 	/// We don't recommend that you use this class!! Please find a workaround without this class.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMDATETIMECHANGE+NMDATETIMECHANGEHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMDATETIMECHANGE+NMDATETIMECHANGEHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class NMDATETIMECHANGE : com.ms.vjsharp.@struct.IJavaStruct
+	public class NMDATETIMECHANGE : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// <para>May be null.</para>
 		/// <para>Represents field 'nmhdr' of Structure NMHDR. Refer to the document of it</para>
 		/// .
 		/// </summary>
-		public com.ms.win32.NMHDR nmhdr;
+		public global::com.ms.win32.NMHDR nmhdr;
 		/// <summary>
 		/// <para>May be 0.</para>
 		/// <para>Represents field 'dwFlags' with type 'U4'.</para>
@@ -29,13 +29,13 @@ namespace com.ms.win32
 		/// <para>Represents field 'st' of Structure SYSTEMTIME. Refer to the document of it</para>
 		/// .
 		/// </summary>
-		public com.ms.win32.SYSTEMTIME st;
+		public global::com.ms.win32.SYSTEMTIME st;
 		/// <summary>
 		/// Native-layout copy of the public fields. It is the object pinned by getAddr and filled
 		/// by the copy methods.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
-		private com.ms.win32.NMDATETIMECHANGE.NMDATETIMECHANGEHelper _helper_struct;
+		private global::com.ms.win32.NMDATETIMECHANGE.NMDATETIMECHANGEHelper _helper_struct;
 
 		/// <summary>
 		/// Reentrancy guard, set to 1 only while a copy is in progress. If a copy throws, it stays
@@ -58,7 +58,7 @@ namespace com.ms.win32
 			initStructHelper(_helper_struct);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
-		public NMDATETIMECHANGE(com.ms.win32.NMDATETIMECHANGE.NMDATETIMECHANGEHelper _obj) 
+		public NMDATETIMECHANGE(global::com.ms.win32.NMDATETIMECHANGE.NMDATETIMECHANGEHelper _obj) 
 		{
 			// The caller's helper object becomes the live buffer without being copied.
 			this._helper_struct = _obj;
@@ -103,11 +103,11 @@ namespace com.ms.win32
 					if (nmhdr != null)
 						nmhdr.copyToJavaStruct(this._helper_struct.nmhdr);
 					else
-						nmhdr = (com.ms.win32.NMHDR) NMHDR.toJavaStruct(this._helper_struct.nmhdr);
+						nmhdr = (global::com.ms.win32.NMHDR) NMHDR.toJavaStruct(this._helper_struct.nmhdr);
 					if (st != null)
 						st.copyToJavaStruct(this._helper_struct.st);
 					else
-						st = (com.ms.win32.SYSTEMTIME) SYSTEMTIME.toJavaStruct(this._helper_struct.st);
+						st = (global::com.ms.win32.SYSTEMTIME) SYSTEMTIME.toJavaStruct(this._helper_struct.st);
 
 					_status_field = 0;
 					return ;
@@ -187,11 +187,11 @@ namespace com.ms.win32
 		public class NMDATETIMECHANGEHelper
 		{
 			[MarshalAs(UnmanagedType.Struct), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
-			public com.ms.win32.NMHDR.NMHDRHelper nmhdr;
+			public global::com.ms.win32.NMHDR.NMHDRHelper nmhdr;
 			[MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwFlags;
 			[MarshalAs(UnmanagedType.Struct), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
-			public com.ms.win32.SYSTEMTIME.SYSTEMTIMEHelper st;
+			public global::com.ms.win32.SYSTEMTIME.SYSTEMTIMEHelper st;
 
 			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()

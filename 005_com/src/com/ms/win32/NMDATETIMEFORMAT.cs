@@ -8,17 +8,17 @@ namespace com.ms.win32
 	/// <remarks>
 	/// We don't recommend that you use this class!! Please find a workaround without this class.
 	/// </remarks>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMDATETIMEFORMAT+NMDATETIMEFORMATHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMDATETIMEFORMAT+NMDATETIMEFORMATHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSetAttribute(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class NMDATETIMEFORMAT : com.ms.vjsharp.@struct.IJavaStruct
+	public class NMDATETIMEFORMAT : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// <para>May be null.</para>
 		/// <para>Represents field 'nmhdr' of Structure NMHDR. Refer to the document of it</para>
 		/// .
 		/// </summary>
-		public com.ms.win32.NMHDR nmhdr;
+		public global::com.ms.win32.NMHDR nmhdr;
 		/// <summary>
 		/// <para>May be null.</para>
 		/// <para>Represents field 'pszFormat' with type 'LPTSTR'.</para>
@@ -29,7 +29,7 @@ namespace com.ms.win32
 		/// <para>Represents field 'st' of Structure SYSTEMTIME. Refer to the document of it</para>
 		/// .
 		/// </summary>
-		public com.ms.win32.SYSTEMTIME st;
+		public global::com.ms.win32.SYSTEMTIME st;
 		/// <summary>
 		/// <para>May be null.</para>
 		/// <para>Represents field 'pszDisplay' with type 'LPTSTR'.</para>
@@ -44,7 +44,7 @@ namespace com.ms.win32
 		/// Native-layout copy of the public fields, including the string buffers.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
-		private com.ms.win32.NMDATETIMEFORMAT.NMDATETIMEFORMATHelper _helper_struct;
+		private global::com.ms.win32.NMDATETIMEFORMAT.NMDATETIMEFORMATHelper _helper_struct;
 
 		/// <summary>
 		/// Reentrancy guard for the copy methods, set to 1 only while a copy is in progress.
@@ -65,7 +65,7 @@ namespace com.ms.win32
 			initStructHelper(_helper_struct);
 		}
 		[EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
-		public NMDATETIMEFORMAT(com.ms.win32.NMDATETIMEFORMAT.NMDATETIMEFORMATHelper _obj) 
+		public NMDATETIMEFORMAT(global::com.ms.win32.NMDATETIMEFORMAT.NMDATETIMEFORMATHelper _obj) 
 		{
 			// The given helper is used directly as the backing buffer.
 			this._helper_struct = _obj;
@@ -109,7 +109,7 @@ namespace com.ms.win32
 					if (nmhdr != null)
 						nmhdr.copyToJavaStruct(this._helper_struct.nmhdr);
 					else
-						nmhdr = (com.ms.win32.NMHDR) NMHDR.toJavaStruct(this._helper_struct.nmhdr);
+						nmhdr = (global::com.ms.win32.NMHDR) NMHDR.toJavaStruct(this._helper_struct.nmhdr);
 					// Each string is converted through the marshal helper rather than assigned
 					// directly, in both directions.
 					this.pszDisplay = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pszDisplay);
@@ -117,7 +117,7 @@ namespace com.ms.win32
 					if (st != null)
 						st.copyToJavaStruct(this._helper_struct.st);
 					else
-						st = (com.ms.win32.SYSTEMTIME) SYSTEMTIME.toJavaStruct(this._helper_struct.st);
+						st = (global::com.ms.win32.SYSTEMTIME) SYSTEMTIME.toJavaStruct(this._helper_struct.st);
 					this.szDisplay = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szDisplay);
 
 					_status_field = 0;
@@ -197,11 +197,11 @@ namespace com.ms.win32
 		public class NMDATETIMEFORMATHelper
 		{
 			[MarshalAs(UnmanagedType.Struct), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
-			public com.ms.win32.NMHDR.NMHDRHelper nmhdr;
+			public global::com.ms.win32.NMHDR.NMHDRHelper nmhdr;
 			[MarshalAs(UnmanagedType.LPTStr), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public String pszFormat;
 			[MarshalAs(UnmanagedType.Struct), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
-			public com.ms.win32.SYSTEMTIME.SYSTEMTIMEHelper st;
+			public global::com.ms.win32.SYSTEMTIME.SYSTEMTIMEHelper st;
 			[MarshalAs(UnmanagedType.LPTStr), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public String pszDisplay;
 			/// <summary>

@@ -152,7 +152,7 @@ public class NMDAYSTATE : IJavaStruct{
 		return null;
 		// Accepts either a native pointer, read into a fresh helper, or an existing helper, which
 		// is then shared rather than copied.
-		NMDAYSTATE _new_struct = new NMDAYSTATE((NMDAYSTATEHelper)(_obj is IntPtr ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.NMDAYSTATE)),(IntPtr)_obj) : _obj));
+		NMDAYSTATE _new_struct = new NMDAYSTATE((NMDAYSTATEHelper)(_obj is IntPtr ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.NMDAYSTATE)),(IntPtr)_obj) : _obj));
 		
 		// Copying the helper onto itself fills the public fields, including nested header and
 		// start time objects.

@@ -130,7 +130,7 @@ public class NMHDR : IJavaStruct{
 		// must be an NMHDRHelper or the cast throws.
 		if(_obj == null)
 		return null;
-		NMHDR _new_struct = new NMHDR((NMHDRHelper)(_obj is IntPtr ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.NMHDR)),(IntPtr)_obj) : _obj));
+		NMHDR _new_struct = new NMHDR((NMHDRHelper)(_obj is IntPtr ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.NMHDR)),(IntPtr)_obj) : _obj));
 		
 		_new_struct.copyToJavaStruct(_new_struct._helper_struct);
 		return _new_struct;

@@ -140,7 +140,7 @@ public class NMHEADER : IJavaStruct{
 		// and item are filled by the self-copy.
 		if(_obj == null)
 		return null;
-		NMHEADER _new_struct = new NMHEADER((NMHEADERHelper)(_obj is IntPtr ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.NMHEADER)),(IntPtr)_obj) : _obj));
+		NMHEADER _new_struct = new NMHEADER((NMHEADERHelper)(_obj is IntPtr ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.NMHEADER)),(IntPtr)_obj) : _obj));
 		
 		_new_struct.copyToJavaStruct(_new_struct._helper_struct);
 		return _new_struct;

@@ -3,13 +3,13 @@
 
 namespace com.ms.win32
 {
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
-    using com.ms.vjsharp.@struct;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.@struct;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using g = com.ms.vjsharp.util.Hashtable;
+    using g = global::com.ms.vjsharp.util.Hashtable;
     /// <summary>
     /// Object-form wrapper for the item-activation notification record. Public fields hold the
     /// values callers read and set, and the nested helper holds the same values in native

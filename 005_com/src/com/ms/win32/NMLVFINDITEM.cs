@@ -5,11 +5,11 @@ namespace com.ms.win32
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.lang;
-	using com.ms.vjsharp.io;
-	using com.ms.vjsharp.util;
-	using com.ms.vjsharp.@struct;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.io;
+	using global::com.ms.vjsharp.util;
+	using global::com.ms.vjsharp.@struct;
 	/// <summary>
 	/// Java-side view of the native find-item record. The nested helper holds the marshalled layout
 	/// that native code reads and writes.
@@ -81,7 +81,7 @@ namespace com.ms.win32
 					return;
 				}
 				_status_field = 1;
-				NMLVFINDITEMHelper newHelper = (com.ms.win32.NMLVFINDITEM.NMLVFINDITEMHelper)_new_data;
+				NMLVFINDITEMHelper newHelper = (global::com.ms.win32.NMLVFINDITEM.NMLVFINDITEMHelper)_new_data;
 				// Incoming values go into this object's own helper first. toJavaStruct passes that
 				// same helper, which makes these self-assignments.
 				_helper_struct.hdr = newHelper.hdr;

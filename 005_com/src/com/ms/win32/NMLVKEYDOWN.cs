@@ -5,11 +5,11 @@ namespace com.ms.win32
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 	using System.Security.Permissions;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.lang;
-	using com.ms.vjsharp.io;
-	using com.ms.vjsharp.util;
-	using com.ms.vjsharp.@struct;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp.io;
+	using global::com.ms.vjsharp.util;
+	using global::com.ms.vjsharp.@struct;
 	/// <summary>
 	/// Java-side view of the native key-down record. The nested helper carries the layout handed to
 	/// native code.
@@ -81,7 +81,7 @@ namespace com.ms.win32
 					return;
 				}
 				_status_field = 1;
-				NMLVKEYDOWNHelper newHelper = (com.ms.win32.NMLVKEYDOWN.NMLVKEYDOWNHelper)_new_data;
+				NMLVKEYDOWNHelper newHelper = (global::com.ms.win32.NMLVKEYDOWN.NMLVKEYDOWNHelper)_new_data;
 				_helper_struct.flags = newHelper.flags;
 				_helper_struct.hdr = newHelper.hdr;
 				_helper_struct.wVKey = newHelper.wVKey;

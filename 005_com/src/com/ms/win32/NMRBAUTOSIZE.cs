@@ -57,13 +57,13 @@ namespace com.ms.win32 {
         {
             // Called only for its side effect; the clone returned is the shallow runtime copy, so
             // the copy shares the helper, pin handle and nested objects.
-            com.ms.vjsharp.lang.ObjectImpl.clone( this );
+            global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
             return base.MemberwiseClone();
         }
         [JavaFlags(0x408001)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
         }
         [JavaFlags(0x8001)]
         [
@@ -181,7 +181,7 @@ namespace com.ms.win32 {
                 // Accepts either a native pointer, read into a fresh helper, or a helper instance;
                 // any other type fails the cast.
                 NMRBAUTOSIZE tmp_obj_1 = new NMRBAUTOSIZE(
-                _obj is IntPtr ? (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)(com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMRBAUTOSIZE )), (IntPtr)_obj)) : (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)_obj);
+                _obj is IntPtr ? (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMRBAUTOSIZE )), (IntPtr)_obj)) : (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)_obj);
                 tmp_obj_1.copyToJavaStruct(tmp_obj_1._helper_struct);
                 return tmp_obj_1;
             }
@@ -203,7 +203,7 @@ namespace com.ms.win32 {
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
             ]
-            [JavaFlags( 0x8001 )] public com.ms.win32.NMHDR.NMHDRHelper hdr;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.NMHDR.NMHDRHelper hdr;
             [MarshalAs(UnmanagedType.Bool)]
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
@@ -213,12 +213,12 @@ namespace com.ms.win32 {
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
             ]
-            [JavaFlags( 0x8001 )] public com.ms.win32.RECT.RECTHelper rcTarget;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.RECT.RECTHelper rcTarget;
             [MarshalAs(UnmanagedType.Struct)]
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
             ]
-            [JavaFlags( 0x8001 )] public com.ms.win32.RECT.RECTHelper rcActual;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.RECT.RECTHelper rcActual;
 
             public NMRBAUTOSIZEHelper()
             {
@@ -227,13 +227,13 @@ namespace com.ms.win32 {
             [JavaThrownExceptions( "1;java/lang/CloneNotSupportedException;" )]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone( this );
+                global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
                 return base.MemberwiseClone();
             }
             [JavaFlags(0x408001)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
             }
         }//end of class NMRBAUTOSIZEHelper
 

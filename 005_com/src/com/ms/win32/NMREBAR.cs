@@ -63,13 +63,13 @@ namespace com.ms.win32 {
         [JavaThrownExceptions( "1;java/lang/CloneNotSupportedException;" )]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone( this );
+            global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
             return base.MemberwiseClone();
         }
         [JavaFlags(0x408001)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
         }
         [JavaFlags(0x8001)]
         [
@@ -175,7 +175,7 @@ namespace com.ms.win32 {
                 // A pointer argument is read into a new helper; otherwise the argument must
                 // already be a helper.
                 NMREBAR tmp_obj_1 = new NMREBAR(
-                _obj is IntPtr ? (NMREBAR.NMREBARHelper)(com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMREBAR )), (IntPtr)_obj)) : (NMREBAR.NMREBARHelper)_obj);
+                _obj is IntPtr ? (NMREBAR.NMREBARHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMREBAR )), (IntPtr)_obj)) : (NMREBAR.NMREBARHelper)_obj);
                 tmp_obj_1.copyToJavaStruct(tmp_obj_1._helper_struct);
                 return tmp_obj_1;
             }
@@ -193,7 +193,7 @@ namespace com.ms.win32 {
         public class NMREBARHelper {
             [MarshalAs(UnmanagedType.Struct)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            [JavaFlags( 0x8001 )] public com.ms.win32.NMHDR.NMHDRHelper hdr;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.NMHDR.NMHDRHelper hdr;
             [MarshalAs(UnmanagedType.I4)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [JavaFlags( 0x8001 )] public int dwMask;
@@ -217,13 +217,13 @@ namespace com.ms.win32 {
             [JavaThrownExceptions( "1;java/lang/CloneNotSupportedException;" )]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone( this );
+                global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
                 return base.MemberwiseClone();
             }
             [JavaFlags(0x408001)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
             }
         }//end of class NMREBARHelper
 

@@ -62,13 +62,13 @@ namespace com.ms.win32 {
         [JavaThrownExceptions( "1;java/lang/CloneNotSupportedException;" )]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone( this );
+            global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
             return base.MemberwiseClone();
         }
         [JavaFlags(0x408001)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
         }
         [JavaFlags(0x8001)]
         [
@@ -187,7 +187,7 @@ namespace com.ms.win32 {
                 // Null input yields null; an IntPtr is read from native memory, any other value
                 // must be this helper type or the cast throws.
                 NMREBARCHILDSIZE tmp_obj_1 = new NMREBARCHILDSIZE(
-                _obj is IntPtr ? (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)(com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMREBARCHILDSIZE )), (IntPtr)_obj)) : (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)_obj);
+                _obj is IntPtr ? (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMREBARCHILDSIZE )), (IntPtr)_obj)) : (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)_obj);
                 tmp_obj_1.copyToJavaStruct(tmp_obj_1._helper_struct);
                 return tmp_obj_1;
             }
@@ -209,7 +209,7 @@ namespace com.ms.win32 {
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
             ]
-            [JavaFlags( 0x8001 )] public com.ms.win32.NMHDR.NMHDRHelper hdr;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.NMHDR.NMHDRHelper hdr;
             [MarshalAs(UnmanagedType.I4)]
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
@@ -224,12 +224,12 @@ namespace com.ms.win32 {
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
             ]
-            [JavaFlags( 0x8001 )] public com.ms.win32.RECT.RECTHelper rcChild;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.RECT.RECTHelper rcChild;
             [MarshalAs(UnmanagedType.Struct)]
             [
                 EditorBrowsableAttribute(EditorBrowsableState.Never)
             ]
-            [JavaFlags( 0x8001 )] public com.ms.win32.RECT.RECTHelper rcBand;
+            [JavaFlags( 0x8001 )] public global::com.ms.win32.RECT.RECTHelper rcBand;
 
             public NMREBARCHILDSIZEHelper()
             {
@@ -238,13 +238,13 @@ namespace com.ms.win32 {
             [JavaThrownExceptions( "1;java/lang/CloneNotSupportedException;" )]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone( this );
+                global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
                 return base.MemberwiseClone();
             }
             [JavaFlags(0x408001)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
             }
         }//end of class NMREBARCHILDSIZEHelper
 

@@ -243,7 +243,7 @@ namespace com.ms.win32
         {
             if (_obj == null)
                 return null;
-            NMSELCHANGE _local1 = new NMSELCHANGE((NMSELCHANGE.NMSELCHANGEHelper) (!(_obj is System.IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.NMSELCHANGE)), (System.IntPtr) _obj)));
+            NMSELCHANGE _local1 = new NMSELCHANGE((NMSELCHANGE.NMSELCHANGEHelper) (!(_obj is System.IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.NMSELCHANGE)), (System.IntPtr) _obj)));
             _local1.copyToJavaStruct(_local1._helper_struct);
             return _local1;
         }

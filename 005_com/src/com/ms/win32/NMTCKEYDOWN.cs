@@ -216,7 +216,7 @@ namespace com.ms.win32
         {
             if (_obj == null)
                 return null;
-            NMTCKEYDOWN _local1 = new NMTCKEYDOWN((NMTCKEYDOWN.NMTCKEYDOWNHelper) (!(_obj is System.IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.NMTCKEYDOWN)), (System.IntPtr) _obj)));
+            NMTCKEYDOWN _local1 = new NMTCKEYDOWN((NMTCKEYDOWN.NMTCKEYDOWNHelper) (!(_obj is System.IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.NMTCKEYDOWN)), (System.IntPtr) _obj)));
             _local1.copyToJavaStruct(_local1._helper_struct);
             return _local1;
         }

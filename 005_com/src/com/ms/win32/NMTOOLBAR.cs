@@ -236,7 +236,7 @@ namespace com.ms.win32
         {
             if (_obj == null)
                 return null;
-            NMTOOLBAR _local1 = new NMTOOLBAR((NMTOOLBAR.NMTOOLBARHelper) (!(_obj is System.IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.NMTOOLBAR)), (System.IntPtr) _obj)));
+            NMTOOLBAR _local1 = new NMTOOLBAR((NMTOOLBAR.NMTOOLBARHelper) (!(_obj is System.IntPtr) ? _obj : JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.NMTOOLBAR)), (System.IntPtr) _obj)));
             _local1.copyToJavaStruct(_local1._helper_struct);
             return _local1;
         }

@@ -3,20 +3,20 @@ namespace com.ms.win32
 	using System;
 	using System.Runtime.InteropServices;
 	using System.ComponentModel;
-	using com.ms.win32;
-	using com.ms.vjsharp;
-	using j = com.ms.vjsharp;
+	using global::com.ms.win32;
+	using global::com.ms.vjsharp;
+	using j = global::com.ms.vjsharp;
 
 	/// <summary>
 	/// Managed view of the tree-view notification record using TV_ITEM. Public fields are
 	/// synchronized with the hidden helper through copyToJavaStruct (native to managed) and
 	/// getUrtStruct (managed to native).
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMTREEVIEW+NMTREEVIEWHelper"), 
-	com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), 
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMTREEVIEW+NMTREEVIEWHelper"), 
+	global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), 
 	System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), 
 	System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class NMTREEVIEW : com.ms.vjsharp.@struct.IJavaStruct
+	public class NMTREEVIEW : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public NMHDR nmhdr;
 		public int action;
@@ -26,23 +26,23 @@ namespace com.ms.win32
 		
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private NMTREEVIEWHelper _helper_struct;
 
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private int _status_field;
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.IntPtr _addr_of_struct_fld;
 		
 		[NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 		
@@ -59,31 +59,31 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32772)]
+		global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public NMTREEVIEW(NMTREEVIEWHelper _obj)
 		{
 			_helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227077), 
-		com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), 
+		global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
 			// The runtime clone check runs first, so a CloneNotSupportedException stops the copy.
 			// The memberwise copy is shallow: the clone shares _helper_struct, the cached address
 			// and the pin handle with this instance.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			// Only a NMTREEVIEWHelper is accepted. Null and any other type fall through to the
@@ -138,7 +138,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
             // The helper is pinned once and its address is cached. Later calls reuse the same
@@ -156,7 +156,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			// The same re-entry guard as copyToJavaStruct. A nested call gets the helper back as
@@ -197,7 +197,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32772)]
+		global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			// Throws InvalidCastException if the argument is not a NMTREEVIEWHelper.
@@ -205,14 +205,14 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32777)]
+		global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			// Null input gives null. An IntPtr is read from native memory into a new helper, and
 			// any other object is cast to the helper type.
 			if (_obj != null)
 			{
-				NMTREEVIEW l_instance = new NMTREEVIEW((NMTREEVIEWHelper) (_obj is System.IntPtr?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMTREEVIEW)), (System.IntPtr) _obj):_obj));
+				NMTREEVIEW l_instance = new NMTREEVIEW((NMTREEVIEWHelper) (_obj is System.IntPtr?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMTREEVIEW)), (System.IntPtr) _obj):_obj));
 				l_instance.copyToJavaStruct(l_instance._helper_struct);
 				return l_instance;
 			}
@@ -224,47 +224,47 @@ namespace com.ms.win32
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential, Pack=8, CharSet=System.Runtime.InteropServices.CharSet.Auto), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32809), 
+		global::com.ms.vjsharp.cor.JavaFlags(32809), 
 		System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), 
 		System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
 		public class NMTREEVIEWHelper
 		{
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public NMHDR.NMHDRHelper nmhdr;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int action;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public TV_ITEM.TV_ITEMHelper itemOld;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public TV_ITEM.TV_ITEMHelper itemNew;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public POINT.POINTHelper ptDrag;
 			public NMTREEVIEWHelper()
 			{
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227077), 
-			com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), 
+			global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

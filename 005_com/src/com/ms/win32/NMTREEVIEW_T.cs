@@ -3,20 +3,20 @@ namespace com.ms.win32
 	using System;
 	using System.Runtime.InteropServices;
 	using System.ComponentModel;
-	using com.ms.win32;
-	using com.ms.vjsharp;
-	using j = com.ms.vjsharp;
+	using global::com.ms.win32;
+	using global::com.ms.vjsharp;
+	using j = global::com.ms.vjsharp;
 
 	/// <summary>
 	/// Same shape as NMTREEVIEW, but it holds TV_ITEM_T items. Public fields are synchronized with
 	/// the hidden helper through copyToJavaStruct (native to managed) and getUrtStruct (managed to
 	/// native).
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMTREEVIEW_T+NMTREEVIEW_THelper"), 
-	com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), 
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMTREEVIEW_T+NMTREEVIEW_THelper"), 
+	global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), 
 	System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust"), 
 	System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-	public class NMTREEVIEW_T : com.ms.vjsharp.@struct.IJavaStruct
+	public class NMTREEVIEW_T : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public NMHDR nmhdr;
 		public int action;
@@ -26,20 +26,20 @@ namespace com.ms.win32
 		
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private NMTREEVIEW_THelper _helper_struct;
 
 		[NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private int _status_field;
 		[NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.IntPtr _addr_of_struct_fld;
 		[NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 		
@@ -56,30 +56,30 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32772)]
+		global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public NMTREEVIEW_T(NMTREEVIEW_THelper _obj)
 		{
 			_helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), 
-		com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), 
+		global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
 			// Runs the runtime clone check first. The resulting shallow copy shares the helper and
 			// the pinned address with the original.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			// Null or any non-NMTREEVIEW_THelper argument ends in IllegalArgumentException.
@@ -129,7 +129,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// Pins the helper on the first call only and reuses that address afterwards. Replacing
@@ -146,7 +146,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			// A re-entrant call returns the helper unchanged.
@@ -185,21 +185,21 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32772)]
+		global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			_helper_struct = (NMTREEVIEW_THelper) _struct_helper;
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32777)]
+		global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			// Null maps to null. An IntPtr is marshalled from native memory; anything else must
 			// already be a NMTREEVIEW_THelper.
 			if (_obj != null)
 			{
-				NMTREEVIEW_T l_instance = new NMTREEVIEW_T((NMTREEVIEW_THelper) (_obj is System.IntPtr?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMTREEVIEW_T)), (System.IntPtr) _obj):_obj));
+				NMTREEVIEW_T l_instance = new NMTREEVIEW_T((NMTREEVIEW_THelper) (_obj is System.IntPtr?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMTREEVIEW_T)), (System.IntPtr) _obj):_obj));
 				l_instance.copyToJavaStruct(l_instance._helper_struct);
 				return l_instance;
 			}
@@ -211,47 +211,47 @@ namespace com.ms.win32
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential, Pack=8), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32809), 
+		global::com.ms.vjsharp.cor.JavaFlags(32809), 
 		System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust"), 
 		System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 		public class NMTREEVIEW_THelper
 		{
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public NMHDR.NMHDRHelper nmhdr;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int action;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public TV_ITEM_T.TV_ITEM_THelper itemOld;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public TV_ITEM_T.TV_ITEM_THelper itemNew;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public POINT.POINTHelper ptDrag;
 			public NMTREEVIEW_THelper()
 			{
 			}
 			
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), 
-			com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), 
+			global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -3,19 +3,19 @@ namespace com.ms.win32
 	using System;
 	using System.Runtime.InteropServices;
 	using System.ComponentModel;
-	using com.ms.win32;
-	using com.ms.vjsharp;
-	using j = com.ms.vjsharp;
+	using global::com.ms.win32;
+	using global::com.ms.vjsharp;
+	using j = global::com.ms.vjsharp;
 
 	/// <summary>
 	/// Managed view of the tree-view custom-draw record: the common custom-draw header plus the
 	/// text and text-background colour values.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMTVCUSTOMDRAW+NMTVCUSTOMDRAWHelper"), 
-	com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), 
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NMTVCUSTOMDRAW+NMTVCUSTOMDRAWHelper"), 
+	global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), 
 	System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), 
 	System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class NMTVCUSTOMDRAW : com.ms.vjsharp.@struct.IJavaStruct
+	public class NMTVCUSTOMDRAW : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public NMCUSTOMDRAW nmcd;
 		public int clrText;
@@ -23,23 +23,23 @@ namespace com.ms.win32
 		
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private NMTVCUSTOMDRAWHelper _helper_struct;
 
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private int _status_field;
 		[
 		NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.IntPtr _addr_of_struct_fld;
 		
 		[NonSerialized(), 
-		com.ms.vjsharp.cor.JavaFlags(32898), 
+		global::com.ms.vjsharp.cor.JavaFlags(32898), 
 		EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 		
@@ -55,30 +55,30 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32772)]
+		global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public NMTVCUSTOMDRAW(NMTVCUSTOMDRAWHelper _obj)
 		{
 			_helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227077), 
-		com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), 
+		global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
 			// The clone check can throw CloneNotSupportedException. A clone shares the helper and
 			// pinned address with this instance.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			// Any argument other than a NMTVCUSTOMDRAWHelper, including null, raises
@@ -112,7 +112,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// The pin and address are created once and reused for the object's life.
@@ -128,7 +128,7 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32769)]
+		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			// The same guard applies here: a nested call returns the helper as is.
@@ -150,21 +150,21 @@ namespace com.ms.win32
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32772)]
+		global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			_helper_struct = (NMTVCUSTOMDRAWHelper) _struct_helper;
 		}
 		
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32777)]
+		global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			// Null stays null. A native pointer is read into a fresh helper; other objects are
 			// cast.
 			if (_obj != null)
 			{
-				NMTVCUSTOMDRAW l_instance = new NMTVCUSTOMDRAW((NMTVCUSTOMDRAWHelper) (_obj is System.IntPtr?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMTVCUSTOMDRAW)), (System.IntPtr) _obj):_obj));
+				NMTVCUSTOMDRAW l_instance = new NMTVCUSTOMDRAW((NMTVCUSTOMDRAWHelper) (_obj is System.IntPtr?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMTVCUSTOMDRAW)), (System.IntPtr) _obj):_obj));
 				l_instance.copyToJavaStruct(l_instance._helper_struct);
 				return l_instance;
 			}
@@ -175,7 +175,7 @@ namespace com.ms.win32
 		/// match the native record.
 		/// </summary>
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-		com.ms.vjsharp.cor.JavaFlags(32809), 
+		global::com.ms.vjsharp.cor.JavaFlags(32809), 
 		StructLayout(LayoutKind.Sequential, Pack=8), 
 		System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), 
 		System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
@@ -183,32 +183,32 @@ namespace com.ms.win32
 		{
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public NMCUSTOMDRAW.NMCUSTOMDRAWHelper nmcd;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int clrText;
 			[MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), 
 			EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), 
-			com.ms.vjsharp.cor.JavaFlags(32769)]
+			global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int clrTextBk;
 			public NMTVCUSTOMDRAWHelper()
 			{
 			}
 
-			[com.ms.vjsharp.cor.JavaFlags(4227077), 
-			com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), 
+			global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -59,14 +59,14 @@ namespace com.ms.win32
         [JavaFlags(4227077)]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override string  ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
         }
 
         [JavaFlags(32769)]
@@ -90,7 +90,7 @@ namespace com.ms.win32
                 if (nmhdr != null)
                     nmhdr.copyToJavaStruct((object)nmtvdispinfoHelper2.hdr);
                 else
-                    this.hdr = (NMHDR)com.ms.win32.NMHDR.toJavaStruct((object)nmtvdispinfoHelper2.hdr);
+                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)nmtvdispinfoHelper2.hdr);
                 TV_ITEM tvItem = this.item;
                 NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper3 = this._helper_struct;
                 if (tvItem != null)
@@ -99,7 +99,7 @@ namespace com.ms.win32
                 }
                 else
                 {
-                    this.item = (TV_ITEM)com.ms.win32.TV_ITEM.toJavaStruct((object)nmtvdispinfoHelper3.item);
+                    this.item = (TV_ITEM)global::com.ms.win32.TV_ITEM.toJavaStruct((object)nmtvdispinfoHelper3.item);
                 }
                 // Status goes back to zero only on normal completion; if a child copy throws, the
                 // guard stays set and later copies on this object return without doing anything.
@@ -203,14 +203,14 @@ namespace com.ms.win32
             [JavaFlags(4227077)]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(4227073)]
             public override string  ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
             }
         }
     }

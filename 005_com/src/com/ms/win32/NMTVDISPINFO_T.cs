@@ -59,14 +59,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override string  ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -90,7 +90,7 @@ namespace com.ms.win32
                 if (nmhdr != null)
                     nmhdr.copyToJavaStruct((object)nmtvdispinfoThelperHelper2.hdr);
                 else
-                    this.hdr = (NMHDR)com.ms.win32.NMHDR.toJavaStruct((object)nmtvdispinfoThelperHelper2.hdr);
+                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)nmtvdispinfoThelperHelper2.hdr);
                 TV_ITEM_T tvItemT = this.item;
                 NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper3 = this._helper_struct;
                 // The item follows the same rule: refresh it in place when present, otherwise
@@ -101,7 +101,7 @@ namespace com.ms.win32
                 }
                 else
                 {
-                    this.item = (TV_ITEM_T)com.ms.win32.TV_ITEM_T.toJavaStruct((object)nmtvdispinfoThelperHelper3.item);
+                    this.item = (TV_ITEM_T)global::com.ms.win32.TV_ITEM_T.toJavaStruct((object)nmtvdispinfoThelperHelper3.item);
                 }
                 // Reached only when no exception is thrown; a failed child copy leaves the guard
                 // set and later copies return at once.
@@ -199,14 +199,14 @@ namespace com.ms.win32
             [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(4227073)]
             public override string  ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
             }
         }
     }

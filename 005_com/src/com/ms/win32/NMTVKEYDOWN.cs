@@ -60,14 +60,14 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override string  ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -95,7 +95,7 @@ namespace com.ms.win32
                 if (nmhdr != null)
                     nmhdr.copyToJavaStruct((object)nmtvkeydownHelper2.hdr);
                 else
-                    this.hdr = (NMHDR)com.ms.win32.NMHDR.toJavaStruct((object)nmtvkeydownHelper2.hdr);
+                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)nmtvkeydownHelper2.hdr);
                 this.wVKey = this._helper_struct.wVKey;
                 // Not reset if the header copy throws, which leaves later copies on this object as
                 // no-ops.
@@ -191,14 +191,14 @@ namespace com.ms.win32
             [JavaFlags(4227077)]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone((object)this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(4227073)]
             public override string  ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)this);
             }
         }
     }

@@ -13,9 +13,9 @@ namespace com.ms.win32
     /// Wraps the tray icon data as public fields and mirrors them into a sequential helper layout
     /// that native calls read through getAddr or getUrtStruct.
     /// </summary>
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NOTIFYICONDATA+NOTIFYICONDATAHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    public class NOTIFYICONDATA : com.ms.vjsharp.@struct.IJavaStruct
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NOTIFYICONDATA+NOTIFYICONDATAHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    public class NOTIFYICONDATA : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int cbSize;
         public int hWnd = 0;
@@ -25,16 +25,16 @@ namespace com.ms.win32
         public int hIcon = 0;
         public string szTip = null;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private NOTIFYICONDATAHelper _helper_struct;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private int _status_field = 0;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private IntPtr _addr_of_struct_fld;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private GCHandle _gc_handle_fld;
 
         public NOTIFYICONDATA()
@@ -47,7 +47,7 @@ namespace com.ms.win32
             initStructHelper(_helper_struct);
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public NOTIFYICONDATA(NOTIFYICONDATAHelper _obj)
         {
             // Wraps an existing helper without copying its values into the public fields;
@@ -55,20 +55,20 @@ namespace com.ms.win32
             _helper_struct = _obj;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return (com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+            return (global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             if (_new_data is NOTIFYICONDATA_Helper)
@@ -93,7 +93,7 @@ namespace com.ms.win32
                 hWnd = _helper_struct.hWnd;
                 // The helper holds a system string, so the tip is converted back to a Java string
                 // rather than assigned directly.
-                szTip = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.szTip);
+                szTip = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.szTip);
                 uCallbackMessage = _helper_struct.uCallbackMessage;
                 uFlags = _helper_struct.uFlags;
                 uID = _helper_struct.uID;
@@ -103,7 +103,7 @@ namespace com.ms.win32
             throw new IllegalArgumentException("_new_data doesn't match with com.ms.win32.NOTIFYICONDATA+NOTIFYICONDATAHelper");
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual IntPtr getAddr()
         {
             // The helper is pinned only on the first call and the same address is reused
@@ -120,7 +120,7 @@ namespace com.ms.win32
             return _addr_of_struct_fld;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual object getUrtStruct()
         {
             object result;
@@ -138,7 +138,7 @@ namespace com.ms.win32
                 _helper_struct.hWnd = hWnd;
                 // The tip is stored by value in a 64-character buffer, so longer text is cut to
                 // fit when marshalled.
-                _helper_struct.szTip = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(szTip);
+                _helper_struct.szTip = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(szTip);
                 _helper_struct.uCallbackMessage = uCallbackMessage;
                 _helper_struct.uFlags = uFlags;
                 _helper_struct.uID = uID;
@@ -148,13 +148,13 @@ namespace com.ms.win32
             return result;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void initStructHelper(object _struct_helper)
         {
             _helper_struct = (NOTIFYICONDATA_Helper)_struct_helper;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32777), EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777), EditorBrowsable(EditorBrowsableState.Never)]
         public static object toJavaStruct(object _obj)
         {
             if (_obj == null)
@@ -163,7 +163,7 @@ namespace com.ms.win32
             }
             // An IntPtr argument is read as a native struct first; any other argument must already
             // be a helper, or the cast throws.
-            NOTIFYICONDATA result = new NOTIFYICONDATA((NOTIFYICONDATA_Helper)(!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(NOTIFYICONDATA)), (IntPtr)_obj)));
+            NOTIFYICONDATA result = new NOTIFYICONDATA((NOTIFYICONDATA_Helper)(!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(NOTIFYICONDATA)), (IntPtr)_obj)));
             result.copyToJavaStruct(result._helper_struct);
             return result;
         }
@@ -172,45 +172,45 @@ namespace com.ms.win32
         /// Pack is 1, so fields sit with no padding between them; field order here is the native
         /// order and must not change.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Auto), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32809), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+        [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Auto), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32809), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         public class NOTIFYICONDATAHelper
         {
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int cbSize;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hWnd;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int uID;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int uFlags;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int uCallbackMessage;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hIcon;
 
-            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public string szTip;
 
             public NOTIFYICONDATAHelper()
             {
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return (com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+                return (global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
             }
         }
     }

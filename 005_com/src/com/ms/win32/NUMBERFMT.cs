@@ -12,8 +12,8 @@ namespace com.ms.win32
     /// Wraps number formatting settings as public fields and mirrors them into a sequential helper
     /// layout for native calls.
     /// </summary>
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NUMBERFMT+NUMBERFMTHelper"), com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    public class NUMBERFMT : com.ms.vjsharp.@struct.IJavaStruct
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.NUMBERFMT+NUMBERFMTHelper"), global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    public class NUMBERFMT : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int NumDigits = 0;
         public int LeadingZero = 0;
@@ -22,16 +22,16 @@ namespace com.ms.win32
         public string lpThousandSep;
         public int NegativeOrder = 0;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
         private NUMBERFMT.NUMBERFMTHelper _helper_struct;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
         private int _status_field = 0;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
         private IntPtr _addr_of_struct_fld;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
         private GCHandle _gc_handle_fld;
 
         /// <summary>
@@ -44,26 +44,26 @@ namespace com.ms.win32
             initStructHelper(_helper_struct);
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public NUMBERFMT(NUMBERFMTHelper _obj)
         {
             _helper_struct = _obj;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return (com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+            return (global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             if (_new_data is NUMBERFMT.NUMBERFMTHelper)
@@ -88,15 +88,15 @@ namespace com.ms.win32
                 NumDigits = _helper_struct.NumDigits;
                 // Both separators come back as system strings and are converted to Java strings; a
                 // null separator goes through the same conversion.
-                lpDecimalSep = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpDecimalSep);
-                lpThousandSep = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpThousandSep);
+                lpDecimalSep = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpDecimalSep);
+                lpThousandSep = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpThousandSep);
                 _status_field = 0;
                 return;
             }
             throw new IllegalArgumentException("_new_data doesn't match with com.ms.win32.NUMBERFMT+NUMBERFMTHelper");
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
             // The helper is pinned once and its address kept; later calls reuse it, and the handle
@@ -112,7 +112,7 @@ namespace com.ms.win32
             return _addr_of_struct_fld;
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
             object result;
@@ -131,21 +131,21 @@ namespace com.ms.win32
                 _helper_struct.NumDigits = NumDigits;
                 // Separators are passed as pointers to strings, not inline buffers, so their
                 // length is not capped by the layout.
-                _helper_struct.lpDecimalSep = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpDecimalSep);
-                _helper_struct.lpThousandSep = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpThousandSep);
+                _helper_struct.lpDecimalSep = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpDecimalSep);
+                _helper_struct.lpThousandSep = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpThousandSep);
                 result = _helper_struct;
                 _status_field = 0;
             }
             return result;
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
             _helper_struct = (NUMBERFMT_Helper)_struct_helper;
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32777)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             if (_obj == null)
@@ -154,7 +154,7 @@ namespace com.ms.win32
             }
             // An IntPtr is first read into a helper; anything else is cast straight to the helper
             // type and throws if it is not one.
-            NUMBERFMT result = new NUMBERFMT((NUMBERFMT_Helper)(!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(NUMBERFMT)), (IntPtr)_obj)));
+            NUMBERFMT result = new NUMBERFMT((NUMBERFMT_Helper)(!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(NUMBERFMT)), (IntPtr)_obj)));
             result.copyToJavaStruct(result._helper_struct);
             return result;
         }
@@ -163,42 +163,42 @@ namespace com.ms.win32
         /// Pack is 8 here, unlike the other wrappers, so the pointer fields can sit on their
         /// natural boundary; field order is the native order.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, Pack = 8, CharSet = CharSet.Auto), com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsable(EditorBrowsableState.Never), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
+        [StructLayout(LayoutKind.Sequential, Pack = 8, CharSet = CharSet.Auto), global::com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsable(EditorBrowsableState.Never), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         public class NUMBERFMTHelper
         {
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
             public int NumDigits;
 
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
             public int LeadingZero;
 
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
             public int Grouping;
 
-            [MarshalAs(UnmanagedType.LPTStr), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.LPTStr), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
             public string lpDecimalSep;
 
-            [MarshalAs(UnmanagedType.LPTStr), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.LPTStr), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
             public string lpThousandSep;
 
-            [MarshalAs(UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
+            [MarshalAs(UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
             public int NegativeOrder;
 
             public NUMBERFMTHelper()
             {
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return (com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+                return (global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
             }
         }
     }

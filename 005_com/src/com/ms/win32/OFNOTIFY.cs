@@ -12,8 +12,8 @@ namespace com.ms.win32
     /// Wraps a file dialog notification as public int fields and mirrors them into a sequential
     /// helper layout for native calls.
     /// </summary>
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), com.ms.vjsharp.cor.JavaStruct("com.ms.win32.OFNOTIFY+OFNOTIFYHelper"), com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    public class OFNOTIFY : com.ms.vjsharp.@struct.IJavaStruct
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.OFNOTIFY+OFNOTIFYHelper"), global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    public class OFNOTIFY : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         /// <summary>
         /// The hdr_ fields flatten the notification header into this struct, so they come first to
@@ -33,16 +33,16 @@ namespace com.ms.win32
 
         public int pszFile = 0;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private OFNOTIFY.OFNOTIFYHelper _helper_struct;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private int _status_field = 0;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private IntPtr _addr_of_struct_fld;
 
-        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898)]
+        [EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private GCHandle _gc_handle_fld;
 
         public OFNOTIFY()
@@ -52,26 +52,26 @@ namespace com.ms.win32
             initStructHelper(_helper_struct);
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public OFNOTIFY(OFNOTIFYHelper _obj)
         {
             _helper_struct = _obj;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return (com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+            return (global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             if (_new_data is OFNOTIFY_Helper)
@@ -100,7 +100,7 @@ namespace com.ms.win32
             throw new IllegalArgumentException("_new_data doesn't match with com.ms.win32.OFNOTIFY+OFNOTIFYHelper");
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual IntPtr getAddr()
         {
             // The helper is pinned on first use only and the address cached; the pin stays in
@@ -116,7 +116,7 @@ namespace com.ms.win32
             return _addr_of_struct_fld;
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
             object result;
@@ -140,13 +140,13 @@ namespace com.ms.win32
             return result;
         }
         
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
             _helper_struct = (OFNOTIFY_Helper)_struct_helper;
         }
 
-        [EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32777)]
+        [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             if (_obj == null)
@@ -155,7 +155,7 @@ namespace com.ms.win32
             }
             // An IntPtr is unpacked into a helper before wrapping; any other non-null argument
             // must be a helper or the cast throws.
-            OFNOTIFY result = new OFNOTIFY((OFNOTIFY_Helper)(!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(OFNOTIFY)), (IntPtr)_obj)));
+            OFNOTIFY result = new OFNOTIFY((OFNOTIFY_Helper)(!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(OFNOTIFY)), (IntPtr)_obj)));
             result.copyToJavaStruct(result._helper_struct);
             return result;
         }
@@ -164,39 +164,39 @@ namespace com.ms.win32
         /// Pack is 1 and every field is a four-byte int, so the native layout is five consecutive
         /// 32-bit values in this order.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Auto), com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsable(EditorBrowsableState.Never), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
+        [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Auto), global::com.ms.vjsharp.cor.JavaFlags(32809), EditorBrowsable(EditorBrowsableState.Never), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust"), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
         public class OFNOTIFYHelper
         {
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hdr_hwndFrom;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hdr_idFrom;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hdr_code;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int lpOFN;
 
-            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+            [MarshalAs(UnmanagedType.I4), EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int pszFile;
 
             public OFNOTIFYHelper()
             {
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return (com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
+                return (global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this));
             }
         }
     }

@@ -1,7 +1,7 @@
 namespace com.ms.win32
 {
 	using System.Runtime.CompilerServices;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[JavaStruct("com.ms.win32.OPENFILENAME_I+OPENFILENAME_IHelper")]
@@ -107,14 +107,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		/// <summary>
@@ -164,15 +164,15 @@ namespace com.ms.win32
 				this.hwndOwner = this._helper_struct.hwndOwner;
 				this.lCustData = this._helper_struct.lCustData;
 				this.lStructSize = this._helper_struct.lStructSize;
-				this.lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpTemplateName);
+				this.lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpTemplateName);
 				this.lpfnHook = this._helper_struct.lpfnHook;
 				this.lpstrCustomFilter = this._helper_struct.lpstrCustomFilter;
-				this.lpstrDefExt = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrDefExt);
+				this.lpstrDefExt = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrDefExt);
 				this.lpstrFile = this._helper_struct.lpstrFile;
 				this.lpstrFileTitle = this._helper_struct.lpstrFileTitle;
-				this.lpstrFilter = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrFilter);
-				this.lpstrInitialDir = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrInitialDir);
-				this.lpstrTitle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrTitle);
+				this.lpstrFilter = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrFilter);
+				this.lpstrInitialDir = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrInitialDir);
+				this.lpstrTitle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpstrTitle);
 				this.nFileExtension = this._helper_struct.nFileExtension;
 				this.nFileOffset = this._helper_struct.nFileOffset;
 				this.nFilterIndex = this._helper_struct.nFilterIndex;
@@ -231,15 +231,15 @@ namespace com.ms.win32
 				this._helper_struct.lStructSize = this.lStructSize;
 				// Managed strings are converted to the helper's string form, while handle and
 				// buffer fields are copied as plain ints.
-				this._helper_struct.lpTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpTemplateName);
+				this._helper_struct.lpTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpTemplateName);
 				this._helper_struct.lpfnHook = this.lpfnHook;
 				this._helper_struct.lpstrCustomFilter = this.lpstrCustomFilter;
-				this._helper_struct.lpstrDefExt = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrDefExt);
+				this._helper_struct.lpstrDefExt = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrDefExt);
 				this._helper_struct.lpstrFile = this.lpstrFile;
 				this._helper_struct.lpstrFileTitle = this.lpstrFileTitle;
-				this._helper_struct.lpstrFilter = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrFilter);
-				this._helper_struct.lpstrInitialDir = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrInitialDir);
-				this._helper_struct.lpstrTitle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrTitle);
+				this._helper_struct.lpstrFilter = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrFilter);
+				this._helper_struct.lpstrInitialDir = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrInitialDir);
+				this._helper_struct.lpstrTitle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpstrTitle);
 				this._helper_struct.nFileExtension = this.nFileExtension;
 				this._helper_struct.nFileOffset = this.nFileOffset;
 				this._helper_struct.nFilterIndex = this.nFilterIndex;
@@ -270,7 +270,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			OPENFILENAME_I openfilename_I = new OPENFILENAME_I((OPENFILENAME_I.OPENFILENAME_IHelper)((!(_obj is global::System.IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(OPENFILENAME_I)), (global::System.IntPtr)_obj)));
+			OPENFILENAME_I openfilename_I = new OPENFILENAME_I((OPENFILENAME_I.OPENFILENAME_IHelper)((!(_obj is global::System.IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(OPENFILENAME_I)), (global::System.IntPtr)_obj)));
 			// The new wrapper's public fields start at their defaults until this copy fills them
 			// from the helper.
 			openfilename_I.copyToJavaStruct(openfilename_I._helper_struct);
@@ -353,14 +353,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

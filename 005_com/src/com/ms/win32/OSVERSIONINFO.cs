@@ -1,7 +1,7 @@
 namespace com.ms.win32
 {
 	using System.Runtime.CompilerServices;
-	using com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.cor;
 	
 	[JavaStruct("com.ms.win32.OSVERSIONINFO+OSVERSIONINFOHelper"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[global::System.Security.Permissions.PermissionSet(global::System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), global::System.Security.Permissions.PermissionSet(global::System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]public class OSVERSIONINFO : global::com.ms.vjsharp.@struct.IJavaStruct
@@ -38,7 +38,7 @@ namespace com.ms.win32
 		/// </summary>
 		public OSVERSIONINFO()
 		{
-			this.dwOSVersionInfoSize = com.ms.dll.DllLib.sizeOf(this);
+			this.dwOSVersionInfoSize = global::com.ms.dll.DllLib.sizeOf(this);
 			this._helper_struct = new OSVERSIONINFO.OSVERSIONINFOHelper();
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
@@ -57,14 +57,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace com.ms.win32
 		/// the fixed-length buffer back into a managed string. Any other argument type is rejected
 		/// with IllegalArgumentException.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
@@ -97,7 +97,7 @@ namespace com.ms.win32
 				this.dwMinorVersion = this._helper_struct.dwMinorVersion;
 				this.dwOSVersionInfoSize = this._helper_struct.dwOSVersionInfoSize;
 				this.dwPlatformId = this._helper_struct.dwPlatformId;
-				this.szCSDVersion = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szCSDVersion);
+				this.szCSDVersion = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szCSDVersion);
 				this._status_field = 0;
 				return;
 			}
@@ -145,7 +145,7 @@ namespace com.ms.win32
 				this._helper_struct.dwPlatformId = this.dwPlatformId;
 				// szCSDVersion is marshalled into a fixed 128-character buffer, so a longer string
 				// does not fit in full.
-				this._helper_struct.szCSDVersion = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szCSDVersion);
+				this._helper_struct.szCSDVersion = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szCSDVersion);
 				result = this._helper_struct;
 				this._status_field = 0;
 			}
@@ -169,7 +169,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			OSVERSIONINFO osversioninfo = new OSVERSIONINFO((OSVERSIONINFO.OSVERSIONINFOHelper)((!(_obj is global::System.IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(OSVERSIONINFO)), (global::System.IntPtr)_obj)));
+			OSVERSIONINFO osversioninfo = new OSVERSIONINFO((OSVERSIONINFO.OSVERSIONINFOHelper)((!(_obj is global::System.IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(OSVERSIONINFO)), (global::System.IntPtr)_obj)));
 			osversioninfo.copyToJavaStruct(osversioninfo._helper_struct);
 			return osversioninfo;
 		}
@@ -207,14 +207,14 @@ namespace com.ms.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -12,11 +12,11 @@ namespace com.ms.win32
 	/// write; the nested helper holds the native layout, and values only move between the two
 	/// through getUrtStruct and copyToJavaStruct.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.OVERLAPPED+OVERLAPPEDHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.OVERLAPPED+OVERLAPPEDHelper")]
 	[PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class OVERLAPPED : com.ms.vjsharp.@struct.IJavaStruct
+	public class OVERLAPPED : global::com.ms.vjsharp.@struct.IJavaStruct
 
 	{
 		public int 
@@ -82,13 +82,13 @@ namespace com.ms.win32
 
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -180,7 +180,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			OVERLAPPED result = new OVERLAPPED((OVERLAPPED.OVERLAPPEDHelper)((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.OVERLAPPED)), (System.IntPtr) _obj):_obj));
+			OVERLAPPED result = new OVERLAPPED((OVERLAPPED.OVERLAPPEDHelper)((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.OVERLAPPED)), (System.IntPtr) _obj):_obj));
 			// Fills the public fields from the helper the new object was built around.
 			result.copyToJavaStruct(result._helper_struct);
 			return result;
@@ -228,13 +228,13 @@ namespace com.ms.win32
 
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

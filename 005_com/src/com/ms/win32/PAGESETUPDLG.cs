@@ -11,11 +11,11 @@ namespace com.ms.win32
 	/// helper scheme as OVERLAPPED. The one string field is converted on each copy, while every
 	/// other value is copied as an int.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PAGESETUPDLG+PAGESETUPDLGHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PAGESETUPDLG+PAGESETUPDLGHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
 	[PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
-	public class PAGESETUPDLG : com.ms.vjsharp.@struct.IJavaStruct
+	public class PAGESETUPDLG : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 
 		public int 
@@ -115,13 +115,13 @@ namespace com.ms.win32
 
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -171,7 +171,7 @@ namespace com.ms.win32
 				this.lStructSize = this._helper_struct.lStructSize;
 				// The template name is the one value that is converted rather than assigned, from
 				// the helper's string to the public field's string.
-				this.lpPageSetupTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpPageSetupTemplateName);
+				this.lpPageSetupTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpPageSetupTemplateName);
 				this.lpfnPagePaintHook = this._helper_struct.lpfnPagePaintHook;
 				this.lpfnPageSetupHook = this._helper_struct.lpfnPageSetupHook;
 				this.ptPaperSize_x = this._helper_struct.ptPaperSize_x;
@@ -226,7 +226,7 @@ namespace com.ms.win32
 			this._helper_struct.lStructSize = this.lStructSize;
 			// The template name is converted into the helper's string type. The helper marshals it
 			// as LPTStr, so its character width follows CharSet.Auto.
-			this._helper_struct.lpPageSetupTemplateName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpPageSetupTemplateName);
+			this._helper_struct.lpPageSetupTemplateName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpPageSetupTemplateName);
 			this._helper_struct.lpfnPagePaintHook = this.lpfnPagePaintHook;
 			this._helper_struct.lpfnPageSetupHook = this.lpfnPageSetupHook;
 			this._helper_struct.ptPaperSize_x = this.ptPaperSize_x;
@@ -262,7 +262,7 @@ namespace com.ms.win32
 			{
 				return null;
 			}
-			PAGESETUPDLG result = new PAGESETUPDLG((PAGESETUPDLG.PAGESETUPDLGHelper)((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.PAGESETUPDLG)), (System.IntPtr) _obj):_obj));
+			PAGESETUPDLG result = new PAGESETUPDLG((PAGESETUPDLG.PAGESETUPDLGHelper)((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.PAGESETUPDLG)), (System.IntPtr) _obj):_obj));
 			// Fills the public fields, including the converted template name, from the new
 			// object's helper.
 			result.copyToJavaStruct(result._helper_struct);
@@ -396,13 +396,13 @@ namespace com.ms.win32
 
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

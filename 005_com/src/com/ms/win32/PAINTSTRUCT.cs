@@ -20,7 +20,7 @@ namespace com.ms.win32
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class PAINTSTRUCT: com.ms.vjsharp.@struct.IJavaStruct
+	public class PAINTSTRUCT: global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// The public fields mirror the helper one for one; they reach native code only through
@@ -63,7 +63,7 @@ namespace com.ms.win32
 		/// </summary>
 		public PAINTSTRUCT()
 		{
-			this._helper_struct = new com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper();
+			this._helper_struct = new global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper();
 			this._status_field = 0;
 			// Assigns the helper that was just created; the status flag must already be zero so
 			// the first copy is not skipped as recursive.
@@ -73,7 +73,7 @@ namespace com.ms.win32
 		/// <summary> Constructor using data from native helper struct
 		/// </summary>
 		[JavaFlags(32772) , EditorBrowsable(EditorBrowsableState.Never)]
-		public PAINTSTRUCT(com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper _obj)
+		public PAINTSTRUCT(global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper _obj)
 		{
 			// Takes the helper by reference without copying it, and leaves the public fields at
 			// their defaults until copyToJavaStruct is called, as toJavaStruct does.
@@ -83,14 +83,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		} //MemberwiseClone()
 		
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		} //ToString()
 		
 		/// <summary>   
@@ -100,7 +100,7 @@ namespace com.ms.win32
 		[JavaFlags(32769) , EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
-			if (_new_data is com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper)
+			if (_new_data is global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper)
 			{
 				// A nonzero flag means a copy is already running on this object, so the call
 				// returns without touching any field.
@@ -111,7 +111,7 @@ namespace com.ms.win32
 				} //if (_status_field != 0)
 
 				_status_field = 1;
-				com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper  tStr = (com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper)_new_data;
+				global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper  tStr = (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper)_new_data;
 				// Fills the owned helper first and then the public fields from it, so both end up
 				// with the same values even when the argument is the owned helper itself.
 				_helper_struct.fErase = tStr.fErase;
@@ -220,7 +220,7 @@ namespace com.ms.win32
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			// An argument that is not a PAINTSTRUCTHelper throws InvalidCastException here.
-			this._helper_struct = (com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) _struct_helper;
+			this._helper_struct = (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) _struct_helper;
 		} //initStructHelper(System.Object)
 		
 		/// <summary>Convert URT object into java object.
@@ -232,7 +232,7 @@ namespace com.ms.win32
 				return null;
 			// An IntPtr is read as a native struct into a new helper, and any other object must
 			// already be a PAINTSTRUCTHelper or the cast throws.
-			com.ms.win32.PAINTSTRUCT javaClass = new com.ms.win32.PAINTSTRUCT((_obj is IntPtr)?(com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.PAINTSTRUCT)), (IntPtr)_obj):(com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) _obj);
+			global::com.ms.win32.PAINTSTRUCT javaClass = new global::com.ms.win32.PAINTSTRUCT((_obj is IntPtr)?(global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.PAINTSTRUCT)), (IntPtr)_obj):(global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) _obj);
 			// Passes the object's own helper, so the copy into the helper changes nothing and only
 			// the public fields are filled.
 			javaClass.copyToJavaStruct(javaClass._helper_struct);
@@ -297,7 +297,7 @@ namespace com.ms.win32
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			} //ToString()
 		} //PAINTSTRUCTHelper
 	} //PAINTSTRUCT

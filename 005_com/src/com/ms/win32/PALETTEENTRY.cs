@@ -20,7 +20,7 @@ namespace com.ms.win32
 	[JavaStruct("com.ms.win32.PALETTEENTRY+PALETTEENTRYHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	public class PALETTEENTRY: com.ms.vjsharp.@struct.IJavaStruct
+	public class PALETTEENTRY: global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// Each channel is signed, so native byte values from 128 to 255 appear as negatives, for
@@ -50,7 +50,7 @@ namespace com.ms.win32
 		/// </summary>
 		public PALETTEENTRY()
 		{
-			this._helper_struct = new com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper();
+			this._helper_struct = new global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper();
 			this._status_field = 0;
 			// Assigns the helper that was just created; the status flag is zero beforehand, so the
 			// first copy runs.
@@ -60,7 +60,7 @@ namespace com.ms.win32
 		/// <summary> Constructor using data from native helper struct
 		/// </summary>
 		[JavaFlags(32772) , EditorBrowsable(EditorBrowsableState.Never)]
-		public PALETTEENTRY(com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper _obj)
+		public PALETTEENTRY(global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper _obj)
 		{
 			// Shares the helper given by the caller; the public fields stay zero until
 			// copyToJavaStruct runs.
@@ -70,14 +70,14 @@ namespace com.ms.win32
 		[JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		} //MemberwiseClone()
 		
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		} //ToString()
 		
 		/// <summary>   
@@ -87,7 +87,7 @@ namespace com.ms.win32
 		[JavaFlags(32769) , EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
-			if (_new_data is com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper)
+			if (_new_data is global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper)
 			{
 				// A copy is already running on this object, so return without changing anything.
 				if (_status_field != 0)
@@ -97,7 +97,7 @@ namespace com.ms.win32
 				} //if (_status_field != 0)
 
 				_status_field = 1;
-				com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper  tStr = (com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper)_new_data;
+				global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper  tStr = (global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper)_new_data;
 				// Helper first, then the public fields, so both hold the same values afterwards.
 				_helper_struct.peBlue = tStr.peBlue;
 				_helper_struct.peFlags = tStr.peFlags;
@@ -166,7 +166,7 @@ namespace com.ms.win32
 		[JavaFlags(32772) , EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
-			this._helper_struct = (com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper) _struct_helper;
+			this._helper_struct = (global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper) _struct_helper;
 		} //initStructHelper(System.Object)
 		
 		/// <summary>Convert URT object into java object.
@@ -178,7 +178,7 @@ namespace com.ms.win32
 				return null;
 			// An IntPtr is read from native memory, and any other object must be a
 			// PALETTEENTRYHelper or the cast throws.
-			com.ms.win32.PALETTEENTRY javaClass = new com.ms.win32.PALETTEENTRY((_obj is IntPtr)?(com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.PALETTEENTRY)), (IntPtr)_obj):(com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper) _obj);
+			global::com.ms.win32.PALETTEENTRY javaClass = new global::com.ms.win32.PALETTEENTRY((_obj is IntPtr)?(global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.PALETTEENTRY)), (IntPtr)_obj):(global::com.ms.win32.PALETTEENTRY.PALETTEENTRYHelper) _obj);
 			// The helper copies onto itself, so this only fills the public fields.
 			javaClass.copyToJavaStruct(javaClass._helper_struct);
 			return javaClass;
@@ -217,7 +217,7 @@ namespace com.ms.win32
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			} //ToString()
 		} //PALETTEENTRYHelper
 	} //PALETTEENTRY

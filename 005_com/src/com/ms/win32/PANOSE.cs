@@ -1,9 +1,9 @@
 namespace com.ms.win32 {
     using System;
-    using com.ms.com;
-    using com.ms.dll;
-    using com.ms.win32;
-    using com.ms.wfc.core;
+    using global::com.ms.com;
+    using global::com.ms.dll;
+    using global::com.ms.win32;
+    using global::com.ms.wfc.core;
     using java.awt;
     using java.awt.datatransfer;
     using java.awt.peer;
@@ -16,11 +16,11 @@ namespace com.ms.win32 {
     /// Wrapper for ten one-byte font classification values. The public fields are what callers
     /// edit. The nested helper holds the copy that is laid out for native code.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PANOSE+PANOSEHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PANOSE+PANOSEHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-    public class PANOSE : System.Object, com.ms.vjsharp.@struct.IJavaStruct {
+    public class PANOSE : System.Object, global::com.ms.vjsharp.@struct.IJavaStruct {
         public sbyte bFamilyType;
         public sbyte bSerifStyle;
         public sbyte bWeight;
@@ -36,7 +36,7 @@ namespace com.ms.win32 {
         /// Native-layout twin of the public fields. Values move between the two only through
         /// copyToJavaStruct and getUrtStruct.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.NonSerialized]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private PANOSEHelper _helper_struct;
@@ -46,7 +46,7 @@ namespace com.ms.win32 {
         /// progress, and 0 otherwise.
         /// </summary>
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
 
@@ -54,12 +54,12 @@ namespace com.ms.win32 {
         /// Address of the pinned helper. It stays zero until the first getAddr call, which pins the
         /// helper.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.NonSerialized]
         private IntPtr _addr_of_struct_fld;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.NonSerialized]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
@@ -81,7 +81,7 @@ namespace com.ms.win32 {
         /// Adopts the given helper without copying its values into the public fields. toJavaStruct
         /// runs copyToJavaStruct right after this to fill them.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public PANOSE(PANOSEHelper _obj)
             : base() {
@@ -89,17 +89,17 @@ namespace com.ms.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public virtual System.Object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 
         }
 
@@ -108,7 +108,7 @@ namespace com.ms.win32 {
         /// other argument type throws IllegalArgumentException. While the guard is set, the call
         /// does nothing.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void copyToJavaStruct(System.Object _new_data) {
             if (_new_data is PANOSEHelper) {
@@ -156,7 +156,7 @@ namespace com.ms.win32 {
         /// Pins the helper on the first call and reuses that address afterward. Every call writes
         /// the current helper contents to the address, so native code sees the latest values.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual nint getAddr() {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
@@ -173,7 +173,7 @@ namespace com.ms.win32 {
         /// Pushes the public fields into the helper and returns the helper. During an active copy,
         /// the helper is returned unchanged.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual System.Object getUrtStruct() {
             System.Object result;
@@ -202,7 +202,7 @@ namespace com.ms.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void initStructHelper(System.Object _struct_helper) {
             this._helper_struct = (PANOSEHelper)_struct_helper;
@@ -213,7 +213,7 @@ namespace com.ms.win32 {
         /// Accepts null, a native pointer or a helper instance. Null gives null. A pointer is first
         /// read into a new helper, and the result is always a new wrapper.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Object toJavaStruct(System.Object _obj) {
             System.Object result;
@@ -223,7 +223,7 @@ namespace com.ms.win32 {
             } else {
                 System.Object helper;
                 if (_obj is nint) {
-                    helper = (PANOSE.PANOSEHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(PANOSE)), (IntPtr)_obj);
+                    helper = (PANOSE.PANOSEHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(PANOSE)), (IntPtr)_obj);
 
                 } else {
                     helper = _obj;
@@ -244,58 +244,58 @@ namespace com.ms.win32 {
         /// Ten fields, each marshalled as a single signed byte.
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
         public class PANOSEHelper {
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bFamilyType;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bSerifStyle;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bWeight;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bProportion;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bContrast;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bStrokeVariation;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bArmStyle;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bLetterform;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bMidline;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public sbyte bXHeight;
             public PANOSEHelper()
@@ -303,17 +303,17 @@ namespace com.ms.win32 {
 
             }
 
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
             public virtual System.Object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
 
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 
             }
         }

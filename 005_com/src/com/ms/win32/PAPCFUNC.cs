@@ -1,9 +1,9 @@
 namespace com.ms.win32 {
     using System;
-    using com.ms.com;
-    using com.ms.dll;
-    using com.ms.win32;
-    using com.ms.wfc.core;
+    using global::com.ms.com;
+    using global::com.ms.dll;
+    using global::com.ms.win32;
+    using global::com.ms.wfc.core;
     using java.awt;
     using java.awt.datatransfer;
     using java.awt.peer;
@@ -17,14 +17,14 @@ namespace com.ms.win32 {
     /// </summary>
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-    public abstract class PAPCFUNC : com.ms.dll.Callback {
+    public abstract class PAPCFUNC : global::com.ms.dll.Callback {
 
         public PAPCFUNC()
             : base() {
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public override System.Delegate createCallbackHelper() {
             PapcfuncDelegate callbackDelegate = new PapcfuncDelegate(this.callback);
@@ -32,14 +32,14 @@ namespace com.ms.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32818)]
-        [com.ms.vjsharp.cor.Inner]
+        [global::com.ms.vjsharp.cor.JavaFlags(32818)]
+        [global::com.ms.vjsharp.cor.Inner]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private delegate int PapcfuncDelegate(int dwParam);
 
         public abstract int papcfunc(int dwParam);
 
-        [com.ms.vjsharp.cor.JavaFlags(4)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4)]
         public virtual int callback(int dwParam) {
             return this.papcfunc(dwParam);
 

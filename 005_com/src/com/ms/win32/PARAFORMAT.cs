@@ -1,9 +1,9 @@
 namespace com.ms.win32 {
     using System;
-    using com.ms.com;
-    using com.ms.dll;
-    using com.ms.win32;
-    using com.ms.wfc.core;
+    using global::com.ms.com;
+    using global::com.ms.dll;
+    using global::com.ms.win32;
+    using global::com.ms.wfc.core;
     using java.awt;
     using java.awt.datatransfer;
     using java.awt.peer;
@@ -16,11 +16,11 @@ namespace com.ms.win32 {
     /// Wrapper for rich-text paragraph formatting. The public fields are copied to and from the
     /// nested helper's native layout.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PARAFORMAT+PARAFORMATHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PARAFORMAT+PARAFORMATHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
-    public class PARAFORMAT : com.ms.vjsharp.@struct.IJavaStruct {
+    public class PARAFORMAT : global::com.ms.vjsharp.@struct.IJavaStruct {
         public int cbSize;
         public int dwMask;
         public short wNumbering;
@@ -35,23 +35,23 @@ namespace com.ms.win32 {
         /// </summary>
         public int[] rgxTabs;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.NonSerialized]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private PARAFORMATHelper _helper_struct;
 
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
 
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.NonSerialized]
         private IntPtr _addr_of_struct_fld;
 
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 
@@ -71,7 +71,7 @@ namespace com.ms.win32 {
         /// Adopts the helper without copying. cbSize is not set here; it comes from the helper
         /// through copyToJavaStruct.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public PARAFORMAT(PARAFORMATHelper _obj)
             : base() {
@@ -79,17 +79,17 @@ namespace com.ms.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public virtual System.Object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 
         }
 
@@ -98,7 +98,7 @@ namespace com.ms.win32 {
         /// other argument type throws IllegalArgumentException, and the call does nothing while the
         /// guard is set.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void copyToJavaStruct(System.Object _new_data) {
             if (_new_data is PARAFORMATHelper) {
@@ -145,7 +145,7 @@ namespace com.ms.win32 {
         /// Pins the helper on the first call and reuses that address afterward. Each call rewrites
         /// the current helper contents there before returning it.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual nint getAddr() {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
@@ -162,7 +162,7 @@ namespace com.ms.win32 {
         /// Pushes the public fields, including the tab array reference, into the helper and returns
         /// it. During an active copy, the helper is returned as it is.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual System.Object getUrtStruct() {
             System.Object result;
@@ -191,7 +191,7 @@ namespace com.ms.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void initStructHelper(System.Object _struct_helper) {
             this._helper_struct = (PARAFORMATHelper)_struct_helper;
@@ -202,7 +202,7 @@ namespace com.ms.win32 {
         /// Null gives null, a pointer is read into a new helper, and any other value is used as the
         /// helper. The result is always a new wrapper.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Object toJavaStruct(System.Object _obj) {
             System.Object result;
@@ -212,7 +212,7 @@ namespace com.ms.win32 {
             } else {
                 System.Object helper;
                 if (_obj is nint) {
-                    helper = (PARAFORMAT.PARAFORMATHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(PARAFORMAT)), (IntPtr)_obj);
+                    helper = (PARAFORMAT.PARAFORMATHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(PARAFORMAT)), (IntPtr)_obj);
 
                 } else {
                     helper = _obj;
@@ -228,53 +228,53 @@ namespace com.ms.win32 {
         }
 
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         public class PARAFORMATHelper {
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int cbSize;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dwMask;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short wNumbering;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short wReserved;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dxStartIndent;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dxRightIndent;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dxOffset;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short wAlignment;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short cTabCount;
 
@@ -282,7 +282,7 @@ namespace com.ms.win32 {
             /// Marshalled inline as 32 four-byte ints, or 128 bytes of the 156 total.
             /// </summary>
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 32)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int[] rgxTabs;
             public PARAFORMATHelper()
@@ -290,17 +290,17 @@ namespace com.ms.win32 {
 
             }
 
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
             public virtual System.Object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
 
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 
             }
         }

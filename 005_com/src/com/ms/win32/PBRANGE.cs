@@ -1,9 +1,9 @@
 namespace com.ms.win32 {
     using System;
-    using com.ms.com;
-    using com.ms.dll;
-    using com.ms.win32;
-    using com.ms.wfc.core;
+    using global::com.ms.com;
+    using global::com.ms.dll;
+    using global::com.ms.win32;
+    using global::com.ms.wfc.core;
     using java.awt;
     using java.awt.datatransfer;
     using java.awt.peer;
@@ -16,16 +16,16 @@ namespace com.ms.win32 {
     /// Wrapper for a progress bar's low and high range values, copied to and from the nested
     /// helper's native layout.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PBRANGE+PBRANGEHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.PBRANGE+PBRANGEHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-    public class PBRANGE : com.ms.vjsharp.@struct.IJavaStruct {
+    public class PBRANGE : global::com.ms.vjsharp.@struct.IJavaStruct {
         public int iLow;
         public int iHigh;
 
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private PBRANGEHelper _helper_struct;
 
@@ -33,17 +33,17 @@ namespace com.ms.win32 {
         /// Copy guard. It is 1 during a transfer between the fields and the helper.
         /// </summary>
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
 
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private IntPtr _addr_of_struct_fld;
 
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 
@@ -62,7 +62,7 @@ namespace com.ms.win32 {
         /// <summary>
         /// Adopts the helper without copying. toJavaStruct fills the public fields afterward.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public PBRANGE(PBRANGEHelper _obj)
             : base() {
@@ -70,17 +70,17 @@ namespace com.ms.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public virtual System.Object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 
         }
 
@@ -88,7 +88,7 @@ namespace com.ms.win32 {
         /// Copies iLow and iHigh from the given helper into this wrapper's helper and then into the
         /// public fields. A wrong type throws, and the call does nothing while the guard is set.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void copyToJavaStruct(System.Object _new_data) {
             if (_new_data is PBRANGEHelper) {
@@ -115,7 +115,7 @@ namespace com.ms.win32 {
         /// <summary>
         /// Pins the helper once and keeps the address. Each call rewrites the current values there.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual nint getAddr() {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
@@ -132,7 +132,7 @@ namespace com.ms.win32 {
         /// Pushes iLow and iHigh into the helper and returns it, unless a copy is already in
         /// progress.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual System.Object getUrtStruct() {
             System.Object result;
@@ -154,7 +154,7 @@ namespace com.ms.win32 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(System.Object _struct_helper) {
             this._helper_struct = (PBRANGEHelper)_struct_helper;
 
@@ -164,7 +164,7 @@ namespace com.ms.win32 {
         /// Null gives null, a pointer is read into a helper first, and the result is always a new
         /// wrapper.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Object toJavaStruct(System.Object _obj) {
             System.Object result;
@@ -174,7 +174,7 @@ namespace com.ms.win32 {
             } else {
                 System.Object helper;
                 if (_obj is nint) {
-                    helper = (PBRANGE.PBRANGEHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(PBRANGE)), (IntPtr)_obj);
+                    helper = (PBRANGE.PBRANGEHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(PBRANGE)), (IntPtr)_obj);
 
                 } else {
                     helper = _obj;
@@ -194,18 +194,18 @@ namespace com.ms.win32 {
         /// offset 4.
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
         public class PBRANGEHelper {
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int iLow;
 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int iHigh;
 
@@ -214,17 +214,17 @@ namespace com.ms.win32 {
 
             }
 
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
             public virtual System.Object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
 
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 
             }
         }

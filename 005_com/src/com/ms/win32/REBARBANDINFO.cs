@@ -121,7 +121,7 @@ public REBARBANDINFO(REBARBANDINFOHelper _obj)
 	{
 		// ObjectImpl.clone runs before the shallow copy. The copy then shares _helper_struct with
 		// the original and copies its cached pinned address and handle.
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 	/// <summary>
@@ -132,7 +132,7 @@ public REBARBANDINFO(REBARBANDINFOHelper _obj)
 	[JavaFlags(4227073)]
 	public override string ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
 
 
@@ -433,7 +433,7 @@ public REBARBANDINFOHelper()
 		[JavaFlags(4227077)]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -445,7 +445,7 @@ public REBARBANDINFOHelper()
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -104,7 +104,7 @@ public REBARINFO(REBARINFOHelper _obj)
 	{
 		// ObjectImpl.clone runs before the shallow copy. The copy then shares _helper_struct with
 		// the original and copies its cached pinned address and handle.
-		com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
 	/// <summary>
@@ -115,7 +115,7 @@ public REBARINFO(REBARINFOHelper _obj)
 	[JavaFlags(4227073)]
 	public override string ToString()
 	{
-		return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
 	/// <summary>
 	/// <p>This method copies fields from the given native structure into the current object.</p>
@@ -287,7 +287,7 @@ public REBARINFOHelper()
 		[JavaFlags(4227077)]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -299,7 +299,7 @@ public REBARINFOHelper()
 		[JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -70,14 +70,14 @@ public class RECT : IJavaStruct
     [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
     public virtual Object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
@@ -173,7 +173,7 @@ public class RECT : IJavaStruct
         }
         // An IntPtr is read into a new helper through ptrToStruct. Any other object must already
         // be a RECTHelper, or the cast throws.
-        RECT structCopy = new RECT((RECT.RECTHelper)(((!(_obj is System.IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.RECT)), (System.IntPtr)_obj))));
+        RECT structCopy = new RECT((RECT.RECTHelper)(((!(_obj is System.IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.RECT)), (System.IntPtr)_obj))));
         // This fills the public fields from the helper just built.
         structCopy.copyToJavaStruct(structCopy._helper_struct);
         return structCopy;
@@ -198,14 +198,14 @@ public class RECT : IJavaStruct
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

@@ -56,14 +56,14 @@ public class RECTL : IJavaStruct
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual Object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
@@ -156,7 +156,7 @@ public class RECTL : IJavaStruct
         }
         // An IntPtr is read through ptrToStruct. Any other object must already be a RECTLHelper,
         // or the cast throws.
-        RECTL structCopy = new RECTL((RECTLHelper)(((!(_obj is System.IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.RECTL)), (System.IntPtr)_obj))));
+        RECTL structCopy = new RECTL((RECTLHelper)(((!(_obj is System.IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.RECTL)), (System.IntPtr)_obj))));
         // This copies the helper values into the public fields.
         structCopy.copyToJavaStruct(structCopy._helper_struct);
         return structCopy;
@@ -181,14 +181,14 @@ public class RECTL : IJavaStruct
         [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

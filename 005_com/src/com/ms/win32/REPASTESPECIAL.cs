@@ -53,14 +53,14 @@ public class REPASTESPECIAL : IJavaStruct
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual Object MemberwiseClone()
     {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
@@ -147,7 +147,7 @@ public class REPASTESPECIAL : IJavaStruct
         }
         // An IntPtr is read through ptrToStruct. Any other object must be a REPASTESPECIALHelper,
         // or the cast throws.
-        REPASTESPECIAL structCopy = new REPASTESPECIAL((REPASTESPECIALHelper)(((!(_obj is System.IntPtr)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.REPASTESPECIAL)), (System.IntPtr)_obj))));
+        REPASTESPECIAL structCopy = new REPASTESPECIAL((REPASTESPECIALHelper)(((!(_obj is System.IntPtr)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.REPASTESPECIAL)), (System.IntPtr)_obj))));
         // This fills dwAspect and dwParam from the helper.
         structCopy.copyToJavaStruct(structCopy._helper_struct);
         return structCopy;
@@ -168,14 +168,14 @@ public class REPASTESPECIAL : IJavaStruct
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

@@ -5,9 +5,9 @@ namespace com.ms.win32 {
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
-    using com.ms.vjsharp.@struct;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.@struct;
 
     #endregion
 

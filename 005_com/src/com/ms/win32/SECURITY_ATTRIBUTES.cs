@@ -43,12 +43,12 @@ namespace com.ms.win32
             }
             public virtual object MemberwiseClone ()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             public override string ToString ()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
         /// <summary>
@@ -96,12 +96,12 @@ namespace com.ms.win32
         }
         public virtual object MemberwiseClone ()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         public override string ToString ()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void copyToJavaStruct (object _new_data)

@@ -99,7 +99,7 @@ namespace com.ms.win32
 		[JavaFlags( 0x408005 ) ]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone( this );
+			global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
 			return base.MemberwiseClone();
 		}
 
@@ -107,7 +107,7 @@ namespace com.ms.win32
 		[JavaFlags( 0x408001 ) ]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
 		}
 
 
@@ -352,14 +352,14 @@ namespace com.ms.win32
 		[JavaThrownExceptions( "1;java/lang/CloneNotSupportedException;" ) ]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone( this );
+			global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags( 0x408001 ) ]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString( this );
 		}
 
 	#endregion type(com.ms.win32.SHELLEXECUTEINFO.SHELLEXECUTEINFOHelper) methods

@@ -113,7 +113,7 @@ namespace com.ms.win32
                 hwnd = _helper_struct.hwnd;
                 // The helper string goes through the marshal helper before it is stored, while the
                 // other fields are plain value copies.
-                lpszProgressTitle = ((String)com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpszProgressTitle));
+                lpszProgressTitle = ((String)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpszProgressTitle));
                 pFrom = _helper_struct.pFrom;
                 pTo = _helper_struct.pTo;
                 wFunc = _helper_struct.wFunc;
@@ -161,7 +161,7 @@ namespace com.ms.win32
             _helper_struct.hwnd = hwnd;
             // The string is converted before it is stored. The other fields are copied across
             // unchanged.
-            _helper_struct.lpszProgressTitle = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpszProgressTitle);
+            _helper_struct.lpszProgressTitle = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(lpszProgressTitle);
             _helper_struct.pFrom = pFrom;
             _helper_struct.pTo = pTo;
             _helper_struct.wFunc = wFunc;
@@ -188,7 +188,7 @@ namespace com.ms.win32
 
             // An IntPtr is read back from native memory into a new helper. Any other object must
             // already be a helper, or the cast throws InvalidCastException.
-            SHFILEOPSTRUCT _return_field = new SHFILEOPSTRUCT((SHFILEOPSTRUCT.SHFILEOPSTRUCTHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(SHFILEOPSTRUCT)), (IntPtr) _obj)));
+            SHFILEOPSTRUCT _return_field = new SHFILEOPSTRUCT((SHFILEOPSTRUCT.SHFILEOPSTRUCTHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(SHFILEOPSTRUCT)), (IntPtr) _obj)));
             _return_field.copyToJavaStruct(_return_field._helper_struct);
             return _return_field;
         }

@@ -142,7 +142,7 @@ namespace com.ms.win32
 
             // An IntPtr is read from native memory into a new helper. Any other non-null object is
             // cast to SIZEHelper and throws if it is not one.
-            SIZE _return_field = new SIZE((SIZE.SIZEHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(SIZE)), (IntPtr) _obj)));
+            SIZE _return_field = new SIZE((SIZE.SIZEHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(SIZE)), (IntPtr) _obj)));
             _return_field.copyToJavaStruct(_return_field._helper_struct);
             return _return_field;
         }

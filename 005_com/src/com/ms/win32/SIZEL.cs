@@ -142,7 +142,7 @@ namespace com.ms.win32
 
             // An IntPtr is read from native memory into a new helper. Otherwise the object must
             // already be a SIZELHelper, or the cast throws.
-            SIZEL _return_field = new SIZEL((SIZEL.SIZELHelper) (!(_obj is IntPtr) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(SIZEL)), (IntPtr) _obj)));
+            SIZEL _return_field = new SIZEL((SIZEL.SIZELHelper) (!(_obj is IntPtr) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(SIZEL)), (IntPtr) _obj)));
             _return_field.copyToJavaStruct(_return_field._helper_struct);
             return _return_field;
         }

@@ -10,11 +10,11 @@ namespace com.ms.win32
 	/// <summary>
 	/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBBUTTONINFO_T+TBBUTTONINFO_THelper")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBBUTTONINFO_T+TBBUTTONINFO_THelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-	public class TBBUTTONINFO_T : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	public class TBBUTTONINFO_T : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		
 		/// <summary>
@@ -47,7 +47,7 @@ namespace com.ms.win32
 		/// and toJavaStruct fills it from native memory.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private TBBUTTONINFO_T.TBBUTTONINFO_THelper _helper_struct;
 		
@@ -57,7 +57,7 @@ namespace com.ms.win32
 		/// nothing.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private int _status_field;
 		
@@ -66,7 +66,7 @@ namespace com.ms.win32
 		/// never reset here.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private IntPtr _addr_of_struct_fld;
 		
@@ -75,7 +75,7 @@ namespace com.ms.win32
 		/// frees it.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
 		
@@ -92,28 +92,28 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public TBBUTTONINFO_T(TBBUTTONINFO_T.TBBUTTONINFO_THelper _obj)
 		{
             this._helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return (System.Object) (base.MemberwiseClone());
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			if (_new_data is TBBUTTONINFO_T.TBBUTTONINFO_THelper)
@@ -149,7 +149,7 @@ namespace com.ms.win32
 				this.lParam = this._helper_struct.lParam;
 				// The native string form is turned into a Java string through the runtime helper,
 				// not assigned directly.
-				this.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pszText);
+				this.pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.pszText);
 				this._status_field = 0;
 			}
 			else
@@ -159,7 +159,7 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// The helper is pinned on the first call only. Later calls reuse the same address and
@@ -176,7 +176,7 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			if (this._status_field != 0)
@@ -192,7 +192,7 @@ namespace com.ms.win32
 			this._helper_struct.idCommand = this.idCommand;
 			this._helper_struct.lParam = this.lParam;
 			// The Java string is converted to a system string for the LPTStr field.
-			this._helper_struct.pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
+			this._helper_struct.pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.pszText);
 			object tmp_struct;
 			tmp_struct = this._helper_struct;
 			// The guard is cleared before returning. An exception thrown above would leave it set,
@@ -202,14 +202,14 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			this._helper_struct = (TBBUTTONINFO_T.TBBUTTONINFO_THelper) _struct_helper;
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			if (_obj == null)
@@ -222,7 +222,7 @@ namespace com.ms.win32
 			else
 				tmp_struct_helper = (System.Object) _obj;
 			if (_obj is System.IntPtr)
-				tmp_struct_helper = (System.Object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTONINFO_T)), (System.IntPtr) ((System.IntPtr) _obj));
+				tmp_struct_helper = (System.Object) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTONINFO_T)), (System.IntPtr) ((System.IntPtr) _obj));
 			// If the argument is neither a pointer nor this helper type, this cast throws
 			// InvalidCastException.
 			TBBUTTONINFO_T new_struct = new TBBUTTONINFO_T((TBBUTTONINFO_T.TBBUTTONINFO_THelper) tmp_struct_helper);
@@ -235,7 +235,7 @@ namespace com.ms.win32
 		/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential, Pack=8, CharSet=CharSet.Auto)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
@@ -243,42 +243,42 @@ namespace com.ms.win32
 		{
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int cbSize;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int dwMask;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int idCommand;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int iImage;
 			
 			[MarshalAs(UnmanagedType.I1)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public sbyte fsState;
 			
 			[MarshalAs(UnmanagedType.I1)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public sbyte fsStyle;
 			
 			[MarshalAs(UnmanagedType.I2)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public short cx;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int lParam;
 			
@@ -287,12 +287,12 @@ namespace com.ms.win32
 			/// separate field and is not derived from this string.
 			/// </summary>
 			[MarshalAs(UnmanagedType.LPTStr)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public String pszText;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int cchText;
 			
@@ -301,18 +301,18 @@ namespace com.ms.win32
 			{
 			}
 			
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return (System.Object) (base.MemberwiseClone());
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}
@@ -325,11 +325,11 @@ namespace com.ms.win32
 	/// <summary>
 	/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBREPLACEBITMAP+TBREPLACEBITMAPHelper")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBREPLACEBITMAP+TBREPLACEBITMAPHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-	public class TBREPLACEBITMAP : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	public class TBREPLACEBITMAP : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		
 		/// <summary>
@@ -349,7 +349,7 @@ namespace com.ms.win32
 		/// This is the marshalable mirror of the public fields, used by getAddr and toJavaStruct.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private TBREPLACEBITMAP.TBREPLACEBITMAPHelper _helper_struct;
 		
@@ -358,17 +358,17 @@ namespace com.ms.win32
 		/// early instead of copying.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private int _status_field;
 		
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private IntPtr _addr_of_struct_fld;
 		
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
 		
@@ -380,29 +380,29 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public TBREPLACEBITMAP(TBREPLACEBITMAP.TBREPLACEBITMAPHelper _obj)
 		{
 			// The public fields stay zero until copyToJavaStruct copies them from this helper.
 			this._helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return (System.Object) (base.MemberwiseClone());
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			if (_new_data is TBREPLACEBITMAP.TBREPLACEBITMAPHelper)
@@ -431,7 +431,7 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// The helper is pinned on the first call. Later calls write into the same address.
@@ -446,7 +446,7 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			if (this._status_field != 0)
@@ -465,14 +465,14 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			this._helper_struct = (TBREPLACEBITMAP.TBREPLACEBITMAPHelper) _struct_helper;
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			// A null argument returns null. A pointer is read into a new helper, and any other
@@ -485,7 +485,7 @@ namespace com.ms.win32
 			else
 				tmp_struct_helper = (System.Object) _obj;
 			if (_obj is System.IntPtr)
-				tmp_struct_helper = (System.Object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBREPLACEBITMAP)), (System.IntPtr) ((System.IntPtr) _obj));
+				tmp_struct_helper = (System.Object) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBREPLACEBITMAP)), (System.IntPtr) ((System.IntPtr) _obj));
 			TBREPLACEBITMAP new_struct = new TBREPLACEBITMAP((TBREPLACEBITMAP.TBREPLACEBITMAPHelper) tmp_struct_helper);
 			// This refreshes the public fields from the helper, which copying the helper onto
 			// itself leaves unchanged.
@@ -497,7 +497,7 @@ namespace com.ms.win32
 		/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential, Pack=1)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
@@ -505,27 +505,27 @@ namespace com.ms.win32
 		{
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int hInstOld;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int nIDOld;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int hInstNew;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int nIDNew;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int nButtons;
 			
@@ -534,18 +534,18 @@ namespace com.ms.win32
 			{
 			}
 			
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return (System.Object) (base.MemberwiseClone());
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}
@@ -558,11 +558,11 @@ namespace com.ms.win32
 	/// <summary>
 	/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBSAVEPARAMS+TBSAVEPARAMSHelper")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TBSAVEPARAMS+TBSAVEPARAMSHelper")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-	public class TBSAVEPARAMS : com.ms.vjsharp.@struct.IJavaStruct
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	public class TBSAVEPARAMS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		
 		/// <summary>
@@ -583,7 +583,7 @@ namespace com.ms.win32
 		/// This is the marshalable mirror of the public fields, used by getAddr and toJavaStruct.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private TBSAVEPARAMS.TBSAVEPARAMSHelper _helper_struct;
 		
@@ -592,17 +592,17 @@ namespace com.ms.win32
 		/// early.
 		/// </summary>
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private int _status_field;
 		
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private IntPtr _addr_of_struct_fld;
 		
 		[System.NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
 		
@@ -614,29 +614,29 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public TBSAVEPARAMS(TBSAVEPARAMS.TBSAVEPARAMSHelper _obj)
 		{
             // The public fields stay zero until copyToJavaStruct copies them from this helper.
             this._helper_struct = _obj;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return (System.Object) (base.MemberwiseClone());
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void  copyToJavaStruct(System.Object _new_data)
 		{
 			if (_new_data is TBSAVEPARAMS.TBSAVEPARAMSHelper)
@@ -661,7 +661,7 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			// The helper is pinned on the first call. Later calls write into the same address.
@@ -677,7 +677,7 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.Object getUrtStruct()
 		{
 			if (this._status_field != 0)
@@ -694,14 +694,14 @@ namespace com.ms.win32
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void  initStructHelper(System.Object _struct_helper)
 		{
 			this._helper_struct = (TBSAVEPARAMS.TBSAVEPARAMSHelper) _struct_helper;
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static System.Object toJavaStruct(System.Object _obj)
 		{
 			// A null argument returns null. A pointer is read into a new helper, and any other
@@ -714,7 +714,7 @@ namespace com.ms.win32
 			else
 				tmp_struct_helper = (System.Object) _obj;
 			if (_obj is System.IntPtr)
-				tmp_struct_helper = (System.Object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBSAVEPARAMS)), (System.IntPtr) ((System.IntPtr) _obj));
+				tmp_struct_helper = (System.Object) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBSAVEPARAMS)), (System.IntPtr) ((System.IntPtr) _obj));
 			TBSAVEPARAMS new_struct = new TBSAVEPARAMS((TBSAVEPARAMS.TBSAVEPARAMSHelper) tmp_struct_helper);
 			// This fills the public fields from the helper that was read or given.
 			new_struct.copyToJavaStruct(new_struct._helper_struct);
@@ -725,7 +725,7 @@ namespace com.ms.win32
 		/// @com.ms.win32.structmap(Type=GCHandleType.Pinned)@
 		/// </summary>
 		[StructLayout(LayoutKind.Sequential, Pack=1, CharSet=CharSet.Auto)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 		[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
@@ -734,16 +734,16 @@ namespace com.ms.win32
 			
 			[MarshalAs(UnmanagedType.I4)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int hkr;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int pszSubKey;
 			
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int pszValueName;
 			
@@ -752,18 +752,18 @@ namespace com.ms.win32
 			{
 			}
 			
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return (System.Object) (base.MemberwiseClone());
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -11,9 +11,9 @@ namespace com.ms.win32
 	/// edit; a nested helper with sequential layout carries the same values in native order, and
 	/// the copy methods move data between the two.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.STARTUPINFO_I+STARTUPINFO_IHelper")]
-	[com.ms.vjsharp.cor.JavaFlags(4130)]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.STARTUPINFO_I+STARTUPINFO_IHelper")]
+	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 	internal class STARTUPINFO_I: IJavaStruct
@@ -49,7 +49,7 @@ namespace com.ms.win32
 		/// this process.
 		/// </summary>
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private STARTUPINFO_I.STARTUPINFO_IHelper _helper_struct;
 		/// <summary>
@@ -57,23 +57,23 @@ namespace com.ms.win32
 		/// finds it set skips copying instead of recursing.
 		/// </summary>
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private int _status_field;
 		[NonSerialized]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
 		/// <summary>
 		/// Pin kept alive once getAddr has run. Nothing shown frees it, so the helper stays pinned
 		/// for the life of this object.
 		/// </summary>
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
         
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public STARTUPINFO_I()
 		{
 			// The helper must exist before any copy or getAddr call; every other member
@@ -84,7 +84,7 @@ namespace com.ms.win32
 		}
         
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public STARTUPINFO_I(STARTUPINFO_I.STARTUPINFO_IHelper _obj)
 		{
 			// Wraps an existing helper without copying its values into the public fields;
@@ -93,21 +93,21 @@ namespace com.ms.win32
 			this._helper_struct = _obj;
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
 			return base.MemberwiseClone();
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(Object _new_data)
 		{
@@ -174,7 +174,7 @@ namespace com.ms.win32
 		/// to the pinned address, so the pointer always reflects the helper at call time. The
 		/// public fields are not copied here; call getUrtStruct first if they changed.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
@@ -196,7 +196,7 @@ namespace com.ms.win32
 		/// already running, the helper is returned as it stands.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual Object getUrtStruct()
 		{
 			STARTUPINFO_I.STARTUPINFO_IHelper _struct_to_return;
@@ -231,7 +231,7 @@ namespace com.ms.win32
 			return _struct_to_return;
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void initStructHelper(Object _struct_helper)
 		{
@@ -244,7 +244,7 @@ namespace com.ms.win32
 		/// into the new object's public fields.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static Object toJavaStruct(Object _obj)
 		{
 			if (_obj == null)
@@ -261,7 +261,7 @@ namespace com.ms.win32
 		/// retyping a field changes the native block.
 		/// </summary>
 		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
-		[com.ms.vjsharp.cor.JavaFlags(36906)]
+		[global::com.ms.vjsharp.cor.JavaFlags(36906)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 		[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
@@ -272,92 +272,92 @@ namespace com.ms.win32
 			/// 32-bit pointer sizes: 16 ints plus 2 shorts gives 68 bytes.
 			/// </summary>
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int cb = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int lpReserved = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int lpDesktop = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int lpTitle = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwX = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwY = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwXSize = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwYSize = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwXCountChars = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwYCountChars = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwFillAttribute = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int dwFlags = 0;
 			[MarshalAs(UnmanagedType.I2)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public short wShowWindow = 0;
 			[MarshalAs(UnmanagedType.I2)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public short cbReserved2 = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int lpReserved2 = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int hStdInput = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int hStdOutput = 0;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int hStdError = 0;
             
 			public STARTUPINFO_IHelper() {}
             
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
 				return base.MemberwiseClone();
 			}
             
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		} // end of class STARTUPINFO_IHelper
 	} // end of class STARTUPINFO_I

@@ -10,8 +10,8 @@ namespace com.ms.win32
 	/// Managed view of the native sticky-keys settings: a size field and flags, mirrored in a
 	/// two-int helper.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.STICKYKEYS+STICKYKEYSHelper")]
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.STICKYKEYS+STICKYKEYSHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	public class STICKYKEYS: IJavaStruct
@@ -22,7 +22,7 @@ namespace com.ms.win32
 		/// Per-process interop state; the pin handle is never released by any code shown.
 		/// </summary>
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private STICKYKEYS.STICKYKEYSHelper _helper_struct;
 		/// <summary>
@@ -30,14 +30,14 @@ namespace com.ms.win32
 		/// </summary>
 		[NonSerialized]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
 		[NonSerialized]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
         
@@ -53,28 +53,28 @@ namespace com.ms.win32
 			this.initStructHelper(this._helper_struct);
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public STICKYKEYS(STICKYKEYS.STICKYKEYSHelper _obj)
 		{
 			this._helper_struct = _obj;
 		}
         
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
 			return base.MemberwiseClone();
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(Object _new_data)
 		{
@@ -108,7 +108,7 @@ namespace com.ms.win32
 		/// The first call pins the helper, and every call rewrites it to the pinned address. Only
 		/// the helper is written, so pending changes to the public fields need getUrtStruct first.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
@@ -122,7 +122,7 @@ namespace com.ms.win32
 		}
         
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual Object getUrtStruct()
 		{
 			STICKYKEYS.STICKYKEYSHelper _struct_to_return;
@@ -141,14 +141,14 @@ namespace com.ms.win32
 			return _struct_to_return;
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void initStructHelper(Object _struct_helper)
 		{
 			this._helper_struct = (STICKYKEYS.STICKYKEYSHelper)_struct_helper;
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static Object toJavaStruct(Object _obj)
 		{
@@ -168,35 +168,35 @@ namespace com.ms.win32
 		/// set in the constructor.
 		/// </summary>
 		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 		[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
 		public class STICKYKEYSHelper
 		{
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int cbSize;
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwFlags;
             
 			public STICKYKEYSHelper() {}
             
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
 				return base.MemberwiseClone();
 			}
             
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		} // end of class STICKYKEYSHelper
 	} // end of class STICKYKEYS

@@ -10,8 +10,8 @@ namespace com.ms.win32
 	/// Managed view of a native pair of window styles, old and new, backed by a two-int helper with
 	/// a fixed layout.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-	[com.ms.vjsharp.cor.JavaStruct("com.ms.win32.STYLESTRUCT+STYLESTRUCTHelper")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+	[global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.STYLESTRUCT+STYLESTRUCTHelper")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 	[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	public class STYLESTRUCT: IJavaStruct
@@ -23,22 +23,22 @@ namespace com.ms.win32
 		/// only.
 		/// </summary>
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private STYLESTRUCT.STYLESTRUCTHelper _helper_struct;
 		/// <summary>
 		/// Reentrancy flag for the copy methods. It is not thread-safe: two threads can both see 0.
 		/// </summary>
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private int _status_field;
 		[NonSerialized]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
 		[NonSerialized]
-		[com.ms.vjsharp.cor.JavaFlags(32898)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
         
@@ -53,29 +53,29 @@ namespace com.ms.win32
 			this.initStructHelper(this._helper_struct);
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public STYLESTRUCT(STYLESTRUCT.STYLESTRUCTHelper _obj)
 		{
 			this._helper_struct = _obj;
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
 			return base.MemberwiseClone();
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
         
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void copyToJavaStruct(Object _new_data)
 		{
 			// The argument must be the helper type; null or any other type throws
@@ -107,7 +107,7 @@ namespace com.ms.win32
 		/// every call. Public field edits must reach the helper first, through getUrtStruct.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
 			if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
@@ -119,7 +119,7 @@ namespace com.ms.win32
 			return this._addr_of_struct_fld;
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(32769)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual Object getUrtStruct()
 		{
@@ -140,14 +140,14 @@ namespace com.ms.win32
 		}
         
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32772)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void initStructHelper(Object _struct_helper)
 		{
 			this._helper_struct = (STYLESTRUCT.STYLESTRUCTHelper)_struct_helper;
 		}
         
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32777)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static Object toJavaStruct(Object _obj)
 		{
 			if (_obj == null)
@@ -167,34 +167,34 @@ namespace com.ms.win32
 		/// </summary>
 		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
 		[PermissionSet(SecurityAction.InheritanceDemand, Name = "FullTrust")]
 		public class STYLESTRUCTHelper
 		{
 			[MarshalAs(UnmanagedType.I4)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int styleOld = 0;
 			[MarshalAs(UnmanagedType.I4)]
-			[com.ms.vjsharp.cor.JavaFlags(32769)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public int styleNew = 0;
             
 			public STYLESTRUCTHelper() {}
             
-			[com.ms.vjsharp.cor.JavaFlags(4227077)]
-			[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+			[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this); // Throws CloneNotSupportedException
 				return base.MemberwiseClone();
 			}
             
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		} // end of class STYLESTRUCTHelper
 	} // end of class STYLESTRUCT

@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 
 /// <summary>
 /// Managed view of one toolbar button. The public fields are what callers edit. The nested helper
@@ -14,7 +14,7 @@ using com.ms.vjsharp.cor;
 [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-public class TBBUTTON : com.ms.vjsharp.@struct.IJavaStruct
+public class TBBUTTON : global::com.ms.vjsharp.@struct.IJavaStruct
 {
     public int iBitmap;
     public int idCommand;
@@ -85,14 +85,14 @@ public class TBBUTTON : com.ms.vjsharp.@struct.IJavaStruct
     {
         // Called before the memberwise copy, so any exception it throws stops the clone. The clone
         // shares the helper reference and the pinned address with the source.
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override string ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -200,7 +200,7 @@ public class TBBUTTON : com.ms.vjsharp.@struct.IJavaStruct
         if (_obj == null) { return null; }
         // A pointer is read into a new helper, while a helper object is used directly. Any other
         // type fails the cast.
-        TBBUTTON __default = new TBBUTTON((TBBUTTONHelper)((_obj is IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTON)), (IntPtr)_obj) : _obj));
+        TBBUTTON __default = new TBBUTTON((TBBUTTONHelper)((_obj is IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTON)), (IntPtr)_obj) : _obj));
         // Passing the instance's own helper fills the public fields from the values just read.
         __default.copyToJavaStruct(__default._helper_struct);
         return __default;
@@ -261,14 +261,14 @@ public class TBBUTTON : com.ms.vjsharp.@struct.IJavaStruct
         [JavaFlags(4227077)]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

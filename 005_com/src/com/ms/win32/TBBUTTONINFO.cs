@@ -3,7 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.cor;
 
 /// <summary>
 /// Managed view of toolbar button information. The public fields are what callers edit. The nested
@@ -14,7 +14,7 @@ using com.ms.vjsharp.cor;
 [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-public class TBBUTTONINFO : com.ms.vjsharp.@struct.IJavaStruct
+public class TBBUTTONINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 {
     public int cbSize;
     public int dwMask;
@@ -86,14 +86,14 @@ public class TBBUTTONINFO : com.ms.vjsharp.@struct.IJavaStruct
     {
         // Runs before the memberwise copy, so an exception here stops the clone. The clone shares
         // the helper and the pinned address.
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override string ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -206,7 +206,7 @@ public class TBBUTTONINFO : com.ms.vjsharp.@struct.IJavaStruct
         if (_obj == null) { return null; }
         // A pointer is read into a new helper, while a helper object is used directly. Any other
         // type fails the cast.
-        TBBUTTONINFO __default = new TBBUTTONINFO((TBBUTTONINFOHelper)((_obj is IntPtr) ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTONINFO)), (IntPtr)_obj) : _obj));
+        TBBUTTONINFO __default = new TBBUTTONINFO((TBBUTTONINFOHelper)((_obj is IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TBBUTTONINFO)), (IntPtr)_obj) : _obj));
         // Passing the instance's own helper fills the public fields, cbSize included, from the
         // values just read.
         __default.copyToJavaStruct(__default._helper_struct);
@@ -279,14 +279,14 @@ public class TBBUTTONINFO : com.ms.vjsharp.@struct.IJavaStruct
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

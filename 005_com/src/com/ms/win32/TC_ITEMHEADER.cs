@@ -80,14 +80,14 @@ public class TC_ITEMHEADER
     {
         // This is called before the shallow copy, so the declared CloneNotSupportedException can
         // surface first. The clone shares this instance's helper and its cached pinned address.
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(0x408001)]
     public override System.String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     /// <summary> Copy <code>TC_ITEMHEADERHelper</code> to this <code>TC_ITEMHEADER</code> instance.</summary>
@@ -253,14 +253,14 @@ public class TC_ITEMHEADER
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(0x408001)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

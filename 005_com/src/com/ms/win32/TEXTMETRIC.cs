@@ -92,14 +92,14 @@ public class TEXTMETRIC
     {
         // This runs before the shallow copy, so the declared CloneNotSupportedException can
         // surface first. The copy shares the helper and the pinned address with this instance.
-        com.ms.vjsharp.lang.ObjectImpl.clone(this);
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
         return base.MemberwiseClone();
     }
 
     [JavaFlags(0x408001)]
     public override System.String ToString()
     {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     /// <summary> Copy <code>TEXTMETRICHelper</code> to this <code>TEXTMETRIC</code> instance.</summary>
@@ -372,14 +372,14 @@ public class TEXTMETRIC
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(0x408001)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

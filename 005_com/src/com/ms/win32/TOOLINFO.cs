@@ -26,7 +26,7 @@ namespace com.ms.win32
 		// Held as a separate managed RECT object; it is copied into or out of the helper's nested
 		// rectangle rather than shared, so edits to it reach native memory only after getUrtStruct
 		// runs.
-		public com.ms.win32.RECT rect;
+		public global::com.ms.win32.RECT rect;
 
 		public int hinst;
 
@@ -52,7 +52,7 @@ namespace com.ms.win32
 			// marshaled helper. With seven 4-byte slots including a 16-byte rectangle this gives
 			// 4*6 + 16 = 44.
 			this.cbSize = 44;
-			this._helper_struct = new com.ms.win32.TOOLINFO.TOOLINFOHelper();
+			this._helper_struct = new global::com.ms.win32.TOOLINFO.TOOLINFOHelper();
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
@@ -73,7 +73,7 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -100,7 +100,7 @@ namespace com.ms.win32
 				this.hinst = this._helper_struct.hinst;
 				this.hwnd = this._helper_struct.hwnd;
 				this.lpszText = this._helper_struct.lpszText;
-				com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.RECT rECT = this.rect;
 				// An existing RECT is updated in place so outside references to it stay valid; a
 				// new RECT is built only when the field is null.
 				if (null != rECT)
@@ -109,7 +109,7 @@ namespace com.ms.win32
 				}
 				else
 				{
-					this.rect = ((com.ms.win32.RECT) (com.ms.win32.RECT.toJavaStruct(this._helper_struct.rect)));
+					this.rect = ((global::com.ms.win32.RECT) (global::com.ms.win32.RECT.toJavaStruct(this._helper_struct.rect)));
 				}
 				this.uFlags = this._helper_struct.uFlags;
 				this.uId = this._helper_struct.uId;
@@ -149,7 +149,7 @@ namespace com.ms.win32
 				this._helper_struct.hwnd = this.hwnd;
 				this._helper_struct.lpszText = this.lpszText;
 				global::com.ms.win32.TOOLINFO.TOOLINFOHelper tOOLINFOHelper = this._helper_struct;
-				com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.RECT rECT = this.rect;
 				// A null rect leaves the helper's existing rectangle, which may still be null,
 				// rather than clearing it.
 				if (null != rECT)
@@ -180,7 +180,7 @@ namespace com.ms.win32
 			}
 			else
 			{
-				global::com.ms.win32.TOOLINFO tOOLINFO = new global::com.ms.win32.TOOLINFO((((global::com.ms.win32.TOOLINFO.TOOLINFOHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.TOOLINFO)), ((global::System.IntPtr) (_obj))):_obj))));
+				global::com.ms.win32.TOOLINFO tOOLINFO = new global::com.ms.win32.TOOLINFO((((global::com.ms.win32.TOOLINFO.TOOLINFOHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLINFO)), ((global::System.IntPtr) (_obj))):_obj))));
 				// The new object wraps the helper itself, so the copy step's helper-to-helper
 				// assignments are self-copies; what matters is the fill of the public fields that
 				// follows.
@@ -237,7 +237,7 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -22,7 +22,7 @@ namespace com.ms.win32
 
 		public int uId;
 
-		public com.ms.win32.RECT rect;
+		public global::com.ms.win32.RECT rect;
 
 		public int hinst;
 
@@ -49,7 +49,7 @@ namespace com.ms.win32
 			// Set to 44, the same as TOOLINFO, although this layout adds an lParam slot after the
 			// text.
 			this.cbSize = 44;
-			this._helper_struct = new com.ms.win32.TOOLINFO_T.TOOLINFO_THelper();
+			this._helper_struct = new global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper();
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
@@ -70,7 +70,7 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
@@ -101,14 +101,14 @@ namespace com.ms.win32
 				// The native text comes back as a managed string and is converted here, so a null
 				// pointer depends on what marshalToJavaString returns for null.
 				this.lpszText = ((string) (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpszText)));
-				com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.RECT rECT = this.rect;
 				if (null != rECT)
 				{
 					rECT.copyToJavaStruct(this._helper_struct.rect);
 				}
 				else
 				{
-					this.rect = ((com.ms.win32.RECT) (com.ms.win32.RECT.toJavaStruct(this._helper_struct.rect)));
+					this.rect = ((global::com.ms.win32.RECT) (global::com.ms.win32.RECT.toJavaStruct(this._helper_struct.rect)));
 				}
 				this.uFlags = this._helper_struct.uFlags;
 				this.uId = this._helper_struct.uId;
@@ -149,7 +149,7 @@ namespace com.ms.win32
 				this._helper_struct.lParam = this.lParam;
 				this._helper_struct.lpszText = ((string) (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpszText)));
 				global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper tOOLINFO_THelper = this._helper_struct;
-				com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.RECT rECT = this.rect;
 				// A null rect keeps whatever rectangle the helper already holds.
 				if (null != rECT)
 				{
@@ -179,7 +179,7 @@ namespace com.ms.win32
 			}
 			else
 			{
-				global::com.ms.win32.TOOLINFO_T tOOLINFO_T = new global::com.ms.win32.TOOLINFO_T((((global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.TOOLINFO_T)), ((global::System.IntPtr) (_obj))):_obj))));
+				global::com.ms.win32.TOOLINFO_T tOOLINFO_T = new global::com.ms.win32.TOOLINFO_T((((global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLINFO_T)), ((global::System.IntPtr) (_obj))):_obj))));
 				// Fills the public fields, including the converted text, from the helper just
 				// wrapped.
 				tOOLINFO_T.copyToJavaStruct(tOOLINFO_T._helper_struct);
@@ -242,7 +242,7 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

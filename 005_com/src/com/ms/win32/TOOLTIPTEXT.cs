@@ -44,7 +44,7 @@ namespace com.ms.win32
 
 		public  TOOLTIPTEXT()
 		{
-			this._helper_struct = new com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper();
+			this._helper_struct = new global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper();
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
 		}
@@ -65,7 +65,7 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
@@ -85,14 +85,14 @@ namespace com.ms.win32
 				this._helper_struct.lpszText = tOOLTIPTEXTHelper.lpszText;
 				this._helper_struct.szText = tOOLTIPTEXTHelper.szText;
 				this._helper_struct.uFlags = tOOLTIPTEXTHelper.uFlags;
-				com.ms.win32.NMHDR hdr = this.hdr;
+				global::com.ms.win32.NMHDR hdr = this.hdr;
 				if (null != hdr)
 				{
 					hdr.copyToJavaStruct(this._helper_struct.hdr);
 				}
 				else
 				{
-					this.hdr = ((com.ms.win32.NMHDR) (com.ms.win32.NMHDR.toJavaStruct(this._helper_struct.hdr)));
+					this.hdr = ((global::com.ms.win32.NMHDR) (global::com.ms.win32.NMHDR.toJavaStruct(this._helper_struct.hdr)));
 				}
 				this.hinst = this._helper_struct.hinst;
 				this.lpszText = this._helper_struct.lpszText;
@@ -127,7 +127,7 @@ namespace com.ms.win32
 			{
 				this._status_field = 1;
 				global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper tOOLTIPTEXTHelper = this._helper_struct;
-				com.ms.win32.NMHDR hdr = this.hdr;
+				global::com.ms.win32.NMHDR hdr = this.hdr;
 				if (null != hdr)
 				{
 					tOOLTIPTEXTHelper.hdr = ((global::com.ms.win32.NMHDR.NMHDRHelper) (hdr.getUrtStruct()));
@@ -160,7 +160,7 @@ namespace com.ms.win32
 			}
 			else
 			{
-				global::com.ms.win32.TOOLTIPTEXT tOOLTIPTEXT = new global::com.ms.win32.TOOLTIPTEXT((((global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.TOOLTIPTEXT)), ((global::System.IntPtr) (_obj))):_obj))));
+				global::com.ms.win32.TOOLTIPTEXT tOOLTIPTEXT = new global::com.ms.win32.TOOLTIPTEXT((((global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLTIPTEXT)), ((global::System.IntPtr) (_obj))):_obj))));
 				tOOLTIPTEXT.copyToJavaStruct(tOOLTIPTEXT._helper_struct);
 				return ((object) (tOOLTIPTEXT));
 			}
@@ -208,7 +208,7 @@ namespace com.ms.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -3,11 +3,11 @@ namespace com.ms.win32 {
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using com.ms.@internal.runtime;
-using com.ms.vjsharp;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.@struct;
-using com.ms.win32;
+using global::com.ms.@internal.runtime;
+using global::com.ms.vjsharp;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.@struct;
+using global::com.ms.win32;
 using java.lang;
 
 /// <summary>
@@ -45,12 +45,12 @@ public class TRACKMOUSEEVENT : IJavaStruct
     
     [JavaFlags(4227073)]
     public override string ToString() {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
     
     [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
     public virtual object MemberwiseClone() {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
     }
     
 [EditorBrowsable(EditorBrowsableState.Never), JavaFlags(32769)]
@@ -160,12 +160,12 @@ public class TRACKMOUSEEVENT : IJavaStruct
         public int dwHoverTime;
         [JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), JavaFlags(4227077)]
         public virtual object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
         }
         
     }    

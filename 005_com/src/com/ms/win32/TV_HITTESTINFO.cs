@@ -1,9 +1,9 @@
 namespace com.ms.win32 {
 
-using com.ms.@internal.runtime;
-using com.ms.vjsharp;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.@struct;
+using global::com.ms.@internal.runtime;
+using global::com.ms.vjsharp;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.@struct;
 using java.lang;
 using System;
 using System.ComponentModel;
@@ -44,12 +44,12 @@ public class TV_HITTESTINFO : IJavaStruct
     
     [JavaFlags(4227073)]
     public override string ToString() {
-        return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+        return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
     
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone() {
-        com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
+        global::com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
     }
     
 [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
@@ -154,12 +154,12 @@ public class TV_HITTESTINFO : IJavaStruct
         public int hItem;
         [JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this); return base.MemberwiseClone();
         }
         
     }    

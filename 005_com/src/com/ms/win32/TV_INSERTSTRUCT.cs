@@ -8,17 +8,17 @@ namespace com.ms.win32
     /// <summary>
     /// Wrapper class for Java Value type com.ms.win32.TV_INSERTSTRUCT
     ///</summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TV_INSERTSTRUCT+TV_INSERTSTRUCTHelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TV_INSERTSTRUCT+TV_INSERTSTRUCTHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-    public class TV_INSERTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
+    public class TV_INSERTSTRUCT : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         /// <summary>
         /// Struct layout structure class which can pass to C/C++ method by reference
         ///</summary>
 		[StructLayout(LayoutKind.Sequential, CharSet=CharSet.Auto, Pack=1)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
         public class TV_INSERTSTRUCTHelper
         {
@@ -139,7 +139,7 @@ namespace com.ms.win32
             {
                 // This must run before base.MemberwiseClone so that an exception leaves no copy
                 // behind.
-                com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT.TV_INSERTSTRUCTHelper)(this)));
+                global::com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT.TV_INSERTSTRUCTHelper)(this)));
                 return base.MemberwiseClone();
             }
             
@@ -150,7 +150,7 @@ namespace com.ms.win32
             [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT.TV_INSERTSTRUCTHelper)(this)));
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT.TV_INSERTSTRUCTHelper)(this)));
             }
         }
 #region Fields
@@ -279,18 +279,18 @@ namespace com.ms.win32
         /// shallow, so it shares _helper_struct, the pinned address and the GC handle with the
         /// original.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT)(this)));
+            global::com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT)(this)));
             return base.MemberwiseClone();
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT)(this)));
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT)(this)));
         }
 
         /// <summary>
@@ -453,7 +453,7 @@ namespace com.ms.win32
 				{
 					// An IntPtr is read as native memory laid out like the helper. The caller must
 					// pass the address of a valid structure.
-					_jObj = new TV_INSERTSTRUCT((TV_INSERTSTRUCT.TV_INSERTSTRUCTHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TV_INSERTSTRUCT)), (System.IntPtr)_obj));
+					_jObj = new TV_INSERTSTRUCT((TV_INSERTSTRUCT.TV_INSERTSTRUCTHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TV_INSERTSTRUCT)), (System.IntPtr)_obj));
 				}
 				// Fills the public fields from the helper, since the helper constructor leaves
 				// them at zero.

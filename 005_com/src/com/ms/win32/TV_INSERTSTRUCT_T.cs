@@ -8,8 +8,8 @@ namespace com.ms.win32
     /// <summary>
     /// Wrapper class for Java Value type com.ms.win32.TV_INSERTSTRUCT_T
     ///</summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TV_INSERTSTRUCT_T+TV_INSERTSTRUCT_THelper")]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.TV_INSERTSTRUCT_T+TV_INSERTSTRUCT_THelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
     public class TV_INSERTSTRUCT_T : global::com.ms.vjsharp.@struct.IJavaStruct
@@ -18,7 +18,7 @@ namespace com.ms.win32
         /// Struct layout structure class which can pass to C/C++ method by reference
         ///</summary>
 		[StructLayout(LayoutKind.Sequential, CharSet=CharSet.Auto, Pack=1)]
-		[com.ms.vjsharp.cor.JavaFlags(32809)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32809)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
         public class TV_INSERTSTRUCT_THelper
         {
@@ -137,7 +137,7 @@ namespace com.ms.win32
             [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT_T.TV_INSERTSTRUCT_THelper)(this)));
+                global::com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT_T.TV_INSERTSTRUCT_THelper)(this)));
                 return base.MemberwiseClone();
             }
             
@@ -148,7 +148,7 @@ namespace com.ms.win32
             [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT_T.TV_INSERTSTRUCT_THelper)(this)));
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT_T.TV_INSERTSTRUCT_THelper)(this)));
             }
         }
 #region Fields
@@ -276,11 +276,11 @@ namespace com.ms.win32
         /// The returned copy is shallow. It shares _helper_struct, the pinned address and the GC
         /// handle with the original.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT_T)(this)));
+            global::com.ms.vjsharp.lang.ObjectImpl.clone((object)((TV_INSERTSTRUCT_T)(this)));
             return base.MemberwiseClone();
         }
 
@@ -290,7 +290,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT_T)(this)));
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object)((TV_INSERTSTRUCT_T)(this)));
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace com.ms.win32
                 this.item_mask = this._helper_struct.item_mask;
                 // This is the only field that is converted rather than assigned. The public field
                 // holds the J# runtime's string form, and the helper holds the system form.
-                this.item_pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.item_pszText);
+                this.item_pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.item_pszText);
                 this.item_state = this._helper_struct.item_state;
                 this.item_stateMask = this._helper_struct.item_stateMask;
 				this._status_field = 0;
@@ -403,7 +403,7 @@ namespace com.ms.win32
                 this._helper_struct.item_mask = this.item_mask;
                 // The public field is converted here rather than assigned, mirroring the reverse
                 // conversion in copyToJavaStruct.
-                this._helper_struct.item_pszText = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.item_pszText);
+                this._helper_struct.item_pszText = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.item_pszText);
                 this._helper_struct.item_state = this.item_state;
                 this._helper_struct.item_stateMask = this.item_stateMask;
                 // This is the same reference as _helper_struct, not a copy.
@@ -454,7 +454,7 @@ namespace com.ms.win32
 				{
 					// The IntPtr must address native memory laid out like this helper, including a
 					// valid text pointer or zero.
-					_jObj = new TV_INSERTSTRUCT_T((TV_INSERTSTRUCT_T.TV_INSERTSTRUCT_THelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TV_INSERTSTRUCT_T)), (System.IntPtr)_obj));
+					_jObj = new TV_INSERTSTRUCT_T((TV_INSERTSTRUCT_T.TV_INSERTSTRUCT_THelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TV_INSERTSTRUCT_T)), (System.IntPtr)_obj));
 				}
 				// Fills the public fields, converting the item text to the J# string form.
 				_jObj.copyToJavaStruct(_jObj._helper_struct);

@@ -11,18 +11,18 @@ namespace com.ms.win32 {
     /// binds to a different overload and is not recursive.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("DrawTextEx<PInvokeHelper>user32")]
-  	public static int DrawTextEx(int anonymous0, System.String anonymous1, int anonymous2, com.ms.win32.RECT anonymous3, int anonymous4, com.ms.win32.DRAWTEXTPARAMS anonymous5) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("DrawTextEx<PInvokeHelper>user32")]
+  	public static int DrawTextEx(int anonymous0, System.String anonymous1, int anonymous2, global::com.ms.win32.RECT anonymous3, int anonymous4, global::com.ms.win32.DRAWTEXTPARAMS anonymous5) {
         int hdc = anonymous0;
         System.String lpchText = anonymous1;
         int cchText = anonymous2;
-        com.ms.win32.RECT lprc = anonymous3;
-        com.ms.win32.RECT.RECTHelper a = (anonymous3 == null) ? (com.ms.win32.RECT.RECTHelper) null : (anonymous3.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT lprc = anonymous3;
+        global::com.ms.win32.RECT.RECTHelper a = (anonymous3 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (anonymous3.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int dwDTFormat = anonymous4;
-        com.ms.win32.DRAWTEXTPARAMS anonymous_5_0_ = anonymous5;
-        com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper b = (anonymous5 == null) ? (com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) null : (anonymous5.getUrtStruct());
-        com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper urt_anonymous_5_1_ = b;
+        global::com.ms.win32.DRAWTEXTPARAMS anonymous_5_0_ = anonymous5;
+        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper b = (anonymous5 == null) ? (global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) null : (anonymous5.getUrtStruct());
+        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper urt_anonymous_5_1_ = b;
         // Both the rectangle and the parameter block are copied back after drawing, so values the
         // native call writes into either one become visible to the caller.
         int urt_ret_ = DrawTextEx(hdc, lpchText, cchText, urt_lprc_0_, dwDTFormat, urt_anonymous_5_1_);
@@ -37,14 +37,14 @@ namespace com.ms.win32 {
 
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("DrawText<PInvokeHelper>user32")]
-  	public static int DrawText(int hDC, System.String lpString, int nCount, com.ms.win32.RECT lpRect, int uFormat) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("DrawText<PInvokeHelper>user32")]
+  	public static int DrawText(int hDC, System.String lpString, int nCount, global::com.ms.win32.RECT lpRect, int uFormat) {
         int hdc = hDC;
         System.String lpchText = lpString;
         int cchText = nCount;
-        com.ms.win32.RECT lprc = lpRect;
-        com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT lprc = lpRect;
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int dwDTFormat = uFormat;
         // Copy-back of lpRect lets the caller read the rectangle as the native call leaves it, for
         // example after a calculate-only format.
@@ -55,12 +55,12 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EndPaint<PInvokeHelper>user32")]
-  	public static bool EndPaint(int hWnd, com.ms.win32.PAINTSTRUCT lpPaint) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EndPaint<PInvokeHelper>user32")]
+  	public static bool EndPaint(int hWnd, global::com.ms.win32.PAINTSTRUCT lpPaint) {
         int hwnd = hWnd;
-        com.ms.win32.PAINTSTRUCT lpPaint0 = lpPaint;
-        com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper a = (lpPaint == null) ? (com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) null : (lpPaint.getUrtStruct());
-        com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper urt_lpPaint_0_ = a;
+        global::com.ms.win32.PAINTSTRUCT lpPaint0 = lpPaint;
+        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper a = (lpPaint == null) ? (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) null : (lpPaint.getUrtStruct());
+        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper urt_lpPaint_0_ = a;
         // The PAINTSTRUCT is converted and copied back just as the output structs are, so the
         // caller's object is refreshed even though it is passed in as input.
         bool urt_ret_ = EndPaint(hwnd, urt_lpPaint_0_);
@@ -76,10 +76,10 @@ namespace com.ms.win32 {
     /// back through the callback.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumChildWindows<PInvokeHelper>user32")]
-  	public static bool EnumChildWindows(int hWndParent, com.ms.win32.WNDENUMPROC lpEnumFunc, int lParam) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumChildWindows<PInvokeHelper>user32")]
+  	public static bool EnumChildWindows(int hWndParent, global::com.ms.win32.WNDENUMPROC lpEnumFunc, int lParam) {
         int hWndParent0 = hWndParent;
-        com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
+        global::com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
         // Checking lpEnumFunc for null first keeps getUrtCallback from being called on a null
         // reference.
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
@@ -89,10 +89,10 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumDesktopWindows<PInvokeHelper>user32")]
-  	public static bool EnumDesktopWindows(int hDesktop, com.ms.win32.WNDENUMPROC lpfn, int lParam) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumDesktopWindows<PInvokeHelper>user32")]
+  	public static bool EnumDesktopWindows(int hDesktop, global::com.ms.win32.WNDENUMPROC lpfn, int lParam) {
         int hDesktop0 = hDesktop;
-        com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
+        global::com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
         System.Delegate __ret = (lpfn == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_2 = __ret;
         bool urt_ret_ = EnumDesktopWindows(hDesktop0, __ret_2, lParam);
@@ -100,10 +100,10 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumDesktops<PInvokeHelper>user32")]
-  	public static bool EnumDesktops(int hwinsta, com.ms.win32.DESKTOPENUMPROC lpEnumFunc, int lParam) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumDesktops<PInvokeHelper>user32")]
+  	public static bool EnumDesktops(int hwinsta, global::com.ms.win32.DESKTOPENUMPROC lpEnumFunc, int lParam) {
         int hwinsta0 = hwinsta;
-        com.ms.win32.DESKTOPENUMPROC anonymous1 = lpEnumFunc;
+        global::com.ms.win32.DESKTOPENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_3 = __ret;
         bool urt_ret_ = EnumDesktops(hwinsta0, __ret_3, lParam);
@@ -111,15 +111,15 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumDisplaySettings<PInvokeHelper>user32")]
-  	public static bool EnumDisplaySettings(System.String lpszDeviceName, int iModeNum, com.ms.win32.DEVMODE lpDevMode) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumDisplaySettings<PInvokeHelper>user32")]
+  	public static bool EnumDisplaySettings(System.String lpszDeviceName, int iModeNum, global::com.ms.win32.DEVMODE lpDevMode) {
         System.String lpszDeviceName0 = lpszDeviceName;
         int iModeNum1 = iModeNum;
-        com.ms.win32.DEVMODE lpDevMode2 = lpDevMode;
+        global::com.ms.win32.DEVMODE lpDevMode2 = lpDevMode;
         // lpDevMode is copied back after the call, so mode details filled in by the native call
         // reach the caller's object. iModeNum is passed through unchanged.
-        com.ms.win32.DEVMODE.DEVMODEHelper a = (lpDevMode == null) ? (com.ms.win32.DEVMODE.DEVMODEHelper) null : (lpDevMode.getUrtStruct());
-        com.ms.win32.DEVMODE.DEVMODEHelper urt_lpDevMode_2_ = a;
+        global::com.ms.win32.DEVMODE.DEVMODEHelper a = (lpDevMode == null) ? (global::com.ms.win32.DEVMODE.DEVMODEHelper) null : (lpDevMode.getUrtStruct());
+        global::com.ms.win32.DEVMODE.DEVMODEHelper urt_lpDevMode_2_ = a;
         bool urt_ret_ = EnumDisplaySettings(lpszDeviceName0, iModeNum1, urt_lpDevMode_2_);
         if(lpDevMode != null)
           lpDevMode.copyToJavaStruct(urt_lpDevMode_2_);
@@ -131,10 +131,10 @@ namespace com.ms.win32 {
     /// enumerators' results are.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumPropsEx<PInvokeHelper>user32")]
-  	public static int EnumPropsEx(int hWnd, com.ms.win32.PROPENUMPROCEX lpEnumFunc, int lParam) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumPropsEx<PInvokeHelper>user32")]
+  	public static int EnumPropsEx(int hWnd, global::com.ms.win32.PROPENUMPROCEX lpEnumFunc, int lParam) {
         int hWnd0 = hWnd;
-        com.ms.win32.PROPENUMPROCEX anonymous1 = lpEnumFunc;
+        global::com.ms.win32.PROPENUMPROCEX anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_4 = __ret;
         int urt_ret_ = EnumPropsEx(hWnd0, __ret_4, lParam);
@@ -142,10 +142,10 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumProps<PInvokeHelper>user32")]
-  	public static int EnumProps(int hWnd, com.ms.win32.PROPENUMPROC lpEnumFunc) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumProps<PInvokeHelper>user32")]
+  	public static int EnumProps(int hWnd, global::com.ms.win32.PROPENUMPROC lpEnumFunc) {
         int hWnd0 = hWnd;
-        com.ms.win32.PROPENUMPROC anonymous1 = lpEnumFunc;
+        global::com.ms.win32.PROPENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_5 = __ret;
         int urt_ret_ = EnumProps(hWnd0, __ret_5);
@@ -153,10 +153,10 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("EnumThreadWindows<PInvokeHelper>user32")]
-  	public static bool EnumThreadWindows(int dwThreadId, com.ms.win32.WNDENUMPROC lpfn, int lParam) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("EnumThreadWindows<PInvokeHelper>user32")]
+  	public static bool EnumThreadWindows(int dwThreadId, global::com.ms.win32.WNDENUMPROC lpfn, int lParam) {
         int dwThreadId0 = dwThreadId;
-        com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
+        global::com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
         System.Delegate __ret = (lpfn == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_6 = __ret;
         bool urt_ret_ = EnumThreadWindows(dwThreadId0, __ret_6, lParam);
@@ -164,9 +164,9 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EnumWindowStations<PInvokeHelper>user32")]
-  	public static bool EnumWindowStations(com.ms.win32.WINSTAENUMPROC lpEnumFunc, int lParam) {
-        com.ms.win32.WINSTAENUMPROC anonymous1 = lpEnumFunc;
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumWindowStations<PInvokeHelper>user32")]
+  	public static bool EnumWindowStations(global::com.ms.win32.WINSTAENUMPROC lpEnumFunc, int lParam) {
+        global::com.ms.win32.WINSTAENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_7 = __ret;
         bool urt_ret_ = EnumWindowStations(__ret_7, lParam);
@@ -174,9 +174,9 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("EnumWindows<PInvokeHelper>user32")]
-  	public static bool EnumWindows(com.ms.win32.WNDENUMPROC lpEnumFunc, int lParam) {
-        com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("EnumWindows<PInvokeHelper>user32")]
+  	public static bool EnumWindows(global::com.ms.win32.WNDENUMPROC lpEnumFunc, int lParam) {
+        global::com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_8 = __ret;
         bool urt_ret_ = EnumWindows(__ret_8, lParam);
@@ -189,14 +189,14 @@ namespace com.ms.win32 {
     /// values.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("EqualRect<PInvokeHelper>user32")]
-  	public static bool EqualRect(com.ms.win32.RECT lprc1, com.ms.win32.RECT lprc2) {
-        com.ms.win32.RECT lprc10 = lprc1;
-        com.ms.win32.RECT.RECTHelper a = (lprc1 == null) ? (com.ms.win32.RECT.RECTHelper) null : (lprc1.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc1_0_ = a;
-        com.ms.win32.RECT lprc1_2 = lprc2;
-        com.ms.win32.RECT.RECTHelper b = (lprc2 == null) ? (com.ms.win32.RECT.RECTHelper) null : (lprc2.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc2_1_ = b;
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("EqualRect<PInvokeHelper>user32")]
+  	public static bool EqualRect(global::com.ms.win32.RECT lprc1, global::com.ms.win32.RECT lprc2) {
+        global::com.ms.win32.RECT lprc10 = lprc1;
+        global::com.ms.win32.RECT.RECTHelper a = (lprc1 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc1.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc1_0_ = a;
+        global::com.ms.win32.RECT lprc1_2 = lprc2;
+        global::com.ms.win32.RECT.RECTHelper b = (lprc2 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc2.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc2_1_ = b;
         bool urt_ret_ = EqualRect(urt_lprc1_0_, urt_lprc2_1_);
         if(lprc1 != null)
           lprc1.copyToJavaStruct(urt_lprc1_0_);
@@ -206,12 +206,12 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("FillRect<PInvokeHelper>user32")]
-  	public static int FillRect(int hDC, com.ms.win32.RECT lprc, int hbr) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("FillRect<PInvokeHelper>user32")]
+  	public static int FillRect(int hDC, global::com.ms.win32.RECT lprc, int hbr) {
         int hDC0 = hDC;
-        com.ms.win32.RECT lprc1 = lprc;
-        com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT lprc1 = lprc;
+        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         // The rectangle is round-tripped through the helper. hbr is passed through as a raw handle
         // value.
         int urt_ret_ = FillRect(hDC0, urt_lprc_0_, hbr);
@@ -225,7 +225,7 @@ namespace com.ms.win32 {
 		/// are. Null strings are passed on as null.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("FindWindowEx<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("FindWindowEx<PInvokeHelper>user32")]
   	public static int FindWindowEx(int anonymous0, int anonymous1, System.String anonymous2, System.String anonymous3) {
         int anonymous_0_0_ = anonymous0;
         int anonymous_1_0_ = anonymous1;
@@ -238,7 +238,7 @@ namespace com.ms.win32 {
     /// Direct forward to FindWindowNative; either string may be null and is handed on unchanged.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("FindWindow<PInvokeHelper>user32")]
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("FindWindow<PInvokeHelper>user32")]
 	public static int FindWindow(System.String lpClassName, System.String lpWindowName) {
         System.String lpClassName_0_0 = lpClassName;
         System.String lpWindowName_1_0 = lpWindowName;
@@ -246,12 +246,12 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("FrameRect<PInvokeHelper>user32")]
-  	public static int FrameRect(int hDC, com.ms.win32.RECT lprc, int hbr) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("FrameRect<PInvokeHelper>user32")]
+  	public static int FrameRect(int hDC, global::com.ms.win32.RECT lprc, int hbr) {
         int hDC0 = hDC;
-        com.ms.win32.RECT lprc1 = lprc;
-        com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT lprc1 = lprc;
+        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int urt_ret_ = FrameRect(hDC0, urt_lprc_0_, hbr);
         if(lprc != null)
           lprc.copyToJavaStruct(urt_lprc_0_);
@@ -263,11 +263,11 @@ namespace com.ms.win32 {
     /// copied back.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetCaretPos<PInvokeHelper>user32")]
-  	public static bool GetCaretPos(com.ms.win32.POINT lpPoint) {
-        com.ms.win32.POINT lpPoint0 = lpPoint;
-        com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
-        com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetCaretPos<PInvokeHelper>user32")]
+  	public static bool GetCaretPos(global::com.ms.win32.POINT lpPoint) {
+        global::com.ms.win32.POINT lpPoint0 = lpPoint;
+        global::com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
+        global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
         bool urt_ret_ = GetCaretPos(urt_lpPoint_0_);
         if(lpPoint != null)
           lpPoint.copyToJavaStruct(urt_lpPoint_0_);
@@ -280,13 +280,13 @@ namespace com.ms.win32 {
     /// wrapper sees the results.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetClassInfoEx_I<PInvokeHelper>user32")]
-	private static bool GetClassInfoEx_I(int hInstance, System.String lpszClass, com.ms.win32.WNDCLASSEX_I lpwcxi) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetClassInfoEx_I<PInvokeHelper>user32")]
+	private static bool GetClassInfoEx_I(int hInstance, System.String lpszClass, global::com.ms.win32.WNDCLASSEX_I lpwcxi) {
         int hInstance0 = hInstance;
         System.String lpszClass1 = lpszClass;
-        com.ms.win32.WNDCLASSEX_I lpwcxi2 = lpwcxi;
-        com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper a = (lpwcxi == null) ? (com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper) null : (lpwcxi.getUrtStruct());
-        com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper urt_lpwcxi_2_ = a;
+        global::com.ms.win32.WNDCLASSEX_I lpwcxi2 = lpwcxi;
+        global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper a = (lpwcxi == null) ? (global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper) null : (lpwcxi.getUrtStruct());
+        global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper urt_lpwcxi_2_ = a;
         bool urt_ret_ = GetClassInfoEx_I(hInstance0, lpszClass1, urt_lpwcxi_2_);
         if(lpwcxi != null)
           lpwcxi.copyToJavaStruct(urt_lpwcxi_2_);
@@ -299,7 +299,7 @@ namespace com.ms.win32 {
   	/// check after the call. The copy runs whether or not the native call succeeded, so on a false
   	/// result lpwcx holds whatever the temporary contained.
   	/// </summary>
-  	public static bool GetClassInfoEx(int hInstance, System.String lpszClass, com.ms.win32.WNDCLASSEX lpwcx) {
+  	public static bool GetClassInfoEx(int hInstance, System.String lpszClass, global::com.ms.win32.WNDCLASSEX lpwcx) {
         WNDCLASSEX_I wrapperptr0_0_ = new WNDCLASSEX_I();
         // cbSize must be set before the call, and to the marshalled size of the temporary struct
         // rather than the Java-side class. Without it, the temporary goes to the native call with
@@ -330,13 +330,13 @@ namespace com.ms.win32 {
     /// order as the other struct adapters.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetClassInfo_I<PInvokeHelper>user32")]
-  	private static bool GetClassInfo_I(int hInstance, System.String lpszClass, com.ms.win32.WNDCLASS_I lpWndClassi) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetClassInfo_I<PInvokeHelper>user32")]
+  	private static bool GetClassInfo_I(int hInstance, System.String lpszClass, global::com.ms.win32.WNDCLASS_I lpWndClassi) {
         int hInstance0 = hInstance;
         System.String lpszClass1 = lpszClass;
-        com.ms.win32.WNDCLASS_I lpWndClassi2 = lpWndClassi;
-        com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper a = (lpWndClassi == null) ? (com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) null : (lpWndClassi.getUrtStruct());
-        com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper urt_lpWndClassi_2_ = a;
+        global::com.ms.win32.WNDCLASS_I lpWndClassi2 = lpWndClassi;
+        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper a = (lpWndClassi == null) ? (global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) null : (lpWndClassi.getUrtStruct());
+        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper urt_lpWndClassi_2_ = a;
         bool urt_ret_ = GetClassInfo_I(hInstance0, lpszClass1, urt_lpWndClassi_2_);
         if(lpWndClassi != null)
           lpWndClassi.copyToJavaStruct(urt_lpWndClassi_2_);
@@ -347,7 +347,7 @@ namespace com.ms.win32 {
   	/// Same shape as GetClassInfoEx but with no size field to set. lpWndClass must not be null, and
   	/// its fields are overwritten even when the native call returns false.
   	/// </summary>
-  	public static bool GetClassInfo(int hInstance, System.String lpszClass, com.ms.win32.WNDCLASS lpWndClass) {
+  	public static bool GetClassInfo(int hInstance, System.String lpszClass, global::com.ms.win32.WNDCLASS lpWndClass) {
         WNDCLASS_I wrapperptr0_1_ = new WNDCLASS_I();
 		bool retvalue0_1_ = GetClassInfo_I(hInstance, lpszClass, wrapperptr0_1_);
 		lpWndClass.style = wrapperptr0_1_.style;
@@ -370,13 +370,13 @@ namespace com.ms.win32 {
 		/// passed to the native call; nMaxCount is passed on unchanged.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetClassName<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClassName<PInvokeHelper>user32")]
 	public static int GetClassName(int hWnd, java.lang.StringBuffer lpClassName, int nMaxCount) {
         int hWnd0 = hWnd;
         java.lang.StringBuffer anonymous1 = lpClassName;
         // The conversion result is cast to StringBuilder because the marshal helper's declared
         // return type is wider.
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpClassname_1_ = __ret;
         int nMaxCount2 = nMaxCount;
         int urt_ret_ = GetClassName(hWnd0, urt_lpClassname_1_, nMaxCount2);
@@ -384,12 +384,12 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetClientRect<PInvokeHelper>user32")]
-  	public static bool GetClientRect(int hWnd, com.ms.win32.RECT lpRect) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClientRect<PInvokeHelper>user32")]
+  	public static bool GetClientRect(int hWnd, global::com.ms.win32.RECT lpRect) {
         int hwnd = hWnd;
-        com.ms.win32.RECT lpRect0 = lpRect;
-        com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
+        global::com.ms.win32.RECT lpRect0 = lpRect;
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
         bool urt_ret_ = GetClientRect(hwnd, urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
@@ -397,11 +397,11 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetClipCursor<PInvokeHelper>user32")]
-  	public static bool GetClipCursor(com.ms.win32.RECT lpRect) {
-        com.ms.win32.RECT lpRect0 = lpRect;
-        com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClipCursor<PInvokeHelper>user32")]
+  	public static bool GetClipCursor(global::com.ms.win32.RECT lpRect) {
+        global::com.ms.win32.RECT lpRect0 = lpRect;
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
         bool urt_ret_ = GetClipCursor(urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
@@ -409,11 +409,11 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetClipboardFormatName<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClipboardFormatName<PInvokeHelper>user32")]
   	public static int GetClipboardFormatName(int format, java.lang.StringBuffer lpszFormatName, int cchMaxCount) {
         int format1 = format;
         java.lang.StringBuffer anonymous1 = lpszFormatName;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpszFormatName_1_ = __ret;
         int cchMaxCount2 = cchMaxCount;
         int urt_ret_ = GetClipboardFormatName(format1, urt_lpszFormatName_1_, cchMaxCount2);
@@ -421,11 +421,11 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetCursorPos<PInvokeHelper>user32")]
-  	public static bool GetCursorPos(com.ms.win32.POINT lpPoint) {
-        com.ms.win32.POINT lpPoint0 = lpPoint;
-        com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
-        com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetCursorPos<PInvokeHelper>user32")]
+  	public static bool GetCursorPos(global::com.ms.win32.POINT lpPoint) {
+        global::com.ms.win32.POINT lpPoint0 = lpPoint;
+        global::com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
+        global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
         bool urt_ret_ = GetCursorPos(urt_lpPoint_0_);
         if(lpPoint != null)
           lpPoint.copyToJavaStruct(urt_lpPoint_0_);
@@ -433,12 +433,12 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetDlgItemText<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetDlgItemText<PInvokeHelper>user32")]
   	public static int GetDlgItemText(int hDlg, int nIDDlgItem, java.lang.StringBuffer lpString, int nMaxCount) {
         int hDlg0 = hDlg;
         int nIDDlgItem1 = nIDDlgItem;
         java.lang.StringBuffer anonymous2 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
         System.Text.StringBuilder anonymous2_1_ = __ret;
         int nMaxCount3 = nMaxCount;
         int urt_ret_ = GetDlgItemText(hDlg0, nIDDlgItem1, anonymous2_1_, nMaxCount3);
@@ -450,12 +450,12 @@ namespace com.ms.win32 {
 		/// filled in. The handle is passed unchanged.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetIconInfo<PInvokeHelper>user32")]
-  	public static bool GetIconInfo(int hIcon, com.ms.win32.ICONINFO piconinfo) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetIconInfo<PInvokeHelper>user32")]
+  	public static bool GetIconInfo(int hIcon, global::com.ms.win32.ICONINFO piconinfo) {
         int hIcon0 = hIcon;
-        com.ms.win32.ICONINFO piconinfo1 = piconinfo;
-        com.ms.win32.ICONINFO.ICONINFOHelper a = (piconinfo == null) ? (com.ms.win32.ICONINFO.ICONINFOHelper) null : (piconinfo.getUrtStruct());
-        com.ms.win32.ICONINFO.ICONINFOHelper urt_piconinfo_1_ = a;
+        global::com.ms.win32.ICONINFO piconinfo1 = piconinfo;
+        global::com.ms.win32.ICONINFO.ICONINFOHelper a = (piconinfo == null) ? (global::com.ms.win32.ICONINFO.ICONINFOHelper) null : (piconinfo.getUrtStruct());
+        global::com.ms.win32.ICONINFO.ICONINFOHelper urt_piconinfo_1_ = a;
         bool urt_ret_ = GetIconInfo(hIcon0, urt_piconinfo_1_);
         if(piconinfo != null)
           piconinfo.copyToJavaStruct(urt_piconinfo_1_);
@@ -463,11 +463,11 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetKeyNameText<PInvokeHelper>user32")]
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetKeyNameText<PInvokeHelper>user32")]
   	public static int GetKeyNameText(int lParam, java.lang.StringBuffer lpString, int nSize) {
         int lParam0 = lParam;
         java.lang.StringBuffer anonymous1 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpString_1_ = __ret;
         int nSize2 = nSize;
         int urt_ret_ = GetKeyNameText(lParam0, urt_lpString_1_, nSize2);
@@ -478,10 +478,10 @@ namespace com.ms.win32 {
     /// Same StringBuffer marshalling as GetClassName, but with no length argument.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetKeyboardLayoutName<PInvokeHelper>user32")]
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetKeyboardLayoutName<PInvokeHelper>user32")]
   	public static bool GetKeyboardLayoutName(java.lang.StringBuffer pwszKLID) {
         java.lang.StringBuffer anonymous0 = pwszKLID;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous0);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous0);
         System.Text.StringBuilder urt_pwszKLID_0_ = __ret;
         bool urt_ret_ = GetKeyboardLayoutName(urt_pwszKLID_0_);
         return urt_ret_;
@@ -492,14 +492,14 @@ namespace com.ms.win32 {
     /// before the call therefore travel in the helper, and the values after the call replace them.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetMenuItemInfo<PInvokeHelper>user32")]
-  	public static bool GetMenuItemInfo(int anonymous0, int anonymous1, bool anonymous2, com.ms.win32.MENUITEMINFO anonymous3) {
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetMenuItemInfo<PInvokeHelper>user32")]
+  	public static bool GetMenuItemInfo(int anonymous0, int anonymous1, bool anonymous2, global::com.ms.win32.MENUITEMINFO anonymous3) {
         int hmenu = anonymous0;
         int uItem = anonymous1;
         bool fByPosition = anonymous2;
-        com.ms.win32.MENUITEMINFO lpmii = anonymous3;
-        com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper a = (anonymous3 == null) ? (com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) null : (anonymous3.getUrtStruct());
-        com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urt_lpmii_3_ = a;
+        global::com.ms.win32.MENUITEMINFO lpmii = anonymous3;
+        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper a = (anonymous3 == null) ? (global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) null : (anonymous3.getUrtStruct());
+        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urt_lpmii_3_ = a;
         bool urt_ret_ = GetMenuItemInfo(hmenu, uItem, fByPosition, urt_lpmii_3_);
         if(anonymous3 != null)
           anonymous3.copyToJavaStruct(urt_lpmii_3_);
@@ -507,14 +507,14 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetMenuItemRect<PInvokeHelper>user32")]
-  	public static bool GetMenuItemRect(int hWnd, int hMenu, int uItem, com.ms.win32.RECT lprcItem) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetMenuItemRect<PInvokeHelper>user32")]
+  	public static bool GetMenuItemRect(int hWnd, int hMenu, int uItem, global::com.ms.win32.RECT lprcItem) {
         int hWnd0 = hWnd;
         int hMenu1 = hMenu;
         int uItem2 = uItem;
-        com.ms.win32.RECT lprcItem3 = lprcItem;
-        com.ms.win32.RECT.RECTHelper a = (lprcItem == null) ? (com.ms.win32.RECT.RECTHelper) null : (lprcItem.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprcItem_3_ = a;
+        global::com.ms.win32.RECT lprcItem3 = lprcItem;
+        global::com.ms.win32.RECT.RECTHelper a = (lprcItem == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprcItem.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprcItem_3_ = a;
         bool urt_ret_ = GetMenuItemRect(hWnd0, hMenu1, uItem2, urt_lprcItem_3_);
         if(lprcItem != null)
           lprcItem.copyToJavaStruct(urt_lprcItem_3_);
@@ -522,12 +522,12 @@ namespace com.ms.win32 {
     }
 
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetMenuString<PInvokeHelper>user32")]
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetMenuString<PInvokeHelper>user32")]
   	public static int GetMenuString(int hMenu, int uIDItem, java.lang.StringBuffer lpString, int nMaxCount, int uFlag) {
         int hMenu0 = hMenu;
         int uIDItem1 = uIDItem;
         java.lang.StringBuffer anonymous2 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
         System.Text.StringBuilder anonymous2_1_ = __ret;
         int nMaxCount3 = nMaxCount;
         int uFlag4 = uFlag;
@@ -540,11 +540,11 @@ namespace com.ms.win32 {
     /// filled by the native call is copied back into lpMsg even when the result is -1.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetMessage_I<PInvokeHelper>user32")]
-  	private static int GetMessage_I(com.ms.win32.MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax) {
-        com.ms.win32.MSG lpMsg0 = lpMsg;
-        com.ms.win32.MSG.MSGHelper a = (lpMsg == null) ? (com.ms.win32.MSG.MSGHelper) null : (lpMsg.getUrtStruct());
-        com.ms.win32.MSG.MSGHelper urt_lpMsg_0_ = a;
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetMessage_I<PInvokeHelper>user32")]
+  	private static int GetMessage_I(global::com.ms.win32.MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax) {
+        global::com.ms.win32.MSG lpMsg0 = lpMsg;
+        global::com.ms.win32.MSG.MSGHelper a = (lpMsg == null) ? (global::com.ms.win32.MSG.MSGHelper) null : (lpMsg.getUrtStruct());
+        global::com.ms.win32.MSG.MSGHelper urt_lpMsg_0_ = a;
         int hWnd1 = hWnd;
         int wMsgFilterMin2 = wMsgFilterMin;
         int wMsgFilterMax3 = wMsgFilterMax;
@@ -560,7 +560,7 @@ namespace com.ms.win32 {
   	/// becomes true. For example, 1 gives true, 0 gives false and -1 throws, so a loop written as
   	/// while (GetMessage(...)) never sees the error value as true.
   	/// </summary>
-  	public static bool GetMessage(com.ms.win32.MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax) {
+  	public static bool GetMessage(global::com.ms.win32.MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax) {
 		int retvalue0_2_ = User32.GetMessage_I(lpMsg, hWnd, wMsgFilterMin, wMsgFilterMax);
 		// Check -1 before the != 0 test below, because -1 is also nonzero and would otherwise be
 		// reported as true.
@@ -574,7 +574,7 @@ namespace com.ms.win32 {
     /// Direct forward with no conversion of the window handle or the property name.
     /// </summary>
     [System.Diagnostics.DebuggerHidden]
-    [com.ms.vjsharp.cor.PInvokeHelperName("GetProp<PInvokeHelper>user32")]
+    [global::com.ms.vjsharp.cor.PInvokeHelperName("GetProp<PInvokeHelper>user32")]
   	public static int GetProp(int hWnd, System.String lpString) {
         int hWnd0 = hWnd;
         System.String anonymous1 = lpString;
@@ -586,13 +586,13 @@ namespace com.ms.win32 {
 		/// ends up holding the values the native call leaves in it.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetScrollInfo<PInvokeHelper>user32")]
-  	public static bool GetScrollInfo(int anonymous0, int anonymous1, com.ms.win32.SCROLLINFO anonymous2) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetScrollInfo<PInvokeHelper>user32")]
+  	public static bool GetScrollInfo(int anonymous0, int anonymous1, global::com.ms.win32.SCROLLINFO anonymous2) {
         int hwnd = anonymous0;
         int fnBar = anonymous1;
-        com.ms.win32.SCROLLINFO lpsi = anonymous2;
-        com.ms.win32.SCROLLINFO.SCROLLINFOHelper a = (anonymous2 == null) ? (com.ms.win32.SCROLLINFO.SCROLLINFOHelper) null : (anonymous2.getUrtStruct());
-        com.ms.win32.SCROLLINFO.SCROLLINFOHelper urt_lpsi_2_ = a;
+        global::com.ms.win32.SCROLLINFO lpsi = anonymous2;
+        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper a = (anonymous2 == null) ? (global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) null : (anonymous2.getUrtStruct());
+        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper urt_lpsi_2_ = a;
         bool urt_ret_ = GetScrollInfo(hwnd, fnBar, urt_lpsi_2_);
         if(anonymous2 != null)
           anonymous2.copyToJavaStruct(urt_lpsi_2_);
@@ -604,7 +604,7 @@ namespace com.ms.win32 {
 		/// caller. It is passed through without copying.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetTabbedTextExtent<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetTabbedTextExtent<PInvokeHelper>user32")]
   	public static int GetTabbedTextExtent(int hDC, System.String lpString, int nCount, int nTabPositions, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpnTabStopPositions) {
         int hDC0 = hDC;
         System.String lpString1 = lpString;
@@ -615,12 +615,12 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetUpdateRect<PInvokeHelper>user32")]
-  	public static bool GetUpdateRect(int hWnd, com.ms.win32.RECT lpRect, bool bErase) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetUpdateRect<PInvokeHelper>user32")]
+  	public static bool GetUpdateRect(int hWnd, global::com.ms.win32.RECT lpRect, bool bErase) {
         int hWnd0 = hWnd;
-        com.ms.win32.RECT lpRect1 = lpRect;
-        com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lpRect_1_ = a;
+        global::com.ms.win32.RECT lpRect1 = lpRect;
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_1_ = a;
         bool bErase2 = bErase;
         bool urt_ret_ = GetUpdateRect(hWnd0, urt_lpRect_1_, bErase2);
         if(lpRect != null)
@@ -633,7 +633,7 @@ namespace com.ms.win32 {
 		/// In/Out array, so the length needed is returned in its elements.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetUserObjectInformation<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetUserObjectInformation<PInvokeHelper>user32")]
   	public static bool GetUserObjectInformation(int hObj, int nIndex, System.Object pvInfo, int nLength, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpnLengthNeeded) {
         int hObj0 = hObj;
         int nIndex1 = nIndex;
@@ -649,12 +649,12 @@ namespace com.ms.win32 {
 		/// replace what the caller supplied.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetWindowPlacement<PInvokeHelper>user32")]
-  	public static bool GetWindowPlacement(int hWnd, com.ms.win32.WINDOWPLACEMENT lpwndpl) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetWindowPlacement<PInvokeHelper>user32")]
+  	public static bool GetWindowPlacement(int hWnd, global::com.ms.win32.WINDOWPLACEMENT lpwndpl) {
         int hWnd0 = hWnd;
-        com.ms.win32.WINDOWPLACEMENT lpwndpl1 = lpwndpl;
-        com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper a = (lpwndpl == null) ? (com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) null : (lpwndpl.getUrtStruct());
-        com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper urt_lpwndpl_1_ = a;
+        global::com.ms.win32.WINDOWPLACEMENT lpwndpl1 = lpwndpl;
+        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper a = (lpwndpl == null) ? (global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) null : (lpwndpl.getUrtStruct());
+        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper urt_lpwndpl_1_ = a;
         bool urt_ret_ = GetWindowPlacement(hWnd0, urt_lpwndpl_1_);
         if(lpwndpl != null)
           lpwndpl.copyToJavaStruct(urt_lpwndpl_1_);
@@ -662,12 +662,12 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetWindowRect<PInvokeHelper>user32")]
-  	public static bool GetWindowRect(int hWnd, com.ms.win32.RECT lpRect) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetWindowRect<PInvokeHelper>user32")]
+  	public static bool GetWindowRect(int hWnd, global::com.ms.win32.RECT lpRect) {
         int hwnd = hWnd;
-        com.ms.win32.RECT lpRect0 = lpRect;
-        com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
+        global::com.ms.win32.RECT lpRect0 = lpRect;
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
         bool urt_ret_ = GetWindowRect(hwnd, urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
@@ -675,11 +675,11 @@ namespace com.ms.win32 {
     }
 
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GetWindowText<PInvokeHelper>user32")]
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetWindowText<PInvokeHelper>user32")]
   	public static int GetWindowText(int hWnd, java.lang.StringBuffer lpString, int nMaxCount) {
         int hWnd0 = hWnd;
         java.lang.StringBuffer anonymous1 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
+        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpString_1_ = __ret;
         int nMaxCount2 = nMaxCount;
         int urt_ret_ = GetWindowText(hWnd0, urt_lpString_1_, nMaxCount2);
@@ -691,11 +691,11 @@ namespace com.ms.win32 {
 		/// delegate; lpData and the geometry are passed through unchanged.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("GrayString<PInvokeHelper>user32")]
-  	public static bool GrayString(int hDC, int hBrush, com.ms.win32.GRAYSTRINGPROC lpOutputFunc, int lpData, int nCount, int X, int Y, int nWidth, int nHeight) {
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("GrayString<PInvokeHelper>user32")]
+  	public static bool GrayString(int hDC, int hBrush, global::com.ms.win32.GRAYSTRINGPROC lpOutputFunc, int lpData, int nCount, int X, int Y, int nWidth, int nHeight) {
         int hDC0 = hDC;
         int hBrush1 = hBrush;
-        com.ms.win32.GRAYSTRINGPROC anonymous2 = lpOutputFunc;
+        global::com.ms.win32.GRAYSTRINGPROC anonymous2 = lpOutputFunc;
         System.Delegate __ret = (lpOutputFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous2.getUrtCallback();
         System.Delegate __ret_9 = __ret;
         int lpData3 = lpData;
@@ -714,11 +714,11 @@ namespace com.ms.win32 {
 		/// RECT.
 		/// </summary>
 		[System.Diagnostics.DebuggerHidden]
-		[com.ms.vjsharp.cor.PInvokeHelperName("InflateRect<PInvokeHelper>user32")]
-  	public static bool InflateRect(com.ms.win32.RECT lprc, int dx, int dy) {
-        com.ms.win32.RECT lprc1 = lprc;
-        com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
-        com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+		[global::com.ms.vjsharp.cor.PInvokeHelperName("InflateRect<PInvokeHelper>user32")]
+  	public static bool InflateRect(global::com.ms.win32.RECT lprc, int dx, int dy) {
+        global::com.ms.win32.RECT lprc1 = lprc;
+        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int dx2 = dx;
         int dy3 = dy;
         // dx and dy are passed unchanged. For example, a rectangle from 10 to 20 on the x axis

@@ -19,12 +19,12 @@ namespace com.ms.win32
     [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [JavaStruct("com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA+WIN32_FILE_ATTRIBUTE_DATAHelper")]
     [PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust"), PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-    public class WIN32_FILE_ATTRIBUTE_DATA : com.ms.vjsharp.@struct.IJavaStruct
+    public class WIN32_FILE_ATTRIBUTE_DATA : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int dwFileAttributes;
-        public com.ms.win32.FILETIME ftCreationTime;
-        public com.ms.win32.FILETIME ftLastAccessTime;
-        public com.ms.win32.FILETIME ftLastWriteTime;
+        public global::com.ms.win32.FILETIME ftCreationTime;
+        public global::com.ms.win32.FILETIME ftLastAccessTime;
+        public global::com.ms.win32.FILETIME ftLastWriteTime;
         public int nFileSizeHigh;
         public int nFileSizeLow;
         /// <summary>
@@ -34,7 +34,7 @@ namespace com.ms.win32
         [NonSerialized]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32898)]
-        private com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper _helper_struct;
+        private global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper _helper_struct;
         /// <summary>
         /// Reentrancy guard: 1 while a copy in either direction is running, 0 otherwise. Both copy
         /// methods leave it at 1 only for the duration of the copy.
@@ -64,13 +64,13 @@ namespace com.ms.win32
         /// </summary>
         public WIN32_FILE_ATTRIBUTE_DATA()
         {
-            this._helper_struct = new com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper();
+            this._helper_struct = new global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32772)]
-        public WIN32_FILE_ATTRIBUTE_DATA(com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper _obj)
+        public WIN32_FILE_ATTRIBUTE_DATA(global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper _obj)
         {
             this._helper_struct = _obj;
         }
@@ -81,19 +81,19 @@ namespace com.ms.win32
             // Runs the runtime's clone check first so a CloneNotSupportedException can surface
             // before the shallow copy. The copy shares the helper, handle and address with this
             // object.
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         [JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
-            if (_new_data is com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper)
+            if (_new_data is global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper)
             {
                 // Returns without copying if a copy is already in progress, which stops nested
                 // timestamp copies from recursing back into this object.
@@ -102,7 +102,7 @@ namespace com.ms.win32
                     return ;
                 }
                 this._status_field = 1;
-                com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper helpStruct = (com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper) _new_data;
+                global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper helpStruct = (global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper) _new_data;
                 this._helper_struct.dwFileAttributes = helpStruct.dwFileAttributes;
                 this._helper_struct.ftCreationTime = helpStruct.ftCreationTime;
                 this._helper_struct.ftLastAccessTime = helpStruct.ftLastAccessTime;
@@ -113,36 +113,36 @@ namespace com.ms.win32
                 {
                     // An existing timestamp object is refreshed in place so references callers
                     // hold see the new value; a fresh one is made only when the field is null.
-                    com.ms.win32.FILETIME temp_obj = this.ftCreationTime;
+                    global::com.ms.win32.FILETIME temp_obj = this.ftCreationTime;
                     if (temp_obj != null)
                     {
                         temp_obj.copyToJavaStruct(this._helper_struct.ftCreationTime);
                     }
                     else
                     {
-                        this.ftCreationTime = (com.ms.win32.FILETIME) com.ms.win32.FILETIME.toJavaStruct(this._helper_struct.ftCreationTime);
+                        this.ftCreationTime = (global::com.ms.win32.FILETIME) global::com.ms.win32.FILETIME.toJavaStruct(this._helper_struct.ftCreationTime);
                     }
                 }
                 {
-                    com.ms.win32.FILETIME temp_obj = this.ftLastAccessTime;
+                    global::com.ms.win32.FILETIME temp_obj = this.ftLastAccessTime;
                     if (temp_obj != null)
                     {
                         temp_obj.copyToJavaStruct(this._helper_struct.ftLastAccessTime);
                     }
                     else
                     {
-                        this.ftLastAccessTime = (com.ms.win32.FILETIME) com.ms.win32.FILETIME.toJavaStruct(this._helper_struct.ftLastAccessTime);
+                        this.ftLastAccessTime = (global::com.ms.win32.FILETIME) global::com.ms.win32.FILETIME.toJavaStruct(this._helper_struct.ftLastAccessTime);
                     }
                 }
                 {
-                    com.ms.win32.FILETIME temp_obj = this.ftLastWriteTime;
+                    global::com.ms.win32.FILETIME temp_obj = this.ftLastWriteTime;
                     if (temp_obj != null)
                     {
                         temp_obj.copyToJavaStruct(this._helper_struct.ftLastWriteTime);
                     }
                     else
                     {
-                        this.ftLastWriteTime = (com.ms.win32.FILETIME) com.ms.win32.FILETIME.toJavaStruct(this._helper_struct.ftLastWriteTime);
+                        this.ftLastWriteTime = (global::com.ms.win32.FILETIME) global::com.ms.win32.FILETIME.toJavaStruct(this._helper_struct.ftLastWriteTime);
                     }
                 }
                 this.nFileSizeHigh = this._helper_struct.nFileSizeHigh;
@@ -173,14 +173,14 @@ namespace com.ms.win32
         [JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
-            com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper return_obj;
+            global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper return_obj;
             if (this._status_field == 0)
             {
                 this._status_field = 1;
                 this._helper_struct.dwFileAttributes = this.dwFileAttributes;
                 {
-                    com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper tempHelper = this._helper_struct;
-                    com.ms.win32.FILETIME temp_obj = this.ftCreationTime;
+                    global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper tempHelper = this._helper_struct;
+                    global::com.ms.win32.FILETIME temp_obj = this.ftCreationTime;
                     // A null timestamp leaves the helper's previous timestamp in place instead of
                     // clearing it.
                     if (temp_obj == null)
@@ -188,29 +188,29 @@ namespace com.ms.win32
                     }
                     else
                     {
-                        tempHelper.ftCreationTime = (com.ms.win32.FILETIME.FILETIMEHelper) temp_obj.getUrtStruct();
+                        tempHelper.ftCreationTime = (global::com.ms.win32.FILETIME.FILETIMEHelper) temp_obj.getUrtStruct();
                     }
                 }
                 {
-                    com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper tempHelper = this._helper_struct;
-                    com.ms.win32.FILETIME temp_obj = this.ftLastAccessTime;
+                    global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper tempHelper = this._helper_struct;
+                    global::com.ms.win32.FILETIME temp_obj = this.ftLastAccessTime;
                     if (temp_obj == null)
                     {
                     }
                     else
                     {
-                        tempHelper.ftLastAccessTime = (com.ms.win32.FILETIME.FILETIMEHelper) temp_obj.getUrtStruct();
+                        tempHelper.ftLastAccessTime = (global::com.ms.win32.FILETIME.FILETIMEHelper) temp_obj.getUrtStruct();
                     }
                 }
                 {
-                    com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper tempHelper = this._helper_struct;
-                    com.ms.win32.FILETIME temp_obj = this.ftLastWriteTime;
+                    global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper tempHelper = this._helper_struct;
+                    global::com.ms.win32.FILETIME temp_obj = this.ftLastWriteTime;
                     if (temp_obj == null)
                     {
                     }
                     else
                     {
-                        tempHelper.ftLastWriteTime = (com.ms.win32.FILETIME.FILETIMEHelper) temp_obj.getUrtStruct();
+                        tempHelper.ftLastWriteTime = (global::com.ms.win32.FILETIME.FILETIMEHelper) temp_obj.getUrtStruct();
                     }
                 }
                 this._helper_struct.nFileSizeHigh = this.nFileSizeHigh;
@@ -230,7 +230,7 @@ namespace com.ms.win32
         [JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
-            this._helper_struct = (com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper) _struct_helper;
+            this._helper_struct = (global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper) _struct_helper;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
@@ -240,7 +240,7 @@ namespace com.ms.win32
             {
                 return null;
             }
-            com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA retval = new com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA((com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper) ((!(_obj is nint)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA)), (IntPtr) _obj)));
+            global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA retval = new global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA((global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper) ((!(_obj is nint)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA)), (IntPtr) _obj)));
             retval.copyToJavaStruct(retval._helper_struct);
             return retval;
         }
@@ -260,15 +260,15 @@ namespace com.ms.win32
             [MarshalAs(UnmanagedType.Struct)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [JavaFlags(32769)]
-            public com.ms.win32.FILETIME.FILETIMEHelper ftCreationTime;
+            public global::com.ms.win32.FILETIME.FILETIMEHelper ftCreationTime;
             [MarshalAs(UnmanagedType.Struct)]
             [EditorBrowsable(EditorBrowsableState.Never)]
             [JavaFlags(32769)]
-            public com.ms.win32.FILETIME.FILETIMEHelper ftLastAccessTime;
+            public global::com.ms.win32.FILETIME.FILETIMEHelper ftLastAccessTime;
             [MarshalAs(UnmanagedType.Struct)]
             [JavaFlags(32769)]
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public com.ms.win32.FILETIME.FILETIMEHelper ftLastWriteTime;
+            public global::com.ms.win32.FILETIME.FILETIMEHelper ftLastWriteTime;
             [MarshalAs(UnmanagedType.I4)]
             [JavaFlags(32769)]
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -284,13 +284,13 @@ namespace com.ms.win32
             [JavaFlags(4227077)]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             [JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

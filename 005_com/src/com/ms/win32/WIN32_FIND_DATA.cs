@@ -19,7 +19,7 @@ namespace com.ms.win32
     [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust"), PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [JavaStruct("com.ms.win32.WIN32_FIND_DATA+WIN32_FIND_DATAHelper")]
-    public class WIN32_FIND_DATA : com.ms.vjsharp.@struct.IJavaStruct
+    public class WIN32_FIND_DATA : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int dwFileAttributes;
         public int ftCreationTime_dwLowDateTime;
@@ -37,7 +37,7 @@ namespace com.ms.win32
         [NonSerialized]
         [JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper _helper_struct;
+        private global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper _helper_struct;
         /// <summary>
         /// Set to 1 while a copy is running so a nested copy returns early instead of re-entering.
         /// </summary>
@@ -61,13 +61,13 @@ namespace com.ms.win32
         private GCHandle _gc_handle_fld;
         public WIN32_FIND_DATA()
         {
-            this._helper_struct = new com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper();
+            this._helper_struct = new global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32772)]
-        public WIN32_FIND_DATA(com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper _obj)
+        public WIN32_FIND_DATA(global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper _obj)
         {
             this._helper_struct = _obj;
         }
@@ -77,26 +77,26 @@ namespace com.ms.win32
         {
             // Clone check runs before the shallow copy; the copy shares the helper and the pinned
             // handle.
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         [JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
-            if (_new_data is com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)
+            if (_new_data is global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)
             {
                 if (this._status_field != 0)
                 {
                     return ;
                 }
                 this._status_field = 1;
-                com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper helpStruct = (com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper) _new_data;
+                global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper helpStruct = (global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper) _new_data;
                 this._helper_struct.cAlternateFileName = helpStruct.cAlternateFileName;
                 this._helper_struct.cFileName = helpStruct.cFileName;
                 this._helper_struct.dwFileAttributes = helpStruct.dwFileAttributes;
@@ -112,8 +112,8 @@ namespace com.ms.win32
                 this._helper_struct.nFileSizeLow = helpStruct.nFileSizeLow;
                 // Names are converted to runtime strings here, while the numeric fields are copied
                 // as they are.
-                this.cAlternateFileName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.cAlternateFileName);
-                this.cFileName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.cFileName);
+                this.cAlternateFileName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.cAlternateFileName);
+                this.cFileName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.cFileName);
                 this.dwFileAttributes = this._helper_struct.dwFileAttributes;
                 this.dwReserved0 = this._helper_struct.dwReserved0;
                 this.dwReserved1 = this._helper_struct.dwReserved1;
@@ -153,14 +153,14 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual object getUrtStruct()
         {
-            com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper return_obj;
+            global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper return_obj;
             if (this._status_field == 0)
             {
                 this._status_field = 1;
                 // Names pass through marshalToSystemString before they are stored; longer names
                 // are cut at the fixed buffer length only when marshalled.
-                this._helper_struct.cAlternateFileName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.cAlternateFileName);
-                this._helper_struct.cFileName = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.cFileName);
+                this._helper_struct.cAlternateFileName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.cAlternateFileName);
+                this._helper_struct.cFileName = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.cFileName);
                 this._helper_struct.dwFileAttributes = this.dwFileAttributes;
                 this._helper_struct.dwReserved0 = this.dwReserved0;
                 this._helper_struct.dwReserved1 = this.dwReserved1;
@@ -186,7 +186,7 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void initStructHelper(object _struct_helper)
         {
-            this._helper_struct = (com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper) _struct_helper;
+            this._helper_struct = (global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper) _struct_helper;
         }
         [JavaFlags(32777)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -196,7 +196,7 @@ namespace com.ms.win32
             {
                 return null;
             }
-            com.ms.win32.WIN32_FIND_DATA retval = new com.ms.win32.WIN32_FIND_DATA((com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper) ((!(_obj is nint)) ? _obj : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.WIN32_FIND_DATA)), (IntPtr) _obj)));
+            global::com.ms.win32.WIN32_FIND_DATA retval = new global::com.ms.win32.WIN32_FIND_DATA((global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper) ((!(_obj is nint)) ? _obj : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.WIN32_FIND_DATA)), (IntPtr) _obj)));
             retval.copyToJavaStruct(retval._helper_struct);
             return retval;
         }
@@ -276,13 +276,13 @@ namespace com.ms.win32
             [JavaFlags(4227077)]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             [JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace com.ms.win32
 	[JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 	[JavaStruct("com.ms.win32.WINDOWPOS+WINDOWPOSHelper")]
 	[PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-	public class WINDOWPOS : com.ms.vjsharp.@struct.IJavaStruct
+	public class WINDOWPOS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		/// <summary>
 		/// Window handles are held as 32-bit ints, so they only carry full values where handles fit

@@ -4,9 +4,9 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.lang;
-using com.ms.vjsharp.@struct;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.lang;
+using global::com.ms.vjsharp.@struct;
 using java.lang;
 
 /// <summary>

@@ -8,11 +8,11 @@ namespace com.ms.win32
     /// two only in copyToJavaStruct and getUrtStruct. Changing a public field alone does not reach
     /// native memory.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MINMAXINFO_X+MINMAXINFO_XHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MINMAXINFO_X+MINMAXINFO_XHelper")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-    public class MINMAXINFO_X : com.ms.vjsharp.@struct.IJavaStruct
+    public class MINMAXINFO_X : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int ptReserved_x;
         
@@ -36,21 +36,21 @@ namespace com.ms.win32
         
         [System.NonSerialized()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
-        private com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _helper_struct;
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
+        private global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _helper_struct;
         
         [System.NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
         
         [System.NonSerialized()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private System.IntPtr _addr_of_struct_fld;
         
         [System.NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
         
@@ -59,39 +59,39 @@ namespace com.ms.win32
         /// </summary>
         public MINMAXINFO_X()
         {
-            this._helper_struct = new com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper();
+            this._helper_struct = new global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public MINMAXINFO_X(com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _obj)
+        public MINMAXINFO_X(global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _obj)
         {
             this._helper_struct = _obj;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
             // Only the matching helper type is accepted. Any other argument, including null, falls
             // through to the IllegalArgumentException below.
-            if ((_new_data is com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper))
+            if ((_new_data is global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper))
             {
                 if ((this._status_field != 0))
                 {
@@ -100,7 +100,7 @@ namespace com.ms.win32
                 // The flag is set before any field is touched and cleared only after the last one,
                 // which keeps getUrtStruct from reading a half-updated helper.
                 this._status_field = 1;
-                com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _nh = ((com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper)(_new_data));
+                global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _nh = ((global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper)(_new_data));
                 // The helper is filled first, and then the public fields are read back from it.
                 // When toJavaStruct passes the object's own helper, this first half copies each
                 // value onto itself and only the second half has an effect.
@@ -131,7 +131,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual System.IntPtr getAddr()
         {
             // The first call pins the helper and caches its address. Later calls skip this and
@@ -148,10 +148,10 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
-            com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _nh;
+            global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper _nh;
             // During a copy, the helper is returned as it stands rather than re-entering the copy.
             if ((this._status_field != 0))
             {
@@ -179,15 +179,15 @@ namespace com.ms.win32
             return _nh;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual void initStructHelper(object _struct_helper)
         {
-            this._helper_struct = ((com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper)(_struct_helper));
+            this._helper_struct = ((global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper)(_struct_helper));
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             // A null input gives null, not an empty wrapper.
@@ -198,10 +198,10 @@ namespace com.ms.win32
             // An IntPtr is read into a new helper through ptrToStruct. Any other object is cast to
             // the helper, so a value of another type throws InvalidCastException here before
             // copyToJavaStruct can check it.
-            object _ret = new com.ms.win32.MINMAXINFO_X(((com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper)(((!(_obj is System.IntPtr)) 
+            object _ret = new global::com.ms.win32.MINMAXINFO_X(((global::com.ms.win32.MINMAXINFO_X.MINMAXINFO_XHelper)(((!(_obj is System.IntPtr)) 
                             ? _obj
-                            : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.MINMAXINFO_X)), ((System.IntPtr)(_obj)))))));
-            ((com.ms.win32.MINMAXINFO_X)(_ret)).copyToJavaStruct(((com.ms.win32.MINMAXINFO_X)(_ret))._helper_struct);
+                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.MINMAXINFO_X)), ((System.IntPtr)(_obj)))))));
+            ((global::com.ms.win32.MINMAXINFO_X)(_ret)).copyToJavaStruct(((global::com.ms.win32.MINMAXINFO_X)(_ret))._helper_struct);
             return _ret;
         }
         
@@ -211,77 +211,77 @@ namespace com.ms.win32
         /// </summary>
         [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
         public class MINMAXINFO_XHelper
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             public int ptReserved_x;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int ptReserved_y;
             
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             public int ptMaxSize_x;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int ptMaxSize_y;
             
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             public int ptMaxPosition_x;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int ptMaxPosition_y;
             
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             public int ptMinTrackSize_x;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int ptMinTrackSize_y;
             
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int ptMaxTrackSize_x;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int ptMaxTrackSize_y;
             
             public MINMAXINFO_XHelper()
             {
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }
@@ -291,11 +291,11 @@ namespace com.ms.win32
     /// MINMAXINFO_X: public fields mirrored in a pinned helper, with szPname converted in each
     /// direction.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MIXERCAPS+MIXERCAPSHelper")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MIXERCAPS+MIXERCAPSHelper")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-    public class MIXERCAPS : com.ms.vjsharp.@struct.IJavaStruct
+    public class MIXERCAPS : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public short wMid;
         
@@ -310,65 +310,65 @@ namespace com.ms.win32
         public int cDestinations;
         
         [System.NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        private com.ms.win32.MIXERCAPS.MIXERCAPSHelper _helper_struct;
+        private global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper _helper_struct;
         
         [System.NonSerialized()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private int _status_field;
         
         [System.NonSerialized()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private System.IntPtr _addr_of_struct_fld;
         
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.NonSerialized()]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
         
         public MIXERCAPS()
         {
-            this._helper_struct = new com.ms.win32.MIXERCAPS.MIXERCAPSHelper();
+            this._helper_struct = new global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
-        public MIXERCAPS(com.ms.win32.MIXERCAPS.MIXERCAPSHelper _obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
+        public MIXERCAPS(global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper _obj)
         {
             this._helper_struct = _obj;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void copyToJavaStruct(object _new_data)
         {
-            if ((_new_data is com.ms.win32.MIXERCAPS.MIXERCAPSHelper))
+            if ((_new_data is global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper))
             {
                 if ((this._status_field != 0))
                 {
                     return;
                 }
                 this._status_field = 1;
-                com.ms.win32.MIXERCAPS.MIXERCAPSHelper _nh = ((com.ms.win32.MIXERCAPS.MIXERCAPSHelper)(_new_data));
+                global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper _nh = ((global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper)(_new_data));
                 this._helper_struct.cDestinations = _nh.cDestinations;
                 this._helper_struct.fdwSupport = _nh.fdwSupport;
                 // The helper's string is copied as is. Conversion to the Java-side string happens
@@ -381,7 +381,7 @@ namespace com.ms.win32
                 this.fdwSupport = this._helper_struct.fdwSupport;
                 // szPname passes through marshalToJavaString, unlike the other fields, which are
                 // plain value copies.
-                this.szPname = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szPname);
+                this.szPname = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.szPname);
                 this.vDriverVersion = this._helper_struct.vDriverVersion;
                 this.wMid = this._helper_struct.wMid;
                 this.wPid = this._helper_struct.wPid;
@@ -392,7 +392,7 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual System.IntPtr getAddr()
         {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
@@ -407,10 +407,10 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual object getUrtStruct()
         {
-            com.ms.win32.MIXERCAPS.MIXERCAPSHelper _nh;
+            global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper _nh;
             if ((this._status_field != 0))
             {
                 _nh = this._helper_struct;
@@ -423,7 +423,7 @@ namespace com.ms.win32
                 // The public string is converted back through marshalToSystemString before it
                 // reaches the helper. The helper's field has room for 32 characters including the
                 // terminator.
-                this._helper_struct.szPname = com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szPname);
+                this._helper_struct.szPname = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.szPname);
                 this._helper_struct.vDriverVersion = this.vDriverVersion;
                 this._helper_struct.wMid = this.wMid;
                 this._helper_struct.wPid = this.wPid;
@@ -434,14 +434,14 @@ namespace com.ms.win32
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public virtual void initStructHelper(object _struct_helper)
         {
-            this._helper_struct = ((com.ms.win32.MIXERCAPS.MIXERCAPSHelper)(_struct_helper));
+            this._helper_struct = ((global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper)(_struct_helper));
         }
         
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static object toJavaStruct(object _obj)
         {
             if ((_obj == null))
@@ -450,10 +450,10 @@ namespace com.ms.win32
             }
             // An IntPtr is read through ptrToStruct. Any other non-null object is cast straight to
             // the helper type.
-            object _ret = new com.ms.win32.MIXERCAPS(((com.ms.win32.MIXERCAPS.MIXERCAPSHelper)(((!(_obj is System.IntPtr)) 
+            object _ret = new global::com.ms.win32.MIXERCAPS(((global::com.ms.win32.MIXERCAPS.MIXERCAPSHelper)(((!(_obj is System.IntPtr)) 
                             ? _obj
-                            : com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.win32.MIXERCAPS)), ((System.IntPtr)(_obj)))))));
-            ((com.ms.win32.MIXERCAPS)(_ret)).copyToJavaStruct(((com.ms.win32.MIXERCAPS)(_ret))._helper_struct);
+                            : global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.MIXERCAPS)), ((System.IntPtr)(_obj)))))));
+            ((global::com.ms.win32.MIXERCAPS)(_ret)).copyToJavaStruct(((global::com.ms.win32.MIXERCAPS)(_ret))._helper_struct);
             return _ret;
         }
         
@@ -464,23 +464,23 @@ namespace com.ms.win32
         /// </summary>
         [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Auto, Pack=1)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32809)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32809)]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
         [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
         public class MIXERCAPSHelper
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)]
             public short wMid;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public short wPid;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int vDriverVersion;
             
@@ -489,16 +489,16 @@ namespace com.ms.win32
             /// strings are cut off when marshalled.
             /// </summary>
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValTStr, SizeConst=32)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public string szPname;
             
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int fdwSupport;
             
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             public int cDestinations;
@@ -507,18 +507,18 @@ namespace com.ms.win32
             {
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
             
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

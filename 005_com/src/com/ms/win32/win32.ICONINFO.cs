@@ -14,7 +14,7 @@ namespace com.ms.win32
     [JavaStruct("com.ms.win32.ICONINFO+ICONINFOHelper")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-public class ICONINFO : com.ms.vjsharp.@struct.IJavaStruct
+public class ICONINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public bool fIcon;
 		
@@ -28,7 +28,7 @@ public class ICONINFO : com.ms.vjsharp.@struct.IJavaStruct
 		
 		[JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [NonSerialized()]private com.ms.win32.ICONINFO.ICONINFOHelper _helper_struct;
+        [NonSerialized()]private global::com.ms.win32.ICONINFO.ICONINFOHelper _helper_struct;
 		
 		[JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -55,7 +55,7 @@ public class ICONINFO : com.ms.vjsharp.@struct.IJavaStruct
 		/// </summary>
 		[JavaFlags(32772)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public ICONINFO(com.ms.win32.ICONINFO.ICONINFOHelper _obj)
+        public ICONINFO(global::com.ms.win32.ICONINFO.ICONINFOHelper _obj)
 		{
 			this._helper_struct = _obj;
 		}
@@ -64,7 +64,7 @@ public class ICONINFO : com.ms.vjsharp.@struct.IJavaStruct
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-		    com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		    global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -72,7 +72,7 @@ public class ICONINFO : com.ms.vjsharp.@struct.IJavaStruct
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		/// <summary>
@@ -162,7 +162,7 @@ public class ICONINFO : com.ms.vjsharp.@struct.IJavaStruct
 		{
 			if (_obj == null)
 				return null;
-			ICONINFO javaStruct = new ICONINFO((com.ms.win32.ICONINFO.ICONINFOHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(ICONINFO)), ((System.IntPtr) _obj)):_obj));
+			ICONINFO javaStruct = new ICONINFO((global::com.ms.win32.ICONINFO.ICONINFOHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(ICONINFO)), ((System.IntPtr) _obj)):_obj));
 			javaStruct.copyToJavaStruct(javaStruct._helper_struct);
 			return javaStruct;
 		}
@@ -215,7 +215,7 @@ public class ICONINFOHelper
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
@@ -223,7 +223,7 @@ public class ICONINFOHelper
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	

@@ -13,7 +13,7 @@ namespace com.ms.win32
     [JavaStruct("com.ms.win32.ICONMETRICS+ICONMETRICSHelper")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
+public class ICONMETRICS : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		public int cbSize;
 		
@@ -23,11 +23,11 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 		
 		public int iTitleWrap;
 		
-		public com.ms.win32.LOGFONT lfFont;
+		public global::com.ms.win32.LOGFONT lfFont;
 		
 		[JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [NonSerialized()]private com.ms.win32.ICONMETRICS.ICONMETRICSHelper _helper_struct;
+        [NonSerialized()]private global::com.ms.win32.ICONMETRICS.ICONMETRICSHelper _helper_struct;
 		
 		[JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -47,7 +47,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 		/// </summary>
 		public ICONMETRICS()
 		{
-            this.cbSize = com.ms.dll.DllLib.sizeOf(this);
+            this.cbSize = global::com.ms.dll.DllLib.sizeOf(this);
 			this._helper_struct = new ICONMETRICS.ICONMETRICSHelper();
 			this._status_field = (int) ICONMETRICS.NOT_SYNC;
 			this.initStructHelper((System.Object) this._helper_struct);
@@ -59,7 +59,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 		/// </summary>
 		[JavaFlags(32772)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public ICONMETRICS(com.ms.win32.ICONMETRICS.ICONMETRICSHelper _obj)
+        public ICONMETRICS(global::com.ms.win32.ICONMETRICS.ICONMETRICSHelper _obj)
 		{
 			this._helper_struct = _obj;
 		}
@@ -68,7 +68,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual System.Object MemberwiseClone()
 		{
-		    com.ms.vjsharp.lang.ObjectImpl.clone(this);
+		    global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
@@ -76,7 +76,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 		[JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-		    return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+		    return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		[JavaFlags(32769)]
@@ -101,7 +101,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 				// If a LOGFONT object already exists, it is refilled in place, so references that
 				// other code holds to it stay valid. Otherwise a new one is built from the
 				// helper's font.
-				com.ms.win32.LOGFONT uLfFont;
+				global::com.ms.win32.LOGFONT uLfFont;
 				if (this.lfFont != null)
 				{
                     uLfFont = lfFont;
@@ -111,7 +111,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 				}
 				else
 				{
-					uLfFont = (com.ms.win32.LOGFONT) com.ms.win32.LOGFONT.toJavaStruct(this._helper_struct.lfFont);
+					uLfFont = (global::com.ms.win32.LOGFONT) global::com.ms.win32.LOGFONT.toJavaStruct(this._helper_struct.lfFont);
 					this.lfFont = uLfFont;
 				}
 				this._status_field = ICONMETRICS.NOT_SYNC;
@@ -152,13 +152,13 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 			this._helper_struct.iHorzSpacing = this.iHorzSpacing;
 			this._helper_struct.iTitleWrap = this.iTitleWrap;
 			this._helper_struct.iVertSpacing = this.iVertSpacing;
-			com.ms.win32.LOGFONT uLfFont;
+			global::com.ms.win32.LOGFONT uLfFont;
 			ICONMETRICS.ICONMETRICSHelper iconMetricsHelper = this._helper_struct;
 			uLfFont = lfFont;
 			// When lfFont is null, the helper keeps whatever font data it already had. It is not
 			// cleared.
 			if (uLfFont != null)
-				iconMetricsHelper.lfFont = (com.ms.win32.LOGFONT.LOGFONTHelper) uLfFont.getUrtStruct();
+				iconMetricsHelper.lfFont = (global::com.ms.win32.LOGFONT.LOGFONTHelper) uLfFont.getUrtStruct();
 			System.Object result = this._helper_struct;
 			this._status_field = ICONMETRICS.NOT_SYNC;
 			
@@ -182,7 +182,7 @@ public class ICONMETRICS : com.ms.vjsharp.@struct.IJavaStruct
 		{
 			if (_obj == null)
 				return null;
-			ICONMETRICS javaStruct = new ICONMETRICS((com.ms.win32.ICONMETRICS.ICONMETRICSHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(ICONMETRICS)), ((System.IntPtr) _obj)):_obj));
+			ICONMETRICS javaStruct = new ICONMETRICS((global::com.ms.win32.ICONMETRICS.ICONMETRICSHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(ICONMETRICS)), ((System.IntPtr) _obj)):_obj));
 			javaStruct.copyToJavaStruct(javaStruct._helper_struct);
 			return javaStruct;
 		}
@@ -226,7 +226,7 @@ public class ICONMETRICSHelper
 			[MarshalAs(UnmanagedType.Struct)]
 			[JavaFlags(32769)]
 			[EditorBrowsable(EditorBrowsableState.Never)]
-            public com.ms.win32.LOGFONT.LOGFONTHelper lfFont;
+            public global::com.ms.win32.LOGFONT.LOGFONTHelper lfFont;
 			
 			public ICONMETRICSHelper()
 			{}
@@ -235,7 +235,7 @@ public class ICONMETRICSHelper
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual System.Object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
@@ -243,7 +243,7 @@ public class ICONMETRICSHelper
 			[JavaFlags(4227073)]
 			public override System.String ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	

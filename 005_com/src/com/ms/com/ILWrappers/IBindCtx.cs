@@ -40,7 +40,7 @@ namespace com.ms.com.ILWrappers
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IRunningObjectTable GetRunningObjectTable();
+		global::com.ms.com.ILWrappers.IRunningObjectTable GetRunningObjectTable();
 		
 		/// <summary>
 		/// Parameters are stored under string keys, and registering a key that already exists
@@ -55,7 +55,7 @@ namespace com.ms.com.ILWrappers
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IEnumString EnumObjectParam();
+		global::com.ms.com.ILWrappers.IEnumString EnumObjectParam();
 		
 		/// <summary>
 		/// The result is true only when the key was present and has now been removed.

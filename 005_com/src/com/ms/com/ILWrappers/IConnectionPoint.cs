@@ -19,7 +19,7 @@ namespace com.ms.com.ILWrappers
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IConnectionPointContainer GetConnectionPointContainer();
+		global::com.ms.com.ILWrappers.IConnectionPointContainer GetConnectionPointContainer();
 		
 		/// <summary>
 		/// The returned cookie is the only handle for removing the connection later, so it must be
@@ -36,6 +36,6 @@ namespace com.ms.com.ILWrappers
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IEnumConnections EnumConnections();
+		global::com.ms.com.ILWrappers.IEnumConnections EnumConnections();
 	}
 }

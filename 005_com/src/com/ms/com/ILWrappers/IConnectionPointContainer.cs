@@ -13,7 +13,7 @@ namespace com.ms.com.ILWrappers
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IEnumConnectionPoints EnumConnectionPoints();
+		global::com.ms.com.ILWrappers.IEnumConnectionPoints EnumConnectionPoints();
 		
 		/// <summary>
 		/// riid is the outgoing interface being looked for, and the call fails when the container
@@ -21,6 +21,6 @@ namespace com.ms.com.ILWrappers
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IConnectionPoint FindConnectionPoint([System.Runtime.InteropServices.In]ref System.Guid riid);
+		global::com.ms.com.ILWrappers.IConnectionPoint FindConnectionPoint([System.Runtime.InteropServices.In]ref System.Guid riid);
 	}
 }

@@ -17,7 +17,7 @@ namespace com.ms.com.ILWrappers
 		/// the end is reached.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		void Next([System.Runtime.InteropServices.In]uint cConnections, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]out com.ms.com.ILWrappers.IConnectionPoint ppCP, out uint pcFetched);
+		void Next([System.Runtime.InteropServices.In]uint cConnections, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]out global::com.ms.com.ILWrappers.IConnectionPoint ppCP, out uint pcFetched);
 		
 		/// <summary>
 		/// Skip moves the enumerator forward without returning anything, and Reset returns it to
@@ -34,6 +34,6 @@ namespace com.ms.com.ILWrappers
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IEnumConnectionPoints Clone();
+		global::com.ms.com.ILWrappers.IEnumConnectionPoints Clone();
 	}
 }

@@ -28,6 +28,6 @@ namespace com.ms.com.ILWrappers
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IEnumConnections Clone();
+		global::com.ms.com.ILWrappers.IEnumConnections Clone();
 	}
 }

@@ -17,7 +17,7 @@ namespace com.ms.com.ILWrappers
 		/// the end.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-		void Next([System.Runtime.InteropServices.In]uint celt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]out com.ms.com.ILWrappers.IMoniker rgelt, out uint pceltFetched);
+		void Next([System.Runtime.InteropServices.In]uint celt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]out global::com.ms.com.ILWrappers.IMoniker rgelt, out uint pceltFetched);
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void Skip([System.Runtime.InteropServices.In]uint celt);
@@ -30,6 +30,6 @@ namespace com.ms.com.ILWrappers
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		com.ms.com.ILWrappers.IEnumMoniker Clone();
+		global::com.ms.com.ILWrappers.IEnumMoniker Clone();
 	}
 }

@@ -21,6 +21,6 @@ namespace com.ms.com.ILWrappers {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        com.ms.com.ILWrappers.IEnumUnknown Clone();
+        global::com.ms.com.ILWrappers.IEnumUnknown Clone();
     }
 }

@@ -29,6 +29,6 @@ namespace com.ms.com.ILWrappers {
         void UnlockRegion([InAttribute()] ulong libOffset, [InAttribute()] ulong cb, [InAttribute()] uint dwLockType);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Stat(out com.ms.com.ILWrappers.STATSTG pstatstg, [InAttribute()] uint grfStatFlag);
+        void Stat(out global::com.ms.com.ILWrappers.STATSTG pstatstg, [InAttribute()] uint grfStatFlag);
     }
 }

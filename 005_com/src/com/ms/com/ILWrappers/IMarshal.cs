@@ -17,18 +17,18 @@ namespace com.ms.com.ILWrappers {
         uint GetMarshalSizeMax([InAttribute()] ref System.Guid riid, [InAttribute()] [MarshalAsAttribute(UnmanagedType.IUnknown)] object pv, [InAttribute()] uint dwDestContext, [InAttribute()] uint pvDestContext, [InAttribute()] uint mshlflags);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void MarshalInterface([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStream pstm, [InAttribute()] ref System.Guid riid, [InAttribute()] [MarshalAsAttribute(UnmanagedType.IUnknown)] object pv, [InAttribute()] uint dwDestContext, [InAttribute()] uint pvDestContext, [InAttribute()] uint mshlflags);
+        void MarshalInterface([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStream pstm, [InAttribute()] ref System.Guid riid, [InAttribute()] [MarshalAsAttribute(UnmanagedType.IUnknown)] object pv, [InAttribute()] uint dwDestContext, [InAttribute()] uint pvDestContext, [InAttribute()] uint mshlflags);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.IUnknown)]
-        object UnmarshalInterface([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStream pstm, [InAttribute()] ref System.Guid riid);
+        object UnmarshalInterface([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStream pstm, [InAttribute()] ref System.Guid riid);
 
         /// <summary>
         /// Frees the resources that marshal data in the stream held, when that data will never be
         /// unmarshaled.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void ReleaseMarshalData([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStream pstm);
+        void ReleaseMarshalData([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStream pstm);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void DisconnectObject([InAttribute()] uint dwReserved);

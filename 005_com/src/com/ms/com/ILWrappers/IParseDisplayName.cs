@@ -8,6 +8,6 @@ namespace com.ms.com.ILWrappers {
     public interface IParseDisplayName {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: MarshalAsAttribute(UnmanagedType.Interface)]
-        com.ms.com.ILWrappers.IMoniker ParseDisplayName([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IBindCtx pbc, [InAttribute()] [MarshalAsAttribute(UnmanagedType.LPWStr)] string pszDisplayName, out uint pchEaten);
+        global::com.ms.com.ILWrappers.IMoniker ParseDisplayName([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IBindCtx pbc, [InAttribute()] [MarshalAsAttribute(UnmanagedType.LPWStr)] string pszDisplayName, out uint pchEaten);
     }
 }

@@ -6,7 +6,7 @@ namespace com.ms.com.ILWrappers {
     /// order.
     /// </summary>
     [ComImportAttribute(), InterfaceTypeAttribute((short)1), GuidAttribute("0000010B-0000-0000-C000-000000000046")]
-    public interface IPersistFile : com.ms.com.ILWrappers.IPersist {
+    public interface IPersistFile : global::com.ms.com.ILWrappers.IPersist {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Guid GetClassID();
         

@@ -5,7 +5,7 @@ namespace com.ms.com.ILWrappers {
     /// Persistence into a storage; redeclared base methods keep the vtable in order.
     /// </summary>
     [ComImportAttribute(), GuidAttribute("0000010A-0000-0000-C000-000000000046"), InterfaceTypeAttribute((short)1)]
-    public interface IPersistStorage : com.ms.com.ILWrappers.IPersist {
+    public interface IPersistStorage : global::com.ms.com.ILWrappers.IPersist {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Guid GetClassID();
         
@@ -17,19 +17,19 @@ namespace com.ms.com.ILWrappers {
         bool IsDirty();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void InitNew([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStorage pStg);
+        void InitNew([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStorage pStg);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Load([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStorage pStg);
+        void Load([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStorage pStg);
         
         /// <summary>
         /// fSameAsLoad true means pStgSave is the storage the object was loaded from.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Save([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStorage pStgSave, [InAttribute()] bool fSameAsLoad);
+        void Save([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStorage pStgSave, [InAttribute()] bool fSameAsLoad);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void SaveCompleted([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] com.ms.com.ILWrappers.IStorage pStgNew);
+        void SaveCompleted([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStorage pStgNew);
         
         /// <summary>
         /// After HandsOffStorage the object must not touch its storage until SaveCompleted gives it

@@ -4,25 +4,25 @@ namespace com.ms.com.JCW {
     using System;
     using System.Runtime.InteropServices;
     using System.ComponentModel;
-    using com.ms.com;
-    using com.ms.win32;
-    using com.ms.directX;
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.util;
-    using com.ms.vjsharp.com;
+    using global::com.ms.com;
+    using global::com.ms.win32;
+    using global::com.ms.directX;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.util;
+    using global::com.ms.vjsharp.com;
     /// <summary>
     /// Wraps a .NET-side IPersistFile so Java-language callers see the Java IPersistFile interface,
     /// converting strings, GUIDs and exceptions on each call.
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-[com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IPersistFile;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IPersistFile;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
 [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")][System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]public class __IPersistFile_Helper
         : IPersistFile, IJavaCOMInterfaceWrapper {
         /// <summary>
         /// The .NET-side interface every instance method forwards to.
         /// </summary>
-        private com.ms.com.ILWrappers.IPersistFile __obj;
+        private global::com.ms.com.ILWrappers.IPersistFile __obj;
         /// <summary>
         /// Class wrapper this helper is cached on; null until getJCCW creates one on first request.
         /// </summary>
@@ -30,7 +30,7 @@ namespace com.ms.com.JCW {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(0x8002)]
         private
-        __IPersistFile_Helper(com.ms.com.ILWrappers.IPersistFile obj,
+        __IPersistFile_Helper(global::com.ms.com.ILWrappers.IPersistFile obj,
                               IJavaCOMClassWrapper jccw)
         {
             this.__obj = obj;
@@ -40,7 +40,7 @@ namespace com.ms.com.JCW {
         [JavaFlags(0x8002)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private
-        __IPersistFile_Helper(com.ms.com.ILWrappers.IPersistFile obj)
+        __IPersistFile_Helper(global::com.ms.com.ILWrappers.IPersistFile obj)
         {
             this.__obj = obj;
             this.__jccw_obj = null;
@@ -68,12 +68,12 @@ namespace com.ms.com.JCW {
             // The cast below throws if the underlying object doesn't implement the .NET
             // IPersistFile.
             Object comObj = jccw.getCOMObject();
-            com.ms.com.ILWrappers.IPersistFile compobj = ((com.ms.com.ILWrappers.IPersistFile)
+            global::com.ms.com.ILWrappers.IPersistFile compobj = ((global::com.ms.com.ILWrappers.IPersistFile)
                 (comObj));
             __IPersistFile_Helper newobj = ((__IPersistFile_Helper)
                 (jccw.getInterfaceWrapper("com.ms.com.JCW.__IPersistFile_Helper")));
             if (newobj == null) {
-                newobj = new com.ms.com.JCW.__IPersistFile_Helper(compobj,
+                newobj = new global::com.ms.com.JCW.__IPersistFile_Helper(compobj,
                                                                    jccw);
                 // The key string must match the one used in getInterfaceWrapper above, or every
                 // call builds a new helper.
@@ -90,13 +90,13 @@ namespace com.ms.com.JCW {
     
                 Guid retval =
                     __obj.GetClassID();
-                _Guid retjval = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(retval);
+                _Guid retjval = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(retval);
                 return retjval;
             }
             catch (System.Exception e) {
                 // Every .NET failure reaches the Java caller as a Java exception, so callers catch
                 // only Java types.
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -108,12 +108,12 @@ namespace com.ms.com.JCW {
                 System.String sysppszFileName = null;
                 __obj.GetCurFile(out sysppszFileName);
                 if (ppszFileName != null) {
-                    ppszFileName[0] = com.ms.vjsharp.com.COMMarshaller.toJavaString(sysppszFileName);
+                    ppszFileName[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(sysppszFileName);
                 }
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -128,7 +128,7 @@ namespace com.ms.com.JCW {
                 return retval;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -152,7 +152,7 @@ namespace com.ms.com.JCW {
             }
     
             Object comObj = jccw.getCOMObject();
-            return comObj is com.ms.com.ILWrappers.IPersistFile;
+            return comObj is global::com.ms.com.ILWrappers.IPersistFile;
         }
     
         [JavaFlags(0x8001)]
@@ -160,7 +160,7 @@ namespace com.ms.com.JCW {
         virtual public void Load(String pszFileName,
                                         int dwMode) {
             try {
-                System.String syspszFileName = com.ms.vjsharp.com.COMMarshaller.toSystemString(pszFileName);
+                System.String syspszFileName = global::com.ms.vjsharp.com.COMMarshaller.toSystemString(pszFileName);
                 // Reinterprets the bits, so a negative int becomes a large mode value, for example
                 // -1 becomes 0xFFFFFFFF.
                 uint sysdwMode = (uint) dwMode;
@@ -170,7 +170,7 @@ namespace com.ms.com.JCW {
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -180,14 +180,14 @@ namespace com.ms.com.JCW {
         virtual public void Save(String pszFileName,
                                         int fRemember) {
             try {
-                System.String syspszFileName = com.ms.vjsharp.com.COMMarshaller.toSystemString(pszFileName);
+                System.String syspszFileName = global::com.ms.vjsharp.com.COMMarshaller.toSystemString(pszFileName);
     
                 __obj.Save(syspszFileName,
                                        fRemember);
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -196,13 +196,13 @@ namespace com.ms.com.JCW {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         virtual public void SaveCompleted(String pszFileName) {
             try {
-                System.String syspszFileName = com.ms.vjsharp.com.COMMarshaller.toSystemString(pszFileName);
+                System.String syspszFileName = global::com.ms.vjsharp.com.COMMarshaller.toSystemString(pszFileName);
     
                 __obj.SaveCompleted(syspszFileName);
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -213,7 +213,7 @@ namespace com.ms.com.JCW {
         /// </summary>
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public static com.ms.com.ILWrappers.IPersistFile getCOMInterface(Object obj) {
+        public static global::com.ms.com.ILWrappers.IPersistFile getCOMInterface(Object obj) {
             if (obj == null) {
                 return null;
             }
@@ -232,20 +232,20 @@ namespace com.ms.com.JCW {
             else {
                 throw new ComError("Invalid COM Object");
             }
-            return ((com.ms.com.ILWrappers.IPersistFile)(comObj));
+            return ((global::com.ms.com.ILWrappers.IPersistFile)(comObj));
         }
     
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        static public com.ms.com.ILWrappers.IPersistFile[] getCOMInterfaceArray(Object[] objArray) {
+        static public global::com.ms.com.ILWrappers.IPersistFile[] getCOMInterfaceArray(Object[] objArray) {
             if (objArray == null) {
                 return null;
             }
             int size = (int)objArray.Length;
             // Array lengths are never negative, so this throw is never reached.
             if (size < 0) throw new java.lang.NegativeArraySizeException();
-            com.ms.com.ILWrappers.IPersistFile[] retval =
-                new com.ms.com.ILWrappers.IPersistFile[(int) size];
+            global::com.ms.com.ILWrappers.IPersistFile[] retval =
+                new global::com.ms.com.ILWrappers.IPersistFile[(int) size];
             for(int count = 0; count < (int) retval.Length; count++)
                 retval[count] = getCOMInterface(objArray[count]);
             return retval;
@@ -258,37 +258,37 @@ namespace com.ms.com.JCW {
         [JavaFlags(0x8001)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         virtual public IJavaCOMClassWrapper getJCCW() {
-            if (this.__jccw_obj == null) this.__jccw_obj = new com.ms.com.JCW.CUnknown(this.__obj);
+            if (this.__jccw_obj == null) this.__jccw_obj = new global::com.ms.com.JCW.CUnknown(this.__obj);
             return __jccw_obj;
         }
     
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public static IPersistFile getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IPersistFile obj) {
+        public static IPersistFile getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IPersistFile obj) {
             if (obj == null) {
                 return null;
             }
             // If the object is a .NET wrapper around something that already implements the Java
             // interface, that object is returned so no extra layer is added.
-            if (obj is com.ms.vjsharp.com.INETCallableWrapper) {
-                Object ncwObj = ((com.ms.vjsharp.com.INETCallableWrapper)(
+            if (obj is global::com.ms.vjsharp.com.INETCallableWrapper) {
+                Object ncwObj = ((global::com.ms.vjsharp.com.INETCallableWrapper)(
                 obj)).getWrappedObject();
                 if (ncwObj is IPersistFile) {
                     return (IPersistFile)ncwObj;
                 }
                 else {
-                    return new com.ms.com.JCW.__IPersistFile_Helper(obj);
+                    return new global::com.ms.com.JCW.__IPersistFile_Helper(obj);
                 }
             }
             else {
-                return new com.ms.com.JCW.__IPersistFile_Helper(obj);
+                return new global::com.ms.com.JCW.__IPersistFile_Helper(obj);
             }
         }
     
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         static public IPersistFile getJavaCOMInterfaceWrapper(Object obj) {
-            return getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IPersistFile)(
+            return getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IPersistFile)(
             obj));
         }
     
@@ -298,7 +298,7 @@ namespace com.ms.com.JCW {
         /// </summary>
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        static public void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IPersistFile[] sysObjArray, IPersistFile[] javaArray) {
+        static public void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IPersistFile[] sysObjArray, IPersistFile[] javaArray) {
             if (sysObjArray == null || javaArray == null) {
                 return;
             }
@@ -308,7 +308,7 @@ namespace com.ms.com.JCW {
             for(int count = 0; count < len; count++)
             javaArray[count] = 
                 getJavaCOMInterfaceWrapper(
-                (com.ms.com.ILWrappers.IPersistFile) 
+                (global::com.ms.com.ILWrappers.IPersistFile) 
                 (sysObjArray[count]));
     
         }
@@ -342,26 +342,26 @@ namespace com.ms.com.JCW {
                     retval =
                             _java_obj.GetClassID();
                 }
-                catch (com.ms.com.ComSuccessException __e) {
+                catch (global::com.ms.com.ComSuccessException __e) {
                     // A ComSuccessException with HRESULT 0 is plain success and is swallowed. Any
                     // other value is deferred to the finally block, so the call completes first
                     // and the code still reaches the caller.
-                    com.ms.com.ComSuccessException ___e = (com.ms.com.ComSuccessException) __e;
+                    global::com.ms.com.ComSuccessException ___e = (global::com.ms.com.ComSuccessException) __e;
                     if (___e.getHResult() != 0)
                         __throwable = ___e;
                 }
                 // If a non-zero success code was caught, retval is still null here and the null
                 // GUID goes through conversion.
                 Guid _retval =
-                    com.ms.vjsharp.com.COMMarshaller.toSystemGUID(retval);
+                    global::com.ms.vjsharp.com.COMMarshaller.toSystemGUID(retval);
                 return _retval;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally {
                 /* We need to throw any non-SUCCESS return codes */
-                if (__throwable != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
+                if (__throwable != null) throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
             }
     
         }
@@ -380,19 +380,19 @@ namespace com.ms.com.JCW {
                     retval =
                             _java_obj.IsDirty();
                 }
-                catch (com.ms.com.ComSuccessException __e) {
-                    com.ms.com.ComSuccessException ___e = (com.ms.com.ComSuccessException) __e;
+                catch (global::com.ms.com.ComSuccessException __e) {
+                    global::com.ms.com.ComSuccessException ___e = (global::com.ms.com.ComSuccessException) __e;
                     if (___e.getHResult() != 0)
                         __throwable = ___e;
                 }
                 return retval;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally {
                 /* We need to throw any non-SUCCESS return codes */
-                if (__throwable != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
+                if (__throwable != null) throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
             }
     
         }
@@ -403,7 +403,7 @@ namespace com.ms.com.JCW {
                                        uint dwMode) {
             System.Exception __throwable = null;
             try {
-                System.String syspszFileName = com.ms.vjsharp.com.COMMarshaller.toJavaString(pszFileName);
+                System.String syspszFileName = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(pszFileName);
                 // Reinterprets the bits, for example 0xFFFFFFFF becomes -1, the reverse of the
                 // Java-side Load.
                 int sysdwMode = (int) dwMode;
@@ -413,19 +413,19 @@ namespace com.ms.com.JCW {
                     _java_obj.Load(syspszFileName,
                                            sysdwMode);
                 }
-                catch (com.ms.com.ComSuccessException __e) {
-                    com.ms.com.ComSuccessException ___e = (com.ms.com.ComSuccessException) __e;
+                catch (global::com.ms.com.ComSuccessException __e) {
+                    global::com.ms.com.ComSuccessException ___e = (global::com.ms.com.ComSuccessException) __e;
                     if (___e.getHResult() != 0)
                         __throwable = ___e;
                 }
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally {
                 /* We need to throw any non-SUCCESS return codes */
-                if (__throwable != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
+                if (__throwable != null) throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
             }
     
         }
@@ -436,26 +436,26 @@ namespace com.ms.com.JCW {
                                        int fRemember) {
             System.Exception __throwable = null;
             try {
-                System.String syspszFileName = com.ms.vjsharp.com.COMMarshaller.toJavaString(pszFileName);
+                System.String syspszFileName = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(pszFileName);
     
                 try {
     
                     _java_obj.Save(syspszFileName,
                                            fRemember);
                 }
-                catch (com.ms.com.ComSuccessException __e) {
-                    com.ms.com.ComSuccessException ___e = (com.ms.com.ComSuccessException) __e;
+                catch (global::com.ms.com.ComSuccessException __e) {
+                    global::com.ms.com.ComSuccessException ___e = (global::com.ms.com.ComSuccessException) __e;
                     if (___e.getHResult() != 0)
                         __throwable = ___e;
                 }
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally {
                 /* We need to throw any non-SUCCESS return codes */
-                if (__throwable != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
+                if (__throwable != null) throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
             }
     
         }
@@ -465,25 +465,25 @@ namespace com.ms.com.JCW {
         static public void SaveCompleted(IPersistFile _java_obj, String pszFileName) {
             System.Exception __throwable = null;
             try {
-                System.String syspszFileName = com.ms.vjsharp.com.COMMarshaller.toJavaString(pszFileName);
+                System.String syspszFileName = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(pszFileName);
     
                 try {
     
                     _java_obj.SaveCompleted(syspszFileName);
                 }
-                catch (com.ms.com.ComSuccessException __e) {
-                    com.ms.com.ComSuccessException ___e = (com.ms.com.ComSuccessException) __e;
+                catch (global::com.ms.com.ComSuccessException __e) {
+                    global::com.ms.com.ComSuccessException ___e = (global::com.ms.com.ComSuccessException) __e;
                     if (___e.getHResult() != 0)
                         __throwable = ___e;
                 }
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally {
                 /* We need to throw any non-SUCCESS return codes */
-                if (__throwable != null) throw com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
+                if (__throwable != null) throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__throwable);
             }
     
         }

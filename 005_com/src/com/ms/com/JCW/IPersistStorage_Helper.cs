@@ -4,25 +4,25 @@ namespace com.ms.com.JCW {
     using System;
     using System.Runtime.InteropServices;
     using System.ComponentModel;
-    using com.ms.com;
-    using com.ms.win32;
-    using com.ms.directX;
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.util;
-    using com.ms.vjsharp.com;
+    using global::com.ms.com;
+    using global::com.ms.win32;
+    using global::com.ms.directX;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.util;
+    using global::com.ms.vjsharp.com;
     /// <summary>
     /// Wraps a .NET-side IPersistStorage for Java-language callers; storage arguments are unwrapped
     /// through the IStorage helper before each call.
     /// </summary>
     [ComVisible(false)]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-[com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IPersistStorage;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IPersistStorage;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
 [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")][System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]public class __IPersistStorage_Helper
         : IPersistStorage, IJavaCOMInterfaceWrapper {
         /// <summary>
         /// The .NET-side interface every instance method forwards to.
         /// </summary>
-        private com.ms.com.ILWrappers.IPersistStorage __obj;
+        private global::com.ms.com.ILWrappers.IPersistStorage __obj;
         /// <summary>
         /// Null until getJCCW creates a class wrapper on first request.
         /// </summary>
@@ -30,7 +30,7 @@ namespace com.ms.com.JCW {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(0x8002)]
         private
-        __IPersistStorage_Helper(com.ms.com.ILWrappers.IPersistStorage obj,
+        __IPersistStorage_Helper(global::com.ms.com.ILWrappers.IPersistStorage obj,
                                  IJavaCOMClassWrapper
                                      jccw) {
             this.__obj = obj;
@@ -40,7 +40,7 @@ namespace com.ms.com.JCW {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(0x8002)]
         private
-        __IPersistStorage_Helper(com.ms.com.ILWrappers.IPersistStorage obj) {
+        __IPersistStorage_Helper(global::com.ms.com.ILWrappers.IPersistStorage obj) {
             this.__obj = obj;
             this.__jccw_obj = null;
         }
@@ -65,12 +65,12 @@ namespace com.ms.com.JCW {
             }
     
             Object comObj = jccw.getCOMObject();
-            com.ms.com.ILWrappers.IPersistStorage compobj = ((com.ms.com.ILWrappers.IPersistStorage)
+            global::com.ms.com.ILWrappers.IPersistStorage compobj = ((global::com.ms.com.ILWrappers.IPersistStorage)
                 (comObj));
             __IPersistStorage_Helper newobj = ((__IPersistStorage_Helper)
                 (jccw.getInterfaceWrapper("com.ms.com.JCW.__IPersistStorage_Helper")));
             if (newobj == null) {
-                newobj = new com.ms.com.JCW.__IPersistStorage_Helper(compobj,
+                newobj = new global::com.ms.com.JCW.__IPersistStorage_Helper(compobj,
                                                                       jccw);
                 // Must use the same key as the lookup above, or the cache never hits.
                 jccw.setInterfaceWrapper("com.ms.com.JCW.__IPersistStorage_Helper",
@@ -86,12 +86,12 @@ namespace com.ms.com.JCW {
     
                 Guid retval =
                     __obj.GetClassID();
-                _Guid retjval = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(retval);
+                _Guid retjval = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(retval);
                 return retjval;
             }
             catch (System.Exception e) {
                 // All .NET failures are rethrown as Java exceptions.
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -105,7 +105,7 @@ namespace com.ms.com.JCW {
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -118,14 +118,14 @@ namespace com.ms.com.JCW {
             try {
                     // A null storage passes through as null; an object that isn't a recognised
                     // wrapper throws ComError, which is then converted to a Java exception.
-                    com.ms.com.ILWrappers.IStorage syspStg = com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStg);
+                    global::com.ms.com.ILWrappers.IStorage syspStg = global::com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStg);
     
                 __obj.InitNew(
                                       syspStg);
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -140,7 +140,7 @@ namespace com.ms.com.JCW {
                 return retval;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -163,7 +163,7 @@ namespace com.ms.com.JCW {
             }
     
             Object comObj = jccw.getCOMObject();
-            return comObj is com.ms.com.ILWrappers.IPersistStorage;
+            return comObj is global::com.ms.com.ILWrappers.IPersistStorage;
         }
     
         [JavaFlags(0x8001)]
@@ -172,14 +172,14 @@ namespace com.ms.com.JCW {
                           IStorage
                               pStg) {
             try {
-                    com.ms.com.ILWrappers.IStorage syspStg = com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStg);
+                    global::com.ms.com.ILWrappers.IStorage syspStg = global::com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStg);
     
                 __obj.Load(
                                       syspStg);
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -192,7 +192,7 @@ namespace com.ms.com.JCW {
                           bool fSameAsLoad) {
             try {
                     // Unwrapped the same way as in InitNew, with the same null and error handling.
-                    com.ms.com.ILWrappers.IStorage syspStgSave = com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStgSave);
+                    global::com.ms.com.ILWrappers.IStorage syspStgSave = global::com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStgSave);
     
                 __obj.Save(
                                       syspStgSave,
@@ -200,7 +200,7 @@ namespace com.ms.com.JCW {
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -211,14 +211,14 @@ namespace com.ms.com.JCW {
                           IStorage
                               pStgNew) {
             try {
-                    com.ms.com.ILWrappers.IStorage syspStgNew = com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStgNew);
+                    global::com.ms.com.ILWrappers.IStorage syspStgNew = global::com.ms.com.JCW.__IStorage_Helper.getCOMInterface(pStgNew);
     
                 __obj.SaveCompleted(
                                       syspStgNew);
                 return;
             }
             catch (System.Exception e) {
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
     
         }
@@ -229,7 +229,7 @@ namespace com.ms.com.JCW {
         /// </summary>
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public static com.ms.com.ILWrappers.IPersistStorage getCOMInterface(Object obj) {
+        public static global::com.ms.com.ILWrappers.IPersistStorage getCOMInterface(Object obj) {
             if (obj == null) {
                 return null;
             }
@@ -248,7 +248,7 @@ namespace com.ms.com.JCW {
             else {
                 throw new ComError("Invalid COM Object");
             }
-            return ((com.ms.com.ILWrappers.IPersistStorage)(comObj));
+            return ((global::com.ms.com.ILWrappers.IPersistStorage)(comObj));
         }
     
         /// <summary>
@@ -257,15 +257,15 @@ namespace com.ms.com.JCW {
         /// </summary>
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        static public com.ms.com.ILWrappers.IPersistStorage[] getCOMInterfaceArray(Object[] objArray) {
+        static public global::com.ms.com.ILWrappers.IPersistStorage[] getCOMInterfaceArray(Object[] objArray) {
             if (objArray == null) {
                 return null;
             }
             int size = (int)objArray.Length;
             // Array lengths are never negative, so this throw is never reached.
             if (size < 0) throw new java.lang.NegativeArraySizeException();
-            com.ms.com.ILWrappers.IPersistStorage[] retval =
-                new com.ms.com.ILWrappers.IPersistStorage[(int) size];
+            global::com.ms.com.ILWrappers.IPersistStorage[] retval =
+                new global::com.ms.com.ILWrappers.IPersistStorage[(int) size];
             for(int count = 0; count < (int) retval.Length; count++)
                 retval[count] = getCOMInterface(objArray[count]);
             return retval;
@@ -277,37 +277,37 @@ namespace com.ms.com.JCW {
         [JavaFlags(0x8001)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         virtual public IJavaCOMClassWrapper getJCCW() {
-            if (this.__jccw_obj == null) this.__jccw_obj = new com.ms.com.JCW.CUnknown(this.__obj);
+            if (this.__jccw_obj == null) this.__jccw_obj = new global::com.ms.com.JCW.CUnknown(this.__obj);
             return __jccw_obj;
         }
     
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public static IPersistStorage getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IPersistStorage obj) {
+        public static IPersistStorage getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IPersistStorage obj) {
             if (obj == null) {
                 return null;
             }
             // A .NET wrapper around an object that already implements the Java interface returns
             // that object instead of adding a layer.
-            if (obj is com.ms.vjsharp.com.INETCallableWrapper) {
-                Object ncwObj = ((com.ms.vjsharp.com.INETCallableWrapper)(
+            if (obj is global::com.ms.vjsharp.com.INETCallableWrapper) {
+                Object ncwObj = ((global::com.ms.vjsharp.com.INETCallableWrapper)(
                 obj)).getWrappedObject();
                 if (ncwObj is IPersistStorage) {
                     return (IPersistStorage)ncwObj;
                 }
                 else {
-                    return new com.ms.com.JCW.__IPersistStorage_Helper(obj);
+                    return new global::com.ms.com.JCW.__IPersistStorage_Helper(obj);
                 }
             }
             else {
-                return new com.ms.com.JCW.__IPersistStorage_Helper(obj);
+                return new global::com.ms.com.JCW.__IPersistStorage_Helper(obj);
             }
         }
     
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         static public IPersistStorage getJavaCOMInterfaceWrapper(Object obj) {
-            return getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IPersistStorage)(
+            return getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IPersistStorage)(
             obj));
         }
     
@@ -317,7 +317,7 @@ namespace com.ms.com.JCW {
         /// </summary>
         [JavaFlags(0x8009)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        static public void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IPersistStorage[] sysObjArray, IPersistStorage[] javaArray) {
+        static public void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IPersistStorage[] sysObjArray, IPersistStorage[] javaArray) {
             if (sysObjArray == null || javaArray == null) {
                 return;
             }
@@ -327,7 +327,7 @@ namespace com.ms.com.JCW {
             for(int count = 0; count < len; count++)
             javaArray[count] = 
                 getJavaCOMInterfaceWrapper(
-                (com.ms.com.ILWrappers.IPersistStorage) 
+                (global::com.ms.com.ILWrappers.IPersistStorage) 
                 (sysObjArray[count]));
     
         }

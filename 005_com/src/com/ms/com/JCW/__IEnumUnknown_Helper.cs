@@ -196,8 +196,8 @@ namespace com.ms.com.JCW
                         o = ((IJavaCOMClassWrapper)obj).getCOMObject();
                     else
                     {
-                        if(obj is com.ms.vjsharp.com.ICOMAccessable)
-                            o = ((com.ms.vjsharp.com.ICOMAccessable)obj).getNETCallableWrapper();
+                        if(obj is global::com.ms.vjsharp.com.ICOMAccessable)
+                            o = ((global::com.ms.vjsharp.com.ICOMAccessable)obj).getNETCallableWrapper();
                         else
                             throw new ComError("Invalid COM Object");
                     }

@@ -27,16 +27,16 @@ namespace com.ms.com.JCW
             {
                 global::com.ms.com.IEnumUnknown retVal_23231 = null;
                 {
-                    com.ms.com.IEnumUnknown bridgeTempVar_9214;
+                    global::com.ms.com.IEnumUnknown bridgeTempVar_9214;
                     try
                     {
-                        bridgeTempVar_9214 = (com.ms.com.IEnumUnknown)_java_obj.Clone();
+                        bridgeTempVar_9214 = (global::com.ms.com.IEnumUnknown)_java_obj.Clone();
                         retVal_23231 = bridgeTempVar_9214;
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_9215 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_9215 = hr;
                         if (bridgeTempVar_9215.getHResult() != 0)
                         {
                             localException_7640_27 = bridgeTempVar_9215;
@@ -83,10 +83,10 @@ namespace com.ms.com.JCW
                     {
                         _java_obj.Next(tempCelt_31984_145, tempRgelt_31986_139, tempPceltFetched_31992_141);
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_9217 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_9217 = hr;
                         if (bridgeTempVar_9217.getHResult() != 0)
                         {
                             localException_31983_53 = bridgeTempVar_9217;
@@ -137,10 +137,10 @@ namespace com.ms.com.JCW
                     {
                         _java_obj.Reset();
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_9219 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_9219 = hr;
                         if (bridgeTempVar_9219.getHResult() != 0)
                         {
                             localException_42269_21 = bridgeTempVar_9219;
@@ -179,10 +179,10 @@ namespace com.ms.com.JCW
                     {
                         _java_obj.Skip(tempCelt_32317_143);
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_9213 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_9213 = hr;
                         if (bridgeTempVar_9213.getHResult() != 0)
                         {
                             localException_32320_27 = bridgeTempVar_9213;

@@ -14,7 +14,7 @@ namespace com.ms.com.JCW
     {
         private global::com.ms.com.ILWrappers.IErrorInfo __obj;
 
-        private com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
+        private global::com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
 
         [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32770)]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -78,7 +78,7 @@ namespace com.ms.com.JCW
                 
                 if (pBstrDescription != null)
                 {
-                    pBstrDescription[0] = com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrDescription_13764);
+                    pBstrDescription[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrDescription_13764);
                 }
             }
             catch (global::System.Exception throwable_13767)
@@ -99,7 +99,7 @@ namespace com.ms.com.JCW
             {
                 System.Guid tempPGUID_9408 = new System.Guid();
                 this.__obj.GetGUID(out tempPGUID_9408);
-                com.ms.vjsharp.com.COMMarshaller.toJavaGUID(tempPGUID_9408, pGUID);
+                global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(tempPGUID_9408, pGUID);
             }
             catch (global::System.Exception throwable_9416)
             {
@@ -146,7 +146,7 @@ namespace com.ms.com.JCW
                 
                 if (pBstrHelpFile != null)
                 {
-                    pBstrHelpFile[0] = com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrHelpFile_12126);
+                    pBstrHelpFile[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrHelpFile_12126);
                 }
             }
             catch (global::System.Exception throwable_12167)
@@ -171,7 +171,7 @@ namespace com.ms.com.JCW
                 
                 if (pBstrSource != null)
                 {
-                    pBstrSource[0] = com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrSource_18552);
+                    pBstrSource[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrSource_18552);
                 }
             }
             catch (global::System.Exception throwable_18593)
@@ -277,7 +277,7 @@ namespace com.ms.com.JCW
         public virtual global::com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
         {
             if(__jccw_obj == null)
-                __jccw_obj = new com.ms.com.CUnknown(this.__obj);
+                __jccw_obj = new global::com.ms.com.CUnknown(this.__obj);
             return __jccw_obj;
         }
 

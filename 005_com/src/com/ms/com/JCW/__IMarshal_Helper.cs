@@ -5,14 +5,14 @@ namespace com.ms.com.JCW
     [System.Runtime.InteropServices.ComVisible(false)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-    public class __IMarshal_Helper : com.ms.com.IMarshal, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+    public class __IMarshal_Helper : global::com.ms.com.IMarshal, global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
     {
-        private com.ms.com.ILWrappers.IMarshal __obj;
-        private com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
+        private global::com.ms.com.ILWrappers.IMarshal __obj;
+        private global::com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32770)]
-        private __IMarshal_Helper(com.ms.com.ILWrappers.IMarshal obj, com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
+        private __IMarshal_Helper(global::com.ms.com.ILWrappers.IMarshal obj, global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
         {
             __obj = obj;
             __jccw_obj = jccw;
@@ -20,7 +20,7 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32770)]
-        private __IMarshal_Helper(com.ms.com.ILWrappers.IMarshal obj)
+        private __IMarshal_Helper(global::com.ms.com.ILWrappers.IMarshal obj)
         {
             __obj = obj;
             __jccw_obj = null;
@@ -28,37 +28,37 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IMarshal AttemptQI(object obj)
+        public static global::com.ms.com.IMarshal AttemptQI(object obj)
         {
             // Wrappers of either kind resolve to one class wrapper, so queries through an
             // interface wrapper and through its class wrapper share the same cached helper.
-            com.ms.vjsharp.com.IJavaCOMClassWrapper jccw = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                jccw = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+                jccw = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
             }
-            else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+            else if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
             {
-                jccw = (com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
+                jccw = (global::com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
             }
             else
             {
                 // The object is neither kind of wrapper, so it must already implement the Java
                 // interface. Otherwise this cast throws InvalidCastException.
-                return (com.ms.com.IMarshal)obj;
+                return (global::com.ms.com.IMarshal)obj;
             }
 
             object comObj = jccw.getCOMObject();
             // The COM object must implement the IL interface, or this cast throws. Use
             // IsInstanceOf to test first.
-            com.ms.com.ILWrappers.IMarshal ncw = (com.ms.com.ILWrappers.IMarshal)comObj;
+            global::com.ms.com.ILWrappers.IMarshal ncw = (global::com.ms.com.ILWrappers.IMarshal)comObj;
             // The string key must match the one passed to setInterfaceWrapper below. This lets
             // every query through the same class wrapper reuse a single helper instead of creating
             // a new one each time.
-            com.ms.com.JCW.__IMarshal_Helper impl = (com.ms.com.JCW.__IMarshal_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IMarshal_Helper");
+            global::com.ms.com.JCW.__IMarshal_Helper impl = (global::com.ms.com.JCW.__IMarshal_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IMarshal_Helper");
             if (impl == null)
             {
-                impl = new com.ms.com.JCW.__IMarshal_Helper(ncw, jccw);
+                impl = new global::com.ms.com.JCW.__IMarshal_Helper(ncw, jccw);
                 jccw.setInterfaceWrapper("com.ms.com.JCW.__IMarshal_Helper", impl);
             }
             return impl;
@@ -112,7 +112,7 @@ namespace com.ms.com.JCW
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual com.ms.com._Guid GetUnmarshalClass(com.ms.com._Guid riid, com.ms.com.IUnknown pv, int dwDestContext, int pvDestContext, int mshlflags)
+        public virtual global::com.ms.com._Guid GetUnmarshalClass(global::com.ms.com._Guid riid, global::com.ms.com.IUnknown pv, int dwDestContext, int pvDestContext, int mshlflags)
         {
             try
             {
@@ -122,7 +122,7 @@ namespace com.ms.com.JCW
                 uint sys_pvDestContext = (uint)pvDestContext;
                 uint sys_mshlflags = (uint)mshlflags;
                 global::System.Guid sys_ret = (System.Guid)__obj.GetUnmarshalClass(ref sys_riid, sys_pv, sys_dwDestContext, sys_pvDestContext, sys_mshlflags);
-                com.ms.com._Guid javaReturnType = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(sys_ret);
+                global::com.ms.com._Guid javaReturnType = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(sys_ret);
                 return javaReturnType;
             }
             catch (System.Exception __j2cstmp1)
@@ -137,33 +137,33 @@ namespace com.ms.com.JCW
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static bool IsInstanceOf(object obj)
         {
-            com.ms.vjsharp.com.IJavaCOMClassWrapper jccw = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                jccw = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
+                jccw = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW();
             }
-            else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+            else if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
             {
-                jccw = (com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
+                jccw = (global::com.ms.vjsharp.com.IJavaCOMClassWrapper)obj;
             }
             else
             {
-                return (obj is com.ms.com.IMarshal);
+                return (obj is global::com.ms.com.IMarshal);
             }
 
             object comObj = jccw.getCOMObject();
-            return (comObj is com.ms.com.ILWrappers.IMarshal);
+            return (comObj is global::com.ms.com.ILWrappers.IMarshal);
         }
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void MarshalInterface(com.ms.com.IStream pstm, com.ms.com._Guid riid, com.ms.com.IUnknown pv, int dwDestContext, int pvDestContext, int mshlflags)
+        public virtual void MarshalInterface(global::com.ms.com.IStream pstm, global::com.ms.com._Guid riid, global::com.ms.com.IUnknown pv, int dwDestContext, int pvDestContext, int mshlflags)
         {
             try
             {
                 // The Java stream is turned into its COM interface first, because the COM call
                 // takes only IL types.
-                com.ms.com.ILWrappers.IStream pstm_0 = com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
+                global::com.ms.com.ILWrappers.IStream pstm_0 = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
                 global::System.Guid sys_riid = global::com.ms.vjsharp.com.COMMarshaller.toSystemGUID(riid);
                 object sys_pv = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(pv);
                 uint sys_dwDestContext = (uint)dwDestContext;
@@ -181,11 +181,11 @@ namespace com.ms.com.JCW
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual void ReleaseMarshalData(com.ms.com.IStream pstm)
+        public virtual void ReleaseMarshalData(global::com.ms.com.IStream pstm)
         {
             try
             {
-                com.ms.com.ILWrappers.IStream pstm_0 = com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
+                global::com.ms.com.ILWrappers.IStream pstm_0 = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
                 __obj.ReleaseMarshalData(pstm_0);
             }
             catch (System.Exception __j2cstmp1)
@@ -198,14 +198,14 @@ namespace com.ms.com.JCW
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual com.ms.com.IUnknown UnmarshalInterface(com.ms.com.IStream pstm, com.ms.com._Guid riid)
+        public virtual global::com.ms.com.IUnknown UnmarshalInterface(global::com.ms.com.IStream pstm, global::com.ms.com._Guid riid)
         {
             try
             {
-                com.ms.com.ILWrappers.IStream pstm_0 = com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
+                global::com.ms.com.ILWrappers.IStream pstm_0 = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
                 global::System.Guid sys_riid = global::com.ms.vjsharp.com.COMMarshaller.toSystemGUID(riid);
                 object sys_ret = (object)__obj.UnmarshalInterface(pstm_0, ref sys_riid);
-                com.ms.com.IUnknown javaReturnType = com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(sys_ret);
+                global::com.ms.com.IUnknown javaReturnType = global::com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(sys_ret);
                 return javaReturnType;
             }
             catch (System.Exception __j2cstmp1)
@@ -218,41 +218,41 @@ namespace com.ms.com.JCW
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static com.ms.com.ILWrappers.IMarshal getCOMInterface(object obj)
+        public static global::com.ms.com.ILWrappers.IMarshal getCOMInterface(object obj)
         {
             if (obj == null) 
                 return null;
             object comObj = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                comObj = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW().getCOMObject();
+                comObj = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)obj).getJCCW().getCOMObject();
             }
-            else if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+            else if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
             {
-                comObj = ((com.ms.vjsharp.com.IJavaCOMClassWrapper)obj).getCOMObject();
+                comObj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper)obj).getCOMObject();
             }
-            else if (obj is com.ms.vjsharp.com.ICOMAccessable)
+            else if (obj is global::com.ms.vjsharp.com.ICOMAccessable)
             {
-                comObj = ((com.ms.vjsharp.com.ICOMAccessable)obj).getNETCallableWrapper();
+                comObj = ((global::com.ms.vjsharp.com.ICOMAccessable)obj).getNETCallableWrapper();
             }
             else
             {
                 throw new global::com.ms.com.ComError("Invalid COM Object");
             }
 
-            return (com.ms.com.ILWrappers.IMarshal)comObj;
+            return (global::com.ms.com.ILWrappers.IMarshal)comObj;
         }
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static com.ms.com.ILWrappers.IMarshal[] getCOMInterfaceArray(object[] objArray)
+        public static global::com.ms.com.ILWrappers.IMarshal[] getCOMInterfaceArray(object[] objArray)
         {
             if (objArray == null) 
                 return null;
             int length = objArray.Length;
             if (length < 0)
                 throw new global::java.lang.NegativeArraySizeException();
-            com.ms.com.ILWrappers.IMarshal[] sysObjArray = new com.ms.com.ILWrappers.IMarshal[length];
+            global::com.ms.com.ILWrappers.IMarshal[] sysObjArray = new global::com.ms.com.ILWrappers.IMarshal[length];
             for (int i = 0; i < sysObjArray.Length; i++)
             {
                 sysObjArray[i] = getCOMInterface(objArray[i]);
@@ -263,45 +263,45 @@ namespace com.ms.com.JCW
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public virtual com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
+        public virtual global::com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
         {
             // This helper was built without a class wrapper, so one is created over the COM object
             // when first asked for and then kept for later calls.
             if (__jccw_obj == null)
-                __jccw_obj = new com.ms.com.JCW.CUnknown(__obj);
+                __jccw_obj = new global::com.ms.com.JCW.CUnknown(__obj);
             return __jccw_obj;
         }
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static com.ms.com.IMarshal getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IMarshal obj)
+        public static global::com.ms.com.IMarshal getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IMarshal obj)
         {
             if (obj == null) 
                 return null;
-            else if (obj is com.ms.vjsharp.com.INETCallableWrapper)
+            else if (obj is global::com.ms.vjsharp.com.INETCallableWrapper)
                 {
-                    object execObj = ((com.ms.vjsharp.com.INETCallableWrapper)obj).getWrappedObject();
-                    if (execObj is com.ms.com.IMarshal)
-                        return (com.ms.com.IMarshal)execObj;
+                    object execObj = ((global::com.ms.vjsharp.com.INETCallableWrapper)obj).getWrappedObject();
+                    if (execObj is global::com.ms.com.IMarshal)
+                        return (global::com.ms.com.IMarshal)execObj;
                     else
-                        return new com.ms.com.JCW.__IMarshal_Helper(obj);
+                        return new global::com.ms.com.JCW.__IMarshal_Helper(obj);
                 }
             else
                 {
-                    return new com.ms.com.JCW.__IMarshal_Helper(obj);
+                    return new global::com.ms.com.JCW.__IMarshal_Helper(obj);
                 }
         }
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static com.ms.com.IMarshal getJavaCOMInterfaceWrapper(object obj)
+        public static global::com.ms.com.IMarshal getJavaCOMInterfaceWrapper(object obj)
         {
-            return getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IMarshal)obj);
+            return getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IMarshal)obj);
         }
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public static void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IMarshal[] sysObjArray, com.ms.com.IMarshal[] javaArray)
+        public static void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IMarshal[] sysObjArray, global::com.ms.com.IMarshal[] javaArray)
         {
             // If either array is null, nothing is done and no error is raised.
             if (sysObjArray == null || javaArray == null)

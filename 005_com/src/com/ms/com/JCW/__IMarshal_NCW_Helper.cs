@@ -15,7 +15,7 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void DisconnectObject(com.ms.com.IMarshal _java_obj, uint dwReserved)
+        public static void DisconnectObject(global::com.ms.com.IMarshal _java_obj, uint dwReserved)
         {
             System.Exception __jexception = null;
             try
@@ -61,13 +61,13 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static uint GetMarshalSizeMax(com.ms.com.IMarshal _java_obj, ref global::System.Guid riid, object pv, uint dwDestContext, uint pvDestContext, uint mshlflags)
+        public static uint GetMarshalSizeMax(global::com.ms.com.IMarshal _java_obj, ref global::System.Guid riid, object pv, uint dwDestContext, uint pvDestContext, uint mshlflags)
         {
             System.Exception __jexception = null;
             try
             {
-                com.ms.com._Guid javaArg_0 = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
-                com.ms.com.IUnknown javaArg_1 = com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pv);
+                global::com.ms.com._Guid javaArg_0 = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
+                global::com.ms.com.IUnknown javaArg_1 = global::com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pv);
                 int javaArg_2 = (int)dwDestContext;
                 int javaArg_3 = (int)pvDestContext;
                 int javaArg_4 = (int)mshlflags;
@@ -109,19 +109,19 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static global::System.Guid GetUnmarshalClass(com.ms.com.IMarshal _java_obj, ref global::System.Guid riid, object pv, uint dwDestContext, uint pvDestContext, uint mshlflags)
+        public static global::System.Guid GetUnmarshalClass(global::com.ms.com.IMarshal _java_obj, ref global::System.Guid riid, object pv, uint dwDestContext, uint pvDestContext, uint mshlflags)
         {
             System.Exception __jexception = null;
             try
             {
-                com.ms.com._Guid javaArg_0 = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
-                com.ms.com.IUnknown javaArg_1 = com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pv);
+                global::com.ms.com._Guid javaArg_0 = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
+                global::com.ms.com.IUnknown javaArg_1 = global::com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pv);
                 int javaArg_2 = (int)dwDestContext;
                 int javaArg_3 = (int)pvDestContext;
                 int javaArg_4 = (int)mshlflags;
                 // This stays null when the Java call ends with a success exception, and that null
                 // is still passed to toSystemGUID below.
-                com.ms.com._Guid javaReturnTypeTemp = null;
+                global::com.ms.com._Guid javaReturnTypeTemp = null;
                 try
                 {
                     javaReturnTypeTemp = _java_obj.GetUnmarshalClass(javaArg_0, javaArg_1, javaArg_2, javaArg_3, javaArg_4);
@@ -136,7 +136,7 @@ namespace com.ms.com.JCW
 
                 // The conversion happens outside the inner try, so its errors go to the outer
                 // catch and become COM exceptions.
-                global::System.Guid javaReturnType = com.ms.vjsharp.com.COMMarshaller.toSystemGUID(javaReturnTypeTemp);
+                global::System.Guid javaReturnType = global::com.ms.vjsharp.com.COMMarshaller.toSystemGUID(javaReturnTypeTemp);
                 return javaReturnType;
             }
             catch (System.Exception __j2cstmp1)
@@ -158,16 +158,16 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void MarshalInterface(com.ms.com.IMarshal _java_obj, global::com.ms.com.ILWrappers.IStream pstm, ref global::System.Guid riid, object pv, uint dwDestContext, uint pvDestContext, uint mshlflags)
+        public static void MarshalInterface(global::com.ms.com.IMarshal _java_obj, global::com.ms.com.ILWrappers.IStream pstm, ref global::System.Guid riid, object pv, uint dwDestContext, uint pvDestContext, uint mshlflags)
         {
             System.Exception __jexception = null;
             try
             {
                 // The COM stream is wrapped as a Java stream before the call, matching the Java
                 // method's signature.
-                com.ms.com.IStream javaArg_0 = com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
-                com.ms.com._Guid javaArg_1 = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
-                com.ms.com.IUnknown javaArg_2 = com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pv);
+                global::com.ms.com.IStream javaArg_0 = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
+                global::com.ms.com._Guid javaArg_1 = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
+                global::com.ms.com.IUnknown javaArg_2 = global::com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pv);
                 int javaArg_3 = (int)dwDestContext;
                 int javaArg_4 = (int)pvDestContext;
                 int javaArg_5 = (int)mshlflags;
@@ -202,12 +202,12 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void ReleaseMarshalData(com.ms.com.IMarshal _java_obj, global::com.ms.com.ILWrappers.IStream pstm)
+        public static void ReleaseMarshalData(global::com.ms.com.IMarshal _java_obj, global::com.ms.com.ILWrappers.IStream pstm)
         {
             System.Exception __jexception = null;
             try
             {
-                com.ms.com.IStream javaArg_0 = com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
+                global::com.ms.com.IStream javaArg_0 = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
                 try
                 {
                     _java_obj.ReleaseMarshalData(javaArg_0);
@@ -239,16 +239,16 @@ namespace com.ms.com.JCW
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static object UnmarshalInterface(com.ms.com.IMarshal _java_obj, global::com.ms.com.ILWrappers.IStream pstm, ref global::System.Guid riid)
+        public static object UnmarshalInterface(global::com.ms.com.IMarshal _java_obj, global::com.ms.com.ILWrappers.IStream pstm, ref global::System.Guid riid)
         {
             System.Exception __jexception = null;
             try
             {
-                com.ms.com.IStream javaArg_0 = com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
-                com.ms.com._Guid javaArg_1 = com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
+                global::com.ms.com.IStream javaArg_0 = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
+                global::com.ms.com._Guid javaArg_1 = global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(riid);
                 // This stays null if a success exception interrupts the call. The null result is
                 // then converted and returned unless a deferred code is thrown.
-                com.ms.com.IUnknown javaReturnTypeTemp = null;
+                global::com.ms.com.IUnknown javaReturnTypeTemp = null;
                 try
                 {
                     javaReturnTypeTemp = _java_obj.UnmarshalInterface(javaArg_0, javaArg_1);
@@ -261,7 +261,7 @@ namespace com.ms.com.JCW
                         __jexception = e;
                 }
 
-                object javaReturnType = com.ms.vjsharp.com.COMMarshaller.toSystemObject(javaReturnTypeTemp);
+                object javaReturnType = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(javaReturnTypeTemp);
                 return javaReturnType;
             }
             catch (System.Exception __j2cstmp1)

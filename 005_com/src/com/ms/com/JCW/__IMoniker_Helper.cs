@@ -18,7 +18,7 @@ namespace com.ms.com.JCW {
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
 [JavaInterfaces("2;com/ms/com/IMoniker;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
 
-public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+public class __IMoniker_Helper : global::com.ms.com.IMoniker, global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
 {
     /// <summary>
     /// Native moniker every instance method forwards to; the constructors never check it for null.
@@ -47,7 +47,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8009)]
-    public static com.ms.com.IMoniker AttemptQI(Object obj)
+    public static global::com.ms.com.IMoniker AttemptQI(Object obj)
     {
         IJavaCOMClassWrapper jccw;
         if (obj is IJavaCOMInterfaceWrapper)
@@ -61,7 +61,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
         else
         {
             // Vanilla Java object
-            return (com.ms.com.IMoniker) obj;
+            return (global::com.ms.com.IMoniker) obj;
         }
         Object werFactoryObj = jccw.getCOMObject();
 
@@ -85,7 +85,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IUnknown BindToObject(com.ms.com.IBindCtx pbc, com.ms.com.IMoniker pmkToLeft, _Guid riidResult)
+    public virtual global::com.ms.com.IUnknown BindToObject(global::com.ms.com.IBindCtx pbc, global::com.ms.com.IMoniker pmkToLeft, _Guid riidResult)
     {
         try
         {
@@ -99,7 +99,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
             // copy made here is never read afterwards.
             Object SysRetObj = __obj.BindToObject(sysarg_pbc, sysarg_pmkToLeft, ref (sysarg_riidResult));
             
-            com.ms.com.IUnknown JavaRetObj = (com.ms.com.IUnknown) COMMarshaller.toJavaIUnknown(SysRetObj);
+            global::com.ms.com.IUnknown JavaRetObj = (global::com.ms.com.IUnknown) COMMarshaller.toJavaIUnknown(SysRetObj);
             
             return JavaRetObj;
         }
@@ -116,7 +116,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IUnknown BindToStorage(com.ms.com.IBindCtx pbc, com.ms.com.IMoniker pmkToLeft, _Guid riid)
+    public virtual global::com.ms.com.IUnknown BindToStorage(global::com.ms.com.IBindCtx pbc, global::com.ms.com.IMoniker pmkToLeft, _Guid riid)
     {
         try
         {
@@ -128,7 +128,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
 
             Object SysRetObj = __obj.BindToStorage(sysarg_pbc, sysarg_pmkToLeft, ref (sysarg_riid));
             
-            com.ms.com.IUnknown JavaRetObj = (com.ms.com.IUnknown) COMMarshaller.toJavaIUnknown(SysRetObj);
+            global::com.ms.com.IUnknown JavaRetObj = (global::com.ms.com.IUnknown) COMMarshaller.toJavaIUnknown(SysRetObj);
             
             return JavaRetObj;
         }
@@ -142,7 +142,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual void CommonPrefixWith(com.ms.com.IMoniker pmkOther, com.ms.com.IMoniker[] ppmkPrefix)
+    public virtual void CommonPrefixWith(global::com.ms.com.IMoniker pmkOther, global::com.ms.com.IMoniker[] ppmkPrefix)
     {
         try
         {
@@ -168,7 +168,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IMoniker ComposeWith(com.ms.com.IMoniker pmkRight, bool fOnlyIfNotGeneric)
+    public virtual global::com.ms.com.IMoniker ComposeWith(global::com.ms.com.IMoniker pmkRight, bool fOnlyIfNotGeneric)
     {
         try
         {
@@ -176,7 +176,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
             
             ILWrappers.IMoniker SysRetObj = __obj.ComposeWith(sysarg_pmkRight, fOnlyIfNotGeneric);
             
-            com.ms.com.IMoniker JavaRetObj = (com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
+            global::com.ms.com.IMoniker JavaRetObj = (global::com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
             
             return JavaRetObj;
         }
@@ -190,13 +190,13 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IEnumMoniker Enum(bool fForward)
+    public virtual global::com.ms.com.IEnumMoniker Enum(bool fForward)
     {
         try
         {
             ILWrappers.IEnumMoniker SysRetObj = __obj.Enum(fForward);
             
-            com.ms.com.IEnumMoniker JavaRetObj = (com.ms.com.IEnumMoniker) JCW.__IEnumMoniker_Helper.getJavaCOMInterfaceWrapper(SysRetObj);
+            global::com.ms.com.IEnumMoniker JavaRetObj = (global::com.ms.com.IEnumMoniker) JCW.__IEnumMoniker_Helper.getJavaCOMInterfaceWrapper(SysRetObj);
 
             return JavaRetObj;
         }
@@ -230,7 +230,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual string GetDisplayName(com.ms.com.IBindCtx pbc, com.ms.com.IMoniker pmkToLeft)
+    public virtual string GetDisplayName(global::com.ms.com.IBindCtx pbc, global::com.ms.com.IMoniker pmkToLeft)
     {
         try
         {
@@ -272,7 +272,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual long GetTimeOfLastChange(com.ms.com.IBindCtx pbc, com.ms.com.IMoniker pmkToLeft)
+    public virtual long GetTimeOfLastChange(global::com.ms.com.IBindCtx pbc, global::com.ms.com.IMoniker pmkToLeft)
     {
         try
         {
@@ -311,13 +311,13 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IMoniker Inverse()
+    public virtual global::com.ms.com.IMoniker Inverse()
     {
         try
         {
             ILWrappers.IMoniker SysRetObj = __obj.Inverse();
             
-            com.ms.com.IMoniker JavaRetObj = (com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
+            global::com.ms.com.IMoniker JavaRetObj = (global::com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
             
             return JavaRetObj;
         }
@@ -348,7 +348,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual bool IsEqual(com.ms.com.IMoniker pmkOtherMoniker)
+    public virtual bool IsEqual(global::com.ms.com.IMoniker pmkOtherMoniker)
     {
         try
         {
@@ -382,7 +382,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
         else
         {
             // Vanilla Java Object class
-            return obj is com.ms.com.IMoniker;
+            return obj is global::com.ms.com.IMoniker;
         }
         // Only the underlying native object is tested, not any cached helper, so this agrees with
         // the cast AttemptQI performs.
@@ -393,7 +393,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual bool IsRunning(com.ms.com.IBindCtx pbc, com.ms.com.IMoniker pmkToLeft, com.ms.com.IMoniker pmkNewlyRunning)
+    public virtual bool IsRunning(global::com.ms.com.IBindCtx pbc, global::com.ms.com.IMoniker pmkToLeft, global::com.ms.com.IMoniker pmkNewlyRunning)
     {
         try
         {
@@ -442,7 +442,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual void Load(com.ms.com.IStream pstm)
+    public virtual void Load(global::com.ms.com.IStream pstm)
     {
         try
         {
@@ -460,7 +460,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IMoniker ParseDisplayName(com.ms.com.IBindCtx pbc, com.ms.com.IMoniker pmkToLeft, string pszDisplayName, int[] pchEaten)
+    public virtual global::com.ms.com.IMoniker ParseDisplayName(global::com.ms.com.IBindCtx pbc, global::com.ms.com.IMoniker pmkToLeft, string pszDisplayName, int[] pchEaten)
     {
         try
         {
@@ -480,7 +480,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
             if ((pchEaten != null))
                 pchEaten[0] = (Int32) sysarg_pchEaten;
             
-            com.ms.com.IMoniker JavaRetObj = (com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
+            global::com.ms.com.IMoniker JavaRetObj = (global::com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
 
             return JavaRetObj;
         }
@@ -494,7 +494,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual com.ms.com.IMoniker Reduce(com.ms.com.IBindCtx pbc, int dwReduceHowFar, com.ms.com.IMoniker[] ppmkToLeft)
+    public virtual global::com.ms.com.IMoniker Reduce(global::com.ms.com.IBindCtx pbc, int dwReduceHowFar, global::com.ms.com.IMoniker[] ppmkToLeft)
     {
         try
         {
@@ -516,7 +516,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
             if ((ppmkToLeft != null))
                 ppmkToLeft[0] = getJavaCOMInterfaceWrapper(sysarg_ppmkToLeft);
             
-            com.ms.com.IMoniker JavaRetObj = (com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
+            global::com.ms.com.IMoniker JavaRetObj = (global::com.ms.com.IMoniker) getJavaCOMInterfaceWrapper(SysRetObj);
 
             return JavaRetObj;
         }
@@ -530,7 +530,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual void RelativePathTo(com.ms.com.IMoniker pmkOther, com.ms.com.IMoniker[] ppmkRelPath)
+    public virtual void RelativePathTo(global::com.ms.com.IMoniker pmkOther, global::com.ms.com.IMoniker[] ppmkRelPath)
     {
         try
         {
@@ -555,7 +555,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8001)]
-    public virtual void Save(com.ms.com.IStream pstm, bool fClearDirty)
+    public virtual void Save(global::com.ms.com.IStream pstm, bool fClearDirty)
     {
         try
         {
@@ -624,7 +624,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8009)]
-    public static com.ms.com.IMoniker getJavaCOMInterfaceWrapper(ILWrappers.IMoniker obj)
+    public static global::com.ms.com.IMoniker getJavaCOMInterfaceWrapper(ILWrappers.IMoniker obj)
     {
         if (obj == null)
             return null;
@@ -634,9 +634,9 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
             // Java moniker passed through native code comes back as the original Java object, not
             // as a helper around its wrapper.
             Object wrappedObj = ((INETCallableWrapper)obj).getWrappedObject();
-            if (wrappedObj is com.ms.com.IMoniker)
+            if (wrappedObj is global::com.ms.com.IMoniker)
             {
-                return (com.ms.com.IMoniker) wrappedObj;
+                return (global::com.ms.com.IMoniker) wrappedObj;
             }
             else
             {
@@ -651,7 +651,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8009)]
-    public static com.ms.com.IMoniker getJavaCOMInterfaceWrapper(Object obj)
+    public static global::com.ms.com.IMoniker getJavaCOMInterfaceWrapper(Object obj)
     {
         // Throws InvalidCastException when obj is non-null and not a native moniker; null passes
         // through and returns null.
@@ -660,7 +660,7 @@ public class __IMoniker_Helper : com.ms.com.IMoniker, com.ms.vjsharp.com.IJavaCO
     
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [JavaFlags(0x8009)]
-    public static void getJavaCOMInterfaceWrapperArray(ILWrappers.IMoniker[] sysObjArray, com.ms.com.IMoniker[] javaArray)
+    public static void getJavaCOMInterfaceWrapperArray(ILWrappers.IMoniker[] sysObjArray, global::com.ms.com.IMoniker[] javaArray)
     {
         if (sysObjArray == null || javaArray == null)
             return ;

@@ -6,9 +6,9 @@ namespace com.ms.com.JCW
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
-    using com.ms.com.ILWrappers;
-    using com.ms.vjsharp.com;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.com.ILWrappers;
+    using global::com.ms.vjsharp.com;
+    using global::com.ms.vjsharp.cor;
 
     /// <summary>
     /// Wraps a COM IPersistStream interop object so Java-style code can call it through the
@@ -26,7 +26,7 @@ namespace com.ms.com.JCW
         /// The interop object every call is forwarded to; it is set once in a constructor and never
         /// reassigned.
         /// </summary>
-        private com.ms.com.ILWrappers.IPersistStream __obj = null;
+        private global::com.ms.com.ILWrappers.IPersistStream __obj = null;
         /// <summary>
         /// The class wrapper this helper belongs to; it may start null and is then created lazily
         /// by getJCCW.
@@ -38,7 +38,7 @@ namespace com.ms.com.JCW
         /// </summary>
         [JavaFlags(32770)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private __IPersistStream_Helper(com.ms.com.ILWrappers.IPersistStream obj, IJavaCOMClassWrapper jccw)
+        private __IPersistStream_Helper(global::com.ms.com.ILWrappers.IPersistStream obj, IJavaCOMClassWrapper jccw)
         {
             this.__obj = obj;
             this.__jccw_obj = jccw;
@@ -49,7 +49,7 @@ namespace com.ms.com.JCW
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32770)]
-        private __IPersistStream_Helper(com.ms.com.ILWrappers.IPersistStream obj)
+        private __IPersistStream_Helper(global::com.ms.com.ILWrappers.IPersistStream obj)
         {
             this.__obj = obj;
             this.__jccw_obj = null;
@@ -69,17 +69,17 @@ namespace com.ms.com.JCW
             else if (obj is IJavaCOMClassWrapper)
                 jccw = (IJavaCOMClassWrapper)obj;
             else
-                return (com.ms.com.JCW.IPersistStream)obj;
+                return (global::com.ms.com.JCW.IPersistStream)obj;
             Object obj2 = jccw.getCOMObject();
             // This cast runs before the cache lookup, so an object that does not support
             // IPersistStream throws even when a helper is already cached.
-            com.ms.com.ILWrappers.IPersistStream iobj2 = (com.ms.com.ILWrappers.IPersistStream)obj2;
+            global::com.ms.com.ILWrappers.IPersistStream iobj2 = (global::com.ms.com.ILWrappers.IPersistStream)obj2;
             // The cache key is the helper's full type name, so each interface gets its own slot in
             // the one class wrapper.
-            com.ms.com.JCW.__IPersistStream_Helper jh_obj = (com.ms.com.JCW.__IPersistStream_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IPersistStream_Helper");
+            global::com.ms.com.JCW.__IPersistStream_Helper jh_obj = (global::com.ms.com.JCW.__IPersistStream_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IPersistStream_Helper");
             if (jh_obj == null)
             {
-                jh_obj = new com.ms.com.JCW.__IPersistStream_Helper(iobj2, jccw);
+                jh_obj = new global::com.ms.com.JCW.__IPersistStream_Helper(iobj2, jccw);
                 jccw.setInterfaceWrapper("com.ms.com.JCW.__IPersistStream_Helper", jh_obj);
             }
             return jh_obj;
@@ -149,9 +149,9 @@ namespace com.ms.com.JCW
             else if (obj is IJavaCOMClassWrapper)
                 jccw = (IJavaCOMClassWrapper)obj;
             else
-                return obj is com.ms.com.JCW.IPersistStream;
+                return obj is global::com.ms.com.JCW.IPersistStream;
             Object obj2 = jccw.getCOMObject();
-            return obj2 is com.ms.com.ILWrappers.IPersistStream;
+            return obj2 is global::com.ms.com.ILWrappers.IPersistStream;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -162,7 +162,7 @@ namespace com.ms.com.JCW
             {
                 // The Java stream is unwrapped to its COM interface so that the COM object
                 // receives the native stream.
-                com.ms.com.ILWrappers.IStream unwrappedStream = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
+                global::com.ms.com.ILWrappers.IStream unwrappedStream = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
                 this.__obj.Load(unwrappedStream);
                 return ;
             }
@@ -178,7 +178,7 @@ namespace com.ms.com.JCW
         {
             try
             {
-                com.ms.com.ILWrappers.IStream unwrappedStream = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
+                global::com.ms.com.ILWrappers.IStream unwrappedStream = global::com.ms.com.JCW.__IStream_Helper.getCOMInterface(pstm);
                 this.__obj.Save(unwrappedStream, fClearDirty);
                 return ;
             }
@@ -194,7 +194,7 @@ namespace com.ms.com.JCW
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IPersistStream getCOMInterface(Object obj)
+        public static global::com.ms.com.ILWrappers.IPersistStream getCOMInterface(Object obj)
         {
             if (obj == null)
                 return null;
@@ -207,12 +207,12 @@ namespace com.ms.com.JCW
                 val = ((ICOMAccessable)obj).getNETCallableWrapper();
             else
                 throw new ComError("Invalid COM Object");
-            return (com.ms.com.ILWrappers.IPersistStream)val;
+            return (global::com.ms.com.ILWrappers.IPersistStream)val;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IPersistStream[] getCOMInterfaceArray(Object[] objArray)
+        public static global::com.ms.com.ILWrappers.IPersistStream[] getCOMInterfaceArray(Object[] objArray)
         {
             if (objArray == null)
                 return null;
@@ -220,7 +220,7 @@ namespace com.ms.com.JCW
             // This check cannot fire, because an array length is never negative.
             if (size < 0)
                 throw new java.lang.NegativeArraySizeException();
-            com.ms.com.ILWrappers.IPersistStream[] retVal = new com.ms.com.ILWrappers.IPersistStream[size];
+            global::com.ms.com.ILWrappers.IPersistStream[] retVal = new global::com.ms.com.ILWrappers.IPersistStream[size];
             for (int i = 0; i < retVal.Length; i++)
                 retVal[i] = __IPersistStream_Helper.getCOMInterface(objArray[i]);
             return retVal;
@@ -239,7 +239,7 @@ namespace com.ms.com.JCW
 
         [JavaFlags(32777)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static  IPersistStream getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IPersistStream obj)
+        public static  IPersistStream getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IPersistStream obj)
         {
             if (obj == null)
                 return null;
@@ -264,12 +264,12 @@ namespace com.ms.com.JCW
         {
             // A non-null argument that does not implement the interop interface throws
             // InvalidCastException.
-            return __IPersistStream_Helper.getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IPersistStream)obj);
+            return __IPersistStream_Helper.getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IPersistStream)obj);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IPersistStream[] sysObjArray, IPersistStream[] javaArray)
+        public static void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IPersistStream[] sysObjArray, IPersistStream[] javaArray)
         {
             if (sysObjArray == null || javaArray == null)
                 return ;

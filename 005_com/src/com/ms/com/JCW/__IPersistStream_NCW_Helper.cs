@@ -6,9 +6,9 @@ namespace com.ms.com.JCW
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
-    using com.ms.com.ILWrappers;
-    using com.ms.vjsharp.com;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.com.ILWrappers;
+    using global::com.ms.vjsharp.com;
+    using global::com.ms.vjsharp.cor;
 
     /// <summary>
     /// Lets COM callers reach a Java-side IPersistStream implementation: it forwards each call and
@@ -28,7 +28,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static Guid GetClassID(com.ms.com.JCW.IPersistStream _java_obj)
+        public static Guid GetClassID(global::com.ms.com.JCW.IPersistStream _java_obj)
         {
             // A ComSuccessException with a nonzero HRESULT is kept here and rethrown only after
             // the result is computed, so the failure still reaches the COM caller.
@@ -67,7 +67,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static ulong GetSizeMax(com.ms.com.JCW.IPersistStream _java_obj)
+        public static ulong GetSizeMax(global::com.ms.com.JCW.IPersistStream _java_obj)
         {
             global::System.Exception pendingError = null;
             try
@@ -101,7 +101,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static bool IsDirty(com.ms.com.JCW.IPersistStream _java_obj)
+        public static bool IsDirty(global::com.ms.com.JCW.IPersistStream _java_obj)
         {
             global::System.Exception pendingError = null;
             try
@@ -131,7 +131,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static void Load(com.ms.com.JCW.IPersistStream _java_obj, com.ms.com.ILWrappers.IStream pstm)
+        public static void Load(global::com.ms.com.JCW.IPersistStream _java_obj, global::com.ms.com.ILWrappers.IStream pstm)
         {
             global::System.Exception pendingError = null;
             try
@@ -163,7 +163,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static void Save(com.ms.com.JCW.IPersistStream _java_obj, com.ms.com.ILWrappers.IStream pstm, bool fClearDirty)
+        public static void Save(global::com.ms.com.JCW.IPersistStream _java_obj, global::com.ms.com.ILWrappers.IStream pstm, bool fClearDirty)
         {
             global::System.Exception pendingError = null;
             try

@@ -6,9 +6,9 @@ namespace com.ms.com.JCW
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
-    using com.ms.com.ILWrappers;
-    using com.ms.vjsharp.com;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.com.ILWrappers;
+    using global::com.ms.vjsharp.com;
+    using global::com.ms.vjsharp.cor;
 
     /// <summary>
     /// Wraps a COM IPersist interop object behind the Java-style com.ms.com.IPersist interface; the
@@ -24,7 +24,7 @@ namespace com.ms.com.JCW
         /// <summary>
         /// The interop object calls are forwarded to; it is assigned only in a constructor.
         /// </summary>
-        private com.ms.com.ILWrappers.IPersist __obj = null;
+        private global::com.ms.com.ILWrappers.IPersist __obj = null;
         /// <summary>
         /// May be null until getJCCW creates a CUnknown around the interop object.
         /// </summary>
@@ -32,7 +32,7 @@ namespace com.ms.com.JCW
 
         [JavaFlags(32770)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private __IPersist_Helper(com.ms.com.ILWrappers.IPersist obj, IJavaCOMClassWrapper jccw)
+        private __IPersist_Helper(global::com.ms.com.ILWrappers.IPersist obj, IJavaCOMClassWrapper jccw)
         {
             this.__obj = obj;
             this.__jccw_obj = jccw;
@@ -40,7 +40,7 @@ namespace com.ms.com.JCW
 
         [JavaFlags(32770)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private __IPersist_Helper(com.ms.com.ILWrappers.IPersist obj)
+        private __IPersist_Helper(global::com.ms.com.ILWrappers.IPersist obj)
         {
             this.__obj = obj;
             this.__jccw_obj = null;
@@ -60,15 +60,15 @@ namespace com.ms.com.JCW
             else if (obj is IJavaCOMClassWrapper)
                 jccw = (IJavaCOMClassWrapper)obj;
             else
-                return (com.ms.com.JCW.IPersist)obj;
+                return (global::com.ms.com.JCW.IPersist)obj;
             Object obj2 = jccw.getCOMObject();
             // The cast runs before the cache lookup, so an object that does not support IPersist
             // fails even on a cache hit.
-            com.ms.com.ILWrappers.IPersist iobj2 = (com.ms.com.ILWrappers.IPersist)obj2;
-            com.ms.com.JCW.__IPersist_Helper jh_obj = (com.ms.com.JCW.__IPersist_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IPersist_Helper");
+            global::com.ms.com.ILWrappers.IPersist iobj2 = (global::com.ms.com.ILWrappers.IPersist)obj2;
+            global::com.ms.com.JCW.__IPersist_Helper jh_obj = (global::com.ms.com.JCW.__IPersist_Helper)jccw.getInterfaceWrapper("com.ms.com.JCW.__IPersist_Helper");
             if (jh_obj == null)
             {
-                jh_obj = new com.ms.com.JCW.__IPersist_Helper(iobj2, jccw);
+                jh_obj = new global::com.ms.com.JCW.__IPersist_Helper(iobj2, jccw);
                 jccw.setInterfaceWrapper("com.ms.com.JCW.__IPersist_Helper", jh_obj);
             }
             return jh_obj;
@@ -105,9 +105,9 @@ namespace com.ms.com.JCW
             else if (obj is IJavaCOMClassWrapper)
                 jccw = (IJavaCOMClassWrapper)obj;
             else
-                return obj is com.ms.com.JCW.IPersist;
+                return obj is global::com.ms.com.JCW.IPersist;
             Object obj2 = jccw.getCOMObject();
-            return obj2 is com.ms.com.ILWrappers.IPersist;
+            return obj2 is global::com.ms.com.ILWrappers.IPersist;
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace com.ms.com.JCW
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IPersist getCOMInterface(Object obj)
+        public static global::com.ms.com.ILWrappers.IPersist getCOMInterface(Object obj)
         {
             if (obj == null)
                 return null;
@@ -129,12 +129,12 @@ namespace com.ms.com.JCW
                 val = ((ICOMAccessable)obj).getNETCallableWrapper();
             else
                 throw new ComError("Invalid COM Object");
-            return (com.ms.com.ILWrappers.IPersist)val;
+            return (global::com.ms.com.ILWrappers.IPersist)val;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IPersist[] getCOMInterfaceArray(Object[] objArray)
+        public static global::com.ms.com.ILWrappers.IPersist[] getCOMInterfaceArray(Object[] objArray)
         {
             if (objArray == null)
                 return null;
@@ -142,7 +142,7 @@ namespace com.ms.com.JCW
             // This can never be true, since array lengths are never negative.
             if (size < 0)
                 throw new java.lang.NegativeArraySizeException();
-            com.ms.com.ILWrappers.IPersist[] retVal = new com.ms.com.ILWrappers.IPersist[size];
+            global::com.ms.com.ILWrappers.IPersist[] retVal = new global::com.ms.com.ILWrappers.IPersist[size];
             for (int i = 0; i < retVal.Length; i++)
                 retVal[i] = __IPersist_Helper.getCOMInterface(objArray[i]);
             return retVal;
@@ -161,7 +161,7 @@ namespace com.ms.com.JCW
 
         [JavaFlags(32777)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static  IPersist getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IPersist obj)
+        public static  IPersist getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IPersist obj)
         {
             if (obj == null)
                 return null;
@@ -183,12 +183,12 @@ namespace com.ms.com.JCW
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static IPersist getJavaCOMInterfaceWrapper(Object obj)
         {
-            return __IPersist_Helper.getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IPersist)obj);
+            return __IPersist_Helper.getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IPersist)obj);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IPersist[] sysObjArray, IPersist[] javaArray)
+        public static void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IPersist[] sysObjArray, IPersist[] javaArray)
         {
             if (sysObjArray == null || javaArray == null)
                 return ;

@@ -6,9 +6,9 @@ namespace com.ms.com.JCW
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
 
-    using com.ms.com.ILWrappers;
-    using com.ms.vjsharp.com;
-    using com.ms.vjsharp.cor;
+    using global::com.ms.com.ILWrappers;
+    using global::com.ms.vjsharp.com;
+    using global::com.ms.vjsharp.cor;
 
     /// <summary>
     /// Exposes a Java-side IPersist implementation to COM callers, turning Java exceptions into COM
@@ -28,7 +28,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32777)]
-        public static Guid GetClassID(com.ms.com.JCW.IPersist _java_obj)
+        public static Guid GetClassID(global::com.ms.com.JCW.IPersist _java_obj)
         {
             // A ComSuccessException with a nonzero HRESULT is held here and rethrown from finally,
             // after the conversion has run.

@@ -9,20 +9,20 @@ namespace com.ms.com.JCW
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisibleAttribute((false))]
-    [com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IPropertyNotifySink;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IPropertyNotifySink;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
-    public class __IPropertyNotifySink_Helper : com.ms.com.IPropertyNotifySink, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+    public class __IPropertyNotifySink_Helper : global::com.ms.com.IPropertyNotifySink, global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
     {
-        private com.ms.com.ILWrappers.IPropertyNotifySink __obj = (com.ms.com.ILWrappers.IPropertyNotifySink) null;
+        private global::com.ms.com.ILWrappers.IPropertyNotifySink __obj = (global::com.ms.com.ILWrappers.IPropertyNotifySink) null;
         /// <summary>
         /// Stays null until a class wrapper is supplied or getJCCW creates one on first use.
         /// </summary>
-        private com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj = (com.ms.vjsharp.com.IJavaCOMClassWrapper) null;
+        private global::com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj = (global::com.ms.vjsharp.com.IJavaCOMClassWrapper) null;
 
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32770)]
-        private __IPropertyNotifySink_Helper(com.ms.com.ILWrappers.IPropertyNotifySink obj, com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
+        [global::com.ms.vjsharp.cor.JavaFlags(32770)]
+        private __IPropertyNotifySink_Helper(global::com.ms.com.ILWrappers.IPropertyNotifySink obj, global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
         {
             __obj = obj;
             __jccw_obj = jccw;
@@ -32,8 +32,8 @@ namespace com.ms.com.JCW
         /// Used when no class wrapper exists yet; getJCCW builds one lazily.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32770)]
-        private __IPropertyNotifySink_Helper(com.ms.com.ILWrappers.IPropertyNotifySink obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32770)]
+        private __IPropertyNotifySink_Helper(global::com.ms.com.ILWrappers.IPropertyNotifySink obj)
         {
             __obj = obj;
             __jccw_obj = null;
@@ -45,34 +45,34 @@ namespace com.ms.com.JCW
         /// with an InvalidCastException at the direct cast.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IPropertyNotifySink AttemptQI(System.Object obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.IPropertyNotifySink AttemptQI(System.Object obj)
         {
-            com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                jccw0 = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
+                jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
             }
             else
             {
-                if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 {
-                    jccw0 = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
+                    jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
                 }
                 else
                 {
                     // Neither kind of wrapper, so this is an ordinary object and a direct cast is
                     // enough; null passes through as null.
-                    return (com.ms.com.IPropertyNotifySink) obj;
+                    return (global::com.ms.com.IPropertyNotifySink) obj;
                 }
             }
             System.Object target = (System.Object) jccw0.getCOMObject();
             // Throws InvalidCastException if the underlying COM object does not expose the
             // interface, so a failed query surfaces here rather than on the first call.
-            com.ms.com.ILWrappers.IPropertyNotifySink dynamic_impl = (com.ms.com.ILWrappers.IPropertyNotifySink) target;
+            global::com.ms.com.ILWrappers.IPropertyNotifySink dynamic_impl = (global::com.ms.com.ILWrappers.IPropertyNotifySink) target;
             // The cache is keyed by the helper's full type name, so repeated casts of the same
             // object return the same helper instance instead of a new one each time.
-            com.ms.com.JCW.__IPropertyNotifySink_Helper cast_obj_wrapper = (com.ms.com.JCW.__IPropertyNotifySink_Helper) jccw0.getInterfaceWrapper("com.ms.com.JCW.__IPropertyNotifySink_Helper");
+            global::com.ms.com.JCW.__IPropertyNotifySink_Helper cast_obj_wrapper = (global::com.ms.com.JCW.__IPropertyNotifySink_Helper) jccw0.getInterfaceWrapper("com.ms.com.JCW.__IPropertyNotifySink_Helper");
             if (cast_obj_wrapper == null)
             {
                 cast_obj_wrapper = new __IPropertyNotifySink_Helper(dynamic_impl, jccw0);
@@ -86,27 +86,27 @@ namespace com.ms.com.JCW
         /// anything else on the Java-side interface. A null object yields false.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static bool IsInstanceOf(System.Object obj)
         {
-            com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                jccw0 = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
+                jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
             }
             else
             {
-                if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 {
-                    jccw0 = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
+                    jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
                 }
                 else
                 {
-                    return obj is com.ms.com.IPropertyNotifySink;
+                    return obj is global::com.ms.com.IPropertyNotifySink;
                 }
             }
             System.Object target = (System.Object) jccw0.getCOMObject();
-            return target is com.ms.com.ILWrappers.IPropertyNotifySink;
+            return target is global::com.ms.com.ILWrappers.IPropertyNotifySink;
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace com.ms.com.JCW
         /// callers never see a raw .NET exception.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void OnChanged(int dispID)
         {
             try
@@ -122,12 +122,12 @@ namespace com.ms.com.JCW
                 __obj.OnChanged((int) dispID);
             }
             catch (System.Exception e){
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual void OnRequestEdit(int dispID)
         {
             try
@@ -135,7 +135,7 @@ namespace com.ms.com.JCW
                 __obj.OnRequestEdit((int) dispID);
             }
             catch (System.Exception e){
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
         }
 
@@ -145,48 +145,48 @@ namespace com.ms.com.JCW
         /// InvalidCastException at the final cast.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IPropertyNotifySink getCOMInterface(System.Object obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.ILWrappers.IPropertyNotifySink getCOMInterface(System.Object obj)
         {
             if (obj == null)
             {
                 return null;
             }
             System.Object tempObj = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                tempObj = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW().getCOMObject();
+                tempObj = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW().getCOMObject();
             }
             else
             {
-                if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 {
-                    tempObj = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) obj).getCOMObject();
+                    tempObj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) obj).getCOMObject();
                 }
                 else
                 {
-                    if (obj is com.ms.vjsharp.com.ICOMAccessable)
+                    if (obj is global::com.ms.vjsharp.com.ICOMAccessable)
                     {
-                        tempObj = ((com.ms.vjsharp.com.ICOMAccessable) obj).getNETCallableWrapper();
+                        tempObj = ((global::com.ms.vjsharp.com.ICOMAccessable) obj).getNETCallableWrapper();
                     }
                     else
                     {
-                        throw new com.ms.com.ComError("Invalid COM Object");
+                        throw new global::com.ms.com.ComError("Invalid COM Object");
                     }
                 }
             }
-            return ((com.ms.com.ILWrappers.IPropertyNotifySink) tempObj);
+            return ((global::com.ms.com.ILWrappers.IPropertyNotifySink) tempObj);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IPropertyNotifySink[] getCOMInterfaceArray(System.Object[] objArray)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.ILWrappers.IPropertyNotifySink[] getCOMInterfaceArray(System.Object[] objArray)
         {
             if (objArray == null)
             {
                 return null;
             }
-            com.ms.com.ILWrappers.IPropertyNotifySink[] sysArray;
+            global::com.ms.com.ILWrappers.IPropertyNotifySink[] sysArray;
             int arrayLength = objArray.Length;
             // An array length is never negative, so this branch cannot run; it keeps the Java
             // array-size rule in the wrapper.
@@ -194,7 +194,7 @@ namespace com.ms.com.JCW
             {
                 throw new java.lang.NegativeArraySizeException();
             }
-            sysArray = new com.ms.com.ILWrappers.IPropertyNotifySink[arrayLength];
+            sysArray = new global::com.ms.com.ILWrappers.IPropertyNotifySink[arrayLength];
             // Converts element by element, so one invalid element aborts the whole call with
             // ComError and no array is returned.
             for (int count = 0; count < sysArray.Length; count++)
@@ -209,12 +209,12 @@ namespace com.ms.com.JCW
         /// the same class wrapper.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
-        public virtual com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
+        public virtual global::com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
         {
             if (__jccw_obj == null)
             {
-                __jccw_obj = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) new com.ms.com.JCW.CUnknown(__obj));
+                __jccw_obj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) new global::com.ms.com.JCW.CUnknown(__obj));
             }
             return __jccw_obj;
         }
@@ -225,38 +225,38 @@ namespace com.ms.com.JCW
         /// wrapper.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IPropertyNotifySink getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IPropertyNotifySink obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.IPropertyNotifySink getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IPropertyNotifySink obj)
         {
             if (obj == null)
             {
                 return null;
             }
-            if (obj is com.ms.vjsharp.com.INETCallableWrapper)
+            if (obj is global::com.ms.vjsharp.com.INETCallableWrapper)
             {
-                System.Object comObj = ((com.ms.vjsharp.com.INETCallableWrapper) obj).getWrappedObject();
-                if (comObj is com.ms.com.IPropertyNotifySink)
+                System.Object comObj = ((global::com.ms.vjsharp.com.INETCallableWrapper) obj).getWrappedObject();
+                if (comObj is global::com.ms.com.IPropertyNotifySink)
                 {
-                    return (com.ms.com.IPropertyNotifySink) comObj;
+                    return (global::com.ms.com.IPropertyNotifySink) comObj;
                 }
                 else
                 {
-                    return new com.ms.com.JCW.__IPropertyNotifySink_Helper(obj);
+                    return new global::com.ms.com.JCW.__IPropertyNotifySink_Helper(obj);
                 }
             }
             else
             {
-                return new com.ms.com.JCW.__IPropertyNotifySink_Helper(obj);
+                return new global::com.ms.com.JCW.__IPropertyNotifySink_Helper(obj);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IPropertyNotifySink getJavaCOMInterfaceWrapper(System.Object obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.IPropertyNotifySink getJavaCOMInterfaceWrapper(System.Object obj)
         {
             // A non-null argument that does not implement the IL interface throws
             // InvalidCastException here.
-            return (com.ms.com.IPropertyNotifySink) getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IPropertyNotifySink) obj);
+            return (global::com.ms.com.IPropertyNotifySink) getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IPropertyNotifySink) obj);
         }
 
         /// <summary>
@@ -264,8 +264,8 @@ namespace com.ms.com.JCW
         /// converts 3; extra target slots keep their old values. A null array makes this a no-op.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IPropertyNotifySink[] sysObjArray, com.ms.com.IPropertyNotifySink[] javaArray)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IPropertyNotifySink[] sysObjArray, global::com.ms.com.IPropertyNotifySink[] javaArray)
         {
             if (sysObjArray == null || javaArray == null)
                 return;

@@ -13,8 +13,8 @@ namespace com.ms.com.JCW
     public class __IPropertyNotifySink_NCW_Helper
     {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void OnChanged(com.ms.com.IPropertyNotifySink _java_obj, int dispID)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static void OnChanged(global::com.ms.com.IPropertyNotifySink _java_obj, int dispID)
         {
             System.Exception throwable = null;
             try
@@ -23,7 +23,7 @@ namespace com.ms.com.JCW
                 {
                     _java_obj.OnChanged((int) dispID);
                 }
-                catch (com.ms.com.ComSuccessException e){
+                catch (global::com.ms.com.ComSuccessException e){
                     int hr = e.getHResult();
                     if (hr != 0)
                     {
@@ -33,20 +33,20 @@ namespace com.ms.com.JCW
                 return;
             }
             catch (System.Exception e){
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally
             {
                 if (throwable != null)
                 {
-                    throw com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
                 }
             }
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void OnRequestEdit(com.ms.com.IPropertyNotifySink _java_obj, int dispID)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static void OnRequestEdit(global::com.ms.com.IPropertyNotifySink _java_obj, int dispID)
         {
             System.Exception throwable = null;
             try
@@ -55,7 +55,7 @@ namespace com.ms.com.JCW
                 {
                     _java_obj.OnRequestEdit((int) dispID);
                 }
-                catch (com.ms.com.ComSuccessException e){
+                catch (global::com.ms.com.ComSuccessException e){
                     int hr = e.getHResult();
                     if (hr != 0)
                     {
@@ -65,19 +65,19 @@ namespace com.ms.com.JCW
                 return;
             }
             catch (System.Exception e){
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally
             {
                 if (throwable != null)
                 {
-                    throw com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
                 }
             }
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public __IPropertyNotifySink_NCW_Helper()
         {
         }

@@ -8,25 +8,25 @@ namespace com.ms.com.JCW
     /// </summary>
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.ComVisibleAttribute((false))]
-    [com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IROTData;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("2;com/ms/com/IROTData;com/ms/vjsharp/com/IJavaCOMInterfaceWrapper;")]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
     [System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-    public class __IROTData_Helper : com.ms.com.IROTData, com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
+    public class __IROTData_Helper : global::com.ms.com.IROTData, global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper
     {
-        private com.ms.com.ILWrappers.IROTData __obj = (com.ms.com.ILWrappers.IROTData) null;
-        private com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj = (com.ms.vjsharp.com.IJavaCOMClassWrapper) null;
+        private global::com.ms.com.ILWrappers.IROTData __obj = (global::com.ms.com.ILWrappers.IROTData) null;
+        private global::com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj = (global::com.ms.vjsharp.com.IJavaCOMClassWrapper) null;
 
       [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32770)]
-        private __IROTData_Helper(com.ms.com.ILWrappers.IROTData obj, com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
+        [global::com.ms.vjsharp.cor.JavaFlags(32770)]
+        private __IROTData_Helper(global::com.ms.com.ILWrappers.IROTData obj, global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw)
         {
             __obj = obj;
             __jccw_obj = jccw;
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32770)]
-        private __IROTData_Helper(com.ms.com.ILWrappers.IROTData obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32770)]
+        private __IROTData_Helper(global::com.ms.com.ILWrappers.IROTData obj)
         {
             __obj = obj;
             __jccw_obj = null;
@@ -37,30 +37,30 @@ namespace com.ms.com.JCW
         /// wrapped ones get one cached helper per class wrapper.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IROTData AttemptQI(System.Object obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.IROTData AttemptQI(System.Object obj)
         {
-            com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                jccw0 = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
+                jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
             }
             else
             {
-                if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 {
-                    jccw0 = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
+                    jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
                 }
                 else
                 {
-                    return (com.ms.com.IROTData) obj;
+                    return (global::com.ms.com.IROTData) obj;
                 }
             }
             System.Object target = (System.Object) jccw0.getCOMObject();
-            com.ms.com.ILWrappers.IROTData dynamic_impl = (com.ms.com.ILWrappers.IROTData) target;
+            global::com.ms.com.ILWrappers.IROTData dynamic_impl = (global::com.ms.com.ILWrappers.IROTData) target;
             // Cached under the helper's full type name so each class wrapper yields a single
             // IROTData helper.
-            com.ms.com.JCW.__IROTData_Helper cast_obj_wrapper = (com.ms.com.JCW.__IROTData_Helper) jccw0.getInterfaceWrapper("com.ms.com.JCW.__IROTData_Helper");
+            global::com.ms.com.JCW.__IROTData_Helper cast_obj_wrapper = (global::com.ms.com.JCW.__IROTData_Helper) jccw0.getInterfaceWrapper("com.ms.com.JCW.__IROTData_Helper");
             if (cast_obj_wrapper == null)
             {
                 cast_obj_wrapper = new __IROTData_Helper(dynamic_impl, jccw0);
@@ -75,7 +75,7 @@ namespace com.ms.com.JCW
         /// unsigned, so -1 becomes 4294967295.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual int GetComparisonData(sbyte[] pbData, int cbMax)
         {
             try
@@ -104,32 +104,32 @@ namespace com.ms.com.JCW
                 return hr;
             }
             catch (System.Exception e){
-                throw com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
             }
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static bool IsInstanceOf(System.Object obj)
         {
-            com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            global::com.ms.vjsharp.com.IJavaCOMClassWrapper jccw0 = null;
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                jccw0 = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
+                jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW();
             }
             else
             {
-                if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 {
-                    jccw0 = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
+                    jccw0 = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) obj);
                 }
                 else
                 {
-                    return obj is com.ms.com.IROTData;
+                    return obj is global::com.ms.com.IROTData;
                 }
             }
             System.Object target = (System.Object) jccw0.getCOMObject();
-            return target is com.ms.com.ILWrappers.IROTData;
+            return target is global::com.ms.com.ILWrappers.IROTData;
         }
 
         /// <summary>
@@ -137,54 +137,54 @@ namespace com.ms.com.JCW
         /// throws InvalidCastException at the final cast.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IROTData getCOMInterface(System.Object obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.ILWrappers.IROTData getCOMInterface(System.Object obj)
         {
             if (obj == null)
             {
                 return null;
             }
             System.Object tempObj = null;
-            if (obj is com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
+            if (obj is global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper)
             {
-                tempObj = ((com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW().getCOMObject();
+                tempObj = ((global::com.ms.vjsharp.com.IJavaCOMInterfaceWrapper) obj).getJCCW().getCOMObject();
             }
             else
             {
-                if (obj is com.ms.vjsharp.com.IJavaCOMClassWrapper)
+                if (obj is global::com.ms.vjsharp.com.IJavaCOMClassWrapper)
                 {
-                    tempObj = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) obj).getCOMObject();
+                    tempObj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) obj).getCOMObject();
                 }
                 else
                 {
-                    if (obj is com.ms.vjsharp.com.ICOMAccessable)
+                    if (obj is global::com.ms.vjsharp.com.ICOMAccessable)
                     {
-                        tempObj = ((com.ms.vjsharp.com.ICOMAccessable) obj).getNETCallableWrapper();
+                        tempObj = ((global::com.ms.vjsharp.com.ICOMAccessable) obj).getNETCallableWrapper();
                     }
                     else
                     {
-                        throw new com.ms.com.ComError("Invalid COM Object");
+                        throw new global::com.ms.com.ComError("Invalid COM Object");
                     }
                 }
             }
-            return ((com.ms.com.ILWrappers.IROTData) tempObj);
+            return ((global::com.ms.com.ILWrappers.IROTData) tempObj);
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.ILWrappers.IROTData[] getCOMInterfaceArray(System.Object[] objArray)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.ILWrappers.IROTData[] getCOMInterfaceArray(System.Object[] objArray)
         {
             if (objArray == null)
             {
                 return null;
             }
-            com.ms.com.ILWrappers.IROTData[] sysArray;
+            global::com.ms.com.ILWrappers.IROTData[] sysArray;
             int arrayLength = objArray.Length;
             if (arrayLength < 0)
             {
                 throw new java.lang.NegativeArraySizeException();
             }
-            sysArray = new com.ms.com.ILWrappers.IROTData[arrayLength];
+            sysArray = new global::com.ms.com.ILWrappers.IROTData[arrayLength];
             for (int count = 0; count < sysArray.Length; count++)
             {
                 sysArray[count] = getCOMInterface(objArray[count]);
@@ -197,12 +197,12 @@ namespace com.ms.com.JCW
         /// afterwards.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
-        public virtual com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
+        public virtual global::com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
         {
             if (__jccw_obj == null)
             {
-                __jccw_obj = ((com.ms.vjsharp.com.IJavaCOMClassWrapper) new com.ms.com.JCW.CUnknown(__obj));
+                __jccw_obj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) new global::com.ms.com.JCW.CUnknown(__obj));
             }
             return __jccw_obj;
         }
@@ -212,36 +212,36 @@ namespace com.ms.com.JCW
         /// implements IROTData, avoiding a wrapper around a wrapper.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IROTData getJavaCOMInterfaceWrapper(com.ms.com.ILWrappers.IROTData obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.IROTData getJavaCOMInterfaceWrapper(global::com.ms.com.ILWrappers.IROTData obj)
         {
             if (obj == null)
             {
                 return null;
             }
-            if (obj is com.ms.vjsharp.com.INETCallableWrapper)
+            if (obj is global::com.ms.vjsharp.com.INETCallableWrapper)
             {
-                System.Object comObj = ((com.ms.vjsharp.com.INETCallableWrapper) obj).getWrappedObject();
-                if (comObj is com.ms.com.IROTData)
+                System.Object comObj = ((global::com.ms.vjsharp.com.INETCallableWrapper) obj).getWrappedObject();
+                if (comObj is global::com.ms.com.IROTData)
                 {
-                    return (com.ms.com.IROTData) comObj;
+                    return (global::com.ms.com.IROTData) comObj;
                 }
                 else
                 {
-                    return new com.ms.com.JCW.__IROTData_Helper(obj);
+                    return new global::com.ms.com.JCW.__IROTData_Helper(obj);
                 }
             }
             else
             {
-                return new com.ms.com.JCW.__IROTData_Helper(obj);
+                return new global::com.ms.com.JCW.__IROTData_Helper(obj);
             }
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static com.ms.com.IROTData getJavaCOMInterfaceWrapper(System.Object obj)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static global::com.ms.com.IROTData getJavaCOMInterfaceWrapper(System.Object obj)
         {
-            return (com.ms.com.IROTData) getJavaCOMInterfaceWrapper((com.ms.com.ILWrappers.IROTData) obj);
+            return (global::com.ms.com.IROTData) getJavaCOMInterfaceWrapper((global::com.ms.com.ILWrappers.IROTData) obj);
         }
 
         /// <summary>
@@ -249,8 +249,8 @@ namespace com.ms.com.JCW
         /// null array makes this a no-op.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static void getJavaCOMInterfaceWrapperArray(com.ms.com.ILWrappers.IROTData[] sysObjArray, com.ms.com.IROTData[] javaArray)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static void getJavaCOMInterfaceWrapperArray(global::com.ms.com.ILWrappers.IROTData[] sysObjArray, global::com.ms.com.IROTData[] javaArray)
         {
             if (sysObjArray == null || javaArray == null)
                 return;

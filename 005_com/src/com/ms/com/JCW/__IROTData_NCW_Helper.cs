@@ -13,8 +13,8 @@ namespace com.ms.com.JCW
     public class __IROTData_NCW_Helper
     {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
-        public static int GetComparisonData(com.ms.com.IROTData _java_obj, ref byte pbData, uint cbMax)
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
+        public static int GetComparisonData(global::com.ms.com.IROTData _java_obj, ref byte pbData, uint cbMax)
         {
             System.Exception throwable = null;
             try
@@ -34,7 +34,7 @@ namespace com.ms.com.JCW
                 {
                     result = _java_obj.GetComparisonData((sbyte[]) java_tempRef_pbData, (int) java_tempRef_cbMax);
                 }
-                catch (com.ms.com.ComSuccessException e){
+                catch (global::com.ms.com.ComSuccessException e){
                     int hr = e.getHResult();
                     if (hr != 0)
                     {
@@ -52,19 +52,19 @@ namespace com.ms.com.JCW
                 return result;
             }
             catch (System.Exception e){
-                throw com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(e);
             }
             finally
             {
                 if (throwable != null)
                 {
-                    throw com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
                 }
             }
         }
 
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public __IROTData_NCW_Helper()
         {
         }

@@ -15,7 +15,7 @@ namespace com.ms.com.JCW
     {
         private global::com.ms.com.ILWrappers.IEnumVariant __obj;
 
-        private com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
+        private global::com.ms.vjsharp.com.IJavaCOMClassWrapper __jccw_obj;
 
         [global::com.ms.vjsharp.cor.JavaFlagsAttribute(32770)]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -74,7 +74,7 @@ namespace com.ms.com.JCW
             try
             {
                 global::System.Collections.IEnumerator retVal = (global::System.Collections.IEnumerator)this.__obj.Clone();
-                com.ms.com.IEnumVariant auxRetVal = getJavaCOMInterfaceWrapper(retVal);
+                global::com.ms.com.IEnumVariant auxRetVal = getJavaCOMInterfaceWrapper(retVal);
                 return auxRetVal;
             }
             catch (global::System.Exception throwable_32788)
@@ -242,7 +242,7 @@ namespace com.ms.com.JCW
         public virtual global::com.ms.vjsharp.com.IJavaCOMClassWrapper getJCCW()
         {
             if(__jccw_obj == null)
-                __jccw_obj = new com.ms.com.CUnknown(this.__obj);
+                __jccw_obj = new global::com.ms.com.CUnknown(this.__obj);
             return __jccw_obj;
         }
 
@@ -321,16 +321,16 @@ namespace com.ms.com.JCW
             {
                 global::com.ms.com.IEnumVariant retVal_25836 = null;
                 {
-                    com.ms.com.IEnumVariant bridgeTempVar_7838;
+                    global::com.ms.com.IEnumVariant bridgeTempVar_7838;
                     try
                     {
-                        bridgeTempVar_7838 = (com.ms.com.IEnumVariant)_java_obj.Clone();
+                        bridgeTempVar_7838 = (global::com.ms.com.IEnumVariant)_java_obj.Clone();
                         retVal_25836 = bridgeTempVar_7838;
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_7839 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_7839 = hr;
                         if (bridgeTempVar_7839.getHResult() != 0)
                         {
                             localException_2069_27 = bridgeTempVar_7839;
@@ -371,7 +371,7 @@ namespace com.ms.com.JCW
                 
                 global::com.ms.com.Variant[] tempRgvar_9889_180 = new global::com.ms.com.Variant[1];
                 {
-                    com.ms.com.Variant bridgeTempVar_7851;
+                    global::com.ms.com.Variant bridgeTempVar_7851;
                     bridgeTempVar_7851 = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(rgvar);
                     tempRgvar_9889_180[0] = bridgeTempVar_7851;
                 }
@@ -384,10 +384,10 @@ namespace com.ms.com.JCW
                     {
                         _java_obj.Next(tempCelt_9880_186, tempRgvar_9889_180, tempPceltFetched_9916_182);
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_7849 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_7849 = hr;
                         if (bridgeTempVar_7849.getHResult() != 0)
                         {
                             localException_9879_53 = bridgeTempVar_7849;
@@ -436,10 +436,10 @@ namespace com.ms.com.JCW
                     {
                         _java_obj.Reset();
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_7855 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_7855 = hr;
                         if (bridgeTempVar_7855.getHResult() != 0)
                         {
                             localException_19759_21 = bridgeTempVar_7855;
@@ -478,10 +478,10 @@ namespace com.ms.com.JCW
                     {
                         _java_obj.Skip(tempCelt_10291_184);
                     }
-                    catch (com.ms.com.ComSuccessException throwable2)
+                    catch (global::com.ms.com.ComSuccessException throwable2)
                     {
-                        com.ms.com.ComSuccessException hr = throwable2;
-                        com.ms.com.ComSuccessException bridgeTempVar_7835 = hr;
+                        global::com.ms.com.ComSuccessException hr = throwable2;
+                        global::com.ms.com.ComSuccessException bridgeTempVar_7835 = hr;
                         if (bridgeTempVar_7835.getHResult() != 0)
                         {
                             localException_10294_27 = bridgeTempVar_7835;

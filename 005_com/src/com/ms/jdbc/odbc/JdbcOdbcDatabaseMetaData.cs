@@ -1,7 +1,7 @@
 namespace com.ms.jdbc.odbc
 {
 	
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/sql/DatabaseMetaData;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/sql/DatabaseMetaData;")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
 	[System.Security.Permissions.PermissionSetAttribute(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
 	public class JdbcOdbcDatabaseMetaData:JdbcOdbcWarningHelper, java.sql.DatabaseMetaData
@@ -9,7 +9,7 @@ namespace com.ms.jdbc.odbc
 		/// <summary>
 		/// Reports whether the user can execute every procedure that getProcedures returns.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool allProceduresAreCallable()
 		{
 			
@@ -43,7 +43,7 @@ namespace com.ms.jdbc.odbc
 		/// <summary>
 		/// Reports whether the user can select from every table that getTables returns.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool allTablesAreSelectable()
 		{
 			
@@ -71,7 +71,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool dataDefinitionCausesTransactionCommit()
 		{
 			
@@ -101,7 +101,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool dataDefinitionIgnoredInTransactions()
 		{
 			
@@ -130,7 +130,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool doesMaxRowSizeIncludeBlobs()
 		{
 			
@@ -157,7 +157,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getBestRowIdentifier(System.String catalog, System.String schema, System.String table, int scope, bool nullable)
 		{
 			
@@ -201,7 +201,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getCatalogs()
 		{
 			
@@ -222,7 +222,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getCatalogSeparator()
 		{
 			// The buffer holds 256 characters and the length passed is 512, which describes that
@@ -250,7 +250,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getCatalogTerm()
 		{
 			java.lang.StringBuffer stringRet = new java.lang.StringBuffer(256);
@@ -272,7 +272,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getColumnPrivileges(System.String catalog, System.String schema, System.String table, System.String colNamePattern)
 		{
 			
@@ -292,7 +292,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getColumns(System.String catalog, System.String schemaPattern, System.String tableNamePattern, System.String columnNamePattern)
 		{
 			JdbcOdbcStatement stmt = __connection.__createNewStmtForDBMD();
@@ -312,7 +312,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getCrossReference(System.String primaryCatalog, System.String primarySchema, System.String primaryTable, System.String foreignCatalog, System.String foreignSchema, System.String foreignTable)
 		{
 			
@@ -333,7 +333,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getDatabaseProductName()
 		{
 			java.lang.StringBuffer stringRet = new java.lang.StringBuffer(256);
@@ -355,7 +355,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getDatabaseProductVersion()
 		{
 			java.lang.StringBuffer stringRet = new java.lang.StringBuffer(256);
@@ -377,7 +377,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getDefaultTransactionIsolation()
 		{
 			int txnIsolation;
@@ -429,7 +429,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getDriverName()
 		{
 			java.lang.StringBuffer stringRet = new java.lang.StringBuffer(256);
@@ -455,7 +455,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getDriverVersion()
 		{
 			
@@ -466,7 +466,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getExportedKeys(System.String catalog, System.String schema, System.String table)
 		{
 			
@@ -496,7 +496,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getExtraNameCharacters()
 		{
 			
@@ -519,7 +519,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getIdentifierQuoteString()
 		{
 			
@@ -542,7 +542,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getImportedKeys(System.String catalog, System.String schema, System.String table)
 		{
 			
@@ -563,7 +563,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getIndexInfo(System.String catalog, System.String schema, System.String table, bool unique, bool approximate)
 		{
 			
@@ -596,7 +596,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxBinaryLiteralLength()
 		{
 			
@@ -623,7 +623,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxCatalogNameLength()
 		{
 			
@@ -648,7 +648,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxCharLiteralLength()
 		{
 			
@@ -673,7 +673,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxColumnNameLength()
 		{
 			
@@ -698,7 +698,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxColumnsInGroupBy()
 		{
 			
@@ -723,7 +723,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxColumnsInIndex()
 		{
 			
@@ -748,7 +748,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxColumnsInOrderBy()
 		{
 			
@@ -773,7 +773,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxColumnsInSelect()
 		{
 			
@@ -798,7 +798,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxColumnsInTable()
 		{
 			
@@ -823,7 +823,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxConnections()
 		{
 			
@@ -850,7 +850,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxCursorNameLength()
 		{
 			
@@ -875,7 +875,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxIndexLength()
 		{
 			
@@ -900,7 +900,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxProcedureNameLength()
 		{
 			
@@ -925,7 +925,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxRowSize()
 		{
 			
@@ -950,7 +950,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxSchemaNameLength()
 		{
 			
@@ -975,7 +975,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxStatementLength()
 		{
 			
@@ -1000,7 +1000,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxStatements()
 		{
 			
@@ -1026,7 +1026,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxTableNameLength()
 		{
 			
@@ -1051,7 +1051,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxTablesInSelect()
 		{
 			
@@ -1076,7 +1076,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public int getMaxUserNameLength()
 		{
 			
@@ -1101,7 +1101,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getNumericFunctions()
 		{
 			
@@ -1127,7 +1127,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getPrimaryKeys(System.String catalog, System.String schema, System.String table)
 		{
 			
@@ -1147,7 +1147,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getProcedureColumns(System.String catalog, System.String schemaPattern, System.String procedureNamePattern, System.String columnNamePattern)
 		{
 			
@@ -1168,7 +1168,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getProcedures(System.String catalog, System.String schemaPattern, System.String procedureNamePattern)
 		{
 			
@@ -1187,7 +1187,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getProcedureTerm()
 		{
 			
@@ -1210,7 +1210,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getSchemas()
 		{
 			
@@ -1231,7 +1231,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getSchemaTerm()
 		{
 			
@@ -1254,7 +1254,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getSearchStringEscape()
 		{
 			
@@ -1276,7 +1276,7 @@ namespace com.ms.jdbc.odbc
 			throw JdbcOdbc.CreateException(this, JdbcOdbc.SQL_HANDLE_DBC, __connection.__hDbc);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getSQLKeywords()
 		{
 			
@@ -1299,7 +1299,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getStringFunctions()
 		{
 			
@@ -1325,7 +1325,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getSystemFunctions()
 		{
 			
@@ -1351,7 +1351,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getTablePrivileges(System.String catalog, System.String schemaPattern, System.String tableNamePattern)
 		{
 			
@@ -1370,7 +1370,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getTables(System.String catalog, System.String schemaPattern, System.String tableNamePattern, System.String[] types)
 		{
 			
@@ -1402,7 +1402,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getTableTypes()
 		{
 			
@@ -1423,7 +1423,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getTimeDateFunctions()
 		{
 			
@@ -1449,7 +1449,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getTypeInfo()
 		{
 			
@@ -1470,7 +1470,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getURL()
 		{
 			
@@ -1495,7 +1495,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public string getUserName()
 		{
 			
@@ -1520,7 +1520,7 @@ namespace com.ms.jdbc.odbc
 		
 		/// <seealso cref="com.ms.jdbc.odbc.JdbcOdbcDatabaseMetaData.getBestRowIdentifier">
 		/// </seealso>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public java.sql.ResultSet getVersionColumns(System.String catalog, System.String schema, System.String table)
 		{
 			
@@ -1541,7 +1541,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool isCatalogAtStart()
 		{
 			
@@ -1569,7 +1569,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool isReadOnly()
 		{
 			
@@ -1594,7 +1594,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool nullPlusNonNullIsNull()
 		{
 			
@@ -1621,7 +1621,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool nullsAreSortedAtEnd()
 		{
 			
@@ -1649,7 +1649,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool nullsAreSortedAtStart()
 		{
 			
@@ -1675,7 +1675,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool nullsAreSortedHigh()
 		{
 			
@@ -1701,7 +1701,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool nullsAreSortedLow()
 		{
 			
@@ -1727,7 +1727,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool storesLowerCaseIdentifiers()
 		{
 			int placeHolder = 0;
@@ -1756,7 +1756,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool storesLowerCaseQuotedIdentifiers()
 		{
 			
@@ -1785,7 +1785,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool storesMixedCaseIdentifiers()
 		{
 			
@@ -1812,7 +1812,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool storesMixedCaseQuotedIdentifiers()
 		{
 			
@@ -1839,7 +1839,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool storesUpperCaseIdentifiers()
 		{
 			
@@ -1866,7 +1866,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool storesUpperCaseQuotedIdentifiers()
 		{
 			
@@ -1893,7 +1893,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsAlterTableWithAddColumn()
 		{
 			
@@ -1921,7 +1921,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsAlterTableWithDropColumn()
 		{
 			
@@ -1949,7 +1949,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsANSI92EntryLevelSQL()
 		{
 			
@@ -1958,7 +1958,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsANSI92FullSQL()
 		{
 			
@@ -1986,7 +1986,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsANSI92IntermediateSQL()
 		{
 			
@@ -2014,7 +2014,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCatalogsInDataManipulation()
 		{
 			
@@ -2042,7 +2042,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCatalogsInIndexDefinitions()
 		{
 			
@@ -2068,7 +2068,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCatalogsInPrivilegeDefinitions()
 		{
 			
@@ -2094,7 +2094,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCatalogsInProcedureCalls()
 		{
 			
@@ -2120,7 +2120,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCatalogsInTableDefinitions()
 		{
 			
@@ -2146,7 +2146,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsColumnAliasing()
 		{
 			
@@ -2171,7 +2171,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsConvert()
 		{
 			
@@ -2197,7 +2197,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsConvert(int fromType, int toType)
 		{
 			
@@ -2240,7 +2240,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCoreSQLGrammar()
 		{
 			
@@ -2268,7 +2268,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsCorrelatedSubqueries()
 		{
 			
@@ -2294,7 +2294,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsDataDefinitionAndDataManipulationTransactions()
 		{
 			
@@ -2322,7 +2322,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsDataManipulationTransactionsOnly()
 		{
 			
@@ -2350,7 +2350,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsDifferentTableCorrelationNames()
 		{
 			
@@ -2378,7 +2378,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsExpressionsInOrderBy()
 		{
 			
@@ -2403,7 +2403,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsExtendedSQLGrammar()
 		{
 			
@@ -2430,7 +2430,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsFullOuterJoins()
 		{
 			
@@ -2456,7 +2456,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsGroupBy()
 		{
 			
@@ -2483,7 +2483,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsGroupByBeyondSelect()
 		{
 			
@@ -2510,7 +2510,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsGroupByUnrelated()
 		{
 			
@@ -2542,7 +2542,7 @@ namespace com.ms.jdbc.odbc
 		/// </summary>
 		/// <returns> <code>true</code>, if we do
 		/// </returns>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsIntegrityEnhancementFacility()
 		{
 			
@@ -2569,7 +2569,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsLikeEscapeClause()
 		{
 			
@@ -2594,7 +2594,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsLimitedOuterJoins()
 		{
 			
@@ -2621,7 +2621,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsMinimumSQLGrammar()
 		{
 			
@@ -2630,7 +2630,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsMixedCaseIdentifiers()
 		{
 			
@@ -2656,7 +2656,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsMixedCaseQuotedIdentifiers()
 		{
 			
@@ -2682,7 +2682,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsMultipleResultSets()
 		{
 			
@@ -2707,7 +2707,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsMultipleTransactions()
 		{
 			
@@ -2732,7 +2732,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsNonNullableColumns()
 		{
 			
@@ -2758,7 +2758,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsOpenCursorsAcrossCommit()
 		{
 			
@@ -2785,7 +2785,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsOpenCursorsAcrossRollback()
 		{
 			
@@ -2813,7 +2813,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsOpenStatementsAcrossCommit()
 		{
 			
@@ -2841,7 +2841,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsOpenStatementsAcrossRollback()
 		{
 			
@@ -2869,7 +2869,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsOrderByUnrelated()
 		{
 			
@@ -2894,7 +2894,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsOuterJoins()
 		{
 			
@@ -2922,7 +2922,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsPositionedDelete()
 		{
 			
@@ -2950,7 +2950,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsPositionedUpdate()
 		{
 			
@@ -2978,7 +2978,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSchemasInDataManipulation()
 		{
 			
@@ -3005,7 +3005,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSchemasInIndexDefinitions()
 		{
 			
@@ -3031,7 +3031,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSchemasInPrivilegeDefinitions()
 		{
 			
@@ -3057,7 +3057,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSchemasInProcedureCalls()
 		{
 			
@@ -3083,7 +3083,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSchemasInTableDefinitions()
 		{
 			
@@ -3109,7 +3109,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSelectForUpdate()
 		{
 			
@@ -3137,7 +3137,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsStoredProcedures()
 		{
 			
@@ -3162,7 +3162,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSubqueriesInComparisons()
 		{
 			
@@ -3190,7 +3190,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSubqueriesInExists()
 		{
 			
@@ -3216,7 +3216,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSubqueriesInIns()
 		{
 			
@@ -3242,7 +3242,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsSubqueriesInQuantifieds()
 		{
 			
@@ -3268,7 +3268,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsTableCorrelationNames()
 		{
 			
@@ -3296,7 +3296,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsTransactionIsolationLevel(int level)
 		{
 			
@@ -3352,7 +3352,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsTransactions()
 		{
 			
@@ -3380,7 +3380,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsUnion()
 		{
 			
@@ -3408,7 +3408,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool supportsUnionAll()
 		{
 			
@@ -3433,7 +3433,7 @@ namespace com.ms.jdbc.odbc
 			return false;
 		}
 
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool usesLocalFilePerTable()
 		{
 			
@@ -3461,7 +3461,7 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		virtual public bool usesLocalFiles()
 		{
 			
@@ -3490,7 +3490,7 @@ namespace com.ms.jdbc.odbc
 		/// are created on it one call at a time.
 		/// </summary>
 		private JdbcOdbcConnection __connection;
-        [com.ms.vjsharp.cor.JavaFlags(4098)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal JdbcOdbcDatabaseMetaData(JdbcOdbcConnection connection)
 		{
 			// The connection is stored without a null check, so every later method depends on it

@@ -11,7 +11,7 @@ namespace com.ms.jdbc.odbc
 	/// Driver for addresses beginning with the bridge prefix; every instance shares one ODBC
 	/// environment handle, kept in a static field.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaInterfaces("1;java/sql/Driver;")]
+	[global::com.ms.vjsharp.cor.JavaInterfaces("1;java/sql/Driver;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
 	public class JdbcOdbcDriver : java.sql.Driver
@@ -35,35 +35,35 @@ namespace com.ms.jdbc.odbc
 				// A nonzero return code or a non-positive handle both count as failure, so the
 				// field never holds an unusable value.
 				if (__retcode != 0 || __hEnvArr[0] <= 0)
-					throw new java.lang.RuntimeException(com.ms.vjsharp.VJSlibString.getString(10382));
+					throw new java.lang.RuntimeException(global::com.ms.vjsharp.VJSlibString.getString(10382));
 				__hEnv = __hEnvArr[0];
 			}
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		public virtual bool acceptsURL(System.String url)
 		{
 			// The prefix is compared case-insensitively, so "JDBC:ODBC:x" is accepted too. A null
 			// url throws here instead of returning false.
-			return com.ms.vjsharp.lang.StringImpl.startsWith(url.ToLower(System.Globalization.CultureInfo.InvariantCulture),__urlPrefix);
+			return global::com.ms.vjsharp.lang.StringImpl.startsWith(url.ToLower(System.Globalization.CultureInfo.InvariantCulture),__urlPrefix);
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		public virtual Connection connect(System.String url, Properties info)
 		{
 			PermissionObjects.UnrestrictedSet.Demand();
 			// Returning null for a foreign or null address lets a caller move on and try other
 			// drivers.
-			if (url == null || !com.ms.vjsharp.lang.StringImpl.startsWith(url.ToLower(System.Globalization.CultureInfo.InvariantCulture), __urlPrefix))
+			if (url == null || !global::com.ms.vjsharp.lang.StringImpl.startsWith(url.ToLower(System.Globalization.CultureInfo.InvariantCulture), __urlPrefix))
 				return null;
 			// The prefix is cut by length from the original string, so the rest keeps its case.
 			// For "jdbc:odbc:MyDsn", 10 characters are dropped, leaving "MyDsn".
-			System.String myURL = com.ms.vjsharp.lang.StringImpl.substring(url, com.ms.vjsharp.lang.StringImpl.length(__urlPrefix));
+			System.String myURL = global::com.ms.vjsharp.lang.StringImpl.substring(url, global::com.ms.vjsharp.lang.StringImpl.length(__urlPrefix));
 
 			if (__hEnv > 0)
 				return JdbcOdbcConnection.__odbcConnect(__hEnv, myURL, info);
 			else
-				throw new SQLException(com.ms.vjsharp.VJSlibString.getString(10545, myURL));
+				throw new SQLException(global::com.ms.vjsharp.VJSlibString.getString(10545, myURL));
 		}
 		
 		public virtual int getMajorVersion()
@@ -81,10 +81,10 @@ namespace com.ms.jdbc.odbc
 			return true;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4122)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4122)]
 		internal static DriverPropertyInfo[] __createProperties(java.lang.StringBuffer propString, Properties props, bool serverNotRequired)
 		{
-			StringTokenizer tokenizer = new StringTokenizer(propString.ToString(), com.ms.vjsharp.VJSlibConsts.getString(1870));
+			StringTokenizer tokenizer = new StringTokenizer(propString.ToString(), global::com.ms.vjsharp.VJSlibConsts.getString(1870));
 			System.String[] tokens = new System.String[tokenizer.countTokens()];
 			                    
 			// No tokens gives null, not an empty array.
@@ -98,42 +98,42 @@ namespace com.ms.jdbc.odbc
 				tokens[i] = tokenizer.nextToken();
 				dpis[i] = new DriverPropertyInfo(null, null);
 				
-				if (com.ms.vjsharp.lang.StringImpl.startsWith(tokens[i], com.ms.vjsharp.VJSlibConsts.getString(1871)))
+				if (global::com.ms.vjsharp.lang.StringImpl.startsWith(tokens[i], global::com.ms.vjsharp.VJSlibConsts.getString(1871)))
 				{
 					dpis[i].@required = false;
 					// The leading marker is stripped only in this branch; the next branch leaves
 					// its token intact.
-					tokens[i] = com.ms.vjsharp.lang.StringImpl.substring(tokens[i], 1);
+					tokens[i] = global::com.ms.vjsharp.lang.StringImpl.substring(tokens[i], 1);
 				}
-				else if (com.ms.vjsharp.lang.StringImpl.startsWith(tokens[i], com.ms.vjsharp.VJSlibConsts.getString(1872)) && serverNotRequired != false)
+				else if (global::com.ms.vjsharp.lang.StringImpl.startsWith(tokens[i], global::com.ms.vjsharp.VJSlibConsts.getString(1872)) && serverNotRequired != false)
 				{
 					dpis[i].@required = false;
 				}
 				else
 					dpis[i].@required = true;
 					
-				int leftOperator = com.ms.vjsharp.lang.StringImpl.indexOf(tokens[i], com.ms.vjsharp.VJSlibConsts.getString(1873));
-				int rightOperator = com.ms.vjsharp.lang.StringImpl.indexOf(tokens[i], com.ms.vjsharp.VJSlibConsts.getString(1874));
+				int leftOperator = global::com.ms.vjsharp.lang.StringImpl.indexOf(tokens[i], global::com.ms.vjsharp.VJSlibConsts.getString(1873));
+				int rightOperator = global::com.ms.vjsharp.lang.StringImpl.indexOf(tokens[i], global::com.ms.vjsharp.VJSlibConsts.getString(1874));
                                 
 				// The name runs up to the first operator and the description runs between the two.
 				// If either operator is missing, indexOf gives -1 and substring throws.
-				dpis[i].name = com.ms.vjsharp.lang.StringImpl.substring(tokens[i], 0, leftOperator);
-				dpis[i].description = com.ms.vjsharp.lang.StringImpl.substring(tokens[i], leftOperator + 1, rightOperator);
+				dpis[i].name = global::com.ms.vjsharp.lang.StringImpl.substring(tokens[i], 0, leftOperator);
+				dpis[i].description = global::com.ms.vjsharp.lang.StringImpl.substring(tokens[i], leftOperator + 1, rightOperator);
 				// The lookup is keyed by description, not by name.
 				dpis[i].value = props.getProperty(dpis[i].description, (System.String) null);
                                 
-				System.String valueList = com.ms.vjsharp.lang.StringImpl.substring(tokens[i], rightOperator + 1);
+				System.String valueList = global::com.ms.vjsharp.lang.StringImpl.substring(tokens[i], rightOperator + 1);
                         
-				if (com.ms.vjsharp.lang.StringImpl.startsWith(valueList, com.ms.vjsharp.VJSlibConsts.getString(1875)))
+				if (global::com.ms.vjsharp.lang.StringImpl.startsWith(valueList, global::com.ms.vjsharp.VJSlibConsts.getString(1875)))
 				{
 					// Both delimiters are trimmed only when something lies between them; otherwise
 					// the list is replaced with a fixed constant.
-					if (com.ms.vjsharp.lang.StringImpl.length(valueList) > 2)
-						valueList = com.ms.vjsharp.lang.StringImpl.substring(valueList, 1, com.ms.vjsharp.lang.StringImpl.length(valueList) - 2);
+					if (global::com.ms.vjsharp.lang.StringImpl.length(valueList) > 2)
+						valueList = global::com.ms.vjsharp.lang.StringImpl.substring(valueList, 1, global::com.ms.vjsharp.lang.StringImpl.length(valueList) - 2);
 					else
-						valueList = com.ms.vjsharp.VJSlibConsts.getString(1952);
+						valueList = global::com.ms.vjsharp.VJSlibConsts.getString(1952);
 				}
-				StringTokenizer props2StrTok = new StringTokenizer(valueList, com.ms.vjsharp.VJSlibConsts.getString(1876));
+				StringTokenizer props2StrTok = new StringTokenizer(valueList, global::com.ms.vjsharp.VJSlibConsts.getString(1876));
 				int noOfTokens = props2StrTok.countTokens();
 				
 				dpis[i].choices = new System.String[noOfTokens];
@@ -142,25 +142,25 @@ namespace com.ms.jdbc.odbc
 					dpis[i].choices[j] = props2StrTok.nextToken();
 				}
 				
-			    System.String k_choices = com.ms.vjsharp.VJSlibConsts.getString(1877);
+			    System.String k_choices = global::com.ms.vjsharp.VJSlibConsts.getString(1877);
 				for (int j = 0; j < dpis[i].choices.Length; j++)
-					k_choices += dpis[i].choices[j]+com.ms.vjsharp.VJSlibConsts.getString(1878);
+					k_choices += dpis[i].choices[j]+global::com.ms.vjsharp.VJSlibConsts.getString(1878);
 			}
 			return dpis;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-		[com.ms.vjsharp.cor.JavaFlags(4227077)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual System.Object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override System.String ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	}
 }

@@ -46,7 +46,7 @@ namespace com.ms.jdbc.odbc
 			__typeToRead = 1;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		public override int read()
 		{
 			if (isClosed())
@@ -64,12 +64,12 @@ namespace com.ms.jdbc.odbc
 			return iReturn;
 		}
 		
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		public override int read(sbyte[] buffer)
 		{
 			return read(buffer, 0, buffer.Length);
 		}
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		public override int read(sbyte[] buffer, int tgtOff, int length)
 		{
 			// readMore is called before the existing buffer is checked, so bytes still buffered
@@ -105,7 +105,7 @@ namespace com.ms.jdbc.odbc
 			__hStmt = - 1;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(18)]
+		[global::com.ms.vjsharp.cor.JavaFlags(18)]
 		private bool isClosed()
 		{
 			int i;
@@ -117,7 +117,7 @@ namespace com.ms.jdbc.odbc
 			return i != 0;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(18)]
+		[global::com.ms.vjsharp.cor.JavaFlags(18)]
 		private bool __isNonChar(int odbcType)
 		{
 			switch (odbcType)
@@ -147,12 +147,12 @@ namespace com.ms.jdbc.odbc
 			return false;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(26)]
+		[global::com.ms.vjsharp.cor.JavaFlags(26)]
 		private static void __changeEndian(sbyte[] bytes, int start, int length)
 		{
 			// UTF-16 data swaps bytes in pairs, so an odd length is rejected.
 			if (length % 2 != 0)
-				throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10384));
+				throw new java.lang.IllegalArgumentException(global::com.ms.vjsharp.VJSlibString.getString(10384));
 			sbyte tmpC = 0;
 			// The loop bound compares j with length, not start + length, so with a nonzero start
 			// it swaps fewer pairs than length implies.
@@ -166,28 +166,28 @@ namespace com.ms.jdbc.odbc
 		}
 	}
 	
-	[com.ms.vjsharp.cor.JavaFlags(4130)]
+	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name="FullTrust")]
 	internal class JdbcOdbcParameterList
 	{
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int __numParams = 0;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __hParams = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __hLenInd = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __sqlType = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __ioType = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __cbBuf = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __scale = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __precision = null;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal int[] __numDataBytes = null;
 		
 		/// <summary>
@@ -208,13 +208,13 @@ namespace com.ms.jdbc.odbc
 			__numDataBytes = new int[size];
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(17)]
+		[global::com.ms.vjsharp.cor.JavaFlags(17)]
 		public int getSize()
 		{
 			return __numParams;
 		}
 
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public void setInfo(int idxParam, int hParam, int sqlType, int ioType, int cbBuf, int hLenInd)
         {
             __hParams[idxParam] = hParam;
@@ -224,7 +224,7 @@ namespace com.ms.jdbc.odbc
             __cbBuf[idxParam] = cbBuf;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public void setNumericInfo(int idxParam, int scale, int precision, int numDataBytes)
         {
             __scale[idxParam] = scale;
@@ -232,7 +232,7 @@ namespace com.ms.jdbc.odbc
             __numDataBytes[idxParam] = numDataBytes;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public bool initParam(int idxParam, bool releaseBuf)
         {
             if (idxParam >= __hParams.Length)
@@ -248,55 +248,55 @@ namespace com.ms.jdbc.odbc
             return true;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getNumDataBytes(int idxParam)
         {
             return __numDataBytes[idxParam];
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getPrecision(int idxParam)
         {
             return __precision[idxParam];
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getScale(int idxParam)
         {
             return __scale[idxParam];
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getBufSize(int idxParam)
         {
             return __cbBuf[idxParam];
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getIoType(int idxParam)
         {
             return __ioType[idxParam];
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getSqlType(int idxParam)
         {
             return __sqlType[idxParam];
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getHParam(int idxParam)
         {
             return __hParams[idxParam];
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public int getPStrLenInd(int idxParam)
         {
             return __hLenInd[idxParam];
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public void releaseAll(int hStmt)
         {
             // A length of 1 means the list was built with no parameters, so there is nothing to
@@ -308,7 +308,7 @@ namespace com.ms.jdbc.odbc
             __hParams = null;
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(17)]
+        [global::com.ms.vjsharp.cor.JavaFlags(17)]
         public bool isOutput(int idxParam)
         {
             // ioType values of 1 or below count as input-only; anything higher is treated as
@@ -318,18 +318,18 @@ namespace com.ms.jdbc.odbc
             return true;
         }
         
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public virtual System.Object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
         
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override System.String ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
     }
 }

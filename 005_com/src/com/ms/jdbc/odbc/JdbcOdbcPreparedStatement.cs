@@ -1,8 +1,8 @@
 namespace com.ms.jdbc.odbc{
 	using System;
-	using com.ms.vjsharp;
-	using com.ms.vjsharp.cor;
-	using com.ms.vjsharp.lang;
+	using global::com.ms.vjsharp;
+	using global::com.ms.vjsharp.cor;
+	using global::com.ms.vjsharp.lang;
 	using java.io;
 	using java.math;
 	using java.sql;
@@ -10,7 +10,7 @@ namespace com.ms.jdbc.odbc{
 	[JavaInterfaces("1;java/sql/PreparedStatement;")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
 	[System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.InheritanceDemand, Name = "FullTrust")]
-	public class JdbcOdbcPreparedStatement : com.ms.jdbc.odbc.JdbcOdbcStatement, java.sql.PreparedStatement{
+	public class JdbcOdbcPreparedStatement : global::com.ms.jdbc.odbc.JdbcOdbcStatement, java.sql.PreparedStatement{
 		[JavaFlags(4098)]
 		internal JdbcOdbcParameterList __paramList;
 		[JavaFlags(4098)]
@@ -19,7 +19,7 @@ namespace com.ms.jdbc.odbc{
 		internal const int JO_SIZE_NULL = -1616;
 
 		[JavaFlags(4098)]
-		internal JdbcOdbcPreparedStatement(string sql, com.ms.jdbc.odbc.JdbcOdbcConnection con, int handle) : base(con, handle){
+		internal JdbcOdbcPreparedStatement(string sql, global::com.ms.jdbc.odbc.JdbcOdbcConnection con, int handle) : base(con, handle){
 
 			this.__paramList = null;
 			this.__sql = null;
@@ -35,18 +35,18 @@ namespace com.ms.jdbc.odbc{
 			ParamCount[0] = 0;
 			int[] tmpParamCount = ParamCount;
 			int[] numParams = tmpParamCount;
-			int ret = com.ms.jdbc.odbc.JdbcOdbc.NumParams(this.__hStmt, numParams);
+			int ret = global::com.ms.jdbc.odbc.JdbcOdbc.NumParams(this.__hStmt, numParams);
 			// The parameter list and SQL text are kept only when counting placeholders succeeded;
 			// otherwise both stay null and later setters depend on that.
 			if(ret == 0)
 			{
-				this.__paramList = new com.ms.jdbc.odbc.JdbcOdbcParameterList(tmpParamCount[0]);
+				this.__paramList = new global::com.ms.jdbc.odbc.JdbcOdbcParameterList(tmpParamCount[0]);
 				this.__sql = sql;
 			}
 
 
 			// Preparing right away lets the driver check the text before any parameter is bound.
-			ret = com.ms.jdbc.odbc.JdbcOdbc.Prepare(this.__hStmt, this.__sql);
+			ret = global::com.ms.jdbc.odbc.JdbcOdbc.Prepare(this.__hStmt, this.__sql);
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public override void  close(){
@@ -61,7 +61,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  clearParameters(){
-			com.ms.jdbc.odbc.JdbcOdbc.UnBindAndFreeParams(this.__hStmt, null, null, 0);
+			global::com.ms.jdbc.odbc.JdbcOdbc.UnBindAndFreeParams(this.__hStmt, null, null, 0);
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual bool  execute(){
@@ -78,9 +78,9 @@ namespace com.ms.jdbc.odbc{
 				// constructor kept the text.
 				if(this.__sql != null)
 				{
-					ret = com.ms.jdbc.odbc.JdbcOdbc.Prepare(this.__hStmt, this.__sql);
+					ret = global::com.ms.jdbc.odbc.JdbcOdbc.Prepare(this.__hStmt, this.__sql);
 				}
-				ret = com.ms.jdbc.odbc.JdbcOdbc.Execute(this.__hStmt);
+				ret = global::com.ms.jdbc.odbc.JdbcOdbc.Execute(this.__hStmt);
 			}
 			finally
 			{
@@ -92,22 +92,22 @@ namespace com.ms.jdbc.odbc{
 			{}
 			else if(ret == 1)
 			{
-				com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
+				global::com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
 			}
 			else if(ret != 0)
 			{
-				throw com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
+				throw global::com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
 			}
 			bool check;
 			// A statement that returns columns is reported as a query; otherwise, when no row
 			// count is available, the driver is moved on to the next result.
-			if(com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.isResultsetAvailable(this.__hStmt))
+			if(global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.isResultsetAvailable(this.__hStmt))
 			{
 				check = true;
 			}
 			else
 			{
-				if(!com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.isUpdateCountAvailable(this.__hStmt))
+				if(!global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.isUpdateCountAvailable(this.__hStmt))
 					getMoreResults();
 				check = false;
 			}
@@ -125,7 +125,7 @@ namespace com.ms.jdbc.odbc{
 			// Runs the prepared statement and wraps the handle as a result set, even when no
 			// columns came back.
 			this.execute();
-			return com.ms.jdbc.odbc.JdbcOdbcResultSet.__createResultSet(this);
+			return global::com.ms.jdbc.odbc.JdbcOdbcResultSet.__createResultSet(this);
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public override java.sql.ResultSet  executeQuery(string sql){
@@ -142,9 +142,9 @@ namespace com.ms.jdbc.odbc{
 				__preExecute();
 				if(this.__sql != null)
 				{
-					ret = com.ms.jdbc.odbc.JdbcOdbc.Prepare(this.__hStmt, this.__sql);
+					ret = global::com.ms.jdbc.odbc.JdbcOdbc.Prepare(this.__hStmt, this.__sql);
 				}
-				ret = com.ms.jdbc.odbc.JdbcOdbc.Execute(this.__hStmt);
+				ret = global::com.ms.jdbc.odbc.JdbcOdbc.Execute(this.__hStmt);
 			}
 			finally
 			{
@@ -154,11 +154,11 @@ namespace com.ms.jdbc.odbc{
 			{}
 			else if(ret == 1)
 			{
-				com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
+				global::com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
 			}
 			else if(ret != 0)
 			{
-				throw com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
+				throw global::com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
 			}
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -168,10 +168,10 @@ namespace com.ms.jdbc.odbc{
 			;
 			RowCount[0] = 0;
 			int[] tmpRowCount = RowCount;
-			ret = com.ms.jdbc.odbc.JdbcOdbc.RowCount(this.__hStmt, tmpRowCount);
+			ret = global::com.ms.jdbc.odbc.JdbcOdbc.RowCount(this.__hStmt, tmpRowCount);
 			// A negative row count with no result set counts as an error only when the statement
 			// has no parameters; otherwise the next result is fetched.
-			if(tmpRowCount[0] < 0 && !com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.isResultsetAvailable(this.__hStmt))
+			if(tmpRowCount[0] < 0 && !global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.isResultsetAvailable(this.__hStmt))
 			{
 				if(this.__paramList == null || this.__paramList.getSize() < 1)
 				{
@@ -194,7 +194,7 @@ namespace com.ms.jdbc.odbc{
 			;
 			NumCols[0] = 0;
 			int[] tmpNumCols = NumCols;
-			int ret = com.ms.jdbc.odbc.JdbcOdbc.NumResultCols(hStmt, tmpNumCols);
+			int ret = global::com.ms.jdbc.odbc.JdbcOdbc.NumResultCols(hStmt, tmpNumCols);
 			if(tmpNumCols[0] > 0)
 				return true;
 			else
@@ -210,7 +210,7 @@ namespace com.ms.jdbc.odbc{
 			;
 			RowCount[0] = 0;
 			int[] tmpRowCount = RowCount;
-			int ret = com.ms.jdbc.odbc.JdbcOdbc.RowCount(hStmt, tmpRowCount);
+			int ret = global::com.ms.jdbc.odbc.JdbcOdbc.RowCount(hStmt, tmpRowCount);
 			if(tmpRowCount[0] >= 0)
 				return true;
 			else
@@ -222,7 +222,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setAsciiStream(int parameterIndex, java.io.InputStream x, int length){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(x == null)
 				return ;
@@ -250,7 +250,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setBigDecimal(int parameterIndex, java.math.BigDecimal x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			// Rounds to a whole number (scale 0, mode 3 is ROUND_FLOOR in java.math), so scale is
 			// always 0 afterwards; for example 12.7 becomes 12 and -12.3 becomes -13.
@@ -289,7 +289,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setBinaryStream(int parameterIndex, java.io.InputStream x, int length){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(x == null)
 				return ;
@@ -316,7 +316,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setBoolean(int parameterIndex, bool x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -336,7 +336,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setByte(int parameterIndex, sbyte x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -356,7 +356,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setBytes(int parameterIndex, sbyte[] x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(!__initParam(parameterIndex, true))
 				return ;
@@ -367,7 +367,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setDate(int parameterIndex, java.sql.Date x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(!__initParam(parameterIndex, false))
 				return ;
@@ -378,7 +378,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setDouble(int parameterIndex, double x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -397,7 +397,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setFloat(int parameterIndex, float x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -419,7 +419,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setInt(int parameterIndex, int x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -438,7 +438,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setLong(int parameterIndex, long x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -456,7 +456,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setNull(int parameterIndex, int jdbcType){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(!__initParam(parameterIndex, true))
 				return ;
@@ -660,7 +660,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setShort(int parameterIndex, short x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			int paramCount = 1 ;
 			if (paramCount < 0) {
@@ -681,14 +681,14 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setString(int parameterIndex, string x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			// An empty string is sent as SQL NULL of type VARCHAR, not as a zero-length value.
 			if((x == null) || StringImpl.equals("", x))
 				setNull(parameterIndex, 12);
 			else
 			{
-				System.SByte[] data = com.ms.jdbc.odbc.JdbcOdbc.__WCtoANSI(x);
+				System.SByte[] data = global::com.ms.jdbc.odbc.JdbcOdbc.__WCtoANSI(x);
 
 				if(!__initParam(parameterIndex, true))
 					return ;
@@ -700,7 +700,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setTime(int parameterIndex, java.sql.Time x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(!__initParam(parameterIndex, false))
 				return ;
@@ -711,11 +711,11 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setTimestamp(int parameterIndex, java.sql.Timestamp x){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(!__initParam(parameterIndex, false))
 				return ;
-			com.ms.vjsharp.win32.SQL_TIMESTAMP_STRUCT data = JdbcOdbcTypeMapping.TimestampToStruct(x);
+			global::com.ms.vjsharp.win32.SQL_TIMESTAMP_STRUCT data = JdbcOdbcTypeMapping.TimestampToStruct(x);
 			// The timestamp is bound with a 16-byte length.
 			if(__paramList.getHParam(parameterIndex) == 0)
 				self.__registerInParam(parameterIndex, 93, 93, (object)data, 16);
@@ -724,7 +724,7 @@ namespace com.ms.jdbc.odbc{
 		}
 
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setUnicodeStream(int parameterIndex, java.io.InputStream x, int length){
-			com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
+			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
 			if(x == null)
 				return ;
@@ -744,7 +744,7 @@ namespace com.ms.jdbc.odbc{
 			catch(java.io.IOException e)
 			{}
 
-			System.SByte[] temp = com.ms.jdbc.odbc.JdbcOdbc.__WCtoANSI(StringImpl.createString(data));
+			System.SByte[] temp = global::com.ms.jdbc.odbc.JdbcOdbc.__WCtoANSI(StringImpl.createString(data));
 			if(!__initParam(parameterIndex, true))
 				return ;
 			self.__registerInParam(parameterIndex, -1, 1, (object)temp, temp.Length);
@@ -802,24 +802,24 @@ namespace com.ms.jdbc.odbc{
 						{
 							// For byte arrays the length passed in is used as the column size,
 							// including JO_SIZE_NULL for a null.
-							int lenAdj = (length != com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.JO_SIZE_NULL)?length:length;
+							int lenAdj = (length != global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.JO_SIZE_NULL)?length:length;
 							info[4] = lenAdj;
-							hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, lenAdj);
+							hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, lenAdj);
 						}
 						else
 						{
 							// A non-byte value is bound as text, and its size is the string's
 							// length unless it is a null marker.
-							int lenAdj = (length != com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.JO_SIZE_NULL)?(StringImpl.length(VJSConvert.ObjectToString(value))):length;
+							int lenAdj = (length != global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.JO_SIZE_NULL)?(StringImpl.length(VJSConvert.ObjectToString(value))):length;
 							info[4] = lenAdj;
-							hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, VJSConvert.ObjectToString(value), lenAdj);
+							hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, VJSConvert.ObjectToString(value), lenAdj);
 						}
 						break;
 					}
 
 					case -6:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (short[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (short[])value, length);
 						break;
 					}
 
@@ -827,71 +827,71 @@ namespace com.ms.jdbc.odbc{
 					case -3:
 					case -4:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, length);
 						break;
 					}
 
 					case 2:
 					case 3:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, length);
 						break;
 					}
 
 					case 4:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (int[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (int[])value, length);
 						break;
 					}
 
 					case 6:
 					case 7:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (float[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (float[])value, length);
 						break;
 					}
 
 					case 8:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (double[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (double[])value, length);
 						break;
 					}
 
 					case 9:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (com.ms.vjsharp.win32.SQL_DATE_STRUCT)value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (global::com.ms.vjsharp.win32.SQL_DATE_STRUCT)value, length);
 						break;
 					}
 
 					case 92:
 					case 10:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (com.ms.vjsharp.win32.SQL_TIME_STRUCT)value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (global::com.ms.vjsharp.win32.SQL_TIME_STRUCT)value, length);
 						break;
 					}
 
 					case 93:
 					case 11:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (com.ms.vjsharp.win32.SQL_TIMESTAMP_STRUCT)value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (global::com.ms.vjsharp.win32.SQL_TIMESTAMP_STRUCT)value, length);
 						break;
 					}
 
 					case - 5:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (long[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (long[])value, length);
 						break;
 					}
 
 					case 5:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (short[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (short[])value, length);
 						break;
 					}
 
 					case - 7:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])value, length);
 						break;
 					}
 
@@ -902,7 +902,7 @@ namespace com.ms.jdbc.odbc{
 
 					case 99:
 					{
-						hPar = com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])null, length);
+						hPar = global::com.ms.jdbc.odbc.JdbcOdbc.AllocAndBindProcParam(this.__hStmt, info, (sbyte[])null, length);
 						break;
 					}
 
@@ -916,8 +916,8 @@ namespace com.ms.jdbc.odbc{
 
 			// A missing handle is an error only for a non-null value; a null bound with
 			// JO_SIZE_NULL may come back without a handle and still be recorded.
-			if(hPar <= 0 && length != com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.JO_SIZE_NULL)
-				throw com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
+			if(hPar <= 0 && length != global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement.JO_SIZE_NULL)
+				throw global::com.ms.jdbc.odbc.JdbcOdbc.CreateException(this, 3, this.__hStmt);
 
 			// The handle, type and length are stored so the next setter for this index can reuse
 			// the binding instead of allocating a new one.

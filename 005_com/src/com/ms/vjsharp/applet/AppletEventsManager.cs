@@ -643,7 +643,7 @@ namespace com.ms.vjsharp.applet
 			}
 
 			// create the default beaninfo
-			beanInfo = new com.ms.vjsharp.beans.DefaultBeanInfo(appletClass, beanInfo, null);
+			beanInfo = new global::com.ms.vjsharp.beans.DefaultBeanInfo(appletClass, beanInfo, null);
 
 			// generate dispIDs 
 			int index = 0;

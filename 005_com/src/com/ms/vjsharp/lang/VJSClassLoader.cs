@@ -4,26 +4,26 @@ namespace com.ms.vjsharp.lang
 	using System.Globalization;
 	using System.IO;
 	using System.Collections;
-	using com.ms.vjsharp.io;
+	using global::com.ms.vjsharp.io;
 	using System.Reflection;
-	using com.ms.vjsharp.util;
+	using global::com.ms.vjsharp.util;
 	using System.Security;
 	using System.Security.Permissions;
 	using System.Web;
 	using vjslibResourcesPackage;
-	using com.ms.vjsharp.util.resources;
+	using global::com.ms.vjsharp.util.resources;
 
 	/// <summary>
 	///  VJSClassLoader is responsible for searching assembly global namespace
 	///  to resolve class names at runtime for a VJ# Application. 
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaFlags((Int32)0x1032)]
+	[global::com.ms.vjsharp.cor.JavaFlags((Int32)0x1032)]
 	sealed partial class VJSClassLoader : java.lang.ClassLoader
 	{
 		const char INNER_CLASS_DELIMITER = '+';
 		private System.Reflection.Assembly __vjslibAssembly;
 
-		[com.ms.vjsharp.cor.JavaFlags((Int32)0x1012)]
+		[global::com.ms.vjsharp.cor.JavaFlags((Int32)0x1012)]
 		internal readonly System.Collections.ArrayList __globalNamespace;
 		private static System.Boolean __isCached = false;
 		private static System.Collections.Hashtable __dirToAsmMap;
@@ -52,7 +52,7 @@ namespace com.ms.vjsharp.lang
 		/// <summary>
 		/// adds all loaded assemblies into global namespace.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags((Int32)0x1002)]
+		[global::com.ms.vjsharp.cor.JavaFlags((Int32)0x1002)]
 		internal void initializeVJSClassLoader()
 		{
 			System.Reflection.Assembly[] loadedAssemblies = AppDomain.CurrentDomain.GetAssemblies();
@@ -110,15 +110,15 @@ namespace com.ms.vjsharp.lang
 		/// <param name="name">name of the class</param>
 		/// <returns>java.lang.Class</returns>
 		/// <exception cref="java.lang.ClassNotFoundException">Thrown when the class cannot be found.</exception>
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
 		public override java.lang.Class loadClass(System.String name)
 		{
 			return __getClassFromClassLoader(this, name);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		[com.ms.vjsharp.cor.JavaFlags((Int32)0x24)]
-		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags((Int32)0x24)]
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/ClassNotFoundException;")]
 		public override java.lang.Class loadClass(System.String name, System.Boolean resolve)
 		{
 			// hack to load a type from a type exported from vjslib.dll
@@ -397,7 +397,7 @@ namespace com.ms.vjsharp.lang
 				{
 					// The assert covers only openStream and is reverted afterwards; an IOException
 					// yields a null stream.
-					com.ms.vjsharp.util.PermissionObjects.SerializationPermission.Assert();
+					global::com.ms.vjsharp.util.PermissionObjects.SerializationPermission.Assert();
 					inStream = url.openStream();
 					CodeAccessPermission.RevertAssert();
 				}
@@ -411,7 +411,7 @@ namespace com.ms.vjsharp.lang
 		/// <param name="callingAssembly">current assembly</param>
 		/// <param name="resName">resource name</param>
 		/// <returns>url to the given resource</returns>
-		[com.ms.vjsharp.cor.JavaFlags((Int32)0x1012)]
+		[global::com.ms.vjsharp.cor.JavaFlags((Int32)0x1012)]
 		internal java.net.URL __getResourcefromAssembly(System.Reflection.Assembly callingAssembly, System.String resName)
 		{
 			// A name of the form "<class>/+/<path>" selects the assembly defining <class>; without

@@ -22,12 +22,12 @@ return collection.elements();
 [JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]
 [JavaFlags(4227077)]
 public virtual object MemberwiseClone()
-{com.ms.vjsharp.lang.ObjectImpl.clone(this);
+{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 return base.MemberwiseClone();
 }
 [JavaFlags(4227073)]
 public override string ToString()
-{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 }
 }
 }

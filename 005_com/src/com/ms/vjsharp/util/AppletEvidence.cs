@@ -61,14 +61,14 @@ namespace com.ms.vjsharp.util
 	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	public object MemberwiseClone()
 	{
-	    com.ms.vjsharp.lang.ObjectImpl.clone(this);
+	    global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 	    return base.MemberwiseClone();
 	}
         
 	[JavaFlags(4227073)]
 	public override string ToString()
 	{
-	    return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+	    return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 	}
     }
 }

@@ -17,7 +17,7 @@ namespace com.ms.vjsharp.win32
   [JavaStruct("com.ms.vjsharp.win32.BITMAP+BITMAPHelper")]
   [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
   [PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-  internal sealed class BITMAP : com.ms.vjsharp.@struct.IJavaStruct
+  internal sealed class BITMAP : global::com.ms.vjsharp.@struct.IJavaStruct
   {
     public int bmType;
     public int bmWidth;
@@ -158,7 +158,7 @@ namespace com.ms.vjsharp.win32
       // a BITMAPHelper, or the cast throws.
       if (_obj == null)
         return (object) null;
-      object _new_data = !(_obj is IntPtr) ? _obj : (object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (BITMAP)), (IntPtr) _obj);
+      object _new_data = !(_obj is IntPtr) ? _obj : (object) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (BITMAP)), (IntPtr) _obj);
       BITMAP bitmap = new BITMAP((BITMAP.BITMAPHelper) _new_data);
       bitmap.copyToJavaStruct((object) bitmap._helper_struct);
       return (object) bitmap;

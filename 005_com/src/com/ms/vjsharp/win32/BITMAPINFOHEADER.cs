@@ -16,7 +16,7 @@ namespace com.ms.vjsharp.win32
         JavaStruct("com.ms.vjsharp.win32.BITMAPINFOHEADER+BITMAPINFOHEADERHelper"), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"),
         EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x1032), PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")
     ]
-    internal sealed class BITMAPINFOHEADER : com.ms.vjsharp.@struct.IJavaStruct
+    internal sealed class BITMAPINFOHEADER : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int biSize;
         public int biWidth;

@@ -12,7 +12,7 @@ namespace com.ms.vjsharp.win32
         JavaFlags(0x1032), JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), EditorBrowsable(EditorBrowsableState.Never),
         JavaStruct("com.ms.vjsharp.win32.BROADCASTSYSMSG+BROADCASTSYSMSGHelper"), PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")
     ]
-    internal sealed class BROADCASTSYSMSG : com.ms.vjsharp.@struct.IJavaStruct
+    internal sealed class BROADCASTSYSMSG : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         public int uiMessage;
         public int wParam;

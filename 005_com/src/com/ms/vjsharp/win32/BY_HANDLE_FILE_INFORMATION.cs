@@ -93,14 +93,14 @@ namespace com.ms.vjsharp.win32
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 
 		[JavaFlags(0x408001)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -316,14 +316,14 @@ namespace com.ms.vjsharp.win32
 			[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[JavaFlags(0x408001)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -9,15 +9,15 @@ namespace com.ms.vjsharp.win32 {
     /// copy. The nested CHARSETINFOHelper holds the same values in the sequential layout handed to
     /// native code. The two are synchronised only through copyToJavaStruct and getUrtStruct.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    [com.ms.vjsharp.cor.JavaFlags(4146)]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(4146)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.CHARSETINFO+CHARSETINFOHelper")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.CHARSETINFO+CHARSETINFOHelper")]
     [PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-    internal sealed class CHARSETINFO : com.ms.vjsharp.@struct.IJavaStruct {
+    internal sealed class CHARSETINFO : global::com.ms.vjsharp.@struct.IJavaStruct {
 
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private CHARSETINFOHelper _helper_struct;
 
@@ -27,17 +27,17 @@ namespace com.ms.vjsharp.win32 {
         /// on normal exit from either copy.
         /// </summary>
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
 
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private IntPtr _addr_of_struct_fld;
 
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private GCHandle _gc_handle_fld;
         public int ciCharset;
@@ -45,7 +45,7 @@ namespace com.ms.vjsharp.win32 {
         public int fs_fsUsb;
         public int fs_fsCsb;
 
-        [com.ms.vjsharp.cor.JavaFlags(4098)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4098)]
         public CHARSETINFO() {
             // The helper must exist before initStructHelper, because every later copy and getAddr
             // writes through _helper_struct.
@@ -56,7 +56,7 @@ namespace com.ms.vjsharp.win32 {
 
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public CHARSETINFO(CHARSETINFOHelper _obj) {
             // Adopts the caller's helper without copying it, and the public fields stay at 0 until
             // copyToJavaStruct runs. _status_field keeps its default of 0, so the first copy is
@@ -64,20 +64,20 @@ namespace com.ms.vjsharp.win32 {
             _helper_struct = _obj;
         }
 
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public Object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override System.String ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public void copyToJavaStruct(Object _new_data) {
             if (_new_data is CHARSETINFOHelper) {
                 // A nested call during a copy in either direction is dropped, so a partial copy is
@@ -107,7 +107,7 @@ namespace com.ms.vjsharp.win32 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public IntPtr getAddr(){
             if (_addr_of_struct_fld.Equals(IntPtr.Zero)) {
                 _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
@@ -120,7 +120,7 @@ namespace com.ms.vjsharp.win32 {
             return _addr_of_struct_fld;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public Object getUrtStruct() {
             CHARSETINFOHelper _new_data;
@@ -140,13 +140,13 @@ namespace com.ms.vjsharp.win32 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public void initStructHelper(Object _struct_helper) {
             _helper_struct = (CHARSETINFOHelper)_struct_helper;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static Object toJavaStruct(Object _obj) {
             // A null input yields null rather than an empty wrapper.
             if (_obj == null) {
@@ -154,7 +154,7 @@ namespace com.ms.vjsharp.win32 {
             }
             // An IntPtr is read as a native structure of this type. Any other object is assumed to
             // already be a CHARSETINFOHelper, and the cast below throws if it is not.
-            Object _new_obj_loc1 = _obj is System.IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARSETINFO)), (IntPtr)_obj) : _obj;
+            Object _new_obj_loc1 = _obj is System.IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHARSETINFO)), (IntPtr)_obj) : _obj;
             CHARSETINFO _javastct_fld1 = new CHARSETINFO((CHARSETINFOHelper)_new_obj_loc1);
             // Passing the wrapper's own helper makes the first copy step a self-assignment; only
             // the second step, filling the public fields, has an effect.
@@ -167,36 +167,36 @@ namespace com.ms.vjsharp.win32 {
         /// already 4-aligned.
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8, CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-        [com.ms.vjsharp.cor.JavaFlags(36922)]
+        [global::com.ms.vjsharp.cor.JavaFlags(36922)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         internal sealed class CHARSETINFOHelper {
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int ciCharset;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int ciACP;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int fs_fsUsb;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int fs_fsCsb;
 
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
             public Object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override System.String ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

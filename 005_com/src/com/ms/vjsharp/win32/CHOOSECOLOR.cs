@@ -4,15 +4,15 @@ using System.Runtime.Remoting;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Permissions;
 namespace com.ms.vjsharp.win32 {
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-    [com.ms.vjsharp.cor.JavaFlags(4146)]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(4146)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.CHOOSECOLOR+CHOOSECOLORHelper")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.CHOOSECOLOR+CHOOSECOLORHelper")]
     [PermissionSet(SecurityAction.LinkDemand, Name = "FullTrust")]
-    internal sealed class CHOOSECOLOR : com.ms.vjsharp.@struct.IJavaStruct {
+    internal sealed class CHOOSECOLOR : global::com.ms.vjsharp.@struct.IJavaStruct {
 
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private CHOOSECOLORHelper _helper_struct;
 
@@ -22,17 +22,17 @@ namespace com.ms.vjsharp.win32 {
         /// normally.
         /// </summary>
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
 
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private IntPtr _addr_of_struct_fld;
 
         [NonSerialized()]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private GCHandle _gc_handle_fld;
         public int lStructSize;
@@ -45,7 +45,7 @@ namespace com.ms.vjsharp.win32 {
         public int lpfnHook;
         public int lpTemplateName;
 
-        [com.ms.vjsharp.cor.JavaFlags(4098)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4098)]
         public CHOOSECOLOR() {
             // The native record starts with its own size. Nine 4-byte ints with Pack = 1 give 9 ×
             // 4 = 36 bytes, so this must change whenever a field is added, removed or widened. It
@@ -58,27 +58,27 @@ namespace com.ms.vjsharp.win32 {
 
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         public CHOOSECOLOR(CHOOSECOLORHelper _obj) {
             // Wraps an existing helper without copying. lStructSize and every other public field
             // stay 0 until copyToJavaStruct fills them from the helper.
             _helper_struct = _obj;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public Object MemberwiseClone() {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override System.String ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public void copyToJavaStruct(Object _new_data) {
             if (_new_data is CHOOSECOLORHelper) {
                 // Skipped while another copy is in progress, so a nested call cannot overwrite a
@@ -116,7 +116,7 @@ namespace com.ms.vjsharp.win32 {
 
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public IntPtr getAddr(){
             if (_addr_of_struct_fld.Equals(IntPtr.Zero)) {
@@ -130,7 +130,7 @@ namespace com.ms.vjsharp.win32 {
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public Object getUrtStruct() {
             CHOOSECOLORHelper _new_data;
             if (_status_field != 0) {
@@ -155,14 +155,14 @@ namespace com.ms.vjsharp.win32 {
             return _new_data;
         }
 
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void initStructHelper(Object _struct_helper) {
             _helper_struct = (CHOOSECOLORHelper)_struct_helper;
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         public static Object toJavaStruct(Object _obj) {
             // Null maps to null, not to a wrapper with zeroed fields.
             if (_obj == null) {
@@ -171,7 +171,7 @@ namespace com.ms.vjsharp.win32 {
             // An IntPtr is marshalled into a new helper from native memory. Any other object must
             // already be a CHOOSECOLORHelper, or the cast on the next line throws
             // InvalidCastException.
-            Object _new_obj_loc1 = _obj is System.IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHOOSECOLOR)), (IntPtr)_obj) : _obj;
+            Object _new_obj_loc1 = _obj is System.IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(CHOOSECOLOR)), (IntPtr)_obj) : _obj;
             CHOOSECOLOR _javastct_fld1 = new CHOOSECOLOR((CHOOSECOLORHelper)_new_obj_loc1);
             // The wrapper's own helper is the source, so only the second half of the copy changes
             // anything: the public fields get the native values.
@@ -185,56 +185,56 @@ namespace com.ms.vjsharp.win32 {
         /// the native offsets, for example rgbResult at 12 and Flags at 20.
         /// </summary>
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 1, CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
-        [com.ms.vjsharp.cor.JavaFlags(36922)]
+        [global::com.ms.vjsharp.cor.JavaFlags(36922)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         internal sealed class CHOOSECOLORHelper {
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int lStructSize;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hwndOwner;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int hInstance;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int rgbResult;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int lpCustColors;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int Flags;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int lCustData;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int lpfnHook;
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public int lpTemplateName;
 
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public Object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override System.String ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -10,26 +10,26 @@ namespace com.ms.vjsharp.win32
     /// nested helper holds the marshalled copy, and the two are synced only by copyToJavaStruct and
     /// getUrtStruct.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.COLORMAP+COLORMAPHelper")]
-    [com.ms.vjsharp.cor.JavaFlags(4146)]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.COLORMAP+COLORMAPHelper")]
+    [global::com.ms.vjsharp.cor.JavaFlags(4146)]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    internal sealed class COLORMAP : com.ms.vjsharp.@struct.IJavaStruct
+    internal sealed class COLORMAP : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         // --- Instance Fields and Properties ---
         public int from;
         public int to;
 
         // --- Constructors and Finalizers ---
-        [com.ms.vjsharp.cor.JavaFlags(4098)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4098)]
         public COLORMAP()
         {
             this._helper_struct = new COLORMAP.COLORMAPHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public COLORMAP(COLORMAP.COLORMAPHelper _obj)
         {
@@ -37,8 +37,8 @@ namespace com.ms.vjsharp.win32
         }
 
         // --- Methods ---
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public new object MemberwiseClone()
         {
             // Runs before the shallow copy, so anything it throws stops the clone. The copy shares
@@ -46,12 +46,12 @@ namespace com.ms.vjsharp.win32
             ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
             return ObjectImpl.jloToString(this);
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public void copyToJavaStruct(object _new_data)
         {
@@ -79,7 +79,7 @@ namespace com.ms.vjsharp.win32
 
             _status_field = 0;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public System.IntPtr getAddr()
         {
@@ -97,7 +97,7 @@ namespace com.ms.vjsharp.win32
             System.Runtime.InteropServices.Marshal.StructureToPtr((object)_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public object getUrtStruct()
         {
@@ -120,13 +120,13 @@ namespace com.ms.vjsharp.win32
 
             return (object)__urt__dummy__obj__ctor;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public void initStructHelper(object _struct_helper)
         {
             _helper_struct = (COLORMAP.COLORMAPHelper)_struct_helper;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public static object toJavaStruct(object _obj)
         {
@@ -146,34 +146,34 @@ namespace com.ms.vjsharp.win32
         }
 
         // --- Nested Classes ---
-        [com.ms.vjsharp.cor.JavaFlags(36922)]
+        [global::com.ms.vjsharp.cor.JavaFlags(36922)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=1, CharSet=System.Runtime.InteropServices.CharSet.Unicode)]
         internal sealed class COLORMAPHelper
         {
             // --- Instance Fields and Properties ---
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public int from;
             /// <summary>
             /// With Pack=1 and two I4 fields the native block is 8 bytes: from at offset 0, to at
             /// offset 4.
             /// </summary>
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
             public int to;
 
             // --- Methods ---
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
             public new object MemberwiseClone()
             {
                 ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
                 return ObjectImpl.jloToString(this);
@@ -182,23 +182,23 @@ namespace com.ms.vjsharp.win32
 
         // --- Private Fields ---
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private COLORMAP.COLORMAPHelper _helper_struct;
         /// <summary>
         /// 0 when idle, 1 while a copy runs.
         /// </summary>
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private int _status_field;
         [System.NonSerialized]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private System.IntPtr _addr_of_struct_fld;
         [System.NonSerialized]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
     }
 }

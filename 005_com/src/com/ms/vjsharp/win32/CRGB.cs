@@ -10,12 +10,12 @@ namespace com.ms.vjsharp.win32
     /// Managed view of four single bytes: red, green, blue and a spare. Public fields and the
     /// nested helper are synced only by copyToJavaStruct and getUrtStruct.
     /// </summary>
-    [com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.CRGB+CRGBHelper")]
-    [com.ms.vjsharp.cor.JavaFlags(4146)]
-    [com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+    [global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.CRGB+CRGBHelper")]
+    [global::com.ms.vjsharp.cor.JavaFlags(4146)]
+    [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name = "FullTrust")]
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-    internal sealed class CRGB : com.ms.vjsharp.@struct.IJavaStruct
+    internal sealed class CRGB : global::com.ms.vjsharp.@struct.IJavaStruct
     {
         // --- Instance Fields and Properties ---
         public sbyte bRed;
@@ -24,14 +24,14 @@ namespace com.ms.vjsharp.win32
         public sbyte bExtra;
 
         // --- Constructors and Finalizers ---
-        [com.ms.vjsharp.cor.JavaFlags(4098)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4098)]
         public CRGB()
         {
             this._helper_struct = new CRGB.CRGBHelper();
             this._status_field = 0;
             this.initStructHelper(this._helper_struct);
         }
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public CRGB(CRGB.CRGBHelper _obj)
         {
@@ -39,8 +39,8 @@ namespace com.ms.vjsharp.win32
         }
 
         // --- Methods ---
-        [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-        [com.ms.vjsharp.cor.JavaFlags(4227077)]
+        [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
         public new object MemberwiseClone()
         {
             // Runs before the shallow copy, so a throw here prevents the clone. The clone shares
@@ -48,12 +48,12 @@ namespace com.ms.vjsharp.win32
             ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString()
         {
             return ObjectImpl.jloToString(this);
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public void copyToJavaStruct(object _new_data)
         {
@@ -86,7 +86,7 @@ namespace com.ms.vjsharp.win32
 
             _status_field = 0;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public System.IntPtr getAddr()
         {
@@ -104,7 +104,7 @@ namespace com.ms.vjsharp.win32
             System.Runtime.InteropServices.Marshal.StructureToPtr((object)_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public object getUrtStruct()
         {
@@ -129,13 +129,13 @@ namespace com.ms.vjsharp.win32
 
             return (object)__urt__dummy__obj__ctor;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32772)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public void initStructHelper(object _struct_helper)
         {
             _helper_struct = (CRGB.CRGBHelper)_struct_helper;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32777)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public static object toJavaStruct(object _obj)
         {
@@ -154,14 +154,14 @@ namespace com.ms.vjsharp.win32
         }
 
         // --- Nested Classes ---
-        [com.ms.vjsharp.cor.JavaFlags(36922)]
+        [global::com.ms.vjsharp.cor.JavaFlags(36922)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8, CharSet=System.Runtime.InteropServices.CharSet.Unicode)]
         internal sealed class CRGBHelper
         {
             // --- Instance Fields and Properties ---
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public sbyte bRed;
             /// <summary>
@@ -169,11 +169,11 @@ namespace com.ms.vjsharp.win32
             /// offsets 0 to 3. Pack=8 adds no padding to one-byte fields, so the block stays 4
             /// bytes.
             /// </summary>
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             public sbyte bGreen;
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             public sbyte bBlue;
@@ -183,18 +183,18 @@ namespace com.ms.vjsharp.win32
             /// </summary>
             [EditorBrowsableAttribute(EditorBrowsableState.Never)]
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-            [com.ms.vjsharp.cor.JavaFlags(32769)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769)]
             public sbyte bExtra;
 
             // --- Methods ---
-            [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-            [com.ms.vjsharp.cor.JavaFlags(4227077)]
+            [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
             public new object MemberwiseClone()
             {
                 ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString()
             {
                 return ObjectImpl.jloToString(this);
@@ -203,7 +203,7 @@ namespace com.ms.vjsharp.win32
 
         // --- Private Fields ---
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private CRGB.CRGBHelper _helper_struct;
         /// <summary>
@@ -211,14 +211,14 @@ namespace com.ms.vjsharp.win32
         /// </summary>
         [System.NonSerialized]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         private int _status_field;
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private System.IntPtr _addr_of_struct_fld;
         [System.NonSerialized]
-        [com.ms.vjsharp.cor.JavaFlags(32898)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
     }

@@ -6,17 +6,17 @@ namespace com.ms.vjsharp.win32 {
     /// added to DEVMODEHelper and to both copy lists in copyToJavaStruct and getUrtStruct. A field
     /// left out of any of these is silently dropped when the record crosses to or from native code.
     /// </summary>
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.DEVMODE+DEVMODEHelper"), com.ms.vjsharp.cor.JavaFlags(4146)]
-    internal sealed class DEVMODE : com.ms.vjsharp.@struct.IJavaStruct {
-        [com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust"), global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.DEVMODE+DEVMODEHelper"), global::com.ms.vjsharp.cor.JavaFlags(4146)]
+    internal sealed class DEVMODE : global::com.ms.vjsharp.@struct.IJavaStruct {
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private DEVMODEHelper _helper_struct;
-        [com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
-        [com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private System.IntPtr _addr_of_struct_fld;
-        [com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32898), System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
-        [com.ms.vjsharp.cor.JavaFlags(4098)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4098)]
         public DEVMODE() {
             // Starts with a zeroed helper, and the public fields are also zero, so both forms
             // agree from the start.
@@ -26,22 +26,22 @@ namespace com.ms.vjsharp.win32 {
             // identical to the assignment above.
             this.initStructHelper(this._helper_struct);
         }
-        [com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public DEVMODE(DEVMODEHelper _obj) {
             this._helper_struct = _obj;
         }
-        [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public new object MemberwiseClone() {
             // This runtime check comes first. Its declared CloneNotSupportedException is raised
             // before any copy is made.
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
-        [com.ms.vjsharp.cor.JavaFlags(4227073)]
+        [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
         public override string ToString() {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void copyToJavaStruct(object _new_data) {
             if (_new_data is DEVMODEHelper) {
                 // If a copy is already in progress, the call returns without copying or throwing,
@@ -127,7 +127,7 @@ namespace com.ms.vjsharp.win32 {
             // Reached for null or any type other than DEVMODEHelper.
             throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.vjsharp.win32.DEVMODE+DEVMODEHelper");
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public System.IntPtr getAddr() {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
                 this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
@@ -139,7 +139,7 @@ namespace com.ms.vjsharp.win32 {
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public object getUrtStruct() {
             if (this._status_field != 0) {
                 // While another copy is running, the helper is returned as it stands, without the
@@ -187,18 +187,18 @@ namespace com.ms.vjsharp.win32 {
             this._status_field = 0;
             return result;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public void initStructHelper(object _struct_helper) {
             this._helper_struct = (DEVMODEHelper)_struct_helper;
         }
-        [com.ms.vjsharp.cor.JavaFlags(32777), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(32777), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static object toJavaStruct(object _obj) {
             if (_obj == null) {
                 return null;
             }
             // For a pointer, the native memory is read into a new helper, so the returned object
             // does not stay linked to that memory.
-            DEVMODE devmode = new DEVMODE(!(_obj is System.IntPtr) ? (DEVMODEHelper)_obj : (DEVMODEHelper)com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(DEVMODE)), (System.IntPtr)_obj));
+            DEVMODE devmode = new DEVMODE(!(_obj is System.IntPtr) ? (DEVMODEHelper)_obj : (DEVMODEHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(DEVMODE)), (System.IntPtr)_obj));
             // Fills the public fields, which the helper-taking constructor leaves at zero.
             devmode.copyToJavaStruct(devmode._helper_struct);
             return devmode;
@@ -247,90 +247,90 @@ namespace com.ms.vjsharp.win32 {
         /// in what getAddr and toJavaStruct read and write. CharSet has no effect here because no
         /// field is a string.
         /// </summary>
-        [com.ms.vjsharp.cor.JavaFlags(36922), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8, CharSet=System.Runtime.InteropServices.CharSet.Unicode), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [global::com.ms.vjsharp.cor.JavaFlags(36922), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8, CharSet=System.Runtime.InteropServices.CharSet.Unicode), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         internal sealed class DEVMODEHelper {
             /// <summary>
             /// The MarshalAs sizes, I4 for int and I2 for short, fix each field's width in native
             /// memory. They must match the declared C# types.
             /// </summary>
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmDeviceName;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmSpecVersion;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmDriverVersion;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmSize;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmDriverExtra;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmFields;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmOrientation;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmPaperSize;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmPaperLength;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmPaperWidth;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmScale;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmCopies;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmDefaultSource;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmPrintQuality;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmColor;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmDuplex;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmYResolution;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmTTOption;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmCollate;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmFormName;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I2), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public short dmLogPixels;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmBitsPerPel;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmPelsWidth;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmPelsHeight;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmDisplayFlags;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmDisplayFrequency;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmICMMethod;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmICMIntent;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmMediaType;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmDitherType;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmICCManufacturer;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmICCModel;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmPanningWidth;
-            [com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public int dmPanningHeight;
             public DEVMODEHelper() {
             }
-            [com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public new object MemberwiseClone() {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
-            [com.ms.vjsharp.cor.JavaFlags(4227073)]
+            [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
             public override string ToString() {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

@@ -7,27 +7,27 @@ namespace com.ms.vjsharp.win32
 /// helper is the sequential layout that is pinned and handed to native code. Values move between
 /// the two only through copyToJavaStruct and getUrtStruct.
 /// </summary>
-[com.ms.vjsharp.cor.JavaFlags(4130)]
+[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-[com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.OSVERSIONINFO+OSVERSIONINFOHelper")]
-[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
-internal class OSVERSIONINFO : com.ms.vjsharp.@struct.IJavaStruct
+[global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.OSVERSIONINFO+OSVERSIONINFOHelper")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+internal class OSVERSIONINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 {
   [NonSerialized]
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   private OSVERSIONINFO.OSVERSIONINFOHelper _helper_struct;
   [NonSerialized]
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   private int _status_field;
   [NonSerialized]
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   private IntPtr _addr_of_struct_fld;
   [NonSerialized]
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
   public int dwOSVersionInfoSize;
@@ -37,12 +37,12 @@ internal class OSVERSIONINFO : com.ms.vjsharp.@struct.IJavaStruct
   public int dwPlatformId;
   public int szCSDVersion;
 
-  [com.ms.vjsharp.cor.JavaFlags(4098)]
+  [global::com.ms.vjsharp.cor.JavaFlags(4098)]
   public OSVERSIONINFO()
   {
     // The size field is filled from the marshalled size of this type before anything else, so a
     // record built with this constructor already carries its own size when first passed out.
-    this.dwOSVersionInfoSize = com.ms.dll.DllLib.sizeOf((object) this);
+    this.dwOSVersionInfoSize = global::com.ms.dll.DllLib.sizeOf((object) this);
     this._helper_struct = new OSVERSIONINFO.OSVERSIONINFOHelper();
     this._status_field = 0;
     this.initStructHelper((object) this._helper_struct);
@@ -52,31 +52,31 @@ internal class OSVERSIONINFO : com.ms.vjsharp.@struct.IJavaStruct
   /// Adopts the given helper as is and leaves the public fields at zero; toJavaStruct follows this
   /// with copyToJavaStruct to fill them.
   /// </summary>
-  [com.ms.vjsharp.cor.JavaFlags(32772)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32772)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public OSVERSIONINFO(OSVERSIONINFO.OSVERSIONINFOHelper _obj)
   {
     this._helper_struct = _obj;
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(4227077)]
-  [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+  [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+  [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
   public virtual object MemberwiseClone()
   {
     // The runtime clone check runs first so a type that refuses cloning throws before any shallow
     // copy is made. The copy shares the same helper object, pin handle and address.
-    com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
+    global::com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
     return base.MemberwiseClone();
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(4227073)]
+  [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
   public override string ToString()
   {
-    return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
+    return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
   }
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [com.ms.vjsharp.cor.JavaFlags(32769)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32769)]
   public virtual void copyToJavaStruct(object _new_data)
   {
     // Accepts only this type's helper. A null argument fails the type test and so throws instead
@@ -109,7 +109,7 @@ internal class OSVERSIONINFO : com.ms.vjsharp.@struct.IJavaStruct
       throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.vjsharp.win32.OSVERSIONINFO+OSVERSIONINFOHelper");
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(32769)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32769)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public virtual IntPtr getAddr()
   {
@@ -127,7 +127,7 @@ internal class OSVERSIONINFO : com.ms.vjsharp.@struct.IJavaStruct
   }
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [com.ms.vjsharp.cor.JavaFlags(32769)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32769)]
   public virtual object getUrtStruct()
   {
     // Copies the public fields into the helper and returns that same helper object, not a copy.
@@ -149,67 +149,67 @@ internal class OSVERSIONINFO : com.ms.vjsharp.@struct.IJavaStruct
   }
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [com.ms.vjsharp.cor.JavaFlags(32772)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32772)]
   public virtual void initStructHelper(object _struct_helper)
   {
     this._helper_struct = (OSVERSIONINFO.OSVERSIONINFOHelper) _struct_helper;
   }
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [com.ms.vjsharp.cor.JavaFlags(32777)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32777)]
   public static object toJavaStruct(object _obj)
   {
     // A null input yields null. An IntPtr is read as a native record; any other object must be
     // this type's helper, or the cast throws.
     if (_obj == null)
       return (object) null;
-    OSVERSIONINFO osversioninfo = new OSVERSIONINFO(!(_obj is IntPtr) ? (OSVERSIONINFO.OSVERSIONINFOHelper) _obj : (OSVERSIONINFO.OSVERSIONINFOHelper) ((object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (OSVERSIONINFO)), (IntPtr) _obj)));
+    OSVERSIONINFO osversioninfo = new OSVERSIONINFO(!(_obj is IntPtr) ? (OSVERSIONINFO.OSVERSIONINFOHelper) _obj : (OSVERSIONINFO.OSVERSIONINFOHelper) ((object) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (OSVERSIONINFO)), (IntPtr) _obj)));
     osversioninfo.copyToJavaStruct((object) osversioninfo._helper_struct);
     return (object) osversioninfo;
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(36906)]
+  [global::com.ms.vjsharp.cor.JavaFlags(36906)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Unicode, Pack=8)]
   internal class OSVERSIONINFOHelper
   {
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int dwOSVersionInfoSize;
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public int dwMajorVersion;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int dwMinorVersion;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int dwBuildNumber;
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int dwPlatformId;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int szCSDVersion;
 
-    [com.ms.vjsharp.cor.JavaFlags(4227077)]
-    [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone()
     {
-      com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
+      global::com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
       return base.MemberwiseClone();
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(4227073)]
+    [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
     public override string ToString()
     {
-      return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
+      return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
     }
   }
 }

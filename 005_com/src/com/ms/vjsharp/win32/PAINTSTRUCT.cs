@@ -7,26 +7,26 @@ namespace com.ms.vjsharp.win32
 /// edited by managed code, while the nested helper is the sequential layout that is pinned and
 /// passed to native calls.
 /// </summary>
-[com.ms.vjsharp.cor.JavaFlags(4130)]
+[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-[com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.PAINTSTRUCT+PAINTSTRUCTHelper")]
-[com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
+[global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.PAINTSTRUCT+PAINTSTRUCTHelper")]
+[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
 [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
+internal class PAINTSTRUCT : global::com.ms.vjsharp.@struct.IJavaStruct
 {
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   [NonSerialized]
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   private PAINTSTRUCT.PAINTSTRUCTHelper _helper_struct;
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   [NonSerialized]
   private int _status_field;
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   [NonSerialized]
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   private IntPtr _addr_of_struct_fld;
-  [com.ms.vjsharp.cor.JavaFlags(32898)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32898)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   [NonSerialized]
   private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
@@ -55,7 +55,7 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
   public int reserved7;
   public int reserved8;
 
-  [com.ms.vjsharp.cor.JavaFlags(4098)]
+  [global::com.ms.vjsharp.cor.JavaFlags(4098)]
   public PAINTSTRUCT()
   {
     // Unlike the version-info wrapper, no size field is set here; every public field starts at
@@ -69,30 +69,30 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
   /// Used by toJavaStruct. It adopts the helper without copying, so until copyToJavaStruct runs the
   /// public fields stay zero while the helper holds the real values.
   /// </summary>
-  [com.ms.vjsharp.cor.JavaFlags(32772)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32772)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public PAINTSTRUCT(PAINTSTRUCT.PAINTSTRUCTHelper _obj)
   {
     this._helper_struct = _obj;
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(4227077)]
-  [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+  [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
+  [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
   public virtual object MemberwiseClone()
   {
     // The clone check runs before the shallow copy. The clone shares the helper, the pin handle
     // and the cached address with the original, so both write into the same pinned block.
-    com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
+    global::com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
     return base.MemberwiseClone();
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(4227073)]
+  [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
   public override string ToString()
   {
-    return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
+    return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(32769)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32769)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public virtual void copyToJavaStruct(object _new_data)
   {
@@ -151,7 +151,7 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
       throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.vjsharp.win32.PAINTSTRUCT+PAINTSTRUCTHelper");
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(32769)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32769)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public virtual IntPtr getAddr()
   {
@@ -169,7 +169,7 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
     return this._addr_of_struct_fld;
   }
 
-  [com.ms.vjsharp.cor.JavaFlags(32769)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32769)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   public virtual object getUrtStruct()
   {
@@ -205,7 +205,7 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
   }
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [com.ms.vjsharp.cor.JavaFlags(32772)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32772)]
   public virtual void initStructHelper(object _struct_helper)
   {
     // The cast throws if the argument is not this type's helper; a null argument is stored as is.
@@ -213,14 +213,14 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
   }
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-  [com.ms.vjsharp.cor.JavaFlags(32777)]
+  [global::com.ms.vjsharp.cor.JavaFlags(32777)]
   public static object toJavaStruct(object _obj)
   {
     // An IntPtr is read as a native PAINTSTRUCT; any other object must be this type's helper.
     // Either way, a fresh wrapper is returned with its public fields filled.
     if (_obj == null)
       return (object) null;
-    PAINTSTRUCT paintstruct = new PAINTSTRUCT(!(_obj is IntPtr) ? (PAINTSTRUCT.PAINTSTRUCTHelper) _obj : (PAINTSTRUCT.PAINTSTRUCTHelper) ((object) com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (PAINTSTRUCT)), (IntPtr) _obj)));
+    PAINTSTRUCT paintstruct = new PAINTSTRUCT(!(_obj is IntPtr) ? (PAINTSTRUCT.PAINTSTRUCTHelper) _obj : (PAINTSTRUCT.PAINTSTRUCTHelper) ((object) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof (PAINTSTRUCT)), (IntPtr) _obj)));
     paintstruct.copyToJavaStruct((object) paintstruct._helper_struct);
     return (object) paintstruct;
   }
@@ -230,87 +230,87 @@ internal class PAINTSTRUCT : com.ms.vjsharp.@struct.IJavaStruct
   /// here is the native layout and must not change.
   /// </summary>
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Unicode, Pack=8)]
-  [com.ms.vjsharp.cor.JavaFlags(36906)]
+  [global::com.ms.vjsharp.cor.JavaFlags(36906)]
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
   internal class PAINTSTRUCTHelper
   {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int hdc;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public int fErase;
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public int rcPaint_left;
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int rcPaint_top;
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int rcPaint_right;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public int rcPaint_bottom;
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int fRestore;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int fIncUpdate;
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int reserved1;
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int reserved2;
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int reserved3;
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int reserved4;
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int reserved5;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public int reserved6;
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     public int reserved7;
-    [com.ms.vjsharp.cor.JavaFlags(32769)]
+    [global::com.ms.vjsharp.cor.JavaFlags(32769)]
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
     public int reserved8;
 
-    [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
-    [com.ms.vjsharp.cor.JavaFlags(4227077)]
+    [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+    [global::com.ms.vjsharp.cor.JavaFlags(4227077)]
     public virtual object MemberwiseClone()
     {
-      com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
+      global::com.ms.vjsharp.lang.ObjectImpl.clone((object) this);
       return base.MemberwiseClone();
     }
 
-    [com.ms.vjsharp.cor.JavaFlags(4227073)]
+    [global::com.ms.vjsharp.cor.JavaFlags(4227073)]
     public override string ToString()
     {
-      return com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
+      return global::com.ms.vjsharp.lang.ObjectImpl.jloToString((object) this);
     }
   }
 }

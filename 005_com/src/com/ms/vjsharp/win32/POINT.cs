@@ -4,8 +4,8 @@ namespace com.ms.vjsharp.win32
     using System.ComponentModel;
     using System.Runtime.InteropServices;
     using System.Security.Permissions;
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.@struct;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.@struct;
 
     /// <summary>
     /// Wrapper for a native point of two 32-bit ints. The public x and y fields mirror a pinned,
@@ -48,14 +48,14 @@ namespace com.ms.vjsharp.win32
         [JavaFlags(0x408005), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            com.ms.vjsharp.lang.ObjectImpl.clone(this);
+            global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
 
         [JavaFlags(0x408001)]
         public override string ToString()
         {
-            return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+            return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
         }
 
         [JavaFlags(0x8001), EditorBrowsable(EditorBrowsableState.Never)]
@@ -147,14 +147,14 @@ namespace com.ms.vjsharp.win32
             [JavaFlags(0x408005), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
             public virtual object MemberwiseClone()
             {
-                com.ms.vjsharp.lang.ObjectImpl.clone(this);
+                global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
                 return base.MemberwiseClone();
             }
 
             [JavaFlags(0x408001)]
             public override string ToString()
             {
-                return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+                return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
             }
         }
     }

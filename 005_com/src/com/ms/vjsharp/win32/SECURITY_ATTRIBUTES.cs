@@ -185,7 +185,7 @@ namespace com.ms.vjsharp.win32
             }
             // Accepts either a native pointer, which is read into a fresh helper first, or a
             // helper object used as it is. Any other type makes the cast throw.
-            com.ms.vjsharp.win32.SECURITY_ATTRIBUTES javaStruct = new com.ms.vjsharp.win32.SECURITY_ATTRIBUTES(((SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.SECURITY_ATTRIBUTES)), ((System.IntPtr)(_obj))) : _obj)));
+            global::com.ms.vjsharp.win32.SECURITY_ATTRIBUTES javaStruct = new global::com.ms.vjsharp.win32.SECURITY_ATTRIBUTES(((SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.SECURITY_ATTRIBUTES)), ((System.IntPtr)(_obj))) : _obj)));
             // Fills the public fields from the helper just wrapped; without this they would all
             // read zero.
             javaStruct.copyToJavaStruct(javaStruct._helper_struct);

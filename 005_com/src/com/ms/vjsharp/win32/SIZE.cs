@@ -152,7 +152,7 @@ namespace com.ms.vjsharp.win32
             }
             // An IntPtr is read into a new helper; a helper object is used directly. Any other
             // type throws on the cast.
-            com.ms.vjsharp.win32.SIZE javaStruct = new com.ms.vjsharp.win32.SIZE(((SIZE.SIZEHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.SIZE)), ((System.IntPtr)(_obj))) : _obj)));
+            global::com.ms.vjsharp.win32.SIZE javaStruct = new global::com.ms.vjsharp.win32.SIZE(((SIZE.SIZEHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.SIZE)), ((System.IntPtr)(_obj))) : _obj)));
             // Copies the wrapped helper's values into cx and cy.
             javaStruct.copyToJavaStruct(javaStruct._helper_struct);
             return javaStruct;

@@ -233,7 +233,7 @@ namespace com.ms.vjsharp.win32
             }
             // An IntPtr is read into a new helper; a helper object is used directly. Any other
             // type throws on the cast.
-            com.ms.vjsharp.win32.STARTUPINFO javaStruct = new com.ms.vjsharp.win32.STARTUPINFO(((STARTUPINFO.STARTUPINFOHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.STARTUPINFO)), ((System.IntPtr)(_obj))) : _obj)));
+            global::com.ms.vjsharp.win32.STARTUPINFO javaStruct = new global::com.ms.vjsharp.win32.STARTUPINFO(((STARTUPINFO.STARTUPINFOHelper)((_obj is System.IntPtr) ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.STARTUPINFO)), ((System.IntPtr)(_obj))) : _obj)));
             // Fills the public fields from the wrapped helper.
             javaStruct.copyToJavaStruct(javaStruct._helper_struct);
             return javaStruct;

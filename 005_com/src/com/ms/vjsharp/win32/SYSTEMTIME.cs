@@ -143,7 +143,7 @@ this._helper_struct = (SYSTEMTIMEHelper)_struct_helper;
 public static object toJavaStruct(object _obj) {
 if (_obj == null)
 return null;
-SYSTEMTIME _temp = new SYSTEMTIME(((_obj is IntPtr) ? ((SYSTEMTIMEHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.SYSTEMTIME)), ((IntPtr)_obj))) : ((SYSTEMTIMEHelper)_obj)));
+SYSTEMTIME _temp = new SYSTEMTIME(((_obj is IntPtr) ? ((SYSTEMTIMEHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.SYSTEMTIME)), ((IntPtr)_obj))) : ((SYSTEMTIMEHelper)_obj)));
 // Fills the public fields from the helper. The wrapper and a helper passed in by the caller stay
 // linked afterwards.
 _temp.copyToJavaStruct(_temp._helper_struct);

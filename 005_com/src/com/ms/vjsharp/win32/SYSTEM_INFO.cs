@@ -159,7 +159,7 @@ this._helper_struct = (SYSTEM_INFOHelper)_struct_helper;
 public static object toJavaStruct(object _obj) {
 if (_obj == null)
 return null;
-SYSTEM_INFO _temp = new SYSTEM_INFO(((_obj is IntPtr) ? ((SYSTEM_INFOHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.SYSTEM_INFO)), ((IntPtr)_obj))) : ((SYSTEM_INFOHelper)_obj)));
+SYSTEM_INFO _temp = new SYSTEM_INFO(((_obj is IntPtr) ? ((SYSTEM_INFOHelper)global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.SYSTEM_INFO)), ((IntPtr)_obj))) : ((SYSTEM_INFOHelper)_obj)));
 // Fills the public fields from the helper. The wrapper and a helper passed in by the caller stay
 // linked afterwards.
 _temp.copyToJavaStruct(_temp._helper_struct);

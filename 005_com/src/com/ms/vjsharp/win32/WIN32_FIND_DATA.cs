@@ -92,14 +92,14 @@ namespace com.ms.vjsharp.win32
 		{
 			// Runs the runtime's clone check first, so a CloneNotSupportedException is raised
 			// before any shallow copy is made.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	
 	
@@ -109,13 +109,13 @@ namespace com.ms.vjsharp.win32
 		{
 			// Only the matching helper type is accepted; any other object, including null, raises
 			// IllegalArgumentException.
-			if(_new_data is com.ms.vjsharp.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)
+			if(_new_data is global::com.ms.vjsharp.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)
 			{
 				// A nested call during a copy is ignored rather than overwriting half-copied
 				// values.
 				if(_status_field != 0 ) return;
 				_status_field = 1;
-				com.ms.vjsharp.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper iih = (com.ms.vjsharp.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)_new_data;
+				global::com.ms.vjsharp.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper iih = (global::com.ms.vjsharp.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)_new_data;
 				// Values go into the held helper first and then from it into the public fields, so
 				// both end up equal even when the argument is a different helper instance.
 				_helper_struct.cAlternateFileName = iih.cAlternateFileName;
@@ -227,7 +227,7 @@ namespace com.ms.vjsharp.win32
 			// An IntPtr is read into a new helper first; any other object is cast and throws if it
 			// is not a helper.
 			WIN32_FIND_DATA _res = new WIN32_FIND_DATA
-				((WIN32_FIND_DATAHelper) (_obj is IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.WIN32_FIND_DATA)), (IntPtr) _obj) : _obj ));
+				((WIN32_FIND_DATAHelper) (_obj is IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.WIN32_FIND_DATA)), (IntPtr) _obj) : _obj ));
 			// Copies the helper into the public fields so the returned wrapper shows the native
 			// values.
 			_res.copyToJavaStruct(_res._helper_struct);
@@ -307,14 +307,14 @@ namespace com.ms.vjsharp.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -78,14 +78,14 @@ namespace com.ms.vjsharp.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 		public virtual object MemberwiseClone() 
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 	
 	
@@ -94,12 +94,12 @@ namespace com.ms.vjsharp.win32
 		public virtual void copyToJavaStruct(object _new_data) 
 		{
 			// Any other argument type, including null, raises IllegalArgumentException.
-			if(_new_data is com.ms.vjsharp.win32.WINDOWPOS.WINDOWPOSHelper)
+			if(_new_data is global::com.ms.vjsharp.win32.WINDOWPOS.WINDOWPOSHelper)
 			{
 				// Ignored while another copy is in progress.
 				if(_status_field != 0 ) return;
 				_status_field = 1;
-				com.ms.vjsharp.win32.WINDOWPOS.WINDOWPOSHelper iih = (com.ms.vjsharp.win32.WINDOWPOS.WINDOWPOSHelper)_new_data;
+				global::com.ms.vjsharp.win32.WINDOWPOS.WINDOWPOSHelper iih = (global::com.ms.vjsharp.win32.WINDOWPOS.WINDOWPOSHelper)_new_data;
 				// Copies into the held helper, then from it into the fields, so both match
 				// afterwards.
 				_helper_struct.cx = iih.cx;
@@ -184,7 +184,7 @@ namespace com.ms.vjsharp.win32
 		{ 
 			if (_obj == null) return null;
 			WINDOWPOS _res = new WINDOWPOS
-				((WINDOWPOSHelper) (_obj is IntPtr ? com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(com.ms.vjsharp.win32.WINDOWPOS)), (IntPtr) _obj) : _obj ));
+				((WINDOWPOSHelper) (_obj is IntPtr ? global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.vjsharp.win32.WINDOWPOS)), (IntPtr) _obj) : _obj ));
 			// Fills the public fields from the helper just read.
 			_res.copyToJavaStruct(_res._helper_struct);
 			return _res;
@@ -235,14 +235,14 @@ namespace com.ms.vjsharp.win32
 			[global::com.ms.vjsharp.cor.JavaFlags(4227077)]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 
 			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 		}
 	}

@@ -6,15 +6,15 @@ namespace com.ms.vjsharp.win32
 	/// fields, and the nested helper holds the copy that is marshaled. The two copies are synced
 	/// only by copyToJavaStruct and getUrtStruct, never automatically.
 	/// </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.TEXTMETRIC+TEXTMETRICHelper"), com.ms.vjsharp.cor.JavaFlags(4130), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-	internal class TEXTMETRIC : com.ms.vjsharp.@struct.IJavaStruct
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.TEXTMETRIC+TEXTMETRICHelper"), global::com.ms.vjsharp.cor.JavaFlags(4130), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+	internal class TEXTMETRIC : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		
 		/// <summary>
 		/// Default construction creates its own helper. _status_field starts at 0, so the first
 		/// sync call is allowed to run.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public TEXTMETRIC()
 		{
 			this._helper_struct = new TEXTMETRIC.TEXTMETRICHelper();
@@ -27,7 +27,7 @@ namespace com.ms.vjsharp.win32
 		/// stay at their defaults until copyToJavaStruct is called, which is what toJavaStruct does
 		/// right after this.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public TEXTMETRIC(TEXTMETRIC.TEXTMETRICHelper _obj)
 		{
 			this._helper_struct = _obj;
@@ -41,17 +41,17 @@ namespace com.ms.vjsharp.win32
 		
 		public char tmBreakChar;
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		/// <summary>
@@ -59,7 +59,7 @@ namespace com.ms.vjsharp.win32
 		/// _status_field is nonzero, a sync is already in progress on this object and the call
 		/// silently does nothing.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
 			// Any other argument type, including null, is rejected with an exception rather than
@@ -134,7 +134,7 @@ namespace com.ms.vjsharp.win32
 		/// and the same address is reused after that. _addr_of_struct_fld being zero is the only
 		/// signal that pinning has not happened yet.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
@@ -155,7 +155,7 @@ namespace com.ms.vjsharp.win32
 		/// Pushes the public fields into the helper and returns the helper for marshaling. If a
 		/// sync is already in progress, the helper is returned as it stands, without refreshing it.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual object getUrtStruct()
 		{
 			TEXTMETRIC.TEXTMETRICHelper _helper_struct;
@@ -195,7 +195,7 @@ namespace com.ms.vjsharp.win32
 		/// <summary>
 		/// Throws an invalid cast exception if the object is not a TEXTMETRICHelper.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32772)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32772)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
 			this._helper_struct = ((TEXTMETRIC.TEXTMETRICHelper) _struct_helper);
@@ -239,7 +239,7 @@ namespace com.ms.vjsharp.win32
 		/// Builds a managed object from either a native pointer or an existing helper. A null input
 		/// gives null. Any other type fails at the cast to TEXTMETRICHelper.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32777)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static object toJavaStruct(object _obj)
 		{
 			if (_obj == null)
@@ -251,27 +251,27 @@ namespace com.ms.vjsharp.win32
 				// An IntPtr is read through ptrToStruct. Any other object is used directly as the
 				// helper, so that helper becomes shared with the new instance rather than copied
 				// here.
-				TEXTMETRIC textmetric = new TEXTMETRIC((TEXTMETRIC.TEXTMETRICHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TEXTMETRIC)), (System.IntPtr) _obj):_obj));
+				TEXTMETRIC textmetric = new TEXTMETRIC((TEXTMETRIC.TEXTMETRICHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TEXTMETRIC)), (System.IntPtr) _obj):_obj));
 				// Passing its own helper fills the public fields from the values just read.
 				textmetric.copyToJavaStruct(textmetric._helper_struct);
 				return textmetric;
 			}
 		}
 		
-		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private TEXTMETRIC.TEXTMETRICHelper _helper_struct;
 		
 		/// <summary>
 		/// Sync guard: 0 means idle and 1 means a copy is in progress. It is not serialized, and it
 		/// returns to 0 after every completed copy.
 		/// </summary>
-		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
 		
-		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private System.IntPtr _addr_of_struct_fld;
 		
-		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 		/// <summary>
 		/// Native layout: 11 four-byte ints take 44 bytes, 4 two-byte Unicode chars take 8 more for
@@ -279,86 +279,86 @@ namespace com.ms.vjsharp.win32
 		/// field is 4 bytes. Reordering or retyping these fields changes the offsets that native
 		/// code reads.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Unicode, Pack=8), com.ms.vjsharp.cor.JavaFlags(36906)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Unicode, Pack=8), global::com.ms.vjsharp.cor.JavaFlags(36906)]
 		internal class TEXTMETRICHelper
 		{
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmHeight;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmAscent;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmDescent;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmInternalLeading;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmExternalLeading;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmAveCharWidth;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmMaxCharWidth;
 			
-			[com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
 			public int tmWeight;
 			
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int tmOverhang;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmDigitizedAspectX;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int tmDigitizedAspectY;
 			
 			/// <summary>
 			/// CharSet.Unicode makes each char field 2 bytes in native memory.
 			/// </summary>
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public char tmFirstChar;
 			
-			[com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public char tmLastChar;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public char tmDefaultChar;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public char tmBreakChar;
 			
 			/// <summary>
 			/// Each sbyte is marshaled as a single signed byte.
 			/// </summary>
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public sbyte tmItalic;
 			
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public sbyte tmUnderlined;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public sbyte tmStruckOut;
 			
-			[com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
+			[global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
 			public sbyte tmPitchAndFamily;
 			
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1), global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public sbyte tmCharSet;
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 			public TEXTMETRICHelper()
 			{

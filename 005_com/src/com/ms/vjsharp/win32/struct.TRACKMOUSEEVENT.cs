@@ -6,15 +6,15 @@ namespace com.ms.vjsharp.win32
 	/// same way as in TEXTMETRIC: public fields and a helper, kept in step by copyToJavaStruct and
 	/// getUrtStruct.
 	/// </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.TRACKMOUSEEVENT+TRACKMOUSEEVENTHelper"), com.ms.vjsharp.cor.JavaFlags(4130), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
-	internal class TRACKMOUSEEVENT : com.ms.vjsharp.@struct.IJavaStruct
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.vjsharp.win32.TRACKMOUSEEVENT+TRACKMOUSEEVENTHelper"), global::com.ms.vjsharp.cor.JavaFlags(4130), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+	internal class TRACKMOUSEEVENT : global::com.ms.vjsharp.@struct.IJavaStruct
 	{
 		
 		/// <summary>
 		/// cbSize defaults to the helper's native size: four 4-byte ints, 4 × 4 = 16. It must
 		/// change if fields are added to or resized in TRACKMOUSEEVENTHelper.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public TRACKMOUSEEVENT()
 		{
 			this.cbSize = 16;
@@ -27,7 +27,7 @@ namespace com.ms.vjsharp.win32
 		/// Unlike the default constructor, this leaves cbSize at 0 until copyToJavaStruct copies it
 		/// from the helper.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public TRACKMOUSEEVENT(TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper _obj)
 		{
 			this._helper_struct = _obj;
@@ -38,24 +38,24 @@ namespace com.ms.vjsharp.win32
 		
 		public int dwHoverTime;
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object MemberwiseClone()
 		{
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
 		{
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		
 		/// <summary>
 		/// A nonzero _status_field makes this a silent no-op. Arguments of any other type,
 		/// including null, throw.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
 			if ((_new_data is TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper))
@@ -91,7 +91,7 @@ namespace com.ms.vjsharp.win32
 		/// Pins the helper on first use and returns that same address afterwards. Every call
 		/// rewrites the helper's current values into it, and fDeleteOld false frees nothing first.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
@@ -107,7 +107,7 @@ namespace com.ms.vjsharp.win32
 		/// Pushes the public fields, cbSize included, into the helper. During an active sync the
 		/// helper is returned as it stands.
 		/// </summary>
-		[com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual object getUrtStruct()
 		{
 			TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper _helper_struct;
@@ -128,7 +128,7 @@ namespace com.ms.vjsharp.win32
 			return _helper_struct;
 		}
 		
-		[com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[global::com.ms.vjsharp.cor.JavaFlags(32772), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void initStructHelper(object _struct_helper)
 		{
 			this._helper_struct = ((TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper) _struct_helper);
@@ -138,7 +138,7 @@ namespace com.ms.vjsharp.win32
 		/// Null gives null. An IntPtr is read as native memory. Any other object must be a
 		/// TRACKMOUSEEVENTHelper and is then shared with the new instance, not copied.
 		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32777)]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32777)]
 		public static object toJavaStruct(object _obj)
 		{
 			if (_obj == null)
@@ -147,7 +147,7 @@ namespace com.ms.vjsharp.win32
 			}
 			else
 			{
-				TRACKMOUSEEVENT trackmouseevent = new TRACKMOUSEEVENT((TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper) ((_obj is System.IntPtr)?com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TRACKMOUSEEVENT)), (System.IntPtr) _obj):_obj));
+				TRACKMOUSEEVENT trackmouseevent = new TRACKMOUSEEVENT((TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(TRACKMOUSEEVENT)), (System.IntPtr) _obj):_obj));
 				// Fills the public fields, including cbSize, from the helper that was just
 				// obtained.
 				trackmouseevent.copyToJavaStruct(trackmouseevent._helper_struct);
@@ -155,51 +155,51 @@ namespace com.ms.vjsharp.win32
 			}
 		}
 		
-		[System.NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[System.NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private TRACKMOUSEEVENT.TRACKMOUSEEVENTHelper _helper_struct;
 		
-		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
 		
-		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32898)]
+		[System.NonSerialized, System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private System.IntPtr _addr_of_struct_fld;
 		
-		[System.NonSerialized, com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		[System.NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
 		/// <summary>
 		/// Four sequential 4-byte ints give a 16-byte native block, which matches the default
 		/// cbSize.
 		/// </summary>
-		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Unicode, Pack=8), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(36906)]
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet=System.Runtime.InteropServices.CharSet.Unicode, Pack=8), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(36906)]
 		internal class TRACKMOUSEEVENTHelper
 		{
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
 			public int cbSize;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)]
 			public int dwFlags;
 			
 			/// <summary>
 			/// hwndTrack is marshaled as a fixed 4-byte integer, the same width as the other three
 			/// fields.
 			/// </summary>
-			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public int hwndTrack;
 			
-			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), com.ms.vjsharp.cor.JavaFlags(32769)]
+			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 			public int dwHoverTime;
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object MemberwiseClone()
 			{
-				com.ms.vjsharp.lang.ObjectImpl.clone(this);
+				global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 				return base.MemberwiseClone();
 			}
 			
-			[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 			public override string ToString()
 			{
-				return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+				return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 			}
 			public TRACKMOUSEEVENTHelper()
 			{

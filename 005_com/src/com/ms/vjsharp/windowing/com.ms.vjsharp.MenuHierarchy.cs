@@ -2,13 +2,13 @@ using System;
 using System.Drawing;
 
 namespace com.ms.vjsharp.windowing {
-  using com.ms.vjsharp.cor;
-  using com.ms.vjsharp.lang;
+  using global::com.ms.vjsharp.cor;
+  using global::com.ms.vjsharp.lang;
 
 
   using System.Runtime.CompilerServices;
 
-  using com.ms.vjsharp.windowing;
+  using global::com.ms.vjsharp.windowing;
   using java.awt;
   using java.io;
   using java.lang;
@@ -43,13 +43,13 @@ namespace com.ms.vjsharp.windowing {
 
     [JavaFlags(4227077), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     virtual public object MemberwiseClone() {
-      com.ms.vjsharp.lang.ObjectImpl.clone(this);
+      global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
       return base.MemberwiseClone();
     }
 
     [JavaFlags(4227073)]
     public override string ToString() {
-      return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+      return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
     }
 
     [MethodImpl(MethodImplOptions.Synchronized)]

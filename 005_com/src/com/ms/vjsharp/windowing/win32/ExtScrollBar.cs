@@ -1,10 +1,10 @@
 namespace com.ms.vjsharp.windowing.win32 {
     using System.ComponentModel;
     using java.awt;
-    using com.ms.vjsharp.cor;
-    using com.ms.vjsharp.lang;
-    using com.ms.vjsharp.util;
-    using com.ms.vjsharp.win32;
+    using global::com.ms.vjsharp.cor;
+    using global::com.ms.vjsharp.lang;
+    using global::com.ms.vjsharp.util;
+    using global::com.ms.vjsharp.win32;
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     [JavaFlags(4130)]

@@ -25,12 +25,12 @@ namespace com.ms.vjsharp.windowing.win32 {
 		public virtual System.Object MemberwiseClone() {
 			// Runs the Java clone check first, so a non-Cloneable instance throws before any copy
 			// is made.
-			com.ms.vjsharp.lang.ObjectImpl.clone(this);
+			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
 		[JavaFlags(4227073)]
 		public override System.String ToString() {
-			return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
+			return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);
 		}
 		#endregion /// java.lang.Object
 	}

@@ -2,15 +2,15 @@
 
 namespace com.ms.vjsharp.windowing.win32
 {
-	using RECT = com.ms.vjsharp.win32.RECT;
-	using TIME_ZONE_INFORMATION = com.ms.win32.TIME_ZONE_INFORMATION;
-	using ICONINFO = com.ms.vjsharp.win32.ICONINFO;
-	using MSG = com.ms.vjsharp.win32.MSG;
-	using BITMAPINFOHEADER = com.ms.vjsharp.win32.BITMAPINFOHEADER;
-	using TEXTMETRIC = com.ms.vjsharp.win32.TEXTMETRIC;
-	using POINT = com.ms.vjsharp.win32.POINT;
-	using SIZE = com.ms.vjsharp.win32.SIZE;
-	using FORMATRANGE = com.ms.vjsharp.win32.FORMATRANGE;
+	using RECT = global::com.ms.vjsharp.win32.RECT;
+	using TIME_ZONE_INFORMATION = global::com.ms.win32.TIME_ZONE_INFORMATION;
+	using ICONINFO = global::com.ms.vjsharp.win32.ICONINFO;
+	using MSG = global::com.ms.vjsharp.win32.MSG;
+	using BITMAPINFOHEADER = global::com.ms.vjsharp.win32.BITMAPINFOHEADER;
+	using TEXTMETRIC = global::com.ms.vjsharp.win32.TEXTMETRIC;
+	using POINT = global::com.ms.vjsharp.win32.POINT;
+	using SIZE = global::com.ms.vjsharp.win32.SIZE;
+	using FORMATRANGE = global::com.ms.vjsharp.win32.FORMATRANGE;
 
 	/// <summary>
 	/// Native calls skip the per-call stack walk for unmanaged code permission. The link demand for
@@ -452,7 +452,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// </summary>
 		[System.Runtime.InteropServices.DllImport("kernel32" , EntryPoint = "GetTimeZoneInformation" , CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		private static extern int nativeGetTimeZoneInformation([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] com.ms.win32.TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper tzi);
+		private static extern int nativeGetTimeZoneInformation([System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] global::com.ms.win32.TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper tzi);
 		/// <summary>
 		/// String overload of BJLoadBitmap. The int overload above passes a resource identifier
 		/// instead of a name.
@@ -808,7 +808,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// __alphabmi is dereferenced here to reach its header and colors, so it must not be null.
 		/// The header and colors are passed as two separate arguments.
 		/// </summary>
-		public static void drawTransparentImage(int hdc, int bkColor, bool stretch, int xorRGB, int[] data, int hdcDstMask, int hdcImage, com.ms.vjsharp.win32.BITMAPINFO256 __alphabmi, sbyte[] __alphaBuffer)
+		public static void drawTransparentImage(int hdc, int bkColor, bool stretch, int xorRGB, int[] data, int hdcDstMask, int hdcImage, global::com.ms.vjsharp.win32.BITMAPINFO256 __alphabmi, sbyte[] __alphaBuffer)
 		{
 			global::com.ms.vjsharp.windowing.win32.SafeWin32Calls.bjndrawTransparentImage(hdc, bkColor, stretch, xorRGB, data, hdcDstMask, hdcImage, __alphabmi.bmiHeader, __alphabmi.bmiColors, __alphaBuffer);
 		}
@@ -859,7 +859,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// directly. The header round-trips through the helper and the colors array marshals
 		/// In/Out.
 		/// </summary>
-		public static bool StretchDIBits(int hdc, int x1, int y1, int w1, int h1, int x2, int y2, int w2, int h2, sbyte[] pBits, com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage, int rop)
+		public static bool StretchDIBits(int hdc, int x1, int y1, int w1, int h1, int x2, int y2, int w2, int h2, sbyte[] pBits, global::com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage, int rop)
 		{
 			return global::com.ms.vjsharp.windowing.win32.SafeWin32Calls.bjnStretchDIBitsByte(hdc, x1, y1, w1, h1, x2, y2, w2, h2, pBits, bmi.bmiHeader, bmi.bmiColors, usage, rop);
 		}
@@ -877,7 +877,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// Int-pixel overload of StretchDIBits. It follows the same null rule and the same header
 		/// and colors handling as the byte form.
 		/// </summary>
-		public static bool StretchDIBits(int hdc, int x1, int y1, int w1, int h1, int x2, int y2, int w2, int h2, int[] pBits, com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage, int rop)
+		public static bool StretchDIBits(int hdc, int x1, int y1, int w1, int h1, int x2, int y2, int w2, int h2, int[] pBits, global::com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage, int rop)
 		{
 			return global::com.ms.vjsharp.windowing.win32.SafeWin32Calls.bjnStretchDIBitsInt(hdc, x1, y1, w1, h1, x2, y2, w2, h2, pBits, bmi.bmiHeader, bmi.bmiColors, usage, rop);
 		}
@@ -894,7 +894,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// <summary>
 		/// Byte-pixel overload. y and height pick the scan lines to set. bmi must be non-null.
 		/// </summary>
-		public static bool SetDIBits(int hdc, int hbm, int y, int height, sbyte[] pBits, com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage)
+		public static bool SetDIBits(int hdc, int hbm, int y, int height, sbyte[] pBits, global::com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage)
 		{
 			return global::com.ms.vjsharp.windowing.win32.SafeWin32Calls.bjnSetDIBitsByte(hdc, hbm, y, height, pBits, bmi.bmiHeader, bmi.bmiColors, usage);
 		}
@@ -911,7 +911,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// <summary>
 		/// Int-pixel overload of SetDIBits with the same rules.
 		/// </summary>
-		public static bool SetDIBits(int hdc, int hbm, int y, int height, int[] pBits, com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage)
+		public static bool SetDIBits(int hdc, int hbm, int y, int height, int[] pBits, global::com.ms.vjsharp.win32.BITMAPINFO256 bmi, int usage)
 		{
 			return global::com.ms.vjsharp.windowing.win32.SafeWin32Calls.bjnSetDIBitsInt(hdc, hbm, y, height, pBits, bmi.bmiHeader, bmi.bmiColors, usage);
 		}
@@ -930,7 +930,7 @@ namespace com.ms.vjsharp.windowing.win32
 		/// afterwards: bits through In/Out array marshaling, the header through the copy-back into
 		/// bmi.bmiHeader.
 		/// </summary>
-		public static int GetDIBits(int hDC, int hBitmap, int uStartScan, int cScanLines, sbyte[] bits, com.ms.vjsharp.win32.BITMAPINFO256 bmi, int uUsage)
+		public static int GetDIBits(int hDC, int hBitmap, int uStartScan, int cScanLines, sbyte[] bits, global::com.ms.vjsharp.win32.BITMAPINFO256 bmi, int uUsage)
 		{
 			return global::com.ms.vjsharp.windowing.win32.SafeWin32Calls.bjnGetDIBitsByte(hDC, hBitmap, uStartScan, cScanLines, bits, bmi.bmiHeader, bmi.bmiColors, uUsage);
 		}

@@ -14,19 +14,19 @@ namespace com.ms.vjsharp.windowing.win32
 	/// Has no members beyond the Java object helpers; it requires full trust from callers at link
 	/// time.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaFlags(4130), System.Security.SuppressUnmanagedCodeSecurity(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
+	[global::com.ms.vjsharp.cor.JavaFlags(4130), System.Security.SuppressUnmanagedCodeSecurity(), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.LinkDemand, Name="FullTrust")]
 	internal class  Win32Calls
 	{
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public Win32Calls()
 		{
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object  MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 	}
 }

@@ -10,7 +10,7 @@ using com.ms.vjsharp.util;
 
 namespace com.ms.vjsharp.windowing.win32
 {
-	using com.ms.dll;
+	using global::com.ms.dll;
 
     /// <summary>
     /// Text-only system clipboard: reads come straight from Windows each call, and writes take

@@ -26,7 +26,7 @@ namespace com.ms.vjsharp.windowing.win32
 
         [JavaFlags(4098)]
         internal String __title;
-		com.ms.lang.Delegate __setResizableDelegate;
+		global::com.ms.lang.Delegate __setResizableDelegate;
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void	__setModal(bool modal)

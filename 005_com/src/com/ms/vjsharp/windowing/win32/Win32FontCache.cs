@@ -21,7 +21,7 @@ internal static fontCacheHelper fonts;
 		/// </summary>
 		[JavaFlags( 4106)]
 		
-internal static int createFont(string name, int height, int style){lock(fonts){int  hFont=fonts.searchCache(name,height,style);if(hFont==0){hFont=__createHFont(name,height,style);fonts.add(new com.ms.vjsharp.windowing.win32.GDIObject(name,height,style,hFont));}return hFont;}}
+internal static int createFont(string name, int height, int style){lock(fonts){int  hFont=fonts.searchCache(name,height,style);if(hFont==0){hFont=__createHFont(name,height,style);fonts.add(new global::com.ms.vjsharp.windowing.win32.GDIObject(name,height,style,hFont));}return hFont;}}
 
 		/// <summary>
 		/// A handle found in the cache is only released through its usage count. A handle not found

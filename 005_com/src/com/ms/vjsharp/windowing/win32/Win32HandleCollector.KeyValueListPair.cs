@@ -6,10 +6,10 @@ using java.lang;
 
 namespace com.ms.vjsharp.windowing.win32
 {
-	[com.ms.vjsharp.cor.JavaFlags(4130)]
+	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 	internal class  KeyValueListPair
 	{
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal System.IntPtr key;
 		/// <summary>
 		/// Only the first freePos slots are live; the slots after them may hold stale values.
@@ -17,7 +17,7 @@ namespace com.ms.vjsharp.windowing.win32
 		System.IntPtr[] values;
 		int nMaxVal;
 		int freePos;
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal KeyValueListPair(System.IntPtr key, System.IntPtr value)
 		{ 
 	
@@ -87,25 +87,25 @@ namespace com.ms.vjsharp.windowing.win32
 			values = tempArray;
 			nMaxVal = newArraySize;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal virtual int getItemCount()
 		{
 			return freePos;
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal virtual System.IntPtr get()
 		{
 			// Reads slot zero without checking the count, so once the list is empty it returns a
 			// stale value.
 			return values[0];
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object  MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
         
 	}
 	/*KeyValueListPair*/

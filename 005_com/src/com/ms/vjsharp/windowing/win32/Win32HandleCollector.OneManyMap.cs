@@ -9,7 +9,7 @@ namespace com.ms.vjsharp.windowing.win32
 	/// Maps each key to a list of values using a linear scan over an unsorted array; lookups cost
 	/// time proportional to the number of keys.
 	/// </summary>
-	[com.ms.vjsharp.cor.JavaFlags(4130)]
+	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 	internal class  OneManyMap
 	{
 		int m_cMappingMax;
@@ -104,7 +104,7 @@ namespace com.ms.vjsharp.windowing.win32
 			return m_rgMapping[i].get();
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public OneManyMap()
 		{
 			m_cMappingMax = 100;
@@ -114,12 +114,12 @@ namespace com.ms.vjsharp.windowing.win32
 			m_rgMapping = new KeyValueListPair[anz];
 			m_cMapping = 0;
 		}
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object  MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 	}
 	/*OneManyMap*/
 }

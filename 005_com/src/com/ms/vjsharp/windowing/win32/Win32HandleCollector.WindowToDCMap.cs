@@ -4,7 +4,7 @@ using System.Security.Permissions;
 
 namespace com.ms.vjsharp.windowing.win32
 {
-	[com.ms.vjsharp.cor.JavaFlags(4130)]
+	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 	internal class  WindowToDCMap
 	{
 		/// <summary>
@@ -54,17 +54,17 @@ namespace com.ms.vjsharp.windowing.win32
 			return ((System.IntPtr)m_map.get(new System.IntPtr(hwnd))).ToInt32();
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public WindowToDCMap()
 		{
 		}
         
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object  MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 	}
 	/*WindowToDCMap*/
 }

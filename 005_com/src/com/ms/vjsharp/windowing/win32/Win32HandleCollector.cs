@@ -8,10 +8,10 @@ using System.Runtime.CompilerServices;
 
 namespace com.ms.vjsharp.windowing.win32
 {
-	[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(4130), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
+	[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(4130), PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust")]
 	internal class Win32HandleCollector
 	{
-		[EditorBrowsableAttribute(EditorBrowsableState.Never), com.ms.vjsharp.cor.JavaFlags(32778)]
+		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32778)]
 		private static java.lang.Class cob;
 		/// <summary>
 		/// Indexed by handle type minus one, so type constants are 1-based and type zero would
@@ -96,23 +96,23 @@ namespace com.ms.vjsharp.windowing.win32
             return handleTypes[type - 1].remove(handle);
         }
 
-		[com.ms.vjsharp.cor.JavaFlags(4098)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		public Win32HandleCollector()
 		{
 		}
 
-		[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		public virtual object  MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 
 	/// <summary>
 	/// Tracks the live handles of one kind in a small chained hash table, with a count used to
 	/// decide when collection is due.
 	/// </summary>
-	[PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), com.ms.vjsharp.cor.JavaFlags(42)]
+	[PermissionSetAttribute(SecurityAction.LinkDemand, Name="FullTrust"), global::com.ms.vjsharp.cor.JavaFlags(42)]
 	private class HandleType
 	{
 		public readonly string name;
@@ -226,13 +226,13 @@ namespace com.ms.vjsharp.windowing.win32
 		}
 		/*remove*/
 
-		[com.ms.vjsharp.cor.JavaFlags(4227077),com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public new virtual object MemberwiseClone()
-			{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
-		[com.ms.vjsharp.cor.JavaFlags(4227073)]
+		[global::com.ms.vjsharp.cor.JavaFlags(4227077),global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]public new virtual object MemberwiseClone()
+			{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+		[global::com.ms.vjsharp.cor.JavaFlags(4227073)]
 		public override string ToString()
-			{return com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
+			{return global::com.ms.vjsharp.lang.ObjectImpl.jloToString(this);}
 		
-		[com.ms.vjsharp.cor.JavaFlags(42)]
+		[global::com.ms.vjsharp.cor.JavaFlags(42)]
 		private class HandleEntry
 		{
 			public readonly int handle;
@@ -251,9 +251,9 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			/*toString*/
 
-			[com.ms.vjsharp.cor.JavaFlags(4227077), com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
+			[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 			public virtual object  MemberwiseClone()
-				{com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
+				{global::com.ms.vjsharp.lang.ObjectImpl.clone(this);return base.MemberwiseClone();}
 		}
 		/*HandleEntry*/
 	}

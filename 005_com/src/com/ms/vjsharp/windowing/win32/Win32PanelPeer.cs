@@ -64,8 +64,8 @@ namespace com.ms.vjsharp.windowing.win32
 			if (g is Win32PrintGraphics)
 			{
 				Win32PrintGraphics printGraphics = (Win32PrintGraphics) g;
-				boundsRect.width = com.ms.vjsharp.util.Utilities.doubleToInt(boundsRect.width * printGraphics.xScale);
-				boundsRect.height = com.ms.vjsharp.util.Utilities.doubleToInt(boundsRect.height * printGraphics.yScale);
+				boundsRect.width = global::com.ms.vjsharp.util.Utilities.doubleToInt(boundsRect.width * printGraphics.xScale);
+				boundsRect.height = global::com.ms.vjsharp.util.Utilities.doubleToInt(boundsRect.height * printGraphics.yScale);
 			}
 			
 			SafeWin32Calls.PatBlt(hdc, 0, 0, boundsRect.width, boundsRect.height, 15728673);

@@ -11,7 +11,7 @@ namespace com.ms.vjsharp.windowing.win32
 	internal class Win32PopupMenuPeer:Win32MenuPeer, PopupMenuPeer
 	{
 		
-		private com.ms.lang.Delegate __trackPopupMenuDelegate;
+		private global::com.ms.lang.Delegate __trackPopupMenuDelegate;
 		
 		public Win32PopupMenuPeer(PopupMenu target):base(target)
 		{
@@ -22,7 +22,7 @@ namespace com.ms.vjsharp.windowing.win32
 		{
 			Component comp = (Component) evt.target;
 			VJSComponentPeer peer = (VJSComponentPeer) comp.getPeer();
-			com.ms.vjsharp.win32.POINT p = new com.ms.vjsharp.win32.POINT();
+			global::com.ms.vjsharp.win32.POINT p = new global::com.ms.vjsharp.win32.POINT();
 
 			Point canvasPos = peer.__getAbsoluteOffset();
 			Insets insets = peer.__getInsets();
@@ -57,13 +57,13 @@ namespace com.ms.vjsharp.windowing.win32
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public virtual void  __trackPopupMenu(Event evt, java.lang.Integer ohWnd, com.ms.vjsharp.win32.POINT p)
+		public virtual void  __trackPopupMenu(Event evt, java.lang.Integer ohWnd, global::com.ms.vjsharp.win32.POINT p)
 		{
 			this.__trackPopupMenu(evt, ohWnd.intValue(), p);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public virtual void  __trackPopupMenu(Event evt, int hWnd, com.ms.vjsharp.win32.POINT p)
+		public virtual void  __trackPopupMenu(Event evt, int hWnd, global::com.ms.vjsharp.win32.POINT p)
 		{
 			SafeWin32Calls.TrackPopupMenu(this.__hMenu, Win32PopupMenuFlags.TPM_RIGHTBUTTON, p.x, p.y, 0, hWnd, null);
 			Win32Window.__popupWaiting = false;

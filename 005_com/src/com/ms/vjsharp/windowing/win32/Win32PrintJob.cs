@@ -23,7 +23,7 @@ namespace com.ms.vjsharp.windowing.win32
 		internal System.String title;
 
 		[JavaFlags(4098)]
-		internal com.ms.vjsharp.win32.RECT rectPage = new com.ms.vjsharp.win32.RECT();
+		internal global::com.ms.vjsharp.win32.RECT rectPage = new global::com.ms.vjsharp.win32.RECT();
 		[JavaFlags(4098)]
 		internal int iPixPerInchX;
 		[JavaFlags(4098)]

@@ -1,12 +1,12 @@
 namespace com.ms.vjsharp.windowing.win32{
 using System;
 using System.Runtime.CompilerServices;
-using com.ms.vjsharp.win32;
+using global::com.ms.vjsharp.win32;
 using java.awt;
 using java.lang;
-using com.ms.vjsharp;
-using com.ms.vjsharp.cor;
-using com.ms.vjsharp.util;
+using global::com.ms.vjsharp;
+using global::com.ms.vjsharp.cor;
+using global::com.ms.vjsharp.util;
 using java.awt.peer;
 
 	[JavaInterfaces("1;java/awt/peer/TextComponentPeer;")]
@@ -43,31 +43,31 @@ internal partial class Win32TextComponentPeer : VJSComponentPeer, TextComponentP
 		__editable = true;
 		__richEdit = new RichEdit(this);
 		__EXTENDED_KEYBOARD_BIT_MASK = unchecked((int)0xFEFFFFFF);
-		__style |= com.ms.vjsharp.RichEdit.ES_NOHIDESEL;
-		__exStyle |= com.ms.vjsharp.RichEdit.WS_EX_CLIENTEDGE;
+		__style |= global::com.ms.vjsharp.RichEdit.ES_NOHIDESEL;
+		__exStyle |= global::com.ms.vjsharp.RichEdit.WS_EX_CLIENTEDGE;
 		if (this is Win32TextAreaPeer)
 		{
-			__style |= com.ms.vjsharp.RichEdit.ES_MULTILINE;
+			__style |= global::com.ms.vjsharp.RichEdit.ES_MULTILINE;
 			switch (((TextArea) targetComponent).getScrollbarVisibility())
 			{
 				case TextArea.SCROLLBARS_VERTICAL_ONLY:
-					__style |= com.ms.vjsharp.RichEdit.WS_VSCROLL;
+					__style |= global::com.ms.vjsharp.RichEdit.WS_VSCROLL;
 					break;
 				case TextArea.SCROLLBARS_HORIZONTAL_ONLY:
-					__style |= com.ms.vjsharp.RichEdit.WS_HSCROLL;
-					__style |= com.ms.vjsharp.RichEdit.ES_AUTOVSCROLL;
+					__style |= global::com.ms.vjsharp.RichEdit.WS_HSCROLL;
+					__style |= global::com.ms.vjsharp.RichEdit.ES_AUTOVSCROLL;
 					break;
 				case TextArea.SCROLLBARS_NONE:
-					__style |= com.ms.vjsharp.RichEdit.ES_AUTOVSCROLL;
+					__style |= global::com.ms.vjsharp.RichEdit.ES_AUTOVSCROLL;
 					break;
 				case TextArea.SCROLLBARS_BOTH:
-					__style |= com.ms.vjsharp.RichEdit.WS_HSCROLL | com.ms.vjsharp.RichEdit.WS_VSCROLL;
+					__style |= global::com.ms.vjsharp.RichEdit.WS_HSCROLL | global::com.ms.vjsharp.RichEdit.WS_VSCROLL;
 					break;
 			}
 		}
 		else
 		{
-			__style |= com.ms.vjsharp.RichEdit.ES_AUTOHSCROLL;
+			__style |= global::com.ms.vjsharp.RichEdit.ES_AUTOHSCROLL;
 		}
 		int hFont = getFont();
 		int rgbBG = ComponentHierarchy.__getBackgroundForDisplay(targetComponent).getRGB();
@@ -75,7 +75,7 @@ internal partial class Win32TextComponentPeer : VJSComponentPeer, TextComponentP
 		__richEdit.createTextServices(this, __style, __exStyle, hFont, rgbBG, rgbFG);
 		if (!__bEnabled)
 		{
-			__richEdit.sendMessage(com.ms.vjsharp.RichEdit.WM_ENABLE, WIN32.FALSE, 0);
+			__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.WM_ENABLE, WIN32.FALSE, 0);
 		}
 	}
 	
@@ -138,7 +138,7 @@ private System.String __convertToJavaForm(StringBuffer strBuffer)
 	{
 		int[] selEndPos = (new int[1]);
 		selEndPos[0] = 0;
-		__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_GETSEL, null, selEndPos);
+		__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_GETSEL, null, selEndPos);
 		return selEndPos[0];
 	}
 	
@@ -146,7 +146,7 @@ private System.String __convertToJavaForm(StringBuffer strBuffer)
 	{
 		int[] selStartPos = (new int[1]);
 		selStartPos[0] = 0;
-		__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_GETSEL, selStartPos, null);
+		__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_GETSEL, selStartPos, null);
 		return selStartPos[0];
 	}
 	public virtual System.String getText()
@@ -156,11 +156,11 @@ private System.String __convertToJavaForm(StringBuffer strBuffer)
 		StringBuffer strBuf = __strBuf;
 		if (strBuf == null)
 		{
-			int lengthOfString = __richEdit.sendMessage(com.ms.vjsharp.RichEdit.WM_GETTEXTLENGTH, 0, 0);
+			int lengthOfString = __richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.WM_GETTEXTLENGTH, 0, 0);
 			strBuf = new StringBuffer(lengthOfString);
 			// The buffer size passed includes one extra slot for the terminating null that
 			// WM_GETTEXT writes.
-			__richEdit.sendMessage(com.ms.vjsharp.RichEdit.WM_GETTEXT, lengthOfString + 1, strBuf);
+			__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.WM_GETTEXT, lengthOfString + 1, strBuf);
 		}
 		__strBuf = strBuf;
 		return __convertToJavaForm(strBuf);
@@ -221,7 +221,7 @@ internal override void  lostFocus()
 	[JavaFlags(0x1002)]
 internal virtual void  __processKeyMessage(Win32Message m)
 	{
-		if (m.msg == com.ms.vjsharp.RichEdit.WM_KEYDOWN || m.msg == com.ms.vjsharp.RichEdit.WM_SYSKEYDOWN || m.msg == com.ms.vjsharp.RichEdit.WM_KEYUP || m.msg == com.ms.vjsharp.RichEdit.WM_SYSKEYUP)
+		if (m.msg == global::com.ms.vjsharp.RichEdit.WM_KEYDOWN || m.msg == global::com.ms.vjsharp.RichEdit.WM_SYSKEYDOWN || m.msg == global::com.ms.vjsharp.RichEdit.WM_KEYUP || m.msg == global::com.ms.vjsharp.RichEdit.WM_SYSKEYUP)
         {
 			__richEdit.sendKeyMessages(m);
         }
@@ -234,12 +234,12 @@ internal virtual void  __processKeyMessage(Win32Message m)
 		// 10.
 		if (selEnd == -1)
 		{
-			selEnd = __richEdit.sendMessage(com.ms.vjsharp.RichEdit.WM_GETTEXTLENGTH, 0, 0);//to get the character-count
-			int lineStart = __richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_LINEFROMCHAR, selEnd, 0);
+			selEnd = __richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.WM_GETTEXTLENGTH, 0, 0);//to get the character-count
+			int lineStart = __richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_LINEFROMCHAR, selEnd, 0);
 			selEnd = selEnd - lineStart;
 		}
-		__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_SETSEL, selStart, selEnd);
-		__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_SCROLLCARET, 0, 0);
+		__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_SETSEL, selStart, selEnd);
+		__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_SCROLLCARET, 0, 0);
 	}
 	
 	public override void setBackground(Color c)
@@ -273,7 +273,7 @@ internal virtual void  __processKeyMessage(Win32Message m)
 	public virtual void  setEditable(bool editable)
 	{
 		__editable = editable;
-		__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_SETREADONLY, (editable)?WIN32.FALSE:WIN32.TRUE, 0);
+		__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_SETREADONLY, (editable)?WIN32.FALSE:WIN32.TRUE, 0);
 		// Re-applying the stored background lets the brightness follow the new editable state.
 		setBackground(getBackground());
 	}
@@ -281,7 +281,7 @@ internal virtual void  __processKeyMessage(Win32Message m)
 	{
 		// WM_ENABLE is sent only on a real change, avoiding a redundant repaint of the control.
 		if (cond != __bEnabled)
-			__richEdit.sendMessage(com.ms.vjsharp.RichEdit.WM_ENABLE, (!cond)?WIN32.FALSE:WIN32.TRUE, 0);
+			__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.WM_ENABLE, (!cond)?WIN32.FALSE:WIN32.TRUE, 0);
 		base.setEnabled(cond);
 	}
 	
@@ -305,7 +305,7 @@ public override void  __setFont(Font font)
 		{
 			// Margins are reset to zero before the new font is applied so that the text starts at
 			// the border.
-			__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_SETMARGINS, com.ms.vjsharp.RichEdit.EC_LEFTMARGIN | com.ms.vjsharp.RichEdit.EC_RIGHTMARGIN, 0);
+			__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_SETMARGINS, global::com.ms.vjsharp.RichEdit.EC_LEFTMARGIN | global::com.ms.vjsharp.RichEdit.EC_RIGHTMARGIN, 0);
 			__richEdit.setFont(getFont());
 		}
 	}
@@ -341,7 +341,7 @@ internal override bool wndProc(Win32Message m)
 	{
 		switch (m.msg)
 		{
-			case com.ms.vjsharp.RichEdit.WM_PAINT: 
+			case global::com.ms.vjsharp.RichEdit.WM_PAINT: 
 				Point opoint = __getAbsoluteOffset();
 				// The windowless control has no window of its own, so its bounds are given in
 				// coordinates of the root window and updated before each paint.
@@ -353,20 +353,20 @@ internal override bool wndProc(Win32Message m)
 				SafeWin32Calls.SelectObject(m.wParam, parent.__curFontInDC);
 				break;
 			
-			case com.ms.vjsharp.RichEdit.WM_MOUSEMOVE: 
-			case com.ms.vjsharp.RichEdit.WM_LBUTTONDOWN: 
-			case com.ms.vjsharp.RichEdit.WM_LBUTTONUP: 
-			case com.ms.vjsharp.RichEdit.WM_LBUTTONDBLCLK: 
-			case com.ms.vjsharp.RichEdit.WM_MBUTTONDOWN: 
-			case com.ms.vjsharp.RichEdit.WM_MBUTTONUP: 
-			case com.ms.vjsharp.RichEdit.WM_MBUTTONDBLCLK: 
-			case com.ms.vjsharp.RichEdit.WM_RBUTTONDOWN: 
-			case com.ms.vjsharp.RichEdit.WM_RBUTTONUP: 
-			case com.ms.vjsharp.RichEdit.WM_RBUTTONDBLCLK: 
+			case global::com.ms.vjsharp.RichEdit.WM_MOUSEMOVE: 
+			case global::com.ms.vjsharp.RichEdit.WM_LBUTTONDOWN: 
+			case global::com.ms.vjsharp.RichEdit.WM_LBUTTONUP: 
+			case global::com.ms.vjsharp.RichEdit.WM_LBUTTONDBLCLK: 
+			case global::com.ms.vjsharp.RichEdit.WM_MBUTTONDOWN: 
+			case global::com.ms.vjsharp.RichEdit.WM_MBUTTONUP: 
+			case global::com.ms.vjsharp.RichEdit.WM_MBUTTONDBLCLK: 
+			case global::com.ms.vjsharp.RichEdit.WM_RBUTTONDOWN: 
+			case global::com.ms.vjsharp.RichEdit.WM_RBUTTONUP: 
+			case global::com.ms.vjsharp.RichEdit.WM_RBUTTONDBLCLK: 
 				__richEdit.sendMouseMessages(m);
 				break;
 
-			case com.ms.vjsharp.RichEdit.WM_TIMER: 
+			case global::com.ms.vjsharp.RichEdit.WM_TIMER: 
 				__richEdit.wmTimer(m);
 				break;
 
@@ -389,48 +389,48 @@ internal override bool wndProc(Win32Message m)
 			return ;
 		int hFont = __selectComponentFont(g);
 		int hbrush = SafeWin32Calls.SelectObject(hdc, getBackgroundBrush());
-		int textAlign = SafeWin32Calls.SetTextAlign(hdc, com.ms.vjsharp.RichEdit.TA_TOP | com.ms.vjsharp.RichEdit.TA_LEFT);
+		int textAlign = SafeWin32Calls.SetTextAlign(hdc, global::com.ms.vjsharp.RichEdit.TA_TOP | global::com.ms.vjsharp.RichEdit.TA_LEFT);
 		
-		int deviceResolutionX = UnsafeWin32Calls.GetDeviceCaps(hdc, com.ms.vjsharp.RichEdit.LOGPIXELSX);
-		int deviceResolutionY = UnsafeWin32Calls.GetDeviceCaps(hdc, com.ms.vjsharp.RichEdit.LOGPIXELSY);
+		int deviceResolutionX = UnsafeWin32Calls.GetDeviceCaps(hdc, global::com.ms.vjsharp.RichEdit.LOGPIXELSX);
+		int deviceResolutionY = UnsafeWin32Calls.GetDeviceCaps(hdc, global::com.ms.vjsharp.RichEdit.LOGPIXELSY);
 		
 		int prevMapMode = SafeWin32Calls.GetMapMode(hdc);
-		SafeWin32Calls.SetMapMode(hdc, com.ms.vjsharp.RichEdit.MM_TEXT);
+		SafeWin32Calls.SetMapMode(hdc, global::com.ms.vjsharp.RichEdit.MM_TEXT);
 		// Scale factor from screen pixels to device units, the device resolution divided by 72.
 		// Example: a 600 dpi printer gives 600 / 72, truncated to 8.
 		int xp = Utilities.doubleToInt(deviceResolutionX / TWIP_FACTOR);
 		int yp = Utilities.doubleToInt(deviceResolutionY / TWIP_FACTOR);
 		//Forcing the rich edit to repaint itself before printing to make sure it has latest information.
 		__richEdit.sendWmPaint(hdc);
-		com.ms.vjsharp.win32.RECT rect;
+		global::com.ms.vjsharp.win32.RECT rect;
 		if (this is Win32TextFieldPeer)
 		{
 			// The text field prints its whole text in one rectangle inset by the border, with a
 			// doubled top inset.
-			rect = new com.ms.vjsharp.win32.RECT(XBORDER * xp, 2 * YBORDER * yp, (__bounds.width - XBORDER) * xp, (__bounds.height - YBORDER) * yp);
+			rect = new global::com.ms.vjsharp.win32.RECT(XBORDER * xp, 2 * YBORDER * yp, (__bounds.width - XBORDER) * xp, (__bounds.height - YBORDER) * yp);
 			System.String textString = getText();
-			SafeWin32Calls.DrawText(hdc, textString, textString.Length, rect, com.ms.vjsharp.RichEdit.DT_EDITCONTROL);
+			SafeWin32Calls.DrawText(hdc, textString, textString.Length, rect, global::com.ms.vjsharp.RichEdit.DT_EDITCONTROL);
 		}
 		else //TextAreaPeer
 		{
-			rect = new com.ms.vjsharp.win32.RECT(2 * XBORDER * xp, 2 * YBORDER * yp, (__bounds.width - VSCROLL_WIDTH - XBORDER) * xp, (__bounds.height - HSCROLL_HEIGHT - YBORDER) * yp);
+			rect = new global::com.ms.vjsharp.win32.RECT(2 * XBORDER * xp, 2 * YBORDER * yp, (__bounds.width - VSCROLL_WIDTH - XBORDER) * xp, (__bounds.height - HSCROLL_HEIGHT - YBORDER) * yp);
 			java.awt.FontMetrics fm = getToolkit().getFontMetrics(__getFont());
 			
 			// Line height is the full font height including leading, scaled to device units.
 			int lineHeight = (fm.getMaxAscent() + fm.getMaxDescent() + fm.getLeading()) * yp;
 			
-			int linenum = __richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_GETFIRSTVISIBLELINE, 0, 0);
+			int linenum = __richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_GETFIRSTVISIBLELINE, 0, 0);
 			while (rect.top < rect.bottom)
 			{
-				int firstIndex = __richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_LINEINDEX, linenum, 0);
-				int length = __richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_LINELENGTH, firstIndex, 0);
+				int firstIndex = __richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_LINEINDEX, linenum, 0);
+				int length = __richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_LINELENGTH, firstIndex, 0);
 				StringBuffer lineBuffer = new StringBuffer(length);
 				lineBuffer.setLength(length);
 				// EM_GETLINE reads the buffer size from the first character of the buffer, so the
 				// line length is stored there before the call.
 				if (length > 0)
 					lineBuffer.setCharAt(0, (char) length);
-				__richEdit.sendMessage(com.ms.vjsharp.RichEdit.EM_GETLINE,linenum, lineBuffer);
+				__richEdit.sendMessage(global::com.ms.vjsharp.RichEdit.EM_GETLINE,linenum, lineBuffer);
 				System.String lineText = lineBuffer.ToString();
 				//Skip the characters that are scrolled out to the left.
 				int availableWidth = __richEdit.__getHorizontalValue();
@@ -447,7 +447,7 @@ internal override bool wndProc(Win32Message m)
 					numChars = numChars - 1;
 				}
 				lineText = lineText.Substring(numChars);
-				SafeWin32Calls.DrawText(hdc, lineText, lineText.Length, rect, com.ms.vjsharp.RichEdit.DT_EDITCONTROL);
+				SafeWin32Calls.DrawText(hdc, lineText, lineText.Length, rect, global::com.ms.vjsharp.RichEdit.DT_EDITCONTROL);
 				rect.top = rect.top + lineHeight;  // bring it one line lower.
 				linenum++;
 			}
@@ -468,11 +468,11 @@ internal partial class RichEdit : VJSCallback
 	/// The delegates let each operation be marshalled onto the thread that owns the parking window
 	/// when called from another thread.
 	/// </summary>
-	private com.ms.lang.Delegate __sendMessageToRichEditDelegate;
-	private com.ms.lang.Delegate __setTextOfRichEditDelegate;
-	private com.ms.lang.Delegate __setBoundsDelegate;
-	private com.ms.lang.Delegate __disposeDelegate;
-	private com.ms.lang.Delegate __replaceTextOfRichEditDelegate;
+	private global::com.ms.lang.Delegate __sendMessageToRichEditDelegate;
+	private global::com.ms.lang.Delegate __setTextOfRichEditDelegate;
+	private global::com.ms.lang.Delegate __setBoundsDelegate;
+	private global::com.ms.lang.Delegate __disposeDelegate;
+	private global::com.ms.lang.Delegate __replaceTextOfRichEditDelegate;
 	[JavaFlags(0x1002)]
 	internal int richEdit;
 	[JavaFlags(0x1002)]
@@ -605,7 +605,7 @@ internal virtual void  createTextServices(Win32TextComponentPeer peer, int style
 		{
 			if (richEdit == 0)
 			{
-				com.ms.vjsharp.win32.RECT rect = new com.ms.vjsharp.win32.RECT();
+				global::com.ms.vjsharp.win32.RECT rect = new global::com.ms.vjsharp.win32.RECT();
 				Point opoint = __outerPeer.__getAbsoluteOffset();
 				rect.left = opoint.x;
 				rect.top = opoint.y;
@@ -620,25 +620,25 @@ internal virtual void  createTextServices(Win32TextComponentPeer peer, int style
 					if (sbVisibility == TextArea.SCROLLBARS_HORIZONTAL_ONLY)
 					{
 						__sbHorz = new ExtScrollBar(peer);
-						__sbHorz.setOrientation(com.ms.vjsharp.RichEdit.SB_HORZ);
+						__sbHorz.setOrientation(global::com.ms.vjsharp.RichEdit.SB_HORZ);
 						__sbHorzBounds = new Rectangle();
 						__sbHorz.setBackground(SystemColor.scrollbar);
 					}
 					else if (sbVisibility == TextArea.SCROLLBARS_VERTICAL_ONLY)
 					{
 						__sbVert = new ExtScrollBar(peer);
-						__sbVert.setOrientation(com.ms.vjsharp.RichEdit.SB_VERT);
+						__sbVert.setOrientation(global::com.ms.vjsharp.RichEdit.SB_VERT);
 						__sbVert.setBackground(SystemColor.scrollbar);
 						__sbVertBounds = new Rectangle();
 					}
 					else if (sbVisibility == TextArea.SCROLLBARS_BOTH)
 					{
 						__sbHorz = new ExtScrollBar(peer);
-						__sbHorz.setOrientation(com.ms.vjsharp.RichEdit.SB_HORZ);
+						__sbHorz.setOrientation(global::com.ms.vjsharp.RichEdit.SB_HORZ);
 						__sbHorzBounds = new Rectangle();
 						__sbHorz.setBackground(SystemColor.scrollbar);
 						__sbVert = new ExtScrollBar(peer);
-						__sbVert.setOrientation(com.ms.vjsharp.RichEdit.SB_VERT);
+						__sbVert.setOrientation(global::com.ms.vjsharp.RichEdit.SB_VERT);
 						__sbVertBounds = new Rectangle();
 						__sbVert.setBackground(SystemColor.scrollbar);
 					}
@@ -725,7 +725,7 @@ private void  __paintScrollBar(int scrollbar)
 		if (hdc == 0)
 			return ;
 		int holdHbrush = SafeWin32Calls.SelectObject(hdc, Win32Brushes.__hScrollbar.hGdiObject);
-		if (scrollbar == com.ms.vjsharp.RichEdit.SB_HORZ)
+		if (scrollbar == global::com.ms.vjsharp.RichEdit.SB_HORZ)
 			__sbHorz.paintScrollBar(hdc, __sbHorzBounds, __thumbTrack, __bsbHorzEnabled);
 		else
 			__sbVert.paintScrollBar(hdc, __sbVertBounds, __thumbTrack, __bsbVertEnabled);
@@ -804,26 +804,26 @@ private void  __processMouseUp()
 		{
 			
 			case ExtScrollBar.SB_LINELEFT: 
-				result[0] = com.ms.vjsharp.RichEdit.SB_LINELEFT;
+				result[0] = global::com.ms.vjsharp.RichEdit.SB_LINELEFT;
 	 			return true;
 			
 			case ExtScrollBar.SB_LINERIGHT: 
-				result[0] = com.ms.vjsharp.RichEdit.SB_LINERIGHT;
+				result[0] = global::com.ms.vjsharp.RichEdit.SB_LINERIGHT;
 				return true;
 			
 			case ExtScrollBar.SB_PAGELEFT: 
-				result[0] = com.ms.vjsharp.RichEdit.SB_PAGELEFT;
+				result[0] = global::com.ms.vjsharp.RichEdit.SB_PAGELEFT;
 				return true;
 			
 			case ExtScrollBar.SB_PAGERIGHT: 
-				result[0] = com.ms.vjsharp.RichEdit.SB_PAGERIGHT;
+				result[0] = global::com.ms.vjsharp.RichEdit.SB_PAGERIGHT;
 				return true;
 			
 			// Thumb tracking only marks the drag and returns false, so no scroll message is sent
 			// while the thumb moves.
 			case ExtScrollBar.SB_THUMBTRACK: 
 				__thumbTrack = true;
-				result[0] = com.ms.vjsharp.RichEdit.SB_THUMBTRACK;
+				result[0] = global::com.ms.vjsharp.RichEdit.SB_THUMBTRACK;
 				return false;
 			
 			case ExtScrollBar.SB_THUMBPOSITION: 
@@ -840,9 +840,9 @@ internal virtual void  sendFocusMessages(bool focus)
 	{
 		if (richEdit != 0)
 		{
-			int msg = com.ms.vjsharp.RichEdit.WM_SETFOCUS;
+			int msg = global::com.ms.vjsharp.RichEdit.WM_SETFOCUS;
 			if (!focus)
-				msg = com.ms.vjsharp.RichEdit.WM_KILLFOCUS;
+				msg = global::com.ms.vjsharp.RichEdit.WM_KILLFOCUS;
 			Win32Window parent = Win32TkMapping.getParkingWindow(__outerPeer.__getFrameWindow());
 			if (parent.getInvokeRequired())
 			{
@@ -881,7 +881,7 @@ internal virtual int sendKeyMessages(Win32Message m)
 			// a TEXT_VALUE_CHANGED event is posted and the cached text dropped.
 			if (m.result == 1)
 			{
-				if ((m.msg == com.ms.vjsharp.RichEdit.WM_CHAR || m.msg == com.ms.vjsharp.RichEdit.WM_KEYDOWN))
+				if ((m.msg == global::com.ms.vjsharp.RichEdit.WM_CHAR || m.msg == global::com.ms.vjsharp.RichEdit.WM_KEYDOWN))
 				{
 					__postTextValueChanged();
 				}
@@ -1060,7 +1060,7 @@ internal virtual void  setFont(int hFont)
 			Win32Window parent = Win32TkMapping.getParkingWindow(__outerPeer.__getFrameWindow());
 			if (parent.getInvokeRequired())
 			{
-				Win32Message @event = Win32Message.create(0, com.ms.vjsharp.RichEdit.WM_SETFONT, hFont, 0);
+				Win32Message @event = Win32Message.create(0, global::com.ms.vjsharp.RichEdit.WM_SETFONT, hFont, 0);
 				parent.invoke(__sendMessageToRichEditDelegate, new object[]{@event});
 				Win32Message.free(@event);
 			}
@@ -1068,7 +1068,7 @@ internal virtual void  setFont(int hFont)
 			{
 				lock(this)
 				{
-					SafeWin32Calls.SendMessageToITextHost(richEdit, com.ms.vjsharp.RichEdit.WM_SETFONT, hFont, 0);
+					SafeWin32Calls.SendMessageToITextHost(richEdit, global::com.ms.vjsharp.RichEdit.WM_SETFONT, hFont, 0);
 				}
 			}
 		}
@@ -1089,15 +1089,15 @@ private bool  __setMouseOwner(int x, int y)
 				if (__sbHorz != null && __bsbHorzEnabled && __sbHorzBounds.contains(x, y))
 				{
 					__mouseOwner = __sbHorz;
-					__scrollBar = com.ms.vjsharp.RichEdit.SB_HORZ;
-					__scrollMsg = com.ms.vjsharp.RichEdit.WM_HSCROLL;
+					__scrollBar = global::com.ms.vjsharp.RichEdit.SB_HORZ;
+					__scrollMsg = global::com.ms.vjsharp.RichEdit.WM_HSCROLL;
 				}
 				// The vertical bar is tested last, so it wins where both would match.
 				if (__sbVert != null && __bsbVertEnabled && __sbVertBounds.contains(x, y))
 				{
 					__mouseOwner = __sbVert;
-					__scrollBar = com.ms.vjsharp.RichEdit.SB_VERT;
-					__scrollMsg = com.ms.vjsharp.RichEdit.WM_VSCROLL;
+					__scrollBar = global::com.ms.vjsharp.RichEdit.SB_VERT;
+					__scrollMsg = global::com.ms.vjsharp.RichEdit.WM_VSCROLL;
 				}
 				Rectangle compRect = new Rectangle(0, 0, __outerPeer.__bounds.width, 
 					__outerPeer.__bounds.height);
@@ -1153,13 +1153,13 @@ internal virtual void  setText(System.String text)
 				// Setting text from another thread is queued asynchronously, so the caller does
 				// not wait and gets no result.
 				parent.invokeAsync(__setTextOfRichEditDelegate, new System.Object[]{
-					new java.lang.Integer(com.ms.vjsharp.RichEdit.WM_SETTEXT), new java.lang.Integer(0), text });
+					new java.lang.Integer(global::com.ms.vjsharp.RichEdit.WM_SETTEXT), new java.lang.Integer(0), text });
 			}
 			else
 			{
 				lock(this)
 				{
-					SafeWin32Calls.SendMessageToITextHost(richEdit, com.ms.vjsharp.RichEdit.WM_SETTEXT, 0, text);
+					SafeWin32Calls.SendMessageToITextHost(richEdit, global::com.ms.vjsharp.RichEdit.WM_SETTEXT, 0, text);
 				}
 			}
 		}

@@ -55,7 +55,7 @@ namespace com.ms.vjsharp.windowing.win32
 			// With zero columns the width follows the current text, e.g. 10 characters at average
 			// width 7 gives 70 + 24 = 94.
 			if ((cols == 0) && (s != null))
-				d = new java.awt.Dimension(__aveCharSize.width * com.ms.vjsharp.lang.StringImpl.length(s), __aveCharSize.height);
+				d = new java.awt.Dimension(__aveCharSize.width * global::com.ms.vjsharp.lang.StringImpl.length(s), __aveCharSize.height);
 			else
 				d = new java.awt.Dimension(__aveCharSize.width * cols, __aveCharSize.height);
 			d.width += 24;

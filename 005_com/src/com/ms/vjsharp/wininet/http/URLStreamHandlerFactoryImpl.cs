@@ -11,7 +11,7 @@ namespace com.ms.vjsharp.wininet.http
         {
             if (global::com.ms.vjsharp.lang.StringImpl.equalsIgnoreCase(@protocol, "http") ? true : global::com.ms.vjsharp.lang.StringImpl.equalsIgnoreCase(@protocol, "https"))
             {
-                return new com.ms.vjsharp.wininet.http.httpHandler();
+                return new global::com.ms.vjsharp.wininet.http.httpHandler();
             }
             else
             {

@@ -11,7 +11,7 @@ namespace com.ms.vjsharp.wininet.http
 	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 	internal class VJSHttpInputStream : java.io.InputStream
 	{
-		private com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc;
+		private global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc;
 
 		private object @lock = new object();
 
@@ -26,7 +26,7 @@ namespace com.ms.vjsharp.wininet.http
 		private static extern int nativeHttpRead(int connHandle, [In, Out] sbyte[] b, int off, int len, [In, Out] char[] err, int lenErr);
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
-		public VJSHttpInputStream(com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc, string file) : base()
+		public VJSHttpInputStream(global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc, string file) : base()
 		{
 			this.file = file;
 			this.urlc = urlc;
@@ -38,7 +38,7 @@ namespace com.ms.vjsharp.wininet.http
 		/// stream after it sent a body, so no second request is made.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
-		public VJSHttpInputStream(com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc, int fileHandle) : base()
+		public VJSHttpInputStream(global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc, int fileHandle) : base()
 		{
 			this.fileHandle = 0;
 			this.fileHandle = fileHandle;

@@ -9,7 +9,7 @@ namespace com.ms.vjsharp.wininet.http
 	{
 		private int WriteBufferSize = 1024;
 
-		private com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc;
+		private global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc;
 
 		private int fileHandle;
 
@@ -22,7 +22,7 @@ namespace com.ms.vjsharp.wininet.http
 		private sbyte[] buffer;
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
-		public VJSHttpOutputStream(com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc, string file) : base()
+		public VJSHttpOutputStream(global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection urlc, string file) : base()
 		{
 			int i = 1024;
 			if (i >= 0)

@@ -11,7 +11,7 @@ namespace com.ms.vjsharp.wininet.http
 	[global::com.ms.vjsharp.cor.JavaFlags(4130)]
 	internal class VJSHttpSession
 	{
-		private static com.ms.vjsharp.wininet.http.VJSHttpSession cachedSession;
+		private static global::com.ms.vjsharp.wininet.http.VJSHttpSession cachedSession;
 
 		private static object lockCache = new object();
 
@@ -54,14 +54,14 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				throw new java.lang.NullPointerException(VJSlibString.getString(10531));
 			}
-			if (com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0] == 0)
+			if (global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0] == 0)
 			{
 				// The native open reports whether a proxy is in use, and that result is stored for
 				// usingProxy().
-				com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy = com.ms.vjsharp.wininet.http.VJSHttpSession.nativeInternetOpen(com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle, com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
-				if (com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0] == 0)
+				global::com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy = global::com.ms.vjsharp.wininet.http.VJSHttpSession.nativeInternetOpen(global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle, global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
+				if (global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0] == 0)
 				{
-					java.io.IOException num = new java.io.IOException(global::com.ms.vjsharp.lang.StringImpl.createString(com.ms.vjsharp.wininet.http.VJSHttpSession.err));
+					java.io.IOException num = new java.io.IOException(global::com.ms.vjsharp.lang.StringImpl.createString(global::com.ms.vjsharp.wininet.http.VJSHttpSession.err));
 					int num1 = 255;
 					if (num1 >= 0)
 					{
@@ -73,13 +73,13 @@ namespace com.ms.vjsharp.wininet.http
 					// The error buffer is replaced after its text has been copied into the
 					// exception, so the next call starts with a fresh buffer.
 					char[] chrArray = new char[num1];
-					com.ms.vjsharp.wininet.http.VJSHttpSession.err = chrArray;
+					global::com.ms.vjsharp.wininet.http.VJSHttpSession.err = chrArray;
 					throw num;
 				}
 			}
 			this.host = host;
 			this.port = port;
-			this.internetConnectHandle = com.ms.vjsharp.wininet.http.VJSHttpSession.connectToServer(host, port, com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0], com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
+			this.internetConnectHandle = global::com.ms.vjsharp.wininet.http.VJSHttpSession.connectToServer(host, port, global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0], global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
 			if (this.internetConnectHandle == 0)
 			{
 				throw new java.io.IOException();
@@ -87,9 +87,9 @@ namespace com.ms.vjsharp.wininet.http
 		}
 
 		[global::com.ms.vjsharp.cor.JavaFlags(4106), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
-		internal static com.ms.vjsharp.wininet.http.VJSHttpSession getSession(string host, int port)
+		internal static global::com.ms.vjsharp.wininet.http.VJSHttpSession getSession(string host, int port)
 		{
-			object objA = com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
+			object objA = global::com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
 			global::com.ms.vjsharp.lang.aq.Enter(objA);
 
 			try
@@ -97,30 +97,30 @@ namespace com.ms.vjsharp.wininet.http
 				if (global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession != null)
 				{
 					// A cache hit needs both host and port to match, and each hit adds one user.
-					if ((global::com.ms.vjsharp.lang.StringImpl.equals(com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.host, host) ? true : false) && com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.port == port)
+					if ((global::com.ms.vjsharp.lang.StringImpl.equals(global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.host, host) ? true : false) && global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.port == port)
 					{
-						com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers++;
-						return com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession;
+						global::com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers++;
+						return global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession;
 					}
 					else
 					{
 						// The cached session is replaced only when nobody is using it. Otherwise
 						// control falls through to the uncached session created after the lock is
 						// released.
-						if (com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers == 0)
+						if (global::com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers == 0)
 						{
-							com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.closeHandle();
-							com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession = new com.ms.vjsharp.wininet.http.VJSHttpSession(host, port);
-							com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers = 1;
-							return com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession;
+							global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.closeHandle();
+							global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession = new global::com.ms.vjsharp.wininet.http.VJSHttpSession(host, port);
+							global::com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers = 1;
+							return global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession;
 						}
 					}
 				}
 				else
 				{
-					com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession = new com.ms.vjsharp.wininet.http.VJSHttpSession(host, port);
-					com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers = 1;
-					return com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession;
+					global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession = new global::com.ms.vjsharp.wininet.http.VJSHttpSession(host, port);
+					global::com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers = 1;
+					return global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession;
 				}
 			}
 			finally
@@ -129,12 +129,12 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			// Reached only when the cache is busy with another host. The caller owns this session,
 			// and close disconnects it.
-			return new com.ms.vjsharp.wininet.http.VJSHttpSession(host, port);
+			return new global::com.ms.vjsharp.wininet.http.VJSHttpSession(host, port);
 		}
 
 		private void closeHandle()
 		{
-			com.ms.vjsharp.wininet.http.VJSHttpSession.disconnectFromServer(this.internetConnectHandle);
+			global::com.ms.vjsharp.wininet.http.VJSHttpSession.disconnectFromServer(this.internetConnectHandle);
 		}
 
 		/// <summary>
@@ -144,14 +144,14 @@ namespace com.ms.vjsharp.wininet.http
 		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal virtual void close()
 		{
-			object objA = com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
+			object objA = global::com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
 			global::com.ms.vjsharp.lang.aq.Enter(objA);
 
 			try
 			{
-				if ((global::com.ms.vjsharp.lang.StringImpl.equals(com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.host, this.host) ? true : false) && com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.port == this.port)
+				if ((global::com.ms.vjsharp.lang.StringImpl.equals(global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.host, this.host) ? true : false) && global::com.ms.vjsharp.wininet.http.VJSHttpSession.cachedSession.port == this.port)
 				{
-					com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers--;
+					global::com.ms.vjsharp.wininet.http.VJSHttpSession.numCacheUsers--;
 					return;
 				}
 			}

@@ -13,7 +13,7 @@ namespace com.ms.vjsharp.wininet.http
 	[PermissionSet(SecurityAction.LinkDemand, Name="FullTrust")]
 	internal sealed class VJSHttpURLConnection : java.net.HttpURLConnection
 	{
-		private com.ms.vjsharp.wininet.http.VJSHttpSession bjHttpSession;
+		private global::com.ms.vjsharp.wininet.http.VJSHttpSession bjHttpSession;
 
 		private java.io.InputStream @is;
 
@@ -98,7 +98,7 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				port = INTERNET_DEFAULT_HTTPS_PORT;
 			}
-			this.bjHttpSession = com.ms.vjsharp.wininet.http.VJSHttpSession.getSession(host, port);
+			this.bjHttpSession = global::com.ms.vjsharp.wininet.http.VJSHttpSession.getSession(host, port);
 			this.connectHandle = this.bjHttpSession.internetConnectHandle;
 			this.connected = true;
 		}
@@ -127,13 +127,13 @@ namespace com.ms.vjsharp.wininet.http
 			try
 			{
 				this.getInputStream();
-				fileHandle = ((com.ms.vjsharp.wininet.http.VJSHttpInputStream)this.@is).getFileHandle();
+				fileHandle = ((global::com.ms.vjsharp.wininet.http.VJSHttpInputStream)this.@is).getFileHandle();
 			}
 			catch (java.io.IOException)
 			{
 				return 0;
 			}
-			return com.ms.vjsharp.wininet.http.VJSHttpURLConnection.getContentLength(fileHandle);
+			return global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection.getContentLength(fileHandle);
 		}
 
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
@@ -150,7 +150,7 @@ namespace com.ms.vjsharp.wininet.http
 				if (this.@is == null)
 				{
 					this.os.close();
-					this.@is = ((com.ms.vjsharp.wininet.http.VJSHttpOutputStream)this.os).getInputStream();
+					this.@is = ((global::com.ms.vjsharp.wininet.http.VJSHttpOutputStream)this.os).getInputStream();
 					this.bis = new java.io.BufferedInputStream(this.@is);
 				}
 				return this.bis;
@@ -268,7 +268,7 @@ namespace com.ms.vjsharp.wininet.http
 
 		public override bool usingProxy()
 		{
-			return com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy;
+			return global::com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy;
 		}
 
 		/// <summary>
@@ -285,7 +285,7 @@ namespace com.ms.vjsharp.wininet.http
 			try
 			{
 				this.getInputStream();
-				fileHandle = ((com.ms.vjsharp.wininet.http.VJSHttpInputStream)this.@is).getFileHandle();
+				fileHandle = ((global::com.ms.vjsharp.wininet.http.VJSHttpInputStream)this.@is).getFileHandle();
 			}
 			catch (java.io.IOException)
 			{
@@ -327,7 +327,7 @@ namespace com.ms.vjsharp.wininet.http
 			// Flag 22 asks for raw headers separated by CRLF, using up to 4096 characters. If the
 			// query fails the length becomes -1, the loop is skipped, and an empty header set is
 			// cached.
-			if (!com.ms.vjsharp.wininet.http.VJSHttpURLConnection.HttpQueryInfo(fileHandle, 22, chrArray1, numArray1, System.IntPtr.Zero))
+			if (!global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection.HttpQueryInfo(fileHandle, 22, chrArray1, numArray1, System.IntPtr.Zero))
 			{
 				numArray1[0] = -1;
 			}
@@ -386,7 +386,7 @@ namespace com.ms.vjsharp.wininet.http
 				this.os.close();
 				if (this.@is == null)
 				{
-					this.@is = ((com.ms.vjsharp.wininet.http.VJSHttpOutputStream)this.os).getInputStream();
+					this.@is = ((global::com.ms.vjsharp.wininet.http.VJSHttpOutputStream)this.os).getInputStream();
 				}
 				this.@is.close();
 			}

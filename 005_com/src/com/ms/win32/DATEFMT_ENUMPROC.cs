@@ -34,7 +34,7 @@ public abstract class DATEFMT_ENUMPROC : Callback {
     //-----------------------------------------------------
     [EditorBrowsable(EditorBrowsableState.Never)]
     [JavaFlags(0x8004)]
-    public override Delegate createCallbackHelper() {
+    public override System.Delegate createCallbackHelper() {
         // The delegate's signature (int in, bool out) must match callback exactly. The marshaller
         // invokes it in place of the native callback.
         return new CallbackForwarder(callback);

@@ -32,28 +32,28 @@ namespace com.ms.win32 {
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static short AddAtom(System.String lpString) {
-      return AddAtomNative(lpString);
+      return AddAtom_I(lpString);
     }
     
     [PInvokeHelperNameAttribute("BackupRead<PInvokeHelper>kernel32")]
 [JavaFlags(265)]
 [System.Diagnostics.DebuggerHidden]
 public static bool BackupRead(int hFile, System.Object lpBuffer, int nNumberOfBytesToRead, [In] [Out] int[] lpNumberOfBytesRead, bool bAbort, bool bProcessSecurity, [In] [Out] int[] lpContext) {
-      return BackupReadNative(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, bAbort, bProcessSecurity, lpContext);
+      return BackupRead_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, bAbort, bProcessSecurity, lpContext);
     }
     
     [PInvokeHelperNameAttribute("BackupWrite<PInvokeHelper>kernel32")]
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static bool BackupWrite(int hFile, System.Object lpBuffer, int nNumberOfBytesToWrite, [In] [Out] int[] lpNumberOfBytesWritten, bool bAbort, bool bProcessSecurity, [In] [Out] int[] lpContext) {
-      return BackupWriteNative(hFile, lpBuffer, nNumberOfBytesToWrite, lpNumberOfBytesWritten, bAbort, bProcessSecurity, lpContext);
+      return BackupWrite_I(hFile, lpBuffer, nNumberOfBytesToWrite, lpNumberOfBytesWritten, bAbort, bProcessSecurity, lpContext);
     }
     
     [PInvokeHelperNameAttribute("BeginUpdateResource<PInvokeHelper>kernel32")]
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static int BeginUpdateResource(System.String pFileName, bool bDeleteExistingResources) {
-      return BeginUpdateResourceNative(pFileName, bDeleteExistingResources);
+      return BeginUpdateResource_I(pFileName, bDeleteExistingResources);
     }
     
     [PInvokeHelperNameAttribute("BuildCommDCBAndTimeouts<PInvokeHelper>kernel32")]
@@ -78,7 +78,7 @@ public static bool BuildCommDCBAndTimeouts(System.String lpDef, DCB lpDCB, COMMT
       else __dcb4 = (COMMTIMEOUTS.COMMTIMEOUTSHelper)__dcb3.getUrtStruct();      COMMTIMEOUTS.COMMTIMEOUTSHelper param2 = __dcb4;
       // Both structs are converted before the call, and neither is copied back until after it, so
       // the native side sees the two helpers at the same moment.
-      bool __retVal = BuildCommDCBAndTimeoutsNative(param0, local1, param2);
+      bool __retVal = BuildCommDCBAndTimeouts_I(param0, local1, param2);
       // Copy-back runs whatever the call returns, so on failure the caller's struct still receives
       // whatever the helper holds after the call.
       if (lpDCB != (DCB)null) lpDCB.copyToJavaStruct(param1);
@@ -97,7 +97,7 @@ public static bool BuildCommDCB(System.String lpDef, DCB lpDCB) {
       else __dcb2 = (DCB.DCBHelper)__dcb1.getUrtStruct();      DCB.DCBHelper param1 = __dcb2;
       // The DCB passed in is filled by the call, so the copy-back below is what makes the parsed
       // settings visible to the caller.
-      bool __retVal = BuildCommDCBNative(param0, param1);
+      bool __retVal = BuildCommDCB_I(param0, param1);
       if (lpDCB != (DCB)null) lpDCB.copyToJavaStruct(param1);
       return __retVal;
     }
@@ -106,7 +106,7 @@ public static bool BuildCommDCB(System.String lpDef, DCB lpDCB) {
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static bool CallNamedPipe(System.String lpNamedPipeName, System.Object lpInBuffer, int nInBufferSize, System.Object lpOutBuffer, int nOutBufferSize, [In] [Out] int[] lpBytesRead, int nTimeOut) {
-      return CallNamedPipeNative(lpNamedPipeName, lpInBuffer, nInBufferSize, lpOutBuffer, nOutBufferSize, lpBytesRead, nTimeOut);
+      return CallNamedPipe_I(lpNamedPipeName, lpInBuffer, nInBufferSize, lpOutBuffer, nOutBufferSize, lpBytesRead, nTimeOut);
     }
     
     [PInvokeHelperNameAttribute("ClearCommError<PInvokeHelper>kernel32")]
@@ -121,7 +121,7 @@ public static bool ClearCommError(int hFile, [In] [Out] int[] lpErrors, COMSTAT 
       COMSTAT.COMSTATHelper __dcb2;
       if (lpStat == (COMSTAT)null) __dcb2 = null;
       else __dcb2 = (COMSTAT.COMSTATHelper)__dcb1.getUrtStruct();      COMSTAT.COMSTATHelper param2 = __dcb2;
-      bool __retVal = ClearCommErrorNative(param0, param1, param2);
+      bool __retVal = ClearCommError_I(param0, param1, param2);
       // COMSTAT is an output here, so without this copy-back the caller would never see the queue
       // status.
       if (lpStat != (COMSTAT)null) lpStat.copyToJavaStruct(param2);
@@ -143,7 +143,7 @@ public static int CompareFileTime(FILETIME lpFileTime1, FILETIME lpFileTime2) {
       FILETIME.FILETIMEHelper __dcb4;
       if (lpFileTime2 == (FILETIME)null) __dcb4 = null;
       else __dcb4 = (FILETIME.FILETIMEHelper)__dcb3.getUrtStruct();      FILETIME.FILETIMEHelper param1 = __dcb4;
-      int __retVal = CompareFileTimeNative(local0, param1);
+      int __retVal = CompareFileTime_I(local0, param1);
       if (lpFileTime1 != (FILETIME)null) lpFileTime1.copyToJavaStruct(param0);
       if (lpFileTime2 != (FILETIME)null) lpFileTime2.copyToJavaStruct(param1);
       return __retVal;
@@ -153,7 +153,7 @@ public static int CompareFileTime(FILETIME lpFileTime1, FILETIME lpFileTime2) {
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static int CompareString(int Locale, int dwCmpFlags, System.String lpString1, int cchCount1, System.String lpString2, int cchCount2) {
-      return CompareStringNative(Locale, dwCmpFlags, lpString1, cchCount1, lpString2, cchCount2);
+      return CompareString_I(Locale, dwCmpFlags, lpString1, cchCount1, lpString2, cchCount2);
     }
     
     [PInvokeHelperNameAttribute("ConnectNamedPipe<PInvokeHelper>kernel32")]
@@ -167,7 +167,7 @@ public static bool ConnectNamedPipe(int hNamedPipe, OVERLAPPED lpOverlapped) {
       OVERLAPPED.OVERLAPPEDHelper __dcb2;
       if (lpOverlapped == (OVERLAPPED)null) __dcb2 = null;
       else __dcb2 = (OVERLAPPED.OVERLAPPEDHelper)__dcb1.getUrtStruct();      OVERLAPPED.OVERLAPPEDHelper param1 = __dcb2;
-      bool __retVal = ConnectNamedPipeNative(param0, param1);
+      bool __retVal = ConnectNamedPipe_I(param0, param1);
       if (lpOverlapped != (OVERLAPPED)null) lpOverlapped.copyToJavaStruct(param1);
       return __retVal;
     }
@@ -186,7 +186,7 @@ public static bool CopyFileEx(System.String lpExistingFileName, System.String lp
       else __dcb2 = __dcb1.getUrtCallback();      System.Delegate param2 = __dcb2;
       // pbCancel is passed through as the caller's array, so the caller reads or writes the cancel
       // flag there and not in a copy.
-      bool __retVal = CopyFileExNative(param0, param1, param2, lpData, pbCancel, dwCopyFlags);
+      bool __retVal = CopyFileEx_I(param0, param1, param2, lpData, pbCancel, dwCopyFlags);
       return __retVal;
     }
     
@@ -194,7 +194,7 @@ public static bool CopyFileEx(System.String lpExistingFileName, System.String lp
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static bool CopyFile(System.String lpExistingFileName, System.String lpNewFileName, bool bFailIfExists) {
-      return CopyFileNative(lpExistingFileName, lpNewFileName, bFailIfExists);
+      return CopyFile_I(lpExistingFileName, lpNewFileName, bFailIfExists);
     }
     
     [PInvokeHelperNameAttribute("CreateConsoleScreenBuffer<PInvokeHelper>kernel32")]
@@ -209,7 +209,7 @@ public static bool CopyFileEx(System.String lpExistingFileName, System.String lp
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpSecurityAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param2 = __dcb2;
-      int __retVal = CreateConsoleScreenBufferNative(param0, param1, param2, dwFlags, lpScreenBufferData);
+      int __retVal = CreateConsoleScreenBuffer_I(param0, param1, param2, dwFlags, lpScreenBufferData);
       if (lpSecurityAttributes != (SECURITY_ATTRIBUTES)null) lpSecurityAttributes.copyToJavaStruct(param2);
       return __retVal;
     }
@@ -224,7 +224,7 @@ public static bool CreateDirectoryEx(System.String lpTemplateDirectory, System.S
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpSecurityAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param2 = __dcb2;
-      bool __retVal = CreateDirectoryExNative(param0, param1, param2);
+      bool __retVal = CreateDirectoryEx_I(param0, param1, param2);
       if (lpSecurityAttributes != (SECURITY_ATTRIBUTES)null) lpSecurityAttributes.copyToJavaStruct(param2);
       return __retVal;
     }
@@ -238,7 +238,7 @@ public static bool CreateDirectory(System.String lpPathName, SECURITY_ATTRIBUTES
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpSecurityAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param1 = __dcb2;
-      bool __retVal = CreateDirectoryNative(param0, param1);
+      bool __retVal = CreateDirectory_I(param0, param1);
       if (lpSecurityAttributes != (SECURITY_ATTRIBUTES)null) lpSecurityAttributes.copyToJavaStruct(param1);
       return __retVal;
     }
@@ -254,7 +254,7 @@ public static int CreateEvent(SECURITY_ATTRIBUTES lpEventAttributes, bool bManua
       if (lpEventAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param0 = __dcb2;
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper local0 = param0;
-      int __retVal = CreateEventNative(local0, bManualReset, bInitialState, lpName);
+      int __retVal = CreateEvent_I(local0, bManualReset, bInitialState, lpName);
       if (lpEventAttributes != (SECURITY_ATTRIBUTES)null) lpEventAttributes.copyToJavaStruct(param0);
       return __retVal;
     }
@@ -273,7 +273,7 @@ public static int CreateFiber(int dwStackSize, LPFIBER_START_ROUTINE lpStartAddr
       else __dcb2 = __dcb1.getUrtCallback();      System.Delegate param1 = __dcb2;
       // Only the converted delegate is passed on; keeping the delegate reachable while the fiber
       // can still run is left to the callback object and the caller.
-      int __retVal = CreateFiberNative(param0, param1, lpParameter);
+      int __retVal = CreateFiber_I(param0, param1, lpParameter);
       return __retVal;
     }
     
@@ -288,7 +288,7 @@ public static int CreateFiber(int dwStackSize, LPFIBER_START_ROUTINE lpStartAddr
       System.Delegate __dcb2;
       if (lpStartAddress == (Callback)null) __dcb2 = null;
       else __dcb2 = __dcb1.getUrtCallback();      System.Delegate param1 = __dcb2;
-      int __retVal = CreateFiberNative(param0, param1, lpParameter);
+      int __retVal = CreateFiber_I(param0, param1, lpParameter);
       return __retVal;
     }
     
@@ -301,7 +301,7 @@ public static int CreateFileMapping(int hFile, SECURITY_ATTRIBUTES lpFileMapping
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpFileMappingAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param1 = __dcb2;
-      int __retVal = CreateFileMappingNative(param0, param1, flProtect, dwMaximumSizeHigh, dwMaximumSizeLow, lpName);
+      int __retVal = CreateFileMapping_I(param0, param1, flProtect, dwMaximumSizeHigh, dwMaximumSizeLow, lpName);
       if (lpFileMappingAttributes != (SECURITY_ATTRIBUTES)null) lpFileMappingAttributes.copyToJavaStruct(param1);
       return __retVal;
     }
@@ -317,7 +317,7 @@ public static int CreateFileMapping(int hFile, SECURITY_ATTRIBUTES lpFileMapping
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpSecurityAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param3 = __dcb2;
-      int __retVal = CreateFileNative(param0, param1, param2, param3, dwCreationDisposition, dwFlagsAndAttributes, hTemplateFile);
+      int __retVal = CreateFile_I(param0, param1, param2, param3, dwCreationDisposition, dwFlagsAndAttributes, hTemplateFile);
       if (lpSecurityAttributes != (SECURITY_ATTRIBUTES)null) lpSecurityAttributes.copyToJavaStruct(param3);
       return __retVal;
     }
@@ -333,7 +333,7 @@ public static int CreateFileMapping(int hFile, SECURITY_ATTRIBUTES lpFileMapping
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpSecurityAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param3 = __dcb2;
-      int __retVal = CreateMailslotNative(param0, param1, param2, param3);
+      int __retVal = CreateMailslot_I(param0, param1, param2, param3);
       if (lpSecurityAttributes != (SECURITY_ATTRIBUTES)null) lpSecurityAttributes.copyToJavaStruct(param3);
       return __retVal;
     }
@@ -347,7 +347,7 @@ public static int CreateMutex(SECURITY_ATTRIBUTES lpMutexAttributes, bool bIniti
       if (lpMutexAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param0 = __dcb2;
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper local0 = param0;
-      int __retVal = CreateMutexNative(local0, bInitialOwner, lpName);
+      int __retVal = CreateMutex_I(local0, bInitialOwner, lpName);
       if (lpMutexAttributes != (SECURITY_ATTRIBUTES)null) lpMutexAttributes.copyToJavaStruct(param0);
       return __retVal;
     }
@@ -367,7 +367,7 @@ public static int CreateNamedPipe(System.String lpName, int dwOpenMode, int dwPi
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpSecurityAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param7 = __dcb2;
-      int __retVal = CreateNamedPipeNative(param0, param1, param2, param3, param4, param5, param6, param7);
+      int __retVal = CreateNamedPipe_I(param0, param1, param2, param3, param4, param5, param6, param7);
       if (lpSecurityAttributes != (SECURITY_ATTRIBUTES)null) lpSecurityAttributes.copyToJavaStruct(param7);
       return __retVal;
     }
@@ -384,7 +384,7 @@ public static bool CreatePipe([In] [Out] int[] hReadPipe, [In] [Out] int[] hWrit
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper __dcb2;
       if (lpPipeAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param2 = __dcb2;
-      bool __retVal = CreatePipeNative(param0, param1, param2, nSize);
+      bool __retVal = CreatePipe_I(param0, param1, param2, nSize);
       if (lpPipeAttributes != (SECURITY_ATTRIBUTES)null) lpPipeAttributes.copyToJavaStruct(param2);
       return __retVal;
     }
@@ -423,7 +423,7 @@ public static bool CreateProcess(System.String lpApplicationName, System.String 
       else __dcb8 = (PROCESS_INFORMATION.PROCESS_INFORMATIONHelper)__dcb7.getUrtStruct();      PROCESS_INFORMATION.PROCESS_INFORMATIONHelper param9 = __dcb8;
       // The call receives the local aliases, and the copy-back uses the param values; they name
       // the same helper objects, so either name may be used.
-      bool __retVal = CreateProcessNative(param0, param1, local2, local3, param4, param5, param6, param7, local8, param9);
+      bool __retVal = CreateProcess_I(param0, param1, local2, local3, param4, param5, param6, param7, local8, param9);
       if (lpProcessAttributes != (SECURITY_ATTRIBUTES)null) lpProcessAttributes.copyToJavaStruct(param2);
       if (lpThreadAttributes != (SECURITY_ATTRIBUTES)null) lpThreadAttributes.copyToJavaStruct(param3);
       if (lpStartupInfo != (STARTUPINFO)null) lpStartupInfo.copyToJavaStruct(param8);
@@ -450,7 +450,7 @@ public static int CreateRemoteThread(int hProcess, SECURITY_ATTRIBUTES lpThreadA
       else __dcb4 = __dcb3.getUrtCallback();      System.Delegate param3 = __dcb4;
       // lpThreadId is the caller's own array, so the new thread id appears there directly, with no
       // copy-back step.
-      int __retVal = CreateRemoteThreadNative(param0, local1, param2, param3, lpParameter, dwCreationFlags, lpThreadId);
+      int __retVal = CreateRemoteThread_I(param0, local1, param2, param3, lpParameter, dwCreationFlags, lpThreadId);
       if (lpThreadAttributes != (SECURITY_ATTRIBUTES)null) lpThreadAttributes.copyToJavaStruct(param1);
       return __retVal;
     }
@@ -466,7 +466,7 @@ public static int CreateSemaphore(SECURITY_ATTRIBUTES lpSemaphoreAttributes, int
       if (lpSemaphoreAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param0 = __dcb2;
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper local0 = param0;
-      int __retVal = CreateSemaphoreNative(local0, lInitialCount, lMaximumCount, lpName);
+      int __retVal = CreateSemaphore_I(local0, lInitialCount, lMaximumCount, lpName);
       if (lpSemaphoreAttributes != (SECURITY_ATTRIBUTES)null) lpSemaphoreAttributes.copyToJavaStruct(param0);
       return __retVal;
     }
@@ -487,7 +487,7 @@ public static int CreateThread(SECURITY_ATTRIBUTES lpThreadAttributes, int dwSta
       System.Delegate __dcb4;
       if (lpStartAddress == (LPTHREAD_START_ROUTINE)null) __dcb4 = null;
       else __dcb4 = __dcb3.getUrtCallback();      System.Delegate param2 = __dcb4;
-      int __retVal = CreateThreadNative(local0, param1, param2, lpParameter, dwCreationFlags, lpThreadId);
+      int __retVal = CreateThread_I(local0, param1, param2, lpParameter, dwCreationFlags, lpThreadId);
       if (lpThreadAttributes != (SECURITY_ATTRIBUTES)null) lpThreadAttributes.copyToJavaStruct(param0);
       return __retVal;
     }
@@ -502,7 +502,7 @@ public static int CreateThread(SECURITY_ATTRIBUTES lpThreadAttributes, int dwSta
       if (lpTimerAttributes == (SECURITY_ATTRIBUTES)null) __dcb2 = null;
       else __dcb2 = (SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper)__dcb1.getUrtStruct();      SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper param0 = __dcb2;
       SECURITY_ATTRIBUTES.SECURITY_ATTRIBUTESHelper local0 = param0;
-      int __retVal = CreateWaitableTimerNative(local0, bManualReset, lpTimerName);
+      int __retVal = CreateWaitableTimer_I(local0, bManualReset, lpTimerName);
       if (lpTimerAttributes != (SECURITY_ATTRIBUTES)null) lpTimerAttributes.copyToJavaStruct(param0);
       return __retVal;
     }
@@ -511,14 +511,14 @@ public static int CreateThread(SECURITY_ATTRIBUTES lpThreadAttributes, int dwSta
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static bool DefineDosDevice(int dwFlags, System.String lpDeviceName, System.String lpTargetPath) {
-      return DefineDosDeviceNative(dwFlags, lpDeviceName, lpTargetPath);
+      return DefineDosDevice_I(dwFlags, lpDeviceName, lpTargetPath);
     }
     
     [PInvokeHelperNameAttribute("DeleteFile<PInvokeHelper>kernel32")]
       [System.Diagnostics.DebuggerHidden]
     [JavaFlags(265)]
     public static bool DeleteFile(System.String lpFileName) {
-      return DeleteFileNative(lpFileName);
+      return DeleteFile_I(lpFileName);
     }
     #endregion
   }

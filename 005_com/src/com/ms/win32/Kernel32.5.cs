@@ -19,7 +19,7 @@ namespace com.ms.win32
         /// </summary>
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetVolumeInformation<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool GetVolumeInformation(string lpRootPathName, java.lang.StringBuffer lpVolumeNameBuffer, int nVolumeNameSize, [Out, In] int[] lpVolumeSerialNumber, [Out, In] int[] lpMaximumComponentLength, [Out, In] int[] lpFileSystemFlags, java.lang.StringBuffer lpFileSystemNameBuffer, int nFileSystemNameSize) => 
-            GetVolumeInformationPInvokeHelper(lpRootPathName, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpVolumeNameBuffer), nVolumeNameSize, lpVolumeSerialNumber, lpMaximumComponentLength, lpFileSystemFlags, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpFileSystemNameBuffer), nFileSystemNameSize);
+            GetVolumeInformation_I(lpRootPathName, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpVolumeNameBuffer), nVolumeNameSize, lpVolumeSerialNumber, lpMaximumComponentLength, lpFileSystemFlags, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpFileSystemNameBuffer), nFileSystemNameSize);
 
         /// <summary>
         /// The Java StringBuffer is converted to a StringBuilder before the call. uSize is
@@ -27,15 +27,15 @@ namespace com.ms.win32
         /// </summary>
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("GetWindowsDirectory<PInvokeHelper>kernel32")]
         public static int GetWindowsDirectory(java.lang.StringBuffer lpBuffer, int uSize) => 
-            GetWindowsDirectoryPInvokeHelper(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), uSize);
+            GetWindowsDirectory_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), uSize);
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalAddAtom<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static short GlobalAddAtom(string lpString) => 
-            GlobalAddAtomPInvokeHelper(lpString);
+            GlobalAddAtom_I(lpString);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalFindAtom<PInvokeHelper>kernel32")]
         public static short GlobalFindAtom(string lpString) => 
-            GlobalFindAtomPInvokeHelper(lpString);
+            GlobalFindAtom_I(lpString);
 
         /// <summary>
         /// lpBuffer gets the same StringBuffer-to-StringBuilder conversion as the other text-output
@@ -43,7 +43,7 @@ namespace com.ms.win32
         /// </summary>
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalGetAtomName<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int GlobalGetAtomName(short nAtom, java.lang.StringBuffer lpBuffer, int nSize) => 
-            GlobalGetAtomNamePInvokeHelper(nAtom, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
+            GlobalGetAtomName_I(nAtom, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalMemoryStatus<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static void GlobalMemoryStatus(MEMORYSTATUS lpBuffer)
@@ -53,7 +53,7 @@ namespace com.ms.win32
             // dereferenced. Otherwise the native helper struct from getUrtStruct is what the
             // operating system fills, and the Java object stays untouched until the copy below.
             MEMORYSTATUS.MEMORYSTATUSHelper uRTStruct = (lpBuffer != null) ? ((MEMORYSTATUS.MEMORYSTATUSHelper) mEMORYSTATUS.getUrtStruct()) : null;
-            GlobalMemoryStatusPInvokeHelper(uRTStruct);
+            GlobalMemoryStatus_I(uRTStruct);
             if (lpBuffer != null)
             {
                 // The copy back must come after the native call, because the helper struct, not
@@ -65,15 +65,15 @@ namespace com.ms.win32
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("LCMapString<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int LCMapString(int Locale, int dwMapFlags, string lpSrcStr, int cchSrc, java.lang.StringBuffer lpDestStr, int cchDest) => 
-            LCMapStringPInvokeHelper(Locale, dwMapFlags, lpSrcStr, cchSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDestStr), cchDest);
+            LCMapString_I(Locale, dwMapFlags, lpSrcStr, cchSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDestStr), cchDest);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("LoadLibrary<PInvokeHelper>kernel32")]
         public static int LoadLibrary(string lpLibFileName) => 
-            LoadLibraryPInvokeHelper(lpLibFileName);
+            LoadLibrary_I(lpLibFileName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("LoadLibraryEx<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int LoadLibraryEx(string lpLibFileName, int hFile, int dwFlags) => 
-            LoadLibraryExPInvokeHelper(lpLibFileName, hFile, dwFlags);
+            LoadLibraryEx_I(lpLibFileName, hFile, dwFlags);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("LocalFileTimeToFileTime<PInvokeHelper>kernel32")]
         public static bool LocalFileTimeToFileTime(FILETIME lpLocalFileTime, FILETIME lpFileTime)
@@ -86,7 +86,7 @@ namespace com.ms.win32
             FILETIME.FILETIMEHelper helper4 = helper2;
             // The converted helpers are passed in the same order as the Java arguments. Swapping
             // obj2 and helper4 would turn the source time into the destination.
-            bool flag = LocalFileTimeToFileTimePInvokeHelper(obj2, helper4);
+            bool flag = LocalFileTimeToFileTime_I(obj2, helper4);
             if (lpLocalFileTime != null)
             {
                 // The input time is copied back too, even though only lpFileTime is meant to
@@ -113,7 +113,7 @@ namespace com.ms.win32
             // is both passed to the call and read back afterwards. Creating a second helper for
             // the copy-back would lose what the call wrote.
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = LockFileExPInvokeHelper(hFile, dwFlags, dwReserved, nNumberOfBytesToLockLow, nNumberOfBytesToLockHigh, uRTStruct);
+            bool flag = LockFileEx_I(hFile, dwFlags, dwReserved, nNumberOfBytesToLockLow, nNumberOfBytesToLockHigh, uRTStruct);
             if (lpOverlapped != null)
             {
                 // The copy back follows the call and runs even when flag is false, so the Java
@@ -125,15 +125,15 @@ namespace com.ms.win32
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("MoveFile<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool MoveFile(string lpExistingFileName, string lpNewFileName) => 
-            MoveFilePInvokeHelper(lpExistingFileName, lpNewFileName);
+            MoveFile_I(lpExistingFileName, lpNewFileName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("MoveFileEx<PInvokeHelper>kernel32")]
         public static bool MoveFileEx(string lpExistingFileName, string lpNewFileName, int dwFlags) => 
-            MoveFileExPInvokeHelper(lpExistingFileName, lpNewFileName, dwFlags);
+            MoveFileEx_I(lpExistingFileName, lpNewFileName, dwFlags);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OpenEvent<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int OpenEvent(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
-            OpenEventPInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
+            OpenEvent_I(dwDesiredAccess, bInheritHandle, lpName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenFile<PInvokeHelper>kernel32")]
         public static int OpenFile(string lpFileName, OFSTRUCT lpReOpenBuff, int uStyle)
@@ -143,7 +143,7 @@ namespace com.ms.win32
             // given, the filled helper is copied back after the call so the caller sees what the
             // call wrote.
             OFSTRUCT.OFSTRUCTHelper uRTStruct = (lpReOpenBuff != null) ? ((OFSTRUCT.OFSTRUCTHelper) oFSTRUCT.getUrtStruct()) : null;
-            int num = OpenFilePInvokeHelper(lpFileName, uRTStruct, uStyle);
+            int num = OpenFile_I(lpFileName, uRTStruct, uStyle);
             if (lpReOpenBuff != null)
             {
                 lpReOpenBuff.copyToJavaStruct(uRTStruct);
@@ -153,25 +153,25 @@ namespace com.ms.win32
 
         [global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OpenFileMapping<PInvokeHelper>kernel32")]
         public static int OpenFileMapping(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
-            OpenFileMappingPInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
+            OpenFileMapping_I(dwDesiredAccess, bInheritHandle, lpName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenMutex<PInvokeHelper>kernel32")]
         public static int OpenMutex(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
-            OpenMutexPInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
+            OpenMutex_I(dwDesiredAccess, bInheritHandle, lpName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OpenSemaphore<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int OpenSemaphore(int dwDesiredAccess, bool bInheritHandle, string lpName) => 
-            OpenSemaphorePInvokeHelper(dwDesiredAccess, bInheritHandle, lpName);
+            OpenSemaphore_I(dwDesiredAccess, bInheritHandle, lpName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenWaitableTimer<PInvokeHelper>kernel32")]
         public static int OpenWaitableTimer(int dwDesiredAccess, bool bInheritHandle, string lpTimerName) => 
-            OpenWaitableTimerPInvokeHelper(dwDesiredAccess, bInheritHandle, lpTimerName);
+            OpenWaitableTimer_I(dwDesiredAccess, bInheritHandle, lpTimerName);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("OutputDebugString<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static void OutputDebugString(string lpOutputString)
         {
             // The string is forwarded as it is, with no conversion.
-            OutputDebugStringPInvokeHelper(lpOutputString);
+            OutputDebugString_I(lpOutputString);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace com.ms.win32
         /// </summary>
         [global::com.ms.vjsharp.cor.PInvokeHelperName("PeekNamedPipe<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool PeekNamedPipe(int hNamedPipe, object lpBuffer, int nBufferSize, [In, Out] int[] lpBytesRead, [In, Out] int[] lpTotalBytesAvail, [In, Out] int[] lpBytesLeftThisMessage) => 
-            PeekNamedPipePInvokeHelper(hNamedPipe, lpBuffer, nBufferSize, lpBytesRead, lpTotalBytesAvail, lpBytesLeftThisMessage);
+            PeekNamedPipe_I(hNamedPipe, lpBuffer, nBufferSize, lpBytesRead, lpTotalBytesAvail, lpBytesLeftThisMessage);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("PostQueuedCompletionStatus<PInvokeHelper>kernel32")]
         public static bool PostQueuedCompletionStatus(int CompletionPort, int dwNumberOfBytesTransferred, int dwCompletionKey, OVERLAPPED lpOverlapped)
@@ -190,7 +190,7 @@ namespace com.ms.win32
             // The OVERLAPPED goes through the same convert, call and copy-back sequence as in the
             // file functions. A null reference is forwarded as null and nothing is copied.
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = PostQueuedCompletionStatusPInvokeHelper(CompletionPort, dwNumberOfBytesTransferred, dwCompletionKey, uRTStruct);
+            bool flag = PostQueuedCompletionStatus_I(CompletionPort, dwNumberOfBytesTransferred, dwCompletionKey, uRTStruct);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -200,7 +200,7 @@ namespace com.ms.win32
 
         [global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("QueryDosDevice<PInvokeHelper>kernel32"), DebuggerHidden]
         public static int QueryDosDevice(string lpDeviceName, object lpTargetPath, int ucchMax) => 
-            QueryDosDevicePInvokeHelper(lpDeviceName, lpTargetPath, ucchMax);
+            QueryDosDevice_I(lpDeviceName, lpTargetPath, ucchMax);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("QueueUserAPC<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static int QueueUserAPC(PAPCFUNC pfnAPC, int hThread, int dwData)
@@ -209,7 +209,7 @@ namespace com.ms.win32
             // The Java callback object is turned into a Delegate so the native side can call it. A
             // null pfnAPC is passed through as a null delegate and is not dereferenced.
             Delegate urtCallback = (pfnAPC != null) ? papcfunc.getUrtCallback() : null;
-            return QueueUserAPCPInvokeHelper(urtCallback, hThread, dwData);
+            return QueueUserAPC_I(urtCallback, hThread, dwData);
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace com.ms.win32
         /// </summary>
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("ReadConsoleOutputCharacter_I<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x10a)]
         private static bool ReadConsoleOutputCharacter_I(int hConsoleOutput, java.lang.StringBuffer lpCharacter, int nLength, int dwReadCoord, [In, Out] int[] lpNumberOfCharsRead) => 
-            ReadConsoleOutputCharacter_IPInvokeHelper(hConsoleOutput, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpCharacter), nLength, dwReadCoord, lpNumberOfCharsRead);
+            ReadConsoleOutputCharacter_I(hConsoleOutput, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpCharacter), nLength, dwReadCoord, lpNumberOfCharsRead);
 
         /// <summary>
         ///   <para>Reads characters from consecutive cells of a console screen buffer, beginning at a specified location.</para>
@@ -272,7 +272,7 @@ namespace com.ms.win32
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadConsole<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool ReadConsole(int hConsoleInput, object lpBuffer, int nNumberOfCharsToRead, [In, Out] int[] lpNumberOfCharsRead, int lpReserved) => 
-            ReadConsolePInvokeHelper(hConsoleInput, lpBuffer, nNumberOfCharsToRead, lpNumberOfCharsRead, lpReserved);
+            ReadConsole_I(hConsoleInput, lpBuffer, nNumberOfCharsToRead, lpNumberOfCharsRead, lpReserved);
 
         /// <summary>
         /// This wrapper converts two things before the call, the OVERLAPPED and the completion
@@ -287,7 +287,7 @@ namespace com.ms.win32
             // The completion routine becomes a Delegate through getUrtCallback. A null routine
             // stays null, which lets callers use the call without a callback.
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadDirectoryChangesWPInvokeHelper(hDirectory, lpBuffer, nBufferLength, bWatchSubtree, dwNotifyFilter, lpBytesReturned, uRTStruct, urtCallback);
+            bool flag = ReadDirectoryChangesW_I(hDirectory, lpBuffer, nBufferLength, bWatchSubtree, dwNotifyFilter, lpBytesReturned, uRTStruct, urtCallback);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -305,7 +305,7 @@ namespace com.ms.win32
         {
             OVERLAPPED overlapped = lpOverlapped;
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFilePInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -323,7 +323,7 @@ namespace com.ms.win32
         {
             OVERLAPPED overlapped = lpOverlapped;
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFilePInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -340,7 +340,7 @@ namespace com.ms.win32
         {
             OVERLAPPED overlapped = lpOverlapped;
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFilePInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -357,7 +357,7 @@ namespace com.ms.win32
         {
             OVERLAPPED overlapped = lpOverlapped;
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFilePInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -376,7 +376,7 @@ namespace com.ms.win32
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileExPInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -391,7 +391,7 @@ namespace com.ms.win32
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileExPInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -406,7 +406,7 @@ namespace com.ms.win32
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileExPInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -421,7 +421,7 @@ namespace com.ms.win32
             OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileExPInvokeHelper(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
             if (lpOverlapped != null)
             {
                 lpOverlapped.copyToJavaStruct(uRTStruct);
@@ -431,11 +431,11 @@ namespace com.ms.win32
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("ReadProcessMemory<PInvokeHelper>kernel32"), DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool ReadProcessMemory(int hProcess, int lpBaseAddress, object lpBuffer, int nSize, [In, Out] int[] lpNumberOfBytesRead) => 
-            ReadProcessMemoryPInvokeHelper(hProcess, lpBaseAddress, lpBuffer, nSize, lpNumberOfBytesRead);
+            ReadProcessMemory_I(hProcess, lpBaseAddress, lpBuffer, nSize, lpNumberOfBytesRead);
 
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("RemoveDirectory<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool RemoveDirectory(string lpPathName) => 
-            RemoveDirectoryPInvokeHelper(lpPathName);
+            RemoveDirectory_I(lpPathName);
 
         /// <summary>
         /// lpFilePart is a plain int and is passed through unchanged. Only lpBuffer gets the
@@ -443,7 +443,7 @@ namespace com.ms.win32
         /// </summary>
         [global::com.ms.vjsharp.cor.PInvokeHelperName("SearchPath<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static int SearchPath(string lpPath, string lpFileName, string lpExtension, int nBufferLength, java.lang.StringBuffer lpBuffer, int lpFilePart) => 
-            SearchPathPInvokeHelper(lpPath, lpFileName, lpExtension, nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), lpFilePart);
+            SearchPath_I(lpPath, lpFileName, lpExtension, nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), lpFilePart);
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("SetCommState<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static bool SetCommState(int hFile, DCB lpDCB)
@@ -452,7 +452,7 @@ namespace com.ms.win32
             // The DCB is only an input to SetCommState, but it is still copied back after the call
             // to keep the same write-back rule as every other struct wrapper in this class.
             DCB.DCBHelper uRTStruct = (lpDCB != null) ? ((DCB.DCBHelper) dcb.getUrtStruct()) : null;
-            bool flag = SetCommStatePInvokeHelper(hFile, uRTStruct);
+            bool flag = SetCommState_I(hFile, uRTStruct);
             if (lpDCB != null)
             {
                 lpDCB.copyToJavaStruct(uRTStruct);
@@ -480,7 +480,7 @@ namespace com.ms.win32
             // The COMMTIMEOUTS is converted, passed and copied back in the same way as the DCB. A
             // null value skips both the conversion and the copy.
             COMMTIMEOUTS.COMMTIMEOUTSHelper uRTStruct = (lpCommTimeouts != null) ? ((COMMTIMEOUTS.COMMTIMEOUTSHelper) commtimeouts.getUrtStruct()) : null;
-            bool flag = SetCommTimeoutsPInvokeHelper(hFile, uRTStruct);
+            bool flag = SetCommTimeouts_I(hFile, uRTStruct);
             if (lpCommTimeouts != null)
             {
                 lpCommTimeouts.copyToJavaStruct(uRTStruct);
@@ -500,6 +500,6 @@ namespace com.ms.win32
         /// </returns>
         [DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("SetComputerName<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109)]
         public static bool SetComputerName(string lpComputerName) => 
-            SetComputerNamePInvokeHelper(lpComputerName);
+            SetComputerName_I(lpComputerName);
     }
 }

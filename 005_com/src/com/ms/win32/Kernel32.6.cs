@@ -658,23 +658,6 @@ public partial class Kernel32
 
 	#endregion
 
-	#region Method WriteConsoleOutputCharacter_I
-
-	
-	/// <summary>
-	/// Flag value differs from the public wrappers (266 rather than 265) and the method is private;
-	/// the public overload taking a COORD is the entry point.
-	/// </summary>
-	[JavaFlags(266)]
-	[DebuggerHidden]
-	[PInvokeHelperName("WriteConsoleOutputCharacter_I<PInvokeHelper>kernel32")]
-	private static bool WriteConsoleOutputCharacter_I(int hConsoleOutput, string lpCharacter, int nLength, int dwWriteCoord, [Out, In]int[] lpNumberOfCharsWritten)
-	{
-		return Kernel32.dhf(hConsoleOutput, lpCharacter, nLength, dwWriteCoord, lpNumberOfCharsWritten);
-	}
-
-	#endregion
-
 	#region Method WriteConsoleOutputCharacter
 
 	

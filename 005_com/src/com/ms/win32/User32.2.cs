@@ -231,7 +231,7 @@ namespace com.ms.win32 {
         int anonymous_1_0_ = anonymous1;
         System.String anonymous_2_0_ = anonymous2;
         System.String anonymous_3_0_ = anonymous3;
-        return FindWindowExNative(anonymous_0_0_, anonymous_1_0_, anonymous_2_0_, anonymous_3_0_);
+        return FindWindowEx_I(anonymous_0_0_, anonymous_1_0_, anonymous_2_0_, anonymous_3_0_);
     }
 
     /// <summary>
@@ -242,7 +242,7 @@ namespace com.ms.win32 {
 	public static int FindWindow(System.String lpClassName, System.String lpWindowName) {
         System.String lpClassName_0_0 = lpClassName;
         System.String lpWindowName_1_0 = lpWindowName;
-        return FindWindowNative(lpClassName_0_0, lpWindowName_1_0);
+        return FindWindow_I(lpClassName_0_0, lpWindowName_1_0);
     }
 
     [System.Diagnostics.DebuggerHidden]
@@ -578,7 +578,7 @@ namespace com.ms.win32 {
   	public static int GetProp(int hWnd, System.String lpString) {
         int hWnd0 = hWnd;
         System.String anonymous1 = lpString;
-        return GetPropNative(hWnd0, anonymous1);
+        return GetProp_I(hWnd0, anonymous1);
     }
 
 		/// <summary>
@@ -611,7 +611,7 @@ namespace com.ms.win32 {
         int nCount2 = nCount;
         int nTabPositions3 = nTabPositions;
         int[] lpnTabStopPositions4 = lpnTabStopPositions;
-        return GetTabbedTextExtentNative(hDC0, lpString1, nCount2, nTabPositions3, lpnTabStopPositions4);
+        return GetTabbedTextExtent_I(hDC0, lpString1, nCount2, nTabPositions3, lpnTabStopPositions4);
     }
 
 		[System.Diagnostics.DebuggerHidden]
@@ -640,7 +640,7 @@ namespace com.ms.win32 {
         System.Object pvInfo2 = pvInfo;
         int nLength3 = nLength;
         int[] lpnLengthNeeded4 = lpnLengthNeeded;
-        bool urt_ret_ = GetUserObjectInformationNative(hObj0, nIndex1, pvInfo2, nLength3, lpnLengthNeeded4);
+        bool urt_ret_ = GetUserObjectInformation_I(hObj0, nIndex1, pvInfo2, nLength3, lpnLengthNeeded4);
         return urt_ret_;
     }
 

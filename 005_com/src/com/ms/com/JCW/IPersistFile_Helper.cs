@@ -10,6 +10,7 @@ namespace com.ms.com.JCW {
     using global::com.ms.vjsharp.cor;
     using global::com.ms.vjsharp.util;
     using global::com.ms.vjsharp.com;
+    using Guid = System.Guid;
     /// <summary>
     /// Wraps a .NET-side IPersistFile so Java-language callers see the Java IPersistFile interface,
     /// converting strings, GUIDs and exceptions on each call.

@@ -10,6 +10,7 @@ namespace com.ms.com.JCW {
     using global::com.ms.vjsharp.cor;
     using global::com.ms.vjsharp.util;
     using global::com.ms.vjsharp.com;
+    using Guid = System.Guid;
     /// <summary>
     /// Wraps a .NET-side IPersistStorage for Java-language callers; storage arguments are unwrapped
     /// through the IStorage helper before each call.

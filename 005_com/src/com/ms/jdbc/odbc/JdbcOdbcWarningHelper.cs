@@ -19,13 +19,13 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		[JavaThrownExceptions("1;java/sql/SQLException;"), JavaFlags(4098)]
-		internal virtual SQLWarning getWarnings()
+		public virtual SQLWarning getWarnings()
 		{
 			return this.__warning;
 		}
 		
 		[JavaThrownExceptions("1;java/sql/SQLException;"), JavaFlags(4098)]
-		internal virtual void clearWarnings()
+		public virtual void clearWarnings()
 		{
 			this.__warning = null;
 		}

@@ -6,6 +6,7 @@ using System.Security.Permissions;
 using com.ms.vjsharp.cor;
 using com.ms.com.JCW;
 using com.ms.com;
+using Guid = System.Guid;
 
 namespace com.ms.vjsharp.com {
 /// <summary>

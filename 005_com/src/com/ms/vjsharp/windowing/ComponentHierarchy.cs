@@ -3,6 +3,7 @@ using com.ms.vjsharp.lang;
 using java.awt;
 using java.util;
 using System.ComponentModel;
+using Container = java.awt.Container;
 
 namespace com.ms.vjsharp.windowing
 {

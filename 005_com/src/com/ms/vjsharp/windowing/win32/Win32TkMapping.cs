@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
+using System.Threading;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
 using java.awt;

@@ -293,6 +293,11 @@ namespace java
 				return m_Algorithm;
 			} //getAlgorithm
 
+			public static MessageDigest getInstance(string algorithm)
+			{
+				return null;
+			} //getInstance
+
 			/// <summary>
 			/// A length mismatch settles the result at once; otherwise the loop stops at the first
 			/// differing byte, so the time taken depends on where the digests differ.

@@ -3,6 +3,7 @@ namespace java.awt {
     using com.ms.vjsharp;
     using java.awt.@event;
     using java.lang;
+    using System = global::System;
     using java.util;
     using com.ms.vjsharp.lang;
     using java.io;

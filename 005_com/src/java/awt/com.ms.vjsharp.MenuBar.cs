@@ -12,6 +12,7 @@ namespace java.awt {
   using System.IO;
   using java.io;
   using java.lang;
+  using System = global::System;
 
   using MenuHierarchy = com.ms.vjsharp.windowing.MenuHierarchy;
 

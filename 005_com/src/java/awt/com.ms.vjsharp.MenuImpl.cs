@@ -11,6 +11,7 @@ namespace java.awt {
   using java.awt.peer;
   using java.awt.@event;
   using java.lang;
+  using System = global::System;
 
   using MenuHierarchy = com.ms.vjsharp.windowing.MenuHierarchy;
 

@@ -10,6 +10,7 @@ namespace java.awt {
   using java.awt.@event;
   using java.io;
   using java.lang;
+  using System = global::System;
 
   /// <summary>
   /// A key with an optional shift modifier. Equality ignores the target item.

@@ -1,7 +1,7 @@
 namespace java.io{
 	using AQ=com.ms.vjsharp.lang.aq;
-	using JavaFlags=com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptions;
+	using JavaFlags=com.ms.vjsharp.cor.JavaFlagsAttribute;
+	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
 	using ThreadInterruptedException=java.lang.ThreadInterruptedException;
 	using VJSlibConsts=com.ms.vjsharp.VJSlibConsts;
 	using VJSlibString=com.ms.vjsharp.VJSlibString;

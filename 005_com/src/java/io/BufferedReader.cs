@@ -3,8 +3,8 @@ namespace java.io{
 	using VJSlibConsts=com.ms.vjsharp.VJSlibConsts;
 	using VJSlibString=com.ms.vjsharp.VJSlibString;
 	using StringImpl=com.ms.vjsharp.lang.StringImpl;
-	using JavaFlags=com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptions;
+	using JavaFlags=com.ms.vjsharp.cor.JavaFlagsAttribute;
+	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
 	using ThreadInterruptedException=java.lang.ThreadInterruptedException;
 	/// <summary>
 	/// A buffered character-input stream. ({@link Reader})

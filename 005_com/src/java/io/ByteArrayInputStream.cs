@@ -1,8 +1,8 @@
 using System;
 namespace java.io{
 	using AQ=com.ms.vjsharp.lang.aq;
-	using JavaFlags=com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptions;
+	using JavaFlags=com.ms.vjsharp.cor.JavaFlagsAttribute;
+	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
 	/// <summary>
 	/// A ByteArrayInputStream contains an internal buffer that contains
 	/// bytes that may be read from the stream.

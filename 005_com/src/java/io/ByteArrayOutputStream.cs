@@ -1,8 +1,8 @@
 using System;
 namespace java.io{
 	using AQ=com.ms.vjsharp.lang.aq;
-	using JavaFlags=com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptions;
+	using JavaFlags=com.ms.vjsharp.cor.JavaFlagsAttribute;
+	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
 	using StringImpl=com.ms.vjsharp.lang.StringImpl;
 	using VJSlibString=com.ms.vjsharp.VJSlibString;
 	using NegativeArraySizeException=java.lang.NegativeArraySizeException;

@@ -2,8 +2,8 @@ using System;
 namespace java.io{
 	using AQ=com.ms.vjsharp.lang.aq;
 	using VJSlibString=com.ms.vjsharp.VJSlibString;
-	using JavaFlags=com.ms.vjsharp.cor.JavaFlags;
-	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptions;
+	using JavaFlags=com.ms.vjsharp.cor.JavaFlagsAttribute;
+	using JavaThrownExceptions=com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
 	/// <summary>
 	/// A CharArrayReader contains an internal buffer that contains
 	/// characters that may be read from the stream.

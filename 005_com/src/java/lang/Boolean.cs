@@ -155,6 +155,11 @@ namespace java.lang
 		{
 			return ((IConvertible) __value).ToUInt64(provider);
 		}
+
+		public object ToType(Type conversionType, IFormatProvider provider)
+		{
+			return ((IConvertible) __value).ToType(conversionType, provider);
+		}
 		#endregion
 
 		[com.ms.vjsharp.cor.JavaFlags((Int32) 0x408005)]

@@ -204,6 +204,11 @@ namespace java.lang
 		{
 			return ((IConvertible)__value).ToUInt64(provider);
 		}
+
+		public object ToType(global::System.Type conversionType, global::System.IFormatProvider provider)
+		{
+			return ((IConvertible)__value).ToType(conversionType, provider);
+		}
 		#endregion
 
 		#region IComparable Members

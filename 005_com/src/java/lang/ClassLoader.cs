@@ -401,7 +401,7 @@ namespace java.lang
 		[JavaFlags(4122)]
 		internal static ClassLoader __getClassLoader(Assembly assembly)
 		{
-			ClassLoader loader = (ClassLoader) ClassLoader.__assemblyToClassLoaderMapping[assembly];
+			ClassLoader loader = (ClassLoader) ClassLoader.__assemblyToClassLoaderMapping.get_Item(assembly);
 			// Falls back to the default loader, so the result is null only when no default loader
 			// is set.
 			if (loader == null)
@@ -414,7 +414,7 @@ namespace java.lang
 		[JavaFlags(4122)]
 		internal static ClassLoader __getNonNullClassLoader(Assembly assembly)
 		{
-			ClassLoader loader = (ClassLoader) ClassLoader.__assemblyToClassLoaderMapping[assembly];
+			ClassLoader loader = (ClassLoader) ClassLoader.__assemblyToClassLoaderMapping.get_Item(assembly);
 			return loader;
 		}
 
@@ -428,7 +428,7 @@ namespace java.lang
 			{
 				// Any existing entry is removed first, so re-registering an assembly replaces its
 				// loader.
-				if (ClassLoader.__assemblyToClassLoaderMapping[assembly] != null)
+				if (ClassLoader.__assemblyToClassLoaderMapping.get_Item(assembly) != null)
 					ClassLoader.__assemblyToClassLoaderMapping.Remove(assembly);
 				ClassLoader.__assemblyToClassLoaderMapping.Add(assembly, cl);
 			}

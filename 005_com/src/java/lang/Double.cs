@@ -31,9 +31,9 @@ public sealed partial class Double : Number, IConvertible, Comparable
     public  static readonly global::java.lang.Class TYPE;
     public  static readonly double MAX_VALUE ;
 	public  static readonly double MIN_VALUE;
-    public  const double NEGATIVE_INFINITY = System.Double.NegativeInfinity;
-    public  const double NaN             = System.Double.NaN;
-    public  const double POSITIVE_INFINITY = System.Double.PositiveInfinity;
+    public  const double NEGATIVE_INFINITY = global::System.Double.NegativeInfinity;
+    public  const double NaN             = global::System.Double.NaN;
+    public  const double POSITIVE_INFINITY = global::System.Double.PositiveInfinity;
     
     
     public   Double(double d)
@@ -63,7 +63,7 @@ public sealed partial class Double : Number, IConvertible, Comparable
         // US culture is fixed so parsing does not follow the thread's culture. NumberStyles.Float
         // accepts a sign, decimal point and exponent but no thousands separators, and double.Parse
         // throws FormatException on text it rejects.
-        value = double.Parse(str1, System.Globalization.NumberStyles.Float, System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
+        value = double.Parse(str1, global::System.Globalization.NumberStyles.Float, global::System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
         // A zero result takes its sign from the leading text rather than from the parse, so a
         // signed zero in the input keeps its sign.
         if (value == 0d)
@@ -194,7 +194,7 @@ public sealed partial class Double : Number, IConvertible, Comparable
         double doubleValToProcess = d;
         // The format string and the replacements come from the constant table. US culture keeps
         // the output independent of the thread's culture.
-        string str = doubleValToProcess.ToString( VJSlibConsts.getString(0x314), System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
+        string str = doubleValToProcess.ToString( VJSlibConsts.getString(0x314), global::System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
        
         str = str.Replace( VJSlibConsts.getString(0x315), VJSlibConsts.getString(0x316) );
         str = str.Replace( VJSlibConsts.getString(0x317), VJSlibConsts.getString(0x318) );
@@ -405,6 +405,11 @@ public sealed partial class Double : Number, IConvertible, Comparable
   public UInt64 ToUInt64(IFormatProvider provider)
   {
     return ((IConvertible)this.value).ToUInt64(provider);
+  }
+
+  public object ToType(Type conversionType, IFormatProvider provider)
+  {
+    return ((IConvertible)this.value).ToType(conversionType, provider);
   }
 
   #endregion

@@ -13,7 +13,7 @@ namespace java.lang
     
     public Error(String s) : base(s) {}
     
-    public Error(String s, System.Exception inner) : base(s, inner) {}
+    public Error(String s, global::System.Exception inner) : base(s, inner) {}
     
     [JavaFlags(0x04)]
     public Error(SerializationInfo info, StreamingContext context)
@@ -32,9 +32,9 @@ namespace java.lang
         {
             throwable = (Error) o;
         }
-        else if (o is System.Exception)
+        else if (o is global::System.Exception)
         {
-            System.Exception exception = (System.Exception) o;
+            global::System.Exception exception = (global::System.Exception) o;
             throwable = Throwable.__mapCorException(exception);
             if (! (throwable is Error))
             {

@@ -13,7 +13,7 @@ namespace java.lang
         
         public Exception(String s) : base(s) {}
         
-        public Exception(String msg, System.Exception innerEx) : base(msg, innerEx) {}
+        public Exception(String msg, global::System.Exception innerEx) : base(msg, innerEx) {}
         
         [JavaFlags(0x04)]
         public Exception(SerializationInfo info, StreamingContext context)
@@ -32,9 +32,9 @@ namespace java.lang
             {
                 throwable = (Exception) o;
             }
-            else if (o is System.Exception)
+            else if (o is global::System.Exception)
             {
-                System.Exception exception = (System.Exception) o;
+                global::System.Exception exception = (global::System.Exception) o;
                 throwable = Throwable.__mapCorException(exception);
                 if (! (throwable is Exception))
                 {

@@ -26,7 +26,7 @@ namespace java.lang
         /// inner becomes the reported cause only when it is a Throwable; other .NET exceptions
         /// still go to the base.
         /// </summary>
-        public ExceptionInInitializerError(String s, System.Exception inner)
+        public ExceptionInInitializerError(String s, global::System.Exception inner)
             : base(s, inner) {
             if (inner is Throwable)
                 mythrown = (Throwable) inner;
@@ -67,7 +67,7 @@ namespace java.lang
             }
             else if (o is TypeInitializationException)
             {
-                System.Exception exception = (System.Exception) o;
+                global::System.Exception exception = (global::System.Exception) o;
                 throwable = (Throwable) exception.InnerException;
                 if (! (throwable is ExceptionInInitializerError))
                 {
@@ -78,7 +78,7 @@ namespace java.lang
                     throwable.__updateException(exception);
                 }
             }
-            else if (o is System.Threading.ThreadAbortException)
+            else if (o is global::System.Threading.ThreadAbortException)
             {
                 Thread thread = Thread.currentThread();
                 throwable = thread.__throwableWhenStopping;

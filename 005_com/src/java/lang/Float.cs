@@ -15,9 +15,9 @@ namespace java.lang
         public static readonly Class TYPE;
         public static readonly float MAX_VALUE;
         public static readonly float MIN_VALUE;
-        public const float NEGATIVE_INFINITY = System.Single.NegativeInfinity;
-        public const float NaN = System.Single.NaN;
-        public const float POSITIVE_INFINITY = System.Single.PositiveInfinity;
+        public const float NEGATIVE_INFINITY = global::System.Single.NegativeInfinity;
+        public const float NaN = global::System.Single.NaN;
+        public const float POSITIVE_INFINITY = global::System.Single.PositiveInfinity;
         
         /// <summary>
         /// Narrowing: doubles beyond float range become infinity, tiny ones become zero, and the
@@ -70,7 +70,7 @@ namespace java.lang
         /// <summary>
         /// Built from the same bits Equals compares, so equal objects hash alike.
         /// </summary>
-        public override System.Int32 GetHashCode() { return floatToIntBits(value); }
+        public override global::System.Int32 GetHashCode() { return floatToIntBits(value); }
         
         public override int intValue()
         {
@@ -79,12 +79,12 @@ namespace java.lang
         
         public bool isInfinite()
         {
-            return (System.Single.IsInfinity(value));
+            return (global::System.Single.IsInfinity(value));
         }
         
         public static bool isInfinite(float f)
         {
-            return (System.Single.IsInfinity(f));
+            return (global::System.Single.IsInfinity(f));
         }
         
         /// <summary>
@@ -136,14 +136,14 @@ namespace java.lang
             // below needs a nonzero digit to stop.
             if (f == 0.0f)
             {   
-                if (System.Single.IsNegativeInfinity(1.0f / f))
+                if (global::System.Single.IsNegativeInfinity(1.0f / f))
                   return StringImpl.createString(VJSlibConsts.getString(0x9b2));
                 return StringImpl.createString(VJSlibConsts.getString(0x9b3));
             }
 
             float floatValToProcess = f; 
             // US culture keeps the output independent of the thread's culture.
-            String str = floatValToProcess.ToString(VJSlibConsts.getString(0x324), System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
+            String str = floatValToProcess.ToString(VJSlibConsts.getString(0x324), global::System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
                 
             str = str.Replace(VJSlibConsts.getString(0x325), VJSlibConsts.getString(0x326));
             str = str.Replace(VJSlibConsts.getString(0x327), VJSlibConsts.getString(0x328));
@@ -293,13 +293,13 @@ namespace java.lang
         /// </summary>
         public char ToChar(IFormatProvider provider)
         {
-            throw new System.InvalidCastException(VJSlibString.getString(
+            throw new global::System.InvalidCastException(VJSlibString.getString(
                 0x297c, this.GetType(), TypeCode.Char));
         }
         
         public DateTime ToDateTime(IFormatProvider provider)
         {
-            throw new System.InvalidCastException(VJSlibString.getString(
+            throw new global::System.InvalidCastException(VJSlibString.getString(
                 0x297c, this.GetType(), TypeCode.DateTime));
         }
         
@@ -356,6 +356,11 @@ namespace java.lang
         public UInt64 ToUInt64(IFormatProvider provider)
         {
             return ((IConvertible) value).ToUInt64(provider);
+        }
+
+        public object ToType(Type conversionType, IFormatProvider provider)
+        {
+            return ((IConvertible) value).ToType(conversionType, provider);
         }
         
         /// <summary>

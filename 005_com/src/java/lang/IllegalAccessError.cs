@@ -13,7 +13,7 @@ namespace java.lang
         
         public IllegalAccessError(String s) : base (s) {}
         
-        public IllegalAccessError(String s, System.Exception inner) : base (s, inner) {}
+        public IllegalAccessError(String s, global::System.Exception inner) : base (s, inner) {}
         
         [JavaFlags(0x04)]
         public IllegalAccessError(SerializationInfo info, StreamingContext context)
@@ -34,11 +34,11 @@ namespace java.lang
             }
             else if (o is MemberAccessException)
             {
-                System.Exception exception = (System.Exception)o;
+                global::System.Exception exception = (global::System.Exception)o;
                 throwable = new IllegalAccessError(exception.Message, exception);
                 throwable.__updateException(exception);
             }
-            else if (o is System.Threading.ThreadAbortException)
+            else if (o is global::System.Threading.ThreadAbortException)
             {
                 Thread thread = Thread.currentThread();
                 throwable = thread.__throwableWhenStopping;

@@ -10,7 +10,7 @@ namespace java.lang {
 
         public IllegalAccessException(String s) : base (s) {}
     
-        public IllegalAccessException(String s, System.Exception inner) 
+        public IllegalAccessException(String s, global::System.Exception inner) 
             : base (s, inner) {}
         
         /// <summary>

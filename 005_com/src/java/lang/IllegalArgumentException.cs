@@ -15,7 +15,7 @@ namespace java.lang
 
         public IllegalArgumentException(String s) : base (s) {}
 
-        public IllegalArgumentException(String s, System.Exception inner) 
+        public IllegalArgumentException(String s, global::System.Exception inner) 
             : base (s, inner) {}
 
 
@@ -33,9 +33,9 @@ namespace java.lang
         public static Throwable csy(Object o)
         {
             Throwable throwable = null;
-            System.Exception exception = null;
-            if (o is System.Exception)
-                exception = (System.Exception) o;
+            global::System.Exception exception = null;
+            if (o is global::System.Exception)
+                exception = (global::System.Exception) o;
             if (o is IllegalArgumentException)
             {
                 throwable = (Throwable) o;
@@ -49,14 +49,14 @@ namespace java.lang
                         throwable = new IllegalArgumentException(exception.Message, exception);
                     else if (o is FormatException)
                         throwable = new NumberFormatException(exception.Message, exception);
-                    else if (o is System.Threading.ThreadStateException)
+                    else if (o is global::System.Threading.ThreadStateException)
                         throwable = new IllegalThreadStateException(exception.Message, exception);
                     if (throwable != null)
                         throwable.__updateException(exception);
                 }
             // Checked after the mapping: a thread abort yields the pending throwable only if it is
             // an IllegalArgumentException, which is then cleared.
-            if (o is System.Threading.ThreadAbortException)
+            if (o is global::System.Threading.ThreadAbortException)
             {
                 Thread thread = Thread.currentThread();
                 throwable = thread.__throwableWhenStopping;

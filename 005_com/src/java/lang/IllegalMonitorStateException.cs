@@ -13,7 +13,7 @@ namespace java.lang
 
         public IllegalMonitorStateException(String s) : base (s) {}
         
-        public IllegalMonitorStateException(String s, System.Exception inner) 
+        public IllegalMonitorStateException(String s, global::System.Exception inner) 
             : base (s, inner) {}
 
         [JavaFlags(0x04)]
@@ -33,14 +33,14 @@ namespace java.lang
             {
                 throwable = (Throwable) o;
             }
-            else if (o is System.Threading.SynchronizationLockException)
+            else if (o is global::System.Threading.SynchronizationLockException)
             {
-                System.Exception exception = (System.Exception) o;
+                global::System.Exception exception = (global::System.Exception) o;
                 throwable = new IllegalMonitorStateException(exception.Message,
                     exception);
                 throwable.__updateException(exception);
             }
-            else if (o is System.Threading.ThreadAbortException)
+            else if (o is global::System.Threading.ThreadAbortException)
             {
                 Thread thread = Thread.currentThread();
                 throwable = thread.__throwableWhenStopping;

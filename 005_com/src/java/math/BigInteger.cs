@@ -1338,6 +1338,11 @@ namespace java.math
 		{
 			return ((System.IConvertible) this.ToDecimal(provider)).ToUInt64(provider);
 		}
+
+		public virtual object ToType(System.Type conversionType, System.IFormatProvider provider)
+		{
+			return ((System.IConvertible) this.ToDecimal(provider)).ToType(conversionType, provider);
+		}
 		
 		public virtual int compareTo(System.Object obj)
 		{

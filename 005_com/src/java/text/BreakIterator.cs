@@ -32,6 +32,11 @@ namespace java.text
 [JavaInterfaces(@"2;System/ICloneable;java/io/Serializable;")]
 public abstract class BreakIterator : ICloneable, java.io.Serializable
 {
+object ICloneable.Clone()
+{
+return MemberwiseClone();
+}
+
 [EditorBrowsable(EditorBrowsableState.Never)]
 [JavaFlags(0x800a)]
 private static java.lang.Class csm;

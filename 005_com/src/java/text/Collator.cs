@@ -68,6 +68,11 @@ __strength = TERTIARY;
 __decomposition = CANONICAL_DECOMPOSITION;
 }
 
+object ICloneable.Clone()
+{
+return MemberwiseClone();
+}
+
 public virtual Object MemberwiseClone()
 {
 // Copies into a new default-locale instance, not a copy of this one, so the locale of the original

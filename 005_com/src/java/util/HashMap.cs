@@ -184,6 +184,11 @@ namespace java.util
 			return new HashMapSet(this, 2);
 		}
 
+		object ICloneable.Clone()
+		{
+			return MemberwiseClone();
+		}
+
 		public override object MemberwiseClone()
 		{
 			HashMap map = null;

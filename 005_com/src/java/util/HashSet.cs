@@ -142,6 +142,11 @@ namespace java.util
 			return this.__hashSet.keySet().iterator();
 		}
 
+		object ICloneable.Clone()
+		{
+			return MemberwiseClone();
+		}
+
 		/// <summary>
 		/// The backing map is cloned as well, so the copy gets its own items and later adds or
 		/// removes don't affect this set.

@@ -75,6 +75,11 @@ namespace com.ms.com
 			CoFreeUnusedLibraries();
 		}
 		
+		public static _Guid getGuidOf(java.lang.Class cls) 
+		{
+			return null;
+		}
+
 		/// <summary>
 		/// Queries the IUnknown and releases both pointers before returning, so no reference count
 		/// is left held. Objects that are not IUnknown return false without being queried.

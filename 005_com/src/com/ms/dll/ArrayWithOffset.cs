@@ -1,6 +1,7 @@
 namespace com.ms.dll
 {
     using java.lang;
+    using System = global::System;
     using System;
     using System.ComponentModel;
     using System.Runtime.InteropServices;

@@ -62,6 +62,9 @@ namespace com.ms.util {
         public virtual void append(System.String expr) {
             throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));
         }
+        object System.ICloneable.Clone() {
+            return MemberwiseClone();
+        }
         [JavaFlags(4)]
         public virtual System.Object MemberwiseClone() {
             throw new global::com.ms.vjsharp.MethodNotSupportedException(global::com.ms.vjsharp.VJSlibString.getString(10533));

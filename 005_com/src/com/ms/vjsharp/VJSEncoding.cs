@@ -14,6 +14,14 @@ namespace com.ms.vjsharp {
 		[JavaFlags(4098)]
 		public VJSEncoding() {
 		}
+		// Unknown names give null, so callers can fall back to another encoding.
+		internal static System.Text.Encoding getEncoding(System.String name) {
+			try {
+				return System.Text.Encoding.GetEncoding(name);
+			} catch (ArgumentException) {
+				return null;
+			}
+		}
 		#region java.lang.Object
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(4227077)]

@@ -12,6 +12,7 @@ using global::com.ms.vjsharp.lang;
 using global::com.ms.vjsharp.@struct;
 using global::com.ms.win32;
 using java.lang;
+using System = global::System;
 
 //-----------------------------------------------------------------------------------------
 // This is a marshalled structure class

@@ -8,6 +8,7 @@ using global::com.ms.lang;
 using global::com.ms.vjsharp.cor;
 using global::com.ms.win32;
 using java.lang;
+using System = global::System;
 
 //-----------------------------------------------------------------------------------------
 // This is a Callback decorator class

@@ -3,10 +3,10 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using com.ms.vjsharp.@struct;
 using IJavaStruct = com.ms.vjsharp.@struct.IJavaStruct;
-using JavaFlags = com.ms.vjsharp.cor.JavaFlags;
-using JavaInterfaces = com.ms.vjsharp.cor.JavaInterfaces;
-using JavaStruct = com.ms.vjsharp.cor.JavaStruct;
-using JavaThrownExceptions = com.ms.vjsharp.cor.JavaThrownExceptions;
+using JavaFlags = com.ms.vjsharp.cor.JavaFlagsAttribute;
+using JavaInterfaces = com.ms.vjsharp.cor.JavaInterfacesAttribute;
+using JavaStruct = com.ms.vjsharp.cor.JavaStructAttribute;
+using JavaThrownExceptions = com.ms.vjsharp.cor.JavaThrownExceptionsAttribute;
 using ObjectImpl = com.ms.vjsharp.lang.ObjectImpl;
 using java.lang;
 namespace com.ms.win32 {

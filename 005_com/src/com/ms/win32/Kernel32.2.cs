@@ -9,6 +9,7 @@ namespace com.ms.win32 {
   using global::com.ms.activeSetup;
   using java.io;
   using java.lang;
+  using System = global::System;
   using java.util;
   using java.text;
   using java.awt;

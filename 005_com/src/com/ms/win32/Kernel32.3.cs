@@ -27,7 +27,7 @@ namespace com.ms.win32 {
             OVERLAPPED.OVERLAPPEDHelper helper = overlappedHelper;
             // A null OVERLAPPED reaches the native call as a null helper and therefore as a null
             // pointer, which requests a synchronous call. In that case no copy-back is attempted.
-            bool result = Kernel32.DeviceIoControl_1(device, controlCode, inBuffer, inBufferSize, outBuffer, outBufferSize, bytesReturned, helper);
+            bool result = Kernel32.DeviceIoControl_I(device, controlCode, inBuffer, inBufferSize, outBuffer, outBufferSize, bytesReturned, helper);
             // The test uses the original argument, not the helper, so a wrapper that was passed in
             // is always refreshed, including after a failed call.
             if (lpOverlapped != null) {
@@ -54,7 +54,7 @@ namespace com.ms.win32 {
                 overlappedHelper = (OVERLAPPED.OVERLAPPEDHelper)overlapped.getUrtStruct();
             }
             OVERLAPPED.OVERLAPPEDHelper helper = overlappedHelper;
-            bool result = Kernel32.DeviceIoControl_1(device, controlCode, inBuffer, inBufferSize, outBuffer, outBufferSize, bytesReturned, helper);
+            bool result = Kernel32.DeviceIoControl_I(device, controlCode, inBuffer, inBufferSize, outBuffer, outBufferSize, bytesReturned, helper);
             if (lpOverlapped != null) {
                 lpOverlapped.copyToJavaStruct(helper);
             }
@@ -76,7 +76,7 @@ namespace com.ms.win32 {
             FILETIME.FILETIMEHelper helper = fileTimeHelper;
             // The FILETIME helper is the output of this call, and it is copied into lpFileTime
             // after the call whether the conversion succeeded or not.
-            bool result = Kernel32.DosDateTimeToFileTime_1(fatDate, fatTime, helper);
+            bool result = Kernel32.DosDateTimeToFileTime_I(fatDate, fatTime, helper);
             if (lpFileTime != null) {
                 lpFileTime.copyToJavaStruct(helper);
             }
@@ -98,7 +98,7 @@ namespace com.ms.win32 {
             // The delegate is held only by this local while the native enumeration runs.
             // Enumeration invokes the callback synchronously, so it only needs to stay reachable
             // until this call returns.
-            return Kernel32.EnumCalendarInfo_1(callback, Locale, Calendar, CalType);
+            return Kernel32.EnumCalendarInfo_I(callback, Locale, Calendar, CalType);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("EnumDateFormats<PInvokeHelper>kernel32")]
@@ -111,7 +111,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumProc.getUrtCallback();
             }
-            return Kernel32.EnumDateFormats_1(callback, Locale, dwFlags);
+            return Kernel32.EnumDateFormats_I(callback, Locale, dwFlags);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("EnumResourceLanguages<PInvokeHelper>kernel32")]
@@ -127,7 +127,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumFunc.getUrtCallback();
             }
-            return Kernel32.EnumResourceLanguages_1(module, type, name, callback, lParam);
+            return Kernel32.EnumResourceLanguages_I(module, type, name, callback, lParam);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("EnumResourceNames<PInvokeHelper>kernel32")]
@@ -142,7 +142,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumFunc.getUrtCallback();
             }
-            return Kernel32.EnumResourceNames_1(module, type, callback, lParam);
+            return Kernel32.EnumResourceNames_I(module, type, callback, lParam);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("EnumResourceTypes<PInvokeHelper>kernel32")]
@@ -156,7 +156,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumFunc.getUrtCallback();
             }
-            return Kernel32.EnumResourceTypes_1(module, callback, lParam);
+            return Kernel32.EnumResourceTypes_I(module, callback, lParam);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("EnumSystemCodePages<PInvokeHelper>kernel32")]
@@ -169,7 +169,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumProc.getUrtCallback();
             }
-            return Kernel32.EnumSystemCodePages_1(callback, dwFlags);
+            return Kernel32.EnumSystemCodePages_I(callback, dwFlags);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumSystemLocales<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
@@ -182,7 +182,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumProc.getUrtCallback();
             }
-            return Kernel32.EnumSystemLocales_1(callback, dwFlags);
+            return Kernel32.EnumSystemLocales_I(callback, dwFlags);
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("EnumTimeFormats<PInvokeHelper>kernel32"), System.Diagnostics.DebuggerHidden]
@@ -195,7 +195,7 @@ namespace com.ms.win32 {
             else {
                 callback = enumProc.getUrtCallback();
             }
-            return Kernel32.EnumTimeFormats_1(callback, Locale, dwFlags);
+            return Kernel32.EnumTimeFormats_I(callback, Locale, dwFlags);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("ExpandEnvironmentStrings<PInvokeHelper>kernel32")]
@@ -203,12 +203,12 @@ namespace com.ms.win32 {
             // The StringBuffer is converted to a StringBuilder for the native call. nSize is the
             // destination capacity in characters. The returned count includes the terminator, and
             // a value larger than nSize means the buffer was too small.
-            return Kernel32.ExpandEnvironmentStrings_1(lpSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDst), nSize);
+            return Kernel32.ExpandEnvironmentStrings_I(lpSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDst), nSize);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("FatalAppExit<PInvokeHelper>kernel32")]
         public static void FatalAppExit(int uAction, string lpMessageText) {
-            Kernel32.FatalAppExit_1(uAction, lpMessageText);
+            Kernel32.FatalAppExit_I(uAction, lpMessageText);
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("FileTimeToDosDateTime<PInvokeHelper>kernel32")]
@@ -224,7 +224,7 @@ namespace com.ms.win32 {
             FILETIME.FILETIMEHelper helper = fileTimeHelper;
             // Each of the two short arrays receives one packed 16-bit value in element 0, and the
             // FILETIME is an input only. Both arrays need at least one element.
-            bool result = Kernel32.FileTimeToDosDateTime_1(helper, lpFatDate, lpFatTime);
+            bool result = Kernel32.FileTimeToDosDateTime_I(helper, lpFatDate, lpFatTime);
             if (lpFileTime != null) {
                 lpFileTime.copyToJavaStruct(helper);
             }
@@ -255,7 +255,7 @@ namespace com.ms.win32 {
             // Both helpers are passed to the native call before either is copied back, so the
             // native side sees the source and destination as separate buffers. Afterwards both
             // wrappers are refreshed, including the source, which is an input only.
-            bool result = Kernel32.FileTimeToLocalFileTime_1(sourceArgument, localHelper);
+            bool result = Kernel32.FileTimeToLocalFileTime_I(sourceArgument, localHelper);
             // The source FILETIME is copied back even though the native call only reads it.
             // Removing this step leaves the Java fields as they were; keeping it means any change
             // made through the helper during the call becomes visible.
@@ -292,7 +292,7 @@ namespace com.ms.win32 {
             // The source helper and the destination SYSTEMTIME helper are built before the call
             // and reconciled after it. Each one is skipped independently when its wrapper is null,
             // so a null argument becomes a null pointer on the native side.
-            bool result = Kernel32.FileTimeToSystemTime_1(sourceArgument, systemHelper);
+            bool result = Kernel32.FileTimeToSystemTime_I(sourceArgument, systemHelper);
             // The copy-back runs whether the call returned true or false. On failure the wrapper
             // therefore receives whatever the helper holds, which may be its values from before
             // the call.
@@ -335,19 +335,19 @@ namespace com.ms.win32 {
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("FindAtom<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static short FindAtom(string lpString) {
-            return Kernel32.FindAtom_1(lpString);
+            return Kernel32.FindAtom_I(lpString);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("FindFirstChangeNotification<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static int FindFirstChangeNotification(string lpPathName, bool bWatchSubtree, int dwNotifyFilter) {
-            return Kernel32.FindFirstChangeNotification_1(lpPathName, bWatchSubtree, dwNotifyFilter);
+            return Kernel32.FindFirstChangeNotification_I(lpPathName, bWatchSubtree, dwNotifyFilter);
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("FindFirstFileEx<PInvokeHelper>kernel32")]
         public static int FindFirstFileEx(string lpFileName, int fInfoLevelId, object lpFindFileData, int fSearchOp, object lpSearchFilter, int dwAdditionalFlags) {
             // lpFindFileData and lpSearchFilter are passed as objects, so their layout must match
             // fInfoLevelId and fSearchOp. This wrapper does not copy them back.
-            return Kernel32.FindFirstFileEx_1(lpFileName, fInfoLevelId, lpFindFileData, fSearchOp, lpSearchFilter, dwAdditionalFlags);
+            return Kernel32.FindFirstFileEx_I(lpFileName, fInfoLevelId, lpFindFileData, fSearchOp, lpSearchFilter, dwAdditionalFlags);
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("FindFirstFile<PInvokeHelper>kernel32"), System.Diagnostics.DebuggerHidden]
@@ -364,7 +364,7 @@ namespace com.ms.win32 {
             WIN32_FIND_DATA.WIN32_FIND_DATAHelper helper = findDataHelper;
             // On success the return value is a search handle for FindNextFile, and the first match
             // is copied into lpFindFileData. The copy runs even when no file matched.
-            int result = Kernel32.FindFirstFile_1(fileName, helper);
+            int result = Kernel32.FindFirstFile_I(fileName, helper);
             if (lpFindFileData != null) {
                 lpFindFileData.copyToJavaStruct(helper);
             }
@@ -385,7 +385,7 @@ namespace com.ms.win32 {
             WIN32_FIND_DATA.WIN32_FIND_DATAHelper helper = findDataHelper;
             // The same WIN32_FIND_DATA wrapper can be reused across calls, because each call
             // refreshes it from a new helper snapshot.
-            bool result = Kernel32.FindNextFile_1(findFile, helper);
+            bool result = Kernel32.FindNextFile_I(findFile, helper);
             if (lpFindFileData != null) {
                 lpFindFileData.copyToJavaStruct(helper);
             }
@@ -396,32 +396,32 @@ namespace com.ms.win32 {
         public static int FindResourceEx(int hModule, string lpType, string lpName, short wLanguage) {
             // wLanguage selects the language of the resource. The type comes before the name here,
             // while FindResource below takes them the other way round.
-            return Kernel32.FindResourceEx_1(hModule, lpType, lpName, wLanguage);
+            return Kernel32.FindResourceEx_I(hModule, lpType, lpName, wLanguage);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("FindResource<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static int FindResource(int hModule, string lpName, string lpType) {
             // The name comes before the type, matching the native argument order.
-            return Kernel32.FindResource_1(hModule, lpName, lpType);
+            return Kernel32.FindResource_I(hModule, lpName, lpType);
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("FoldString<PInvokeHelper>kernel32")]
         public static int FoldString(int dwMapFlags, string lpSrcStr, int cchSrc, java.lang.StringBuffer lpDestStr, int cchDest) {
             // cchSrc and cchDest are counts in characters. The output goes into the StringBuilder
             // made from lpDestStr.
-            return Kernel32.FoldString_1(dwMapFlags, lpSrcStr, cchSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDestStr), cchDest);
+            return Kernel32.FoldString_I(dwMapFlags, lpSrcStr, cchSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDestStr), cchDest);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetAtomName<PInvokeHelper>kernel32"), System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetAtomName(short nAtom, java.lang.StringBuffer lpBuffer, int nSize) {
             // nSize bounds how many characters the atom name may take in the converted buffer.
-            return Kernel32.GetAtomName_1(nAtom, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
+            return Kernel32.GetAtomName_I(nAtom, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetBinaryType<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static bool GetBinaryType(string lpApplicationName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpBinaryType) {
             // lpBinaryType[0] receives the binary type code when the call succeeds.
-            return Kernel32.GetBinaryType_1(lpApplicationName, lpBinaryType);
+            return Kernel32.GetBinaryType_I(lpApplicationName, lpBinaryType);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetCPInfo<PInvokeHelper>kernel32"), System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265)]
@@ -438,7 +438,7 @@ namespace com.ms.win32 {
             CPINFO.CPINFOHelper helper = cpInfoHelper;
             // The CPINFO helper receives the code page data and is copied into lpCPInfo
             // afterwards.
-            bool result = Kernel32.GetCPInfo_1(codePage, helper);
+            bool result = Kernel32.GetCPInfo_I(codePage, helper);
             if (lpCPInfo != null) {
                 lpCPInfo.copyToJavaStruct(helper);
             }
@@ -459,7 +459,7 @@ namespace com.ms.win32 {
             DCB.DCBHelper helper = dcbHelper;
             // The DCB is filled by the native call through the helper, so the caller reads the
             // serial settings from lpDCB only after the copy-back below.
-            bool result = Kernel32.GetCommState_1(file, helper);
+            bool result = Kernel32.GetCommState_I(file, helper);
             if (lpDCB != null) {
                 lpDCB.copyToJavaStruct(helper);
             }
@@ -479,7 +479,7 @@ namespace com.ms.win32 {
             }
             COMMTIMEOUTS.COMMTIMEOUTSHelper helper = timeoutsHelper;
             // The timeouts come back through the helper and are copied into lpCommTimeouts.
-            bool result = Kernel32.GetCommTimeouts_1(file, helper);
+            bool result = Kernel32.GetCommTimeouts_I(file, helper);
             if (lpCommTimeouts != null) {
                 lpCommTimeouts.copyToJavaStruct(helper);
             }
@@ -488,14 +488,14 @@ namespace com.ms.win32 {
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetCompressedFileSize<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static int GetCompressedFileSize(string lpFileName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpFileSizeHigh) {
-            return Kernel32.GetCompressedFileSize_1(lpFileName, lpFileSizeHigh);
+            return Kernel32.GetCompressedFileSize_I(lpFileName, lpFileSizeHigh);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("GetComputerName<PInvokeHelper>kernel32")]
         public static bool GetComputerName(java.lang.StringBuffer lpBuffer, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] nSize) {
             // nSize[0] goes in as the buffer capacity and comes back as the length written, or as
             // the size required if the buffer was too small.
-            return Kernel32.GetComputerName_1(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
+            return Kernel32.GetComputerName_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("GetConsoleCursorInfo<PInvokeHelper>kernel32"), System.Diagnostics.DebuggerHidden]
@@ -511,7 +511,7 @@ namespace com.ms.win32 {
             }
             CONSOLE_CURSOR_INFO.CONSOLE_CURSOR_INFOHelper helper = cursorInfoHelper;
             // The cursor size and visibility come back through the helper.
-            bool result = Kernel32.GetConsoleCursorInfo_1(consoleOutput, helper);
+            bool result = Kernel32.GetConsoleCursorInfo_I(consoleOutput, helper);
             if (lpConsoleCursorInfo != null) {
                 lpConsoleCursorInfo.copyToJavaStruct(helper);
             }
@@ -532,7 +532,7 @@ namespace com.ms.win32 {
             CONSOLE_SCREEN_BUFFER_INFO.CONSOLE_SCREEN_BUFFER_INFOHelper helper = bufferInfoHelper;
             // The screen buffer info, including its nested coordinates, is returned through the
             // helper and copied into the wrapper.
-            bool result = Kernel32.GetConsoleScreenBufferInfo_1(consoleOutput, helper);
+            bool result = Kernel32.GetConsoleScreenBufferInfo_I(consoleOutput, helper);
             if (lpConsoleScreenBufferInfo != null) {
                 lpConsoleScreenBufferInfo.copyToJavaStruct(helper);
             }
@@ -542,7 +542,7 @@ namespace com.ms.win32 {
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("GetConsoleTitle<PInvokeHelper>kernel32")]
         public static int GetConsoleTitle(java.lang.StringBuffer lpConsoleTitle, int nSize) {
             // The converted title buffer holds at most nSize characters.
-            return Kernel32.GetConsoleTitle_1(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpConsoleTitle), nSize);
+            return Kernel32.GetConsoleTitle_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpConsoleTitle), nSize);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("GetCurrencyFormat<PInvokeHelper>kernel32")]
@@ -562,7 +562,7 @@ namespace com.ms.win32 {
             // lpFormat is an input only, yet it is still copied back after the call. The currency
             // text goes through a StringBuilder produced from lpCurrencyStr, and cchCurrency is
             // taken as that buffer's capacity in characters.
-            int result = Kernel32.GetCurrencyFormat_1(locale, flags, value, helper, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpCurrencyStr), cchCurrency);
+            int result = Kernel32.GetCurrencyFormat_I(locale, flags, value, helper, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpCurrencyStr), cchCurrency);
             if (lpFormat != null) {
                 lpFormat.copyToJavaStruct(helper);
             }
@@ -574,7 +574,7 @@ namespace com.ms.win32 {
             // nBufferLength is given before the buffer here, the reverse of most of the text
             // wrappers in this class. If the return value is larger than nBufferLength, it is the
             // size required.
-            return Kernel32.GetCurrentDirectory_1(nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer));
+            return Kernel32.GetCurrentDirectory_I(nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer));
         }
 
         [global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("GetDateFormat<PInvokeHelper>kernel32")]
@@ -593,7 +593,7 @@ namespace com.ms.win32 {
             // A null lpDate is passed as a null pointer, which the native function takes to mean
             // the current date. The formatted text is written into the StringBuilder built from
             // lpDateStr, up to cchDate characters.
-            int result = Kernel32.GetDateFormat_1(locale, flags, helper, lpFormat, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDateStr), cchDate);
+            int result = Kernel32.GetDateFormat_I(locale, flags, helper, lpFormat, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpDateStr), cchDate);
             if (lpDate != null) {
                 lpDate.copyToJavaStruct(helper);
             }
@@ -603,38 +603,38 @@ namespace com.ms.win32 {
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("GetDiskFreeSpaceEx<PInvokeHelper>kernel32")]
         public static bool GetDiskFreeSpaceEx(string lpDirectoryName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] long[] lpFreeBytesAvailableToCaller, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] long[] lpTotalNumberOfBytes, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] long[] lpTotalNumberOfFreeBytes) {
             // Each long array receives one 64-bit value in element 0.
-            return Kernel32.GetDiskFreeSpaceEx_1(lpDirectoryName, lpFreeBytesAvailableToCaller, lpTotalNumberOfBytes, lpTotalNumberOfFreeBytes);
+            return Kernel32.GetDiskFreeSpaceEx_I(lpDirectoryName, lpFreeBytesAvailableToCaller, lpTotalNumberOfBytes, lpTotalNumberOfFreeBytes);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetDiskFreeSpace<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static bool GetDiskFreeSpace(string lpRootPathName, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpSectorsPerCluster, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpBytesPerSector, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpNumberOfFreeClusters, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Out] int[] lpTotalNumberOfClusters) {
             // Each int array receives one count in element 0. Bytes per sector times sectors per
             // cluster times clusters gives bytes; for example, 512 * 8 * 1000 is 4,096,000.
-            return Kernel32.GetDiskFreeSpace_1(lpRootPathName, lpSectorsPerCluster, lpBytesPerSector, lpNumberOfFreeClusters, lpTotalNumberOfClusters);
+            return Kernel32.GetDiskFreeSpace_I(lpRootPathName, lpSectorsPerCluster, lpBytesPerSector, lpNumberOfFreeClusters, lpTotalNumberOfClusters);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetDriveType<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static int GetDriveType(string lpRootPathName) {
-            return Kernel32.GetDriveType_1(lpRootPathName);
+            return Kernel32.GetDriveType_I(lpRootPathName);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.PInvokeHelperName("GetEnvironmentVariable<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetEnvironmentVariable(string lpName, java.lang.StringBuffer lpBuffer, int nSize) {
             // nSize is the buffer capacity in characters. A return value larger than nSize is the
             // size required.
-            return Kernel32.GetEnvironmentVariable_1(lpName, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
+            return Kernel32.GetEnvironmentVariable_I(lpName, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nSize);
         }
 
         [System.Diagnostics.DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(265), global::com.ms.vjsharp.cor.PInvokeHelperName("GetFileAttributesEx<PInvokeHelper>kernel32")]
         public static bool GetFileAttributesEx(string lpFileName, int fInfoLevelId, object lpFileInformation) {
             // lpFileInformation must be an object whose layout matches fInfoLevelId. It is passed
             // through without any copy-back.
-            return Kernel32.GetFileAttributesEx_1(lpFileName, fInfoLevelId, lpFileInformation);
+            return Kernel32.GetFileAttributesEx_I(lpFileName, fInfoLevelId, lpFileInformation);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GetFileAttributes<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(265), System.Diagnostics.DebuggerHidden]
         public static int GetFileAttributes(string lpFileName) {
-            return Kernel32.GetFileAttributes_1(lpFileName);
+            return Kernel32.GetFileAttributes_I(lpFileName);
         }
     }
 }

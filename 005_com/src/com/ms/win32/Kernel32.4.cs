@@ -14,7 +14,7 @@ namespace com.ms.win32
             // other type throws InvalidCastException before the native call is made.
             BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper __lpFileInformation1 = (lpFileInformation == null) ? null : ((BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper)__lpFileInformation.getUrtStruct());
             BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper __dummy74 = __lpFileInformation1;
-            bool __retValue = __GetFileInformationByHandle(__hFile, __lpFileInformation1);
+            bool __retValue = GetFileInformationByHandle_I(__hFile, __lpFileInformation1);
             // The copy back must come after the native call. Done any earlier, the caller's object
             // would keep its old field values.
             if (lpFileInformation != null) lpFileInformation.copyToJavaStruct(__lpFileInformation1);
@@ -44,7 +44,7 @@ namespace com.ms.win32
             // The three helpers are passed in the same order the native signature expects:
             // creation, last access, last write. Swapping two of them would swap the reported
             // times without raising any error.
-            bool __retValue = __GetFileTime(__hFile, __lpCreationTime1, __lpLastAccessTime1, __lpLastWriteTime1);
+            bool __retValue = GetFileTime_I(__hFile, __lpCreationTime1, __lpLastAccessTime1, __lpLastWriteTime1);
             if (lpCreationTime != null) lpCreationTime.copyToJavaStruct(__lpCreationTime1);
             if (lpLastAccessTime != null) lpLastAccessTime.copyToJavaStruct(__lpLastAccessTime1);
             if (lpLastWriteTime != null) lpLastWriteTime.copyToJavaStruct(__lpLastWriteTime1);
@@ -64,7 +64,7 @@ namespace com.ms.win32
         {
             // lpFilePart is passed as a plain int and is never written back into any managed
             // value.
-            return __GetFullPathName(lpFileName, nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), lpFilePart);
+            return GetFullPathName_I(lpFileName, nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), lpFilePart);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace com.ms.win32
             SYSTEMTIME __lpSystemTime = lpSystemTime;
             SYSTEMTIME.SYSTEMTIMEHelper __lpSystemTime1 = (lpSystemTime == null) ? null : ((SYSTEMTIME.SYSTEMTIMEHelper)__lpSystemTime.getUrtStruct());
             SYSTEMTIME.SYSTEMTIMEHelper __dummy81 = __lpSystemTime1;
-            __GetLocalTime(__lpSystemTime1);
+            GetLocalTime_I(__lpSystemTime1);
             if (lpSystemTime != null) lpSystemTime.copyToJavaStruct(__lpSystemTime1);
         }
 
@@ -88,7 +88,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetLocaleInfo(int Locale, int LCType, java.lang.StringBuffer lpLCData, int cchData)
         {
-            return __GetLocaleInfo(Locale, LCType, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpLCData), cchData);
+            return GetLocaleInfo_I(Locale, LCType, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpLCData), cchData);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetLogicalDriveStrings(int nBufferLength, object lpBuffer)
         {
-            return __GetLogicalDriveStrings(nBufferLength, lpBuffer);
+            return GetLogicalDriveStrings_I(nBufferLength, lpBuffer);
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetModuleFileName(int hModule, java.lang.StringBuffer lpFilename, int nSize)
         {
-            return __GetModuleFileName(hModule, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpFilename), nSize);
+            return GetModuleFileName_I(hModule, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpFilename), nSize);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static int GetModuleHandle(string lpModuleName)
         {
-            return __GetModuleHandle(lpModuleName);
+            return GetModuleHandle_I(lpModuleName);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static bool GetNamedPipeHandleState(int hNamedPipe, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] int[] lpState, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] int[] lpCurInstances, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] int[] lpMaxCollectionCount, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] int[] lpCollectDataTimeout, java.lang.StringBuffer lpUserName, int nMaxUserNameSize)
         {
-            return __GetNamedPipeHandleState(hNamedPipe, lpState, lpCurInstances, lpMaxCollectionCount, lpCollectDataTimeout, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpUserName), nMaxUserNameSize);
+            return GetNamedPipeHandleState_I(hNamedPipe, lpState, lpCurInstances, lpMaxCollectionCount, lpCollectDataTimeout, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpUserName), nMaxUserNameSize);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace com.ms.win32
             NUMBERFMT.NUMBERFMTHelper __dummy89 = __lpFormat1;
             // The StringBuffer is converted to a StringBuilder for the call. The return value is
             // the character count written, or the size needed when cchNumber is zero.
-            int __retValue = __GetNumberFormat(__Locale, __dwFlags, __lpValue, __lpFormat1, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpNumberStr), cchNumber);
+            int __retValue = GetNumberFormat_I(__Locale, __dwFlags, __lpValue, __lpFormat1, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpNumberStr), cchNumber);
             if (lpFormat != null) lpFormat.copyToJavaStruct(__lpFormat1);
             return __retValue;
         }
@@ -177,7 +177,7 @@ namespace com.ms.win32
             OVERLAPPED __lpOverlapped = lpOverlapped;
             OVERLAPPED.OVERLAPPEDHelper __lpOverlapped1 = (lpOverlapped == null) ? null : ((OVERLAPPED.OVERLAPPEDHelper)__lpOverlapped.getUrtStruct());
             OVERLAPPED.OVERLAPPEDHelper __dummy91 = __lpOverlapped1;
-            bool __retValue = __GetOverlappedResult(__hFile, __lpOverlapped1, lpNumberOfBytesTransferred, bWait);
+            bool __retValue = GetOverlappedResult_I(__hFile, __lpOverlapped1, lpNumberOfBytesTransferred, bWait);
             if (lpOverlapped != null) lpOverlapped.copyToJavaStruct(__lpOverlapped1);
             return __retValue;
         }
@@ -190,7 +190,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static int GetPrivateProfileInt(string lpAppName, string lpKeyName, int nDefault, string lpFileName)
         {
-            return __GetPrivateProfileInt(lpAppName, lpKeyName, nDefault, lpFileName);
+            return GetPrivateProfileInt_I(lpAppName, lpKeyName, nDefault, lpFileName);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static int GetPrivateProfileSectionNames(object lpszReturnBuffer, int nSize, string lpFileName)
         {
-            return __GetPrivateProfileSectionNames(lpszReturnBuffer, nSize, lpFileName);
+            return GetPrivateProfileSectionNames_I(lpszReturnBuffer, nSize, lpFileName);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static int GetPrivateProfileSection(string lpAppName, object lpReturnedString, int nSize, string lpFileName)
         {
-            return __GetPrivateProfileSection(lpAppName, lpReturnedString, nSize, lpFileName);
+            return GetPrivateProfileSection_I(lpAppName, lpReturnedString, nSize, lpFileName);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetPrivateProfileString(string lpAppName, string lpKeyName, string lpDefault, java.lang.StringBuffer lpReturnedString, int nSize, string lpFileName)
         {
-            return __GetPrivateProfileString(lpAppName, lpKeyName, lpDefault, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpReturnedString), nSize, lpFileName);
+            return GetPrivateProfileString_I(lpAppName, lpKeyName, lpDefault, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpReturnedString), nSize, lpFileName);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static bool GetPrivateProfileStruct(string lpszSection, string lpszKey, object lpStruct, int uSizeStruct, string szFile)
         {
-            return __GetPrivateProfileStruct(lpszSection, lpszKey, lpStruct, uSizeStruct, szFile);
+            return GetPrivateProfileStruct_I(lpszSection, lpszKey, lpStruct, uSizeStruct, szFile);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName(@"GetProcAddress<PInvokeHelper>kernel32")]
@@ -246,7 +246,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetProcAddress(int hModule, string lpProcName)
         {
-            return __GetProcAddress(hModule, lpProcName);
+            return GetProcAddress_I(hModule, lpProcName);
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace com.ms.win32
             FILETIME __lpUserTime = lpUserTime;
             FILETIME.FILETIMEHelper __lpUserTime1 = (lpUserTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpUserTime.getUrtStruct());
             FILETIME.FILETIMEHelper __dummy102 = __lpUserTime1;
-            bool __retValue = __GetProcessTimes(__hProcess, __lpCreationTime1, __lpExitTime1, __lpKernelTime1, __lpUserTime1);
+            bool __retValue = GetProcessTimes_I(__hProcess, __lpCreationTime1, __lpExitTime1, __lpKernelTime1, __lpUserTime1);
             if (lpCreationTime != null) lpCreationTime.copyToJavaStruct(__lpCreationTime1);
             if (lpExitTime != null) lpExitTime.copyToJavaStruct(__lpExitTime1);
             if (lpKernelTime != null) lpKernelTime.copyToJavaStruct(__lpKernelTime1);
@@ -289,7 +289,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetProfileInt(string lpAppName, string lpKeyName, int nDefault)
         {
-            return __GetProfileInt(lpAppName, lpKeyName, nDefault);
+            return GetProfileInt_I(lpAppName, lpKeyName, nDefault);
         }
 
         [global::com.ms.vjsharp.cor.PInvokeHelperName(@"GetProfileSection<PInvokeHelper>kernel32")]
@@ -297,7 +297,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static int GetProfileSection(string lpAppName, object lpReturnedString, int nSize)
         {
-            return __GetProfileSection(lpAppName, lpReturnedString, nSize);
+            return GetProfileSection_I(lpAppName, lpReturnedString, nSize);
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetProfileString(string lpAppName, string lpKeyName, string lpDefault, java.lang.StringBuffer lpReturnedString, int nSize)
         {
-            return __GetProfileString(lpAppName, lpKeyName, lpDefault, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpReturnedString), nSize);
+            return GetProfileString_I(lpAppName, lpKeyName, lpDefault, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpReturnedString), nSize);
         }
 
         /// <summary>
@@ -329,7 +329,7 @@ namespace com.ms.win32
             // is null, the native call receives null and the copy back is skipped.
             OVERLAPPED.OVERLAPPEDHelper __lpOverlapped1 = (lpOverlapped == null) ? null : ((OVERLAPPED.OVERLAPPEDHelper)__lpOverlapped.getUrtStruct());
             OVERLAPPED.OVERLAPPEDHelper __dummy122 = __lpOverlapped1;
-            bool __retValue = __GetQueuedCompletionStatus(__CompletionPort, __lpNumberOfBytesTransferred, __lpCompletionKey, __lpOverlapped1, dwMilliseconds);
+            bool __retValue = GetQueuedCompletionStatus_I(__CompletionPort, __lpNumberOfBytesTransferred, __lpCompletionKey, __lpOverlapped1, dwMilliseconds);
             if (lpOverlapped != null) lpOverlapped.copyToJavaStruct(__lpOverlapped1);
             return __retValue;
         }
@@ -343,7 +343,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetShortPathName(string lpszLongPath, java.lang.StringBuffer lpszShortPath, int cchBuffer)
         {
-            return __GetShortPathName(lpszLongPath, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszShortPath), cchBuffer);
+            return GetShortPathName_I(lpszLongPath, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszShortPath), cchBuffer);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace com.ms.win32
             STARTUPINFO_I __lpStartupInfo = lpStartupInfo;
             STARTUPINFO_I.STARTUPINFO_IHelper __lpStartupInfo1 = (lpStartupInfo == null) ? null : ((STARTUPINFO_I.STARTUPINFO_IHelper)__lpStartupInfo.getUrtStruct());
             STARTUPINFO_I.STARTUPINFO_IHelper __o1 = __lpStartupInfo1;
-            __GetStartupInfo(__lpStartupInfo1);
+            GetStartupInfo_I(__lpStartupInfo1);
             if (lpStartupInfo != null) lpStartupInfo.copyToJavaStruct(__lpStartupInfo1);
         }
 
@@ -414,7 +414,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static bool GetStringTypeEx(int Locale, int dwInfoType, string lpSrcStr, int cchSrc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] short[] lpCharType)
         {
-            return __GetStringTypeEx(Locale, dwInfoType, lpSrcStr, cchSrc, lpCharType);
+            return GetStringTypeEx_I(Locale, dwInfoType, lpSrcStr, cchSrc, lpCharType);
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static bool GetStringType(int dwInfoType, string lpSrcStr, int cchSrc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] short[] lpCharType)
         {
-            return __GetStringType(dwInfoType, lpSrcStr, cchSrc, lpCharType);
+            return GetStringType_I(dwInfoType, lpSrcStr, cchSrc, lpCharType);
         }
 
         /// <summary>
@@ -438,7 +438,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetSystemDirectory(java.lang.StringBuffer lpBuffer, int uSize)
         {
-            return __GetSystemDirectory(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), uSize);
+            return GetSystemDirectory_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), uSize);
         }
 
         [System.Diagnostics.DebuggerHidden()]
@@ -449,7 +449,7 @@ namespace com.ms.win32
             SYSTEM_INFO __lpSystemInfo = lpSystemInfo;
             SYSTEM_INFO.SYSTEM_INFOHelper __lpSystemInfo1 = (lpSystemInfo == null) ? null : ((SYSTEM_INFO.SYSTEM_INFOHelper)__lpSystemInfo.getUrtStruct());
             SYSTEM_INFO.SYSTEM_INFOHelper __dummy133 = __lpSystemInfo1;
-            __GetSystemInfo(__lpSystemInfo1);
+            GetSystemInfo_I(__lpSystemInfo1);
             if (lpSystemInfo != null) lpSystemInfo.copyToJavaStruct(__lpSystemInfo1);
         }
 
@@ -464,7 +464,7 @@ namespace com.ms.win32
             SYSTEM_POWER_STATUS __lpSystemPowerStatus = lpSystemPowerStatus;
             SYSTEM_POWER_STATUS.SYSTEM_POWER_STATUSHelper __lpSystemPowerStatus1 = (lpSystemPowerStatus == null) ? null : ((SYSTEM_POWER_STATUS.SYSTEM_POWER_STATUSHelper)__lpSystemPowerStatus.getUrtStruct());
             SYSTEM_POWER_STATUS.SYSTEM_POWER_STATUSHelper __dummy136 = __lpSystemPowerStatus1;
-            bool __retValue = __GetSystemPowerStatus(__lpSystemPowerStatus1);
+            bool __retValue = GetSystemPowerStatus_I(__lpSystemPowerStatus1);
             if (lpSystemPowerStatus != null) lpSystemPowerStatus.copyToJavaStruct(__lpSystemPowerStatus1);
             return __retValue;
         }
@@ -481,7 +481,7 @@ namespace com.ms.win32
             SYSTEMTIME __lpSystemTime = lpSystemTime;
             SYSTEMTIME.SYSTEMTIMEHelper __lpSystemTime1 = (lpSystemTime == null) ? null : ((SYSTEMTIME.SYSTEMTIMEHelper)__lpSystemTime.getUrtStruct());
             SYSTEMTIME.SYSTEMTIMEHelper __dummy137 = __lpSystemTime1;
-            __GetSystemTime(__lpSystemTime1);
+            GetSystemTime_I(__lpSystemTime1);
             if (lpSystemTime != null) lpSystemTime.copyToJavaStruct(__lpSystemTime1);
         }
 
@@ -496,7 +496,7 @@ namespace com.ms.win32
             FILETIME __lpSystemTimeAsFileTime = lpSystemTimeAsFileTime;
             FILETIME.FILETIMEHelper __lpSystemTimeAsFileTime1 = (lpSystemTimeAsFileTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpSystemTimeAsFileTime.getUrtStruct());
             FILETIME.FILETIMEHelper __dummy138 = __lpSystemTimeAsFileTime1;
-            __GetSystemTimeAsFileTime(__lpSystemTimeAsFileTime1);
+            GetSystemTimeAsFileTime_I(__lpSystemTimeAsFileTime1);
             if (lpSystemTimeAsFileTime != null) lpSystemTimeAsFileTime.copyToJavaStruct(__lpSystemTimeAsFileTime1);
         }
 
@@ -509,7 +509,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetTapeParameters(int hDevice, int dwOperation, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] int[] lpdwSize, object lpTapeInformation)
         {
-            return __GetTapeParameters(hDevice, dwOperation, lpdwSize, lpTapeInformation);
+            return GetTapeParameters_I(hDevice, dwOperation, lpdwSize, lpTapeInformation);
         }
 
         /// <summary>
@@ -521,7 +521,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(265)]
         public static int GetTempFileName(string lpPathName, string lpPrefixString, int uUnique, java.lang.StringBuffer lpTempFileName)
         {
-            return __GetTempFileName(lpPathName, lpPrefixString, uUnique, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpTempFileName));
+            return GetTempFileName_I(lpPathName, lpPrefixString, uUnique, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpTempFileName));
         }
 
         /// <summary>
@@ -533,7 +533,7 @@ namespace com.ms.win32
         [System.Diagnostics.DebuggerHidden()]
         public static int GetTempPath(int nBufferLength, java.lang.StringBuffer lpBuffer)
         {
-            return __GetTempPath(nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer));
+            return GetTempPath_I(nBufferLength, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer));
         }
 
         /// <summary>
@@ -558,7 +558,7 @@ namespace com.ms.win32
             FILETIME __lpUserTime = lpUserTime;
             FILETIME.FILETIMEHelper __lpUserTime1 = (lpUserTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpUserTime.getUrtStruct());
             FILETIME.FILETIMEHelper __dummy148 = __lpUserTime1;
-            bool __retValue = __GetThreadTimes(__hThread, __lpCreationTime1, __lpExitTime1, __lpKernelTime1, __lpUserTime1);
+            bool __retValue = GetThreadTimes_I(__hThread, __lpCreationTime1, __lpExitTime1, __lpKernelTime1, __lpUserTime1);
             if (lpCreationTime != null) lpCreationTime.copyToJavaStruct(__lpCreationTime1);
             if (lpExitTime != null) lpExitTime.copyToJavaStruct(__lpExitTime1);
             if (lpKernelTime != null) lpKernelTime.copyToJavaStruct(__lpKernelTime1);
@@ -580,7 +580,7 @@ namespace com.ms.win32
             SYSTEMTIME __lpTime = lpTime;
             SYSTEMTIME.SYSTEMTIMEHelper __lpTime1 = (lpTime == null) ? null : ((SYSTEMTIME.SYSTEMTIMEHelper)__lpTime.getUrtStruct());
             SYSTEMTIME.SYSTEMTIMEHelper __dummy153 = __lpTime1;
-            int __retValue = __GetTimeFormat(__Locale, __dwFlags, __lpTime1, lpFormat, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpTimeStr), cchTime);
+            int __retValue = GetTimeFormat_I(__Locale, __dwFlags, __lpTime1, lpFormat, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpTimeStr), cchTime);
             if (lpTime != null) lpTime.copyToJavaStruct(__lpTime1);
             return __retValue;
         }
@@ -598,7 +598,7 @@ namespace com.ms.win32
             TIME_ZONE_INFORMATION __lpTimeZoneInformation = lpTimeZoneInformation;
             TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper __lpTimeZoneInformation1 = (lpTimeZoneInformation == null) ? null : ((TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper)__lpTimeZoneInformation.getUrtStruct());
             TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper __dummy155 = __lpTimeZoneInformation1;
-            int __retValue = __GetTimeZoneInformation(__lpTimeZoneInformation1);
+            int __retValue = GetTimeZoneInformation_I(__lpTimeZoneInformation1);
             if (lpTimeZoneInformation != null) lpTimeZoneInformation.copyToJavaStruct(__lpTimeZoneInformation1);
             return __retValue;
         }
@@ -615,7 +615,7 @@ namespace com.ms.win32
             OSVERSIONINFO __lpVersionInformation = lpVersionInformation;
             OSVERSIONINFO.OSVERSIONINFOHelper __lpVersionInformation1 = (lpVersionInformation == null) ? null : ((OSVERSIONINFO.OSVERSIONINFOHelper)__lpVersionInformation.getUrtStruct());
             OSVERSIONINFO.OSVERSIONINFOHelper __dummy156 = __lpVersionInformation1;
-            bool __retValue = __GetVersionEx(__lpVersionInformation1);
+            bool __retValue = GetVersionEx_I(__lpVersionInformation1);
             if (lpVersionInformation != null) lpVersionInformation.copyToJavaStruct(__lpVersionInformation1);
             return __retValue;
         }

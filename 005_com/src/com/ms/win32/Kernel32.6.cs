@@ -26,7 +26,7 @@ public partial class Kernel32
 		}
 		else
 		callback = handler.getUrtCallback();
-		result = Kernel32.dgf(callback, Add);
+		result = Kernel32.SetConsoleCtrlHandler_I(callback, Add);
 		return result;
 	}
 
@@ -53,7 +53,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (CONSOLE_CURSOR_INFO.CONSOLE_CURSOR_INFOHelper)info.getUrtStruct();
-		result = Kernel32.dgg(console, helper);
+		result = Kernel32.SetConsoleCursorInfo_I(console, helper);
 		// Copy-back runs whether or not the call succeeded, so on failure the struct holds
 		// whatever the helper holds after the call.
 		if(lpConsoleCursorInfo != null)
@@ -95,7 +95,7 @@ public partial class Kernel32
 	[PInvokeHelperName("SetConsoleTitle<PInvokeHelper>kernel32")]
 	public static bool SetConsoleTitle(string lpConsoleTitle)
 	{
-		return Kernel32.dgh(lpConsoleTitle);
+		return Kernel32.SetConsoleTitle_I(lpConsoleTitle);
 	}
 
 	#endregion
@@ -118,7 +118,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (SMALL_RECT.SMALL_RECTHelper)window.getUrtStruct();
-		result = Kernel32.dgi(console, absolute, helper);
+		result = Kernel32.SetConsoleWindowInfo_I(console, absolute, helper);
 		if(lpConsoleWindow != null)
 			lpConsoleWindow.copyToJavaStruct(helper);
 		return result;
@@ -134,7 +134,7 @@ public partial class Kernel32
 	[PInvokeHelperName("SetCurrentDirectory<PInvokeHelper>kernel32")]
 	public static bool SetCurrentDirectory(string lpPathName)
 	{
-		return Kernel32.dgj(lpPathName);
+		return Kernel32.SetCurrentDirectory_I(lpPathName);
 	}
 
 	#endregion
@@ -147,7 +147,7 @@ public partial class Kernel32
 	[PInvokeHelperName("SetEnvironmentVariable<PInvokeHelper>kernel32")]
 	public static bool SetEnvironmentVariable(string lpName, string lpValue)
 	{
-		return Kernel32.dgk(lpName, lpValue);
+		return Kernel32.SetEnvironmentVariable_I(lpName, lpValue);
 	}
 
 	#endregion
@@ -160,7 +160,7 @@ public partial class Kernel32
 	[global::com.ms.vjsharp.cor.JavaFlags(265)]
 	public static bool SetFileAttributes(string lpFileName, int dwFileAttributes)
 	{
-		return Kernel32.dgl(lpFileName, dwFileAttributes);
+		return Kernel32.SetFileAttributes_I(lpFileName, dwFileAttributes);
 	}
 
 	#endregion
@@ -204,7 +204,7 @@ public partial class Kernel32
 		// All three helpers are built before the single native call and all copy-backs happen
 		// after it; copying back before the call would leave the caller's objects without the
 		// call's results.
-		result = Kernel32.dgm(file, creationHelper, lastAccessHelper, lastWriteHelper);
+		result = Kernel32.SetFileTime_I(file, creationHelper, lastAccessHelper, lastWriteHelper);
 		if(lpCreationTime != null)
 			lpCreationTime.copyToJavaStruct(creationHelper);
 		if(lpLastAccessTime != null)
@@ -232,7 +232,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (SYSTEMTIME.SYSTEMTIMEHelper)time.getUrtStruct();
-		result = Kernel32.dgn(helper);
+		result = Kernel32.SetLocalTime_I(helper);
 		if(lpSystemTime != null)
 			lpSystemTime.copyToJavaStruct(helper);
 		return result;
@@ -248,7 +248,7 @@ public partial class Kernel32
 	[global::com.ms.vjsharp.cor.JavaFlags(265)]
 	public static bool SetLocaleInfo(int Locale, int LCType, string lpLCData)
 	{
-		return Kernel32.dgo(Locale, LCType, lpLCData);
+		return Kernel32.SetLocaleInfo_I(Locale, LCType, lpLCData);
 	}
 
 	#endregion
@@ -269,7 +269,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (SYSTEMTIME.SYSTEMTIMEHelper)time.getUrtStruct();
-		result = Kernel32.dgp(helper);
+		result = Kernel32.SetSystemTime_I(helper);
 		if(lpSystemTime != null)
 			lpSystemTime.copyToJavaStruct(helper);
 		return result;
@@ -285,7 +285,7 @@ public partial class Kernel32
 	[JavaFlags(265)]
 	public static int SetTapeParameters(int hDevice, int dwOperation, object lpTapeInformation)
 	{
-		return Kernel32.dgq(hDevice, dwOperation, lpTapeInformation);
+		return Kernel32.SetTapeParameters_I(hDevice, dwOperation, lpTapeInformation);
 	}
 
 	#endregion
@@ -306,7 +306,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper)timeZone.getUrtStruct();
-		result = Kernel32.dgr(helper);
+		result = Kernel32.SetTimeZoneInformation_I(helper);
 		if(lpTimeZoneInformation != null)
 			lpTimeZoneInformation.copyToJavaStruct(helper);
 		return result;
@@ -322,7 +322,7 @@ public partial class Kernel32
 	[PInvokeHelperName("SetVolumeLabel<PInvokeHelper>kernel32")]
 	public static bool SetVolumeLabel(string lpRootPathName, string lpVolumeName)
 	{
-		return Kernel32.dgs(lpRootPathName, lpVolumeName);
+		return Kernel32.SetVolumeLabel_I(lpRootPathName, lpVolumeName);
 	}
 
 	#endregion
@@ -354,7 +354,7 @@ public partial class Kernel32
 		// Only the delegate is created here; nothing in this method keeps it alive after the call
 		// returns, so how long the delegate lives after this point depends on code outside this
 		// method.
-		result = Kernel32.dgt(timer, dueTime, period, callback, pArgToCompletionRoutine, fResume);
+		result = Kernel32.SetWaitableTimer_I(timer, dueTime, period, callback, pArgToCompletionRoutine, fResume);
 		return result;
 	}
 
@@ -388,7 +388,7 @@ public partial class Kernel32
 		}
 		else
 		fileHelper = (FILETIME.FILETIMEHelper)fileTime.getUrtStruct();
-		result = Kernel32.dgu(systemHelper, fileHelper);
+		result = Kernel32.SystemTimeToFileTime_I(systemHelper, fileHelper);
 		if(lpSystemTime != null)
 			lpSystemTime.copyToJavaStruct(systemHelper);
 		if(lpFileTime != null)
@@ -435,7 +435,7 @@ public partial class Kernel32
 		}
 		else
 		localHelper = (SYSTEMTIME.SYSTEMTIMEHelper)local.getUrtStruct();
-		result = Kernel32.dgv(timeZoneHelper, universalHelper, localHelper);
+		result = Kernel32.SystemTimeToTzSpecificLocalTime_I(timeZoneHelper, universalHelper, localHelper);
 		if(lpTimeZoneInformation != null)
 			lpTimeZoneInformation.copyToJavaStruct(timeZoneHelper);
 		if(lpUniversalTime != null)
@@ -478,7 +478,7 @@ public partial class Kernel32
 		// Only the OVERLAPPED struct is converted; the buffers and the bytes-read array are passed
 		// through unchanged, and the array is marked in/out so its element can carry the count
 		// back.
-		result = Kernel32.dgw(pipe, inBuffer, inSize, outBuffer, outSize, bytesRead, helper);
+		result = Kernel32.TransactNamedPipe_I(pipe, inBuffer, inSize, outBuffer, outSize, bytesRead, helper);
 		if(lpOverlapped != null)
 			lpOverlapped.copyToJavaStruct(helper);
 		return result;
@@ -506,7 +506,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (OVERLAPPED.OVERLAPPEDHelper)overlapped.getUrtStruct();
-		result = Kernel32.dgx(file, reserved, bytesLow, bytesHigh, helper);
+		result = Kernel32.UnlockFileEx_I(file, reserved, bytesLow, bytesHigh, helper);
 		if(lpOverlapped != null)
 			lpOverlapped.copyToJavaStruct(helper);
 		return result;
@@ -522,7 +522,7 @@ public partial class Kernel32
 	[PInvokeHelperName("UpdateResource<PInvokeHelper>kernel32")]
 	public static bool UpdateResource(int hUpdate, string lpType, string lpName, short wLanguage, int lpData, int cbData)
 	{
-		return Kernel32.dgy(hUpdate, lpType, lpName, wLanguage, lpData, cbData);
+		return Kernel32.UpdateResource_I(hUpdate, lpType, lpName, wLanguage, lpData, cbData);
 	}
 
 	#endregion
@@ -537,7 +537,7 @@ public partial class Kernel32
 	{
 		// The StringBuffer is converted to a string builder for the call; nSize is passed as given
 		// and is not checked against the buffer.
-		return Kernel32.dgz(wLang, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(szLang), nSize);
+		return Kernel32.VerLanguageName_I(wLang, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(szLang), nSize);
 	}
 
 	#endregion
@@ -561,7 +561,7 @@ public partial class Kernel32
 		helper = (MEMORY_BASIC_INFORMATION.MEMORY_BASIC_INFORMATIONHelper)buffer.getUrtStruct();
 		// The returned int is handed back unchanged; the helper is copied back into lpBuffer
 		// whatever that value is.
-		result = Kernel32.dha(address, helper, dwLength);
+		result = Kernel32.VirtualQuery_I(address, helper, dwLength);
 		if(lpBuffer != null)
 			lpBuffer.copyToJavaStruct(helper);
 		return result;
@@ -587,7 +587,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (MEMORY_BASIC_INFORMATION.MEMORY_BASIC_INFORMATIONHelper)buffer.getUrtStruct();
-		result = Kernel32.dhb(process, address, helper, dwLength);
+		result = Kernel32.VirtualQueryEx_I(process, address, helper, dwLength);
 		if(lpBuffer != null)
 			lpBuffer.copyToJavaStruct(helper);
 		return result;
@@ -614,7 +614,7 @@ public partial class Kernel32
 		else
 		helper = (OVERLAPPED.OVERLAPPEDHelper)overlapped.getUrtStruct();
 		// lpEvtMask is an in/out array so the event mask can be returned through its element.
-		result = Kernel32.dhc(file, eventMask, helper);
+		result = Kernel32.WaitCommEvent_I(file, eventMask, helper);
 		if(lpOverlapped != null)
 			lpOverlapped.copyToJavaStruct(helper);
 		return result;
@@ -630,7 +630,7 @@ public partial class Kernel32
 	[PInvokeHelperName("WaitNamedPipe<PInvokeHelper>kernel32")]
 	public static bool WaitNamedPipe(string lpNamedPipeName, int nTimeOut)
 	{
-		return Kernel32.dhd(lpNamedPipeName, nTimeOut);
+		return Kernel32.WaitNamedPipe_I(lpNamedPipeName, nTimeOut);
 	}
 
 	#endregion
@@ -643,7 +643,7 @@ public partial class Kernel32
 	[JavaFlags(265)]
 	public static int WinExec(string lpCmdLine, int uCmdShow)
 	{
-		return Kernel32.dhe(lpCmdLine, uCmdShow);
+		return Kernel32.WinExec_I(lpCmdLine, uCmdShow);
 	}
 
 	#endregion
@@ -694,7 +694,7 @@ public partial class Kernel32
 		}
 		else
 		helper = (OVERLAPPED.OVERLAPPEDHelper)overlapped.getUrtStruct();
-		result = Kernel32.dhg(file, buffer, bytesToWrite, bytesWritten, helper);
+		result = Kernel32.WriteFile_I(file, buffer, bytesToWrite, bytesWritten, helper);
 		if(lpOverlapped != null)
 			lpOverlapped.copyToJavaStruct(helper);
 		return result;
@@ -732,7 +732,7 @@ public partial class Kernel32
 		}
 		else
 		callback = routine.getUrtCallback();
-		result = Kernel32.dhh(file, buffer, bytesToWrite, helper, callback);
+		result = Kernel32.WriteFileEx_I(file, buffer, bytesToWrite, helper, callback);
 		// Only the OVERLAPPED struct is copied back; the callback has no copy-back step.
 		if(lpOverlapped != null)
 			lpOverlapped.copyToJavaStruct(helper);
@@ -749,7 +749,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static bool WritePrivateProfileSection(string lpAppName, string lpString, string lpFileName)
 	{
-		return Kernel32.dhi(lpAppName, lpString, lpFileName);
+		return Kernel32.WritePrivateProfileSection_I(lpAppName, lpString, lpFileName);
 	}
 
 	#endregion
@@ -762,7 +762,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static bool WritePrivateProfileString(string lpAppName, string lpKeyName, string lpString, string lpFileName)
 	{
-		return Kernel32.dhj(lpAppName, lpKeyName, lpString, lpFileName);
+		return Kernel32.WritePrivateProfileString_I(lpAppName, lpKeyName, lpString, lpFileName);
 	}
 
 	#endregion
@@ -775,7 +775,7 @@ public partial class Kernel32
 	[PInvokeHelperName("WritePrivateProfileStruct<PInvokeHelper>kernel32")]
 	public static bool WritePrivateProfileStruct(string lpszSection, string lpszKey, object lpStruct, int uSizeStruct, string szFile)
 	{
-		return Kernel32.dhk(lpszSection, lpszKey, lpStruct, uSizeStruct, szFile);
+		return Kernel32.WritePrivateProfileStruct_I(lpszSection, lpszKey, lpStruct, uSizeStruct, szFile);
 	}
 
 	#endregion
@@ -788,7 +788,7 @@ public partial class Kernel32
 	[global::com.ms.vjsharp.cor.JavaFlags(265)]
 	public static bool WriteProcessMemory(int hProcess, int lpBaseAddress, object lpBuffer, int nSize, [Out, In]int[] lpNumberOfBytesWritten)
 	{
-		return Kernel32.dhl(hProcess, lpBaseAddress, lpBuffer, nSize, lpNumberOfBytesWritten);
+		return Kernel32.WriteProcessMemory_I(hProcess, lpBaseAddress, lpBuffer, nSize, lpNumberOfBytesWritten);
 	}
 
 	#endregion
@@ -801,7 +801,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static bool WriteProfileSection(string lpAppName, string lpString)
 	{
-		return Kernel32.dhm(lpAppName, lpString);
+		return Kernel32.WriteProfileSection_I(lpAppName, lpString);
 	}
 
 	#endregion
@@ -814,7 +814,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static bool WriteProfileString(string lpAppName, string lpKeyName, string lpString)
 	{
-		return Kernel32.dhn(lpAppName, lpKeyName, lpString);
+		return Kernel32.WriteProfileString_I(lpAppName, lpKeyName, lpString);
 	}
 
 	#endregion
@@ -827,7 +827,7 @@ public partial class Kernel32
 	[PInvokeHelperName("_hread<PInvokeHelper>kernel32")]
 	public static int _hread(int hFile, object lpBuffer, int lBytes)
 	{
-		return Kernel32.dho(hFile, lpBuffer, lBytes);
+		return Kernel32._hread_I(hFile, lpBuffer, lBytes);
 	}
 
 	#endregion
@@ -840,7 +840,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static int _hwrite(int hFile, object lpBuffer, int lBytes)
 	{
-		return Kernel32.dhp(hFile, lpBuffer, lBytes);
+		return Kernel32._hwrite_I(hFile, lpBuffer, lBytes);
 	}
 
 	#endregion
@@ -853,7 +853,7 @@ public partial class Kernel32
 	[PInvokeHelperName("_lcreat<PInvokeHelper>kernel32")]
 	public static int _lcreat(string lpPathName, int iAttribute)
 	{
-		return Kernel32.dhq(lpPathName, iAttribute);
+		return Kernel32._lcreat_I(lpPathName, iAttribute);
 	}
 
 	#endregion
@@ -866,7 +866,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static int _lopen(string lpPathName, int iReadWrite)
 	{
-		return Kernel32.dhr(lpPathName, iReadWrite);
+		return Kernel32._lopen_I(lpPathName, iReadWrite);
 	}
 
 	#endregion
@@ -879,7 +879,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static int _lread(int hFile, object lpBuffer, int uBytes)
 	{
-		return Kernel32.dhs(hFile, lpBuffer, uBytes);
+		return Kernel32._lread_I(hFile, lpBuffer, uBytes);
 	}
 
 	#endregion
@@ -892,7 +892,7 @@ public partial class Kernel32
 	[global::com.ms.vjsharp.cor.JavaFlags(265)]
 	public static int _lwrite(int hFile, object lpBuffer, int uBytes)
 	{
-		return Kernel32.dht(hFile, lpBuffer, uBytes);
+		return Kernel32._lwrite_I(hFile, lpBuffer, uBytes);
 	}
 
 	#endregion
@@ -907,7 +907,7 @@ public partial class Kernel32
 	{
 		// The StringBuffer is converted before the call; whether text written into the builder
 		// reaches lpString1 depends on marshalToSystemStringBuilder.
-		return Kernel32.dhu(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1), lpString2);
+		return Kernel32.lstrcat_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1), lpString2);
 	}
 
 	#endregion
@@ -920,7 +920,7 @@ public partial class Kernel32
 	[DebuggerHidden]
 	public static int lstrcmp(string lpString1, string lpString2)
 	{
-		return Kernel32.dhv(lpString1, lpString2);
+		return Kernel32.lstrcmp_I(lpString1, lpString2);
 	}
 
 	#endregion
@@ -933,7 +933,7 @@ public partial class Kernel32
 	[PInvokeHelperName("lstrcmpi<PInvokeHelper>kernel32")]
 	public static int lstrcmpi(string lpString1, string lpString2)
 	{
-		return Kernel32.dhw(lpString1, lpString2);
+		return Kernel32.lstrcmpi_I(lpString1, lpString2);
 	}
 
 	#endregion
@@ -946,7 +946,7 @@ public partial class Kernel32
 	[global::com.ms.vjsharp.cor.JavaFlags(265)]
 	public static int lstrcpy(java.lang.StringBuffer lpString1, string lpString2)
 	{
-		return Kernel32.dhx(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1), lpString2);
+		return Kernel32.lstrcpy_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1), lpString2);
 	}
 
 	#endregion
@@ -961,7 +961,7 @@ public partial class Kernel32
 	{
 		// iMaxLength is passed unchanged to the native call; no check against the StringBuffer's
 		// size is made here.
-		return Kernel32.dhy(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1), lpString2, iMaxLength);
+		return Kernel32.lstrcpyn_I(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1), lpString2, iMaxLength);
 	}
 
 	#endregion

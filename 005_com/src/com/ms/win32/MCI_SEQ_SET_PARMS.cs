@@ -6,6 +6,7 @@ namespace com.ms.win32 {
 	using global::com.ms.vjsharp.cor;
 	using global::com.ms.vjsharp.@struct;
 	using java.lang;
+	using System = global::System;
 	
 	/// <summary>
 	/// This type argument indicates that the class is a JavaStruct class.

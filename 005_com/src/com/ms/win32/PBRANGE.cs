@@ -10,6 +10,7 @@ namespace com.ms.win32 {
     using java.beans;
     using java.io;
     using java.lang;
+    using System = global::System;
     using java.util;
 
     /// <summary>

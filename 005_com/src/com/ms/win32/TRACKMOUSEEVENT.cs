@@ -9,6 +9,7 @@ using global::com.ms.vjsharp.cor;
 using global::com.ms.vjsharp.@struct;
 using global::com.ms.win32;
 using java.lang;
+using System = global::System;
 
 /// <summary>
 /// Managed view of the structure. Callers edit the public fields, while the nested helper is the

@@ -17,15 +17,15 @@ namespace com.ms.win32 {
         System.String lpchText = anonymous1;
         int cchText = anonymous2;
         global::com.ms.win32.RECT lprc = anonymous3;
-        global::com.ms.win32.RECT.RECTHelper a = (anonymous3 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (anonymous3.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (anonymous3 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) anonymous3.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int dwDTFormat = anonymous4;
         global::com.ms.win32.DRAWTEXTPARAMS anonymous_5_0_ = anonymous5;
-        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper b = (anonymous5 == null) ? (global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) null : (anonymous5.getUrtStruct());
+        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper b = (anonymous5 == null) ? (global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) null : ((global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) anonymous5.getUrtStruct());
         global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper urt_anonymous_5_1_ = b;
         // Both the rectangle and the parameter block are copied back after drawing, so values the
         // native call writes into either one become visible to the caller.
-        int urt_ret_ = DrawTextEx(hdc, lpchText, cchText, urt_lprc_0_, dwDTFormat, urt_anonymous_5_1_);
+        int urt_ret_ = DrawTextEx_I(hdc, lpchText, cchText, urt_lprc_0_, dwDTFormat, urt_anonymous_5_1_);
         // Copy back only after the native call has returned. Copying earlier would leave the
         // caller's objects holding their values from before the call.
         if(anonymous3 != null)
@@ -43,12 +43,12 @@ namespace com.ms.win32 {
         System.String lpchText = lpString;
         int cchText = nCount;
         global::com.ms.win32.RECT lprc = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int dwDTFormat = uFormat;
         // Copy-back of lpRect lets the caller read the rectangle as the native call leaves it, for
         // example after a calculate-only format.
-        int urt_ret_ = DrawText(hdc, lpchText, cchText, urt_lprc_0_, dwDTFormat);
+        int urt_ret_ = DrawText_I(hdc, lpchText, cchText, urt_lprc_0_, dwDTFormat);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lprc_0_);
         return urt_ret_;
@@ -59,11 +59,11 @@ namespace com.ms.win32 {
   	public static bool EndPaint(int hWnd, global::com.ms.win32.PAINTSTRUCT lpPaint) {
         int hwnd = hWnd;
         global::com.ms.win32.PAINTSTRUCT lpPaint0 = lpPaint;
-        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper a = (lpPaint == null) ? (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) null : (lpPaint.getUrtStruct());
+        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper a = (lpPaint == null) ? (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) null : ((global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) lpPaint.getUrtStruct());
         global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper urt_lpPaint_0_ = a;
         // The PAINTSTRUCT is converted and copied back just as the output structs are, so the
         // caller's object is refreshed even though it is passed in as input.
-        bool urt_ret_ = EndPaint(hwnd, urt_lpPaint_0_);
+        bool urt_ret_ = EndPaint_I(hwnd, urt_lpPaint_0_);
         if(lpPaint != null)
           lpPaint.copyToJavaStruct(urt_lpPaint_0_);
         return urt_ret_;
@@ -84,7 +84,7 @@ namespace com.ms.win32 {
         // reference.
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_1 = __ret;
-        bool urt_ret_ = EnumChildWindows(hWndParent0, __ret_1, lParam);
+        bool urt_ret_ = EnumChildWindows_I(hWndParent0, __ret_1, lParam);
         return urt_ret_;
     }
 
@@ -95,7 +95,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
         System.Delegate __ret = (lpfn == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_2 = __ret;
-        bool urt_ret_ = EnumDesktopWindows(hDesktop0, __ret_2, lParam);
+        bool urt_ret_ = EnumDesktopWindows_I(hDesktop0, __ret_2, lParam);
         return urt_ret_;
     }
 
@@ -106,7 +106,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.DESKTOPENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_3 = __ret;
-        bool urt_ret_ = EnumDesktops(hwinsta0, __ret_3, lParam);
+        bool urt_ret_ = EnumDesktops_I(hwinsta0, __ret_3, lParam);
         return urt_ret_;
     }
 
@@ -118,9 +118,9 @@ namespace com.ms.win32 {
         global::com.ms.win32.DEVMODE lpDevMode2 = lpDevMode;
         // lpDevMode is copied back after the call, so mode details filled in by the native call
         // reach the caller's object. iModeNum is passed through unchanged.
-        global::com.ms.win32.DEVMODE.DEVMODEHelper a = (lpDevMode == null) ? (global::com.ms.win32.DEVMODE.DEVMODEHelper) null : (lpDevMode.getUrtStruct());
+        global::com.ms.win32.DEVMODE.DEVMODEHelper a = (lpDevMode == null) ? (global::com.ms.win32.DEVMODE.DEVMODEHelper) null : ((global::com.ms.win32.DEVMODE.DEVMODEHelper) lpDevMode.getUrtStruct());
         global::com.ms.win32.DEVMODE.DEVMODEHelper urt_lpDevMode_2_ = a;
-        bool urt_ret_ = EnumDisplaySettings(lpszDeviceName0, iModeNum1, urt_lpDevMode_2_);
+        bool urt_ret_ = EnumDisplaySettings_I(lpszDeviceName0, iModeNum1, urt_lpDevMode_2_);
         if(lpDevMode != null)
           lpDevMode.copyToJavaStruct(urt_lpDevMode_2_);
         return urt_ret_;
@@ -137,7 +137,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.PROPENUMPROCEX anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_4 = __ret;
-        int urt_ret_ = EnumPropsEx(hWnd0, __ret_4, lParam);
+        int urt_ret_ = EnumPropsEx_I(hWnd0, __ret_4, lParam);
         return urt_ret_;
     }
 
@@ -148,7 +148,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.PROPENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_5 = __ret;
-        int urt_ret_ = EnumProps(hWnd0, __ret_5);
+        int urt_ret_ = EnumProps_I(hWnd0, __ret_5);
         return urt_ret_;
     }
 
@@ -159,7 +159,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
         System.Delegate __ret = (lpfn == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_6 = __ret;
-        bool urt_ret_ = EnumThreadWindows(dwThreadId0, __ret_6, lParam);
+        bool urt_ret_ = EnumThreadWindows_I(dwThreadId0, __ret_6, lParam);
         return urt_ret_;
     }
 
@@ -169,7 +169,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.WINSTAENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_7 = __ret;
-        bool urt_ret_ = EnumWindowStations(__ret_7, lParam);
+        bool urt_ret_ = EnumWindowStations_I(__ret_7, lParam);
         return urt_ret_;
     }
 
@@ -179,7 +179,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
         System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
         System.Delegate __ret_8 = __ret;
-        bool urt_ret_ = EnumWindows(__ret_8, lParam);
+        bool urt_ret_ = EnumWindows_I(__ret_8, lParam);
         return urt_ret_;
     }
 
@@ -192,12 +192,12 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EqualRect<PInvokeHelper>user32")]
   	public static bool EqualRect(global::com.ms.win32.RECT lprc1, global::com.ms.win32.RECT lprc2) {
         global::com.ms.win32.RECT lprc10 = lprc1;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc1 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc1.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lprc1 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc1.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc1_0_ = a;
         global::com.ms.win32.RECT lprc1_2 = lprc2;
-        global::com.ms.win32.RECT.RECTHelper b = (lprc2 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc2.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper b = (lprc2 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc2.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc2_1_ = b;
-        bool urt_ret_ = EqualRect(urt_lprc1_0_, urt_lprc2_1_);
+        bool urt_ret_ = EqualRect_I(urt_lprc1_0_, urt_lprc2_1_);
         if(lprc1 != null)
           lprc1.copyToJavaStruct(urt_lprc1_0_);
         if(lprc2 != null)
@@ -210,11 +210,11 @@ namespace com.ms.win32 {
   	public static int FillRect(int hDC, global::com.ms.win32.RECT lprc, int hbr) {
         int hDC0 = hDC;
         global::com.ms.win32.RECT lprc1 = lprc;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         // The rectangle is round-tripped through the helper. hbr is passed through as a raw handle
         // value.
-        int urt_ret_ = FillRect(hDC0, urt_lprc_0_, hbr);
+        int urt_ret_ = FillRect_I(hDC0, urt_lprc_0_, hbr);
         if(lprc != null)
           lprc.copyToJavaStruct(urt_lprc_0_);
         return urt_ret_;
@@ -250,9 +250,9 @@ namespace com.ms.win32 {
   	public static int FrameRect(int hDC, global::com.ms.win32.RECT lprc, int hbr) {
         int hDC0 = hDC;
         global::com.ms.win32.RECT lprc1 = lprc;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
-        int urt_ret_ = FrameRect(hDC0, urt_lprc_0_, hbr);
+        int urt_ret_ = FrameRect_I(hDC0, urt_lprc_0_, hbr);
         if(lprc != null)
           lprc.copyToJavaStruct(urt_lprc_0_);
         return urt_ret_;
@@ -268,7 +268,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.POINT lpPoint0 = lpPoint;
         global::com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
         global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
-        bool urt_ret_ = GetCaretPos(urt_lpPoint_0_);
+        bool urt_ret_ = GetCaretPos_I(urt_lpPoint_0_);
         if(lpPoint != null)
           lpPoint.copyToJavaStruct(urt_lpPoint_0_);
         return urt_ret_;
@@ -335,7 +335,7 @@ namespace com.ms.win32 {
         int hInstance0 = hInstance;
         System.String lpszClass1 = lpszClass;
         global::com.ms.win32.WNDCLASS_I lpWndClassi2 = lpWndClassi;
-        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper a = (lpWndClassi == null) ? (global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) null : (lpWndClassi.getUrtStruct());
+        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper a = (lpWndClassi == null) ? (global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) null : ((global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) lpWndClassi.getUrtStruct());
         global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper urt_lpWndClassi_2_ = a;
         bool urt_ret_ = GetClassInfo_I(hInstance0, lpszClass1, urt_lpWndClassi_2_);
         if(lpWndClassi != null)
@@ -379,7 +379,7 @@ namespace com.ms.win32 {
         System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpClassname_1_ = __ret;
         int nMaxCount2 = nMaxCount;
-        int urt_ret_ = GetClassName(hWnd0, urt_lpClassname_1_, nMaxCount2);
+        int urt_ret_ = GetClassName_I(hWnd0, urt_lpClassname_1_, nMaxCount2);
         return urt_ret_;
     }
 
@@ -388,9 +388,9 @@ namespace com.ms.win32 {
   	public static bool GetClientRect(int hWnd, global::com.ms.win32.RECT lpRect) {
         int hwnd = hWnd;
         global::com.ms.win32.RECT lpRect0 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
-        bool urt_ret_ = GetClientRect(hwnd, urt_lpRect_0_);
+        bool urt_ret_ = GetClientRect_I(hwnd, urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
         return urt_ret_;
@@ -400,9 +400,9 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClipCursor<PInvokeHelper>user32")]
   	public static bool GetClipCursor(global::com.ms.win32.RECT lpRect) {
         global::com.ms.win32.RECT lpRect0 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
-        bool urt_ret_ = GetClipCursor(urt_lpRect_0_);
+        bool urt_ret_ = GetClipCursor_I(urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
         return urt_ret_;
@@ -416,7 +416,7 @@ namespace com.ms.win32 {
         System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpszFormatName_1_ = __ret;
         int cchMaxCount2 = cchMaxCount;
-        int urt_ret_ = GetClipboardFormatName(format1, urt_lpszFormatName_1_, cchMaxCount2);
+        int urt_ret_ = GetClipboardFormatName_I(format1, urt_lpszFormatName_1_, cchMaxCount2);
         return urt_ret_;
     }
 
@@ -426,7 +426,7 @@ namespace com.ms.win32 {
         global::com.ms.win32.POINT lpPoint0 = lpPoint;
         global::com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
         global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
-        bool urt_ret_ = GetCursorPos(urt_lpPoint_0_);
+        bool urt_ret_ = GetCursorPos_I(urt_lpPoint_0_);
         if(lpPoint != null)
           lpPoint.copyToJavaStruct(urt_lpPoint_0_);
         return urt_ret_;
@@ -441,7 +441,7 @@ namespace com.ms.win32 {
         System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
         System.Text.StringBuilder anonymous2_1_ = __ret;
         int nMaxCount3 = nMaxCount;
-        int urt_ret_ = GetDlgItemText(hDlg0, nIDDlgItem1, anonymous2_1_, nMaxCount3);
+        int urt_ret_ = GetDlgItemText_I(hDlg0, nIDDlgItem1, anonymous2_1_, nMaxCount3);
         return urt_ret_;
     }
 
@@ -454,9 +454,9 @@ namespace com.ms.win32 {
   	public static bool GetIconInfo(int hIcon, global::com.ms.win32.ICONINFO piconinfo) {
         int hIcon0 = hIcon;
         global::com.ms.win32.ICONINFO piconinfo1 = piconinfo;
-        global::com.ms.win32.ICONINFO.ICONINFOHelper a = (piconinfo == null) ? (global::com.ms.win32.ICONINFO.ICONINFOHelper) null : (piconinfo.getUrtStruct());
+        global::com.ms.win32.ICONINFO.ICONINFOHelper a = (piconinfo == null) ? (global::com.ms.win32.ICONINFO.ICONINFOHelper) null : ((global::com.ms.win32.ICONINFO.ICONINFOHelper) piconinfo.getUrtStruct());
         global::com.ms.win32.ICONINFO.ICONINFOHelper urt_piconinfo_1_ = a;
-        bool urt_ret_ = GetIconInfo(hIcon0, urt_piconinfo_1_);
+        bool urt_ret_ = GetIconInfo_I(hIcon0, urt_piconinfo_1_);
         if(piconinfo != null)
           piconinfo.copyToJavaStruct(urt_piconinfo_1_);
         return urt_ret_;
@@ -470,7 +470,7 @@ namespace com.ms.win32 {
         System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpString_1_ = __ret;
         int nSize2 = nSize;
-        int urt_ret_ = GetKeyNameText(lParam0, urt_lpString_1_, nSize2);
+        int urt_ret_ = GetKeyNameText_I(lParam0, urt_lpString_1_, nSize2);
         return urt_ret_;
     }
 
@@ -483,7 +483,7 @@ namespace com.ms.win32 {
         java.lang.StringBuffer anonymous0 = pwszKLID;
         System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous0);
         System.Text.StringBuilder urt_pwszKLID_0_ = __ret;
-        bool urt_ret_ = GetKeyboardLayoutName(urt_pwszKLID_0_);
+        bool urt_ret_ = GetKeyboardLayoutName_I(urt_pwszKLID_0_);
         return urt_ret_;
     }
 
@@ -498,9 +498,9 @@ namespace com.ms.win32 {
         int uItem = anonymous1;
         bool fByPosition = anonymous2;
         global::com.ms.win32.MENUITEMINFO lpmii = anonymous3;
-        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper a = (anonymous3 == null) ? (global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) null : (anonymous3.getUrtStruct());
+        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper a = (anonymous3 == null) ? (global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) null : ((global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) anonymous3.getUrtStruct());
         global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urt_lpmii_3_ = a;
-        bool urt_ret_ = GetMenuItemInfo(hmenu, uItem, fByPosition, urt_lpmii_3_);
+        bool urt_ret_ = GetMenuItemInfo_I(hmenu, uItem, fByPosition, urt_lpmii_3_);
         if(anonymous3 != null)
           anonymous3.copyToJavaStruct(urt_lpmii_3_);
         return urt_ret_;
@@ -513,9 +513,9 @@ namespace com.ms.win32 {
         int hMenu1 = hMenu;
         int uItem2 = uItem;
         global::com.ms.win32.RECT lprcItem3 = lprcItem;
-        global::com.ms.win32.RECT.RECTHelper a = (lprcItem == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprcItem.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lprcItem == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprcItem.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprcItem_3_ = a;
-        bool urt_ret_ = GetMenuItemRect(hWnd0, hMenu1, uItem2, urt_lprcItem_3_);
+        bool urt_ret_ = GetMenuItemRect_I(hWnd0, hMenu1, uItem2, urt_lprcItem_3_);
         if(lprcItem != null)
           lprcItem.copyToJavaStruct(urt_lprcItem_3_);
         return urt_ret_;
@@ -531,7 +531,7 @@ namespace com.ms.win32 {
         System.Text.StringBuilder anonymous2_1_ = __ret;
         int nMaxCount3 = nMaxCount;
         int uFlag4 = uFlag;
-        int urt_ret_ = GetMenuString(hMenu0, uIDItem1, anonymous2_1_, nMaxCount3, uFlag4);
+        int urt_ret_ = GetMenuString_I(hMenu0, uIDItem1, anonymous2_1_, nMaxCount3, uFlag4);
         return urt_ret_;
     }
 
@@ -543,7 +543,7 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("GetMessage_I<PInvokeHelper>user32")]
   	private static int GetMessage_I(global::com.ms.win32.MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax) {
         global::com.ms.win32.MSG lpMsg0 = lpMsg;
-        global::com.ms.win32.MSG.MSGHelper a = (lpMsg == null) ? (global::com.ms.win32.MSG.MSGHelper) null : (lpMsg.getUrtStruct());
+        global::com.ms.win32.MSG.MSGHelper a = (lpMsg == null) ? (global::com.ms.win32.MSG.MSGHelper) null : ((global::com.ms.win32.MSG.MSGHelper) lpMsg.getUrtStruct());
         global::com.ms.win32.MSG.MSGHelper urt_lpMsg_0_ = a;
         int hWnd1 = hWnd;
         int wMsgFilterMin2 = wMsgFilterMin;
@@ -591,9 +591,9 @@ namespace com.ms.win32 {
         int hwnd = anonymous0;
         int fnBar = anonymous1;
         global::com.ms.win32.SCROLLINFO lpsi = anonymous2;
-        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper a = (anonymous2 == null) ? (global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) null : (anonymous2.getUrtStruct());
+        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper a = (anonymous2 == null) ? (global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) null : ((global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) anonymous2.getUrtStruct());
         global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper urt_lpsi_2_ = a;
-        bool urt_ret_ = GetScrollInfo(hwnd, fnBar, urt_lpsi_2_);
+        bool urt_ret_ = GetScrollInfo_I(hwnd, fnBar, urt_lpsi_2_);
         if(anonymous2 != null)
           anonymous2.copyToJavaStruct(urt_lpsi_2_);
         return urt_ret_;
@@ -619,10 +619,10 @@ namespace com.ms.win32 {
   	public static bool GetUpdateRect(int hWnd, global::com.ms.win32.RECT lpRect, bool bErase) {
         int hWnd0 = hWnd;
         global::com.ms.win32.RECT lpRect1 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lpRect_1_ = a;
         bool bErase2 = bErase;
-        bool urt_ret_ = GetUpdateRect(hWnd0, urt_lpRect_1_, bErase2);
+        bool urt_ret_ = GetUpdateRect_I(hWnd0, urt_lpRect_1_, bErase2);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_1_);
         return urt_ret_;
@@ -653,9 +653,9 @@ namespace com.ms.win32 {
   	public static bool GetWindowPlacement(int hWnd, global::com.ms.win32.WINDOWPLACEMENT lpwndpl) {
         int hWnd0 = hWnd;
         global::com.ms.win32.WINDOWPLACEMENT lpwndpl1 = lpwndpl;
-        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper a = (lpwndpl == null) ? (global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) null : (lpwndpl.getUrtStruct());
+        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper a = (lpwndpl == null) ? (global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) null : ((global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) lpwndpl.getUrtStruct());
         global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper urt_lpwndpl_1_ = a;
-        bool urt_ret_ = GetWindowPlacement(hWnd0, urt_lpwndpl_1_);
+        bool urt_ret_ = GetWindowPlacement_I(hWnd0, urt_lpwndpl_1_);
         if(lpwndpl != null)
           lpwndpl.copyToJavaStruct(urt_lpwndpl_1_);
         return urt_ret_;
@@ -666,9 +666,9 @@ namespace com.ms.win32 {
   	public static bool GetWindowRect(int hWnd, global::com.ms.win32.RECT lpRect) {
         int hwnd = hWnd;
         global::com.ms.win32.RECT lpRect0 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
-        bool urt_ret_ = GetWindowRect(hwnd, urt_lpRect_0_);
+        bool urt_ret_ = GetWindowRect_I(hwnd, urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
         return urt_ret_;
@@ -682,7 +682,7 @@ namespace com.ms.win32 {
         System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
         System.Text.StringBuilder urt_lpString_1_ = __ret;
         int nMaxCount2 = nMaxCount;
-        int urt_ret_ = GetWindowText(hWnd0, urt_lpString_1_, nMaxCount2);
+        int urt_ret_ = GetWindowText_I(hWnd0, urt_lpString_1_, nMaxCount2);
         return urt_ret_;
     }
 
@@ -704,7 +704,7 @@ namespace com.ms.win32 {
         int Y6 = Y;
         int nWidth7 = nWidth;
         int nHeight8 = nHeight;
-        bool urt_ret_ = GrayString(hDC0, hBrush1, __ret_9, lpData3, nCount4, X5, Y6, nWidth7, nHeight8);
+        bool urt_ret_ = GrayString_I(hDC0, hBrush1, __ret_9, lpData3, nCount4, X5, Y6, nWidth7, nHeight8);
         return urt_ret_;
     }
 
@@ -717,14 +717,14 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("InflateRect<PInvokeHelper>user32")]
   	public static bool InflateRect(global::com.ms.win32.RECT lprc, int dx, int dy) {
         global::com.ms.win32.RECT lprc1 = lprc;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : (lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
         global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
         int dx2 = dx;
         int dy3 = dy;
         // dx and dy are passed unchanged. For example, a rectangle from 10 to 20 on the x axis
         // with dx = 5 would span 5 to 25 after the copy-back, given the native call's usual
         // behaviour.
-        bool urt_ret_ = InflateRect(urt_lprc_0_, dx2, dy3);
+        bool urt_ret_ = InflateRect_I(urt_lprc_0_, dx2, dy3);
         if(lprc != null)
           lprc.copyToJavaStruct(urt_lprc_0_);
         return urt_ret_;

@@ -39,7 +39,7 @@ namespace com.ms.win32
 			MENUITEMINFO.MENUITEMINFOHelper a = g;
 			// The helper object passed here is the same one copied back below, so the caller sees
 			// whatever the native call wrote into it.
-			bool retValue_0 = dpv(c, d, e, a);
+			bool retValue_0 = InsertMenuItem_I(c, d, e, a);
 			if (anonymous3 != null)
 				anonymous3.copyToJavaStruct(a);
 			return retValue_0;
@@ -51,7 +51,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool InsertMenu(int hMenu, int uPosition, int uFlags, int uIDNewItem, String lpNewItem)
 		{
-			return dpu(hMenu, uPosition, uFlags, uIDNewItem, lpNewItem);
+			return InsertMenu_I(hMenu, uPosition, uFlags, uIDNewItem, lpNewItem);
 		}
 
 		/// DLL External
@@ -94,7 +94,7 @@ namespace com.ms.win32
 			RECT.RECTHelper c = l;
 			// The destination and both sources share one copy-back rule, so a source rectangle's
 			// contents come from its helper even though only the destination is meant as output.
-			bool retValue_0 = dpw(g, j, c);
+			bool retValue_0 = IntersectRect_I(g, j, c);
 			// Any one of the three rectangles may be null. Each copy-back is guarded on its own,
 			// so a null destination does not stop the sources from being copied back.
 			if (lprcDst != null)
@@ -123,7 +123,7 @@ namespace com.ms.win32
 			else
 				e = (RECT.RECTHelper) d.getUrtStruct();
 			RECT.RECTHelper a = e;
-			bool retValue_0 = dpx(c, a, bErase);
+			bool retValue_0 = InvalidateRect_I(c, a, bErase);
 			if (lpRect != null)
 				lpRect.copyToJavaStruct(a);
 			return retValue_0;
@@ -145,7 +145,7 @@ namespace com.ms.win32
 			else
 				e = (RECT.RECTHelper) d.getUrtStruct();
 			RECT.RECTHelper a = e;
-			bool retValue_0 = dpy(c, a);
+			bool retValue_0 = InvertRect_I(c, a);
 			if (lprc != null)
 				lprc.copyToJavaStruct(a);
 			return retValue_0;
@@ -169,7 +169,7 @@ namespace com.ms.win32
 			else
 				e = (MSG.MSGHelper) d.getUrtStruct();
 			MSG.MSGHelper a = e;
-			bool retValue_0 = dpz(c, a);
+			bool retValue_0 = IsDialogMessage_I(c, a);
 			if (lpMsg != null)
 				lpMsg.copyToJavaStruct(a);
 			return retValue_0;
@@ -192,7 +192,7 @@ namespace com.ms.win32
 			else
 				d = (RECT.RECTHelper) c.getUrtStruct();
 			RECT.RECTHelper a = d;
-			bool retValue_0 = dqa(a);
+			bool retValue_0 = IsRectEmpty_I(a);
 			if (lprc != null)
 				lprc.copyToJavaStruct(a);
 			return retValue_0;
@@ -204,7 +204,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadAccelerators(int hInstance, String lpTableName)
 		{
-			return dqb(hInstance, lpTableName);
+			return LoadAccelerators_I(hInstance, lpTableName);
 		}
 
 		/// DLL External
@@ -213,7 +213,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadBitmap(int hInstance, String lpBitmapName)
 		{
-			return dqc(hInstance, lpBitmapName);
+			return LoadBitmap_I(hInstance, lpBitmapName);
 		}
 
 		/// DLL External
@@ -222,7 +222,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadCursorFromFile(String lpFileName)
 		{
-			return dqe(lpFileName);
+			return LoadCursorFromFile_I(lpFileName);
 		}
 
 		/// DLL External
@@ -231,7 +231,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadCursor(int hInstance, String lpCursorName)
 		{
-			return dqd(hInstance, lpCursorName);
+			return LoadCursor_I(hInstance, lpCursorName);
 		}
 
 		/// DLL External
@@ -240,7 +240,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadIcon(int hInstance, String lpIconName)
 		{
-			return dqf(hInstance, lpIconName);
+			return LoadIcon_I(hInstance, lpIconName);
 		}
 
 		/// DLL External
@@ -249,7 +249,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadImage(int anonymous0, String anonymous1, int anonymous2, int anonymous3, int anonymous4, int anonymous5)
 		{
-			return dqg(anonymous0, anonymous1, anonymous2, anonymous3, anonymous4, anonymous5);
+			return LoadImage_I(anonymous0, anonymous1, anonymous2, anonymous3, anonymous4, anonymous5);
 		}
 
 		/// DLL External
@@ -258,7 +258,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadKeyboardLayout(String pwszKLID, int Flags)
 		{
-			return dqh(pwszKLID, Flags);
+			return LoadKeyboardLayout_I(pwszKLID, Flags);
 		}
 
 		/// DLL External
@@ -267,7 +267,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LoadMenu(int hInstance, String lpMenuName)
 		{
-			return dqi(hInstance, lpMenuName);
+			return LoadMenu_I(hInstance, lpMenuName);
 		}
 
 		/// DLL External
@@ -278,7 +278,7 @@ namespace com.ms.win32
 		{
 			// The caller's StringBuffer is converted to a StringBuilder for the native call.
 			// nBufferMax is passed through unchanged and is not checked against the buffer here.
-			return dqj(hInstance, uID, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nBufferMax);
+			return LoadString_I(hInstance, uID, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpBuffer), nBufferMax);
 		}
 
 		/// DLL External
@@ -287,7 +287,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LookupIconIdFromDirectory(Object presbits, bool fIcon)
 		{
-			return dqk(presbits, fIcon);
+			return LookupIconIdFromDirectory_I(presbits, fIcon);
 		}
 
 		/// DLL External
@@ -296,7 +296,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int LookupIconIdFromDirectoryEx(Object presbits, bool fIcon, int cxDesired, int cyDesired, int Flags)
 		{
-			return dql(presbits, fIcon, cxDesired, cyDesired, Flags);
+			return LookupIconIdFromDirectoryEx_I(presbits, fIcon, cxDesired, cyDesired, Flags);
 		}
 
 		/// DLL External
@@ -317,7 +317,7 @@ namespace com.ms.win32
 			else
 				e = (RECT.RECTHelper) d.getUrtStruct();
 			RECT.RECTHelper a = e;
-			bool retValue_0 = dqm(c, a);
+			bool retValue_0 = MapDialogRect_I(c, a);
 			if (lpRect != null)
 				lpRect.copyToJavaStruct(a);
 			return retValue_0;
@@ -335,7 +335,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int MessageBoxEx(int hWnd, String lpText, String lpCaption, int uType, short wLanguageId)
 		{
-			return dqo(hWnd, lpText, lpCaption, uType, wLanguageId);
+			return MessageBoxEx_I(hWnd, lpText, lpCaption, uType, wLanguageId);
 		}
 
 		/// DLL External
@@ -354,7 +354,7 @@ namespace com.ms.win32
 			else
 				d = (MSGBOXPARAMS.MSGBOXPARAMSHelper) c.getUrtStruct();
 			MSGBOXPARAMS.MSGBOXPARAMSHelper a = d;
-			int retValue_0 = dqp(a);
+			int retValue_0 = MessageBoxIndirect_I(a);
 			if (anonymous0 != null)
 				anonymous0.copyToJavaStruct(a);
 			return retValue_0;
@@ -366,7 +366,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int MessageBox(int hWnd, String lpText, String lpCaption, int uType)
 		{
-			return dqn(hWnd, lpText, lpCaption, uType);
+			return MessageBox_I(hWnd, lpText, lpCaption, uType);
 		}
 
 		/// DLL External
@@ -375,7 +375,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool ModifyMenu(int hMnu, int uPosition, int uFlags, int uIDNewItem, String lpNewItem)
 		{
-			return dqq(hMnu, uPosition, uFlags, uIDNewItem, lpNewItem);
+			return ModifyMenu_I(hMnu, uPosition, uFlags, uIDNewItem, lpNewItem);
 		}
 
 		/// DLL External
@@ -386,7 +386,7 @@ namespace com.ms.win32
 		{
 			// The destination StringBuffer is converted to a StringBuilder, and cchDstLength is
 			// passed through as given.
-			return dqs(lpszSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszDst), cchDstLength);
+			return OemToCharBuff_I(lpszSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszDst), cchDstLength);
 		}
 
 		/// DLL External
@@ -396,7 +396,7 @@ namespace com.ms.win32
 		public static bool OemToChar(String lpszSrc, java.lang.StringBuffer lpszDst)
 		{
 			// The destination StringBuffer is converted to a StringBuilder before the native call.
-			return dqr(lpszSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszDst));
+			return OemToChar_I(lpszSrc, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszDst));
 		}
 
 		/// DLL External
@@ -416,7 +416,7 @@ namespace com.ms.win32
 			else
 				d = (RECT.RECTHelper) c.getUrtStruct();
 			RECT.RECTHelper a = d;
-			bool retValue_0 = dqt(a, dx, dy);
+			bool retValue_0 = OffsetRect_I(a, dx, dy);
 			if (lprc != null)
 				lprc.copyToJavaStruct(a);
 			return retValue_0;
@@ -428,7 +428,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int OpenDesktop(String lpszDesktop, int dwFlags, bool fInherit, int dwDesiredAccess)
 		{
-			return dqu(lpszDesktop, dwFlags, fInherit, dwDesiredAccess);
+			return OpenDesktop_I(lpszDesktop, dwFlags, fInherit, dwDesiredAccess);
 		}
 
 		/// DLL External
@@ -437,7 +437,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int OpenWindowStation(String lpszWinSta, bool fInherit, int dwDesiredAccess)
 		{
-			return dqv(lpszWinSta, fInherit, dwDesiredAccess);
+			return OpenWindowStation_I(lpszWinSta, fInherit, dwDesiredAccess);
 		}
 
 		/// DLL External
@@ -457,7 +457,7 @@ namespace com.ms.win32
 			else
 				d = (MSG.MSGHelper) c.getUrtStruct();
 			MSG.MSGHelper a = d;
-			bool retValue_0 = dqw(a, hWnd, wMsgFilterMin, wMsgFilterMax, wRemoveMsg);
+			bool retValue_0 = PeekMessage_I(a, hWnd, wMsgFilterMin, wMsgFilterMax, wRemoveMsg);
 			if (lpMsg != null)
 				lpMsg.copyToJavaStruct(a);
 			return retValue_0;
@@ -471,7 +471,7 @@ namespace com.ms.win32
 		{
 			// Both PostMessage overloads forward to dqx. The only difference is whether wParam
 			// arrives as an int or an Object.
-			return dqx(hWnd, Msg, wParam, lParam);
+			return PostMessage_I(hWnd, Msg, wParam, lParam);
 		}
 
 		/// DLL External
@@ -480,7 +480,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool PostMessage(int hWnd, int Msg, Object wParam, Object lParam)
 		{
-			return dqx(hWnd, Msg, wParam, lParam);
+			return PostMessage_I(hWnd, Msg, wParam, lParam);
 		}
 
 		/// DLL External
@@ -491,7 +491,7 @@ namespace com.ms.win32
 		{
 			// Both PostThreadMessage overloads forward to dqy, with wParam given as an int or an
 			// Object.
-			return dqy(idThread, Msg, wParam, lParam);
+			return PostThreadMessage_I(idThread, Msg, wParam, lParam);
 		}
 
 		/// DLL External
@@ -500,7 +500,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool PostThreadMessage(int idThread, int Msg, Object wParam, Object lParam)
 		{
-			return dqy(idThread, Msg, wParam, lParam);
+			return PostThreadMessage_I(idThread, Msg, wParam, lParam);
 		}
 
 		/// DLL External
@@ -518,7 +518,7 @@ namespace com.ms.win32
 			else
 				d = (RECT.RECTHelper) c.getUrtStruct();
 			RECT.RECTHelper a = d;
-			bool retValue_0 = dqz(a, pt_x, pt_y);
+			bool retValue_0 = PtInRect_I(a, pt_x, pt_y);
 			if (lprc != null)
 				lprc.copyToJavaStruct(a);
 			return retValue_0;
@@ -545,7 +545,7 @@ namespace com.ms.win32
 			else
 				e = (RECT.RECTHelper) d.getUrtStruct();
 			RECT.RECTHelper a = e;
-			bool retValue_0 = dra(c, a, hrgnUpdate, flags);
+			bool retValue_0 = RedrawWindow_I(c, a, hrgnUpdate, flags);
 			if (lprcUpdate != null)
 				lprcUpdate.copyToJavaStruct(a);
 			return retValue_0;
@@ -567,7 +567,7 @@ namespace com.ms.win32
 			else
 				d = (WNDCLASSEX.WNDCLASSEXHelper) c.getUrtStruct();
 			WNDCLASSEX.WNDCLASSEXHelper a = d;
-			short retValue_0 = drc(a);
+			short retValue_0 = RegisterClassEx_I(a);
 			if (lpcwcx != null)
 				lpcwcx.copyToJavaStruct(a);
 			return retValue_0;
@@ -589,7 +589,7 @@ namespace com.ms.win32
 			else
 				d = (WNDCLASS.WNDCLASSHelper) c.getUrtStruct();
 			WNDCLASS.WNDCLASSHelper a = d;
-			short retValue_0 = drb(a);
+			short retValue_0 = RegisterClass_I(a);
 			if (lpWndClass != null)
 				lpWndClass.copyToJavaStruct(a);
 			return retValue_0;
@@ -601,7 +601,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int RegisterClipboardFormat(String lpszFormat)
 		{
-			return drd(lpszFormat);
+			return RegisterClipboardFormat_I(lpszFormat);
 		}
 
 		/// DLL External
@@ -610,7 +610,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int RegisterWindowMessage(String lpString)
 		{
-			return dre(lpString);
+			return RegisterWindowMessage_I(lpString);
 		}
 
 		/// DLL External
@@ -619,7 +619,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static int RemoveProp(int hWnd, String lpString)
 		{
-			return drf(hWnd, lpString);
+			return RemoveProp_I(hWnd, lpString);
 		}
 
 		/// DLL External
@@ -640,7 +640,7 @@ namespace com.ms.win32
 			else
 				e = (POINT.POINTHelper) d.getUrtStruct();
 			POINT.POINTHelper a = e;
-			bool retValue_0 = drg(c, a);
+			bool retValue_0 = ScreenToClient_I(c, a);
 			if (lpPoint != null)
 				lpPoint.copyToJavaStruct(a);
 			return retValue_0;
@@ -689,7 +689,7 @@ namespace com.ms.win32
 			RECT.RECTHelper c = p;
 			// The arguments are passed in declaration order. The three copy-backs then run in the
 			// same order as the rectangles, each guarded by its own null check.
-			bool retValue_0 = drh(e, f, g, j, m, n, c);
+			bool retValue_0 = ScrollDC_I(e, f, g, j, m, n, c);
 			if (lprcScroll != null)
 				lprcScroll.copyToJavaStruct(a);
 			if (lprcClip != null)
@@ -727,7 +727,7 @@ namespace com.ms.win32
 			else
 				k = (RECT.RECTHelper) j.getUrtStruct();
 			RECT.RECTHelper b = k;
-			bool retValue_0 = dri(d, e, f, i, b);
+			bool retValue_0 = ScrollWindow_I(d, e, f, i, b);
 			if (lpRect != null)
 				lpRect.copyToJavaStruct(a);
 			if (lpClipRect != null)
@@ -776,7 +776,7 @@ namespace com.ms.win32
 			else
 				p = (RECT.RECTHelper) o.getUrtStruct();
 			RECT.RECTHelper c = p;
-			int retValue_0 = drj(e, f, g, j, m, n, c, flags);
+			int retValue_0 = ScrollWindowEx_I(e, f, g, j, m, n, c, flags);
 			if (prcScroll != null)
 				prcScroll.copyToJavaStruct(a);
 			if (prcClip != null)
@@ -790,7 +790,7 @@ namespace com.ms.win32
 		[PInvokeHelperName("SendDlgItemMessage<PInvokeHelper>user32"), DebuggerHidden(), JavaFlags(0x109)]
 		public static int SendDlgItemMessage(int hDlg, int nIDDlgItem, int Msg, Object wParam, Object lParam)
 		{
-			return drk(hDlg, nIDDlgItem, Msg, wParam, lParam);
+			return SendDlgItemMessage_I(hDlg, nIDDlgItem, Msg, wParam, lParam);
 		}
 
 		/// DLL External
@@ -815,7 +815,7 @@ namespace com.ms.win32
 				f = e.getUrtCallback();
 			// No copy-back follows this call, because none of the arguments here is a converted
 			// struct.
-			bool retValue_0 = drm(a, b, c, d, f, dwData);
+			bool retValue_0 = SendMessageCallback_I(a, b, c, d, f, dwData);
 
 			return retValue_0;
 		}
@@ -840,7 +840,7 @@ namespace com.ms.win32
 			}
 			else
 				f = e.getUrtCallback();
-			bool retValue_0 = drm(a, b, c, d, f, dwData);
+			bool retValue_0 = SendMessageCallback_I(a, b, c, d, f, dwData);
 
 			return retValue_0;
 		}
@@ -851,7 +851,7 @@ namespace com.ms.win32
 		{
 			// lpdwResult is passed as an in/out array, so a result the native side writes into it
 			// becomes visible in the caller's array.
-			return drn(hWnd, Msg, wParam, lParam, fuFlags, uTimeout, lpdwResult);
+			return SendMessageTimeout_I(hWnd, Msg, wParam, lParam, fuFlags, uTimeout, lpdwResult);
 		}
 
 		/// DLL External
@@ -859,21 +859,21 @@ namespace com.ms.win32
 		public static int SendMessage(int hWnd, int Msg, int wParam, Object lParam)
 		{
 			// Both SendMessage overloads forward to drl, with wParam given as an int or an Object.
-			return drl(hWnd, Msg, wParam, lParam);
+			return SendMessage_I(hWnd, Msg, wParam, lParam);
 		}
 
 		/// DLL External
 		[PInvokeHelperName("SendMessage<PInvokeHelper>user32"), DebuggerHidden(), JavaFlags(0x109)]
 		public static int SendMessage(int hWnd, int Msg, Object wParam, Object lParam)
 		{
-			return drl(hWnd, Msg, wParam, lParam);
+			return SendMessage_I(hWnd, Msg, wParam, lParam);
 		}
 
 		/// DLL External
 		[PInvokeHelperName("SendNotifyMessage<PInvokeHelper>user32"), DebuggerHidden(), JavaFlags(0x109)]
 		public static bool SendNotifyMessage(int hWnd, int Msg, Object wParam, Object lParam)
 		{
-			return dro(hWnd, Msg, wParam, lParam);
+			return SendNotifyMessage_I(hWnd, Msg, wParam, lParam);
 		}
 
 		/// DLL External
@@ -882,7 +882,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool SetDlgItemText(int hDlg, int nIDDlgItem, String lpString)
 		{
-			return drp(hDlg, nIDDlgItem, lpString);
+			return SetDlgItemText_I(hDlg, nIDDlgItem, lpString);
 		}
 
 		/// DLL External
@@ -905,7 +905,7 @@ namespace com.ms.win32
 			else
 				g = (MENUITEMINFO.MENUITEMINFOHelper) f.getUrtStruct();
 			MENUITEMINFO.MENUITEMINFOHelper a = g;
-			bool retValue_0 = drq(c, d, e, a);
+			bool retValue_0 = SetMenuItemInfo_I(c, d, e, a);
 			if (anonymous3 != null)
 				anonymous3.copyToJavaStruct(a);
 			return retValue_0;
@@ -917,7 +917,7 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool SetProp(int hWnd, String lpString, int hData)
 		{
-			return drr(hWnd, lpString, hData);
+			return SetProp_I(hWnd, lpString, hData);
 		}
 	}
 } //com.ms.win32

@@ -1,5 +1,6 @@
 namespace java.lang.reflect
 {
+	using System = global::System;
 	
 	[com.ms.vjsharp.cor.JavaInterfaces("1;java/lang/reflect/Member;")]
 	public sealed partial class Field : Member

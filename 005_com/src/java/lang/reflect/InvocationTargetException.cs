@@ -1,5 +1,6 @@
 namespace java.lang.reflect
 {
+	using System = global::System;
 	
 	[System.Serializable()]
 	public class InvocationTargetException : Exception

@@ -259,7 +259,7 @@ namespace com.ms.com.JCW {
         [JavaFlags(0x8001)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         virtual public IJavaCOMClassWrapper getJCCW() {
-            if (this.__jccw_obj == null) this.__jccw_obj = new global::com.ms.com.JCW.CUnknown(this.__obj);
+            if (this.__jccw_obj == null) this.__jccw_obj = new global::com.ms.com.CUnknown(this.__obj);
             return __jccw_obj;
         }
     

@@ -212,7 +212,7 @@ public class __ILockBytes_Helper : global::com.ms.com.ILockBytes,
         // Created lazily for helpers built without a class wrapper, and kept so later calls return
         // the same one.
         if (__jccw_obj == null)
-            __jccw_obj = new global::com.ms.com.JCW.CUnknown(__obj);
+            __jccw_obj = new global::com.ms.com.CUnknown(__obj);
         return __jccw_obj;
     }
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

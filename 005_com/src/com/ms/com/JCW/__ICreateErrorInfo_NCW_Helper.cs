@@ -58,7 +58,7 @@ namespace com.ms.com.JCW {
         }
 
         [JavaFlags(0x8009), EditorBrowsable(EditorBrowsableState.Never)]
-        public static void SetGUID(ICreateErrorInfo _java_obj, ref Guid rguid)  {
+        public static void SetGUID(ICreateErrorInfo _java_obj, ref System.Guid rguid)  {
             System.Exception __unCaughtException = null;
             try {
                 _Guid rguid_tmp = COMMarshaller.toJavaGUID(rguid);

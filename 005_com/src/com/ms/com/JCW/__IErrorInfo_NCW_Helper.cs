@@ -27,7 +27,7 @@ public class __IErrorInfo_NCW_Helper {
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     [global::com.ms.vjsharp.cor.JavaFlags(32777)]
-    public static void GetGUID(global::com.ms.com.IErrorInfo _java_obj, ref Guid pGUID)
+    public static void GetGUID(global::com.ms.com.IErrorInfo _java_obj, ref System.Guid pGUID)
     {
         // A success HRESULT other than zero is held here and rethrown in the finally block, so the
         // out value is still copied before the caller sees it.

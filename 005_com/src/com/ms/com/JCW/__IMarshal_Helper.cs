@@ -268,7 +268,7 @@ namespace com.ms.com.JCW
             // This helper was built without a class wrapper, so one is created over the COM object
             // when first asked for and then kept for later calls.
             if (__jccw_obj == null)
-                __jccw_obj = new global::com.ms.com.JCW.CUnknown(__obj);
+                __jccw_obj = new global::com.ms.com.CUnknown(__obj);
             return __jccw_obj;
         }
 

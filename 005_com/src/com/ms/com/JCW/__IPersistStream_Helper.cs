@@ -156,7 +156,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
-        public virtual void Load(IStream pstm)
+        public virtual void Load(global::com.ms.com.IStream pstm)
         {
             try
             {
@@ -174,7 +174,7 @@ namespace com.ms.com.JCW
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
-        public virtual void Save(IStream pstm, bool fClearDirty)
+        public virtual void Save(global::com.ms.com.IStream pstm, bool fClearDirty)
         {
             try
             {

@@ -138,7 +138,7 @@ namespace com.ms.com.JCW
             {
                 // The COM stream is wrapped as a Java IStream before the Java object reads from
                 // it.
-                global::com.ms.com.JCW.IStream javaStream = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
+                global::com.ms.com.IStream javaStream = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
                 try
                 {
                     _java_obj.Load(javaStream);
@@ -170,7 +170,7 @@ namespace com.ms.com.JCW
             {
                 // Save also wraps the stream first, so a failure in wrapping is translated in the
                 // outer catch, just as a failure in Save is.
-                global::com.ms.com.JCW.IStream javaStream = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
+                global::com.ms.com.IStream javaStream = global::com.ms.com.JCW.__IStream_Helper.getJavaCOMInterfaceWrapper(pstm);
                 try
                 {
                     _java_obj.Save(javaStream, fClearDirty);

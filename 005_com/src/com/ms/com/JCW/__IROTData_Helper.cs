@@ -202,7 +202,7 @@ namespace com.ms.com.JCW
         {
             if (__jccw_obj == null)
             {
-                __jccw_obj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) new global::com.ms.com.JCW.CUnknown(__obj));
+                __jccw_obj = ((global::com.ms.vjsharp.com.IJavaCOMClassWrapper) new global::com.ms.com.CUnknown(__obj));
             }
             return __jccw_obj;
         }

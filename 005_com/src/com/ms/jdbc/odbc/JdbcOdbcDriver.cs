@@ -41,6 +41,12 @@ namespace com.ms.jdbc.odbc
 		}
 		
 		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
+		public virtual DriverPropertyInfo[] getPropertyInfo(System.String url, Properties info)
+		{
+			return null;
+		}
+		
+		[global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/sql/SQLException;")]
 		public virtual bool acceptsURL(System.String url)
 		{
 			// The prefix is compared case-insensitively, so "JDBC:ODBC:x" is accepted too. A null

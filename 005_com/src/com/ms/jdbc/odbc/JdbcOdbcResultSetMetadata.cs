@@ -26,7 +26,7 @@ namespace com.ms.jdbc.odbc
             // The 256 given to the call below must match this buffer's capacity, so change both
             // values together.
             global::java.lang.StringBuffer sClass = new global::java.lang.StringBuffer(256);
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 17, sClass, 256, (global::com.ms.com._Dummy)null, (int[])null);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 17, sClass, 256, (int[])null, (int[])null);
             // Only an exact 0 counts as success here, so any other return code throws, including
             // one with warnings attached.
             if (val == 0)
@@ -41,7 +41,7 @@ namespace com.ms.jdbc.odbc
             int[] NumCols = new int[1];
             // Column 0 and a null text buffer are passed because only the numeric output is read;
             // NumCols[0] stays 0 if the driver writes nothing.
-            int val = JdbcOdbc.GetColAttribute(__hStmt, 0, 1001, (object)null, -6, (global::com.ms.com._Dummy)null, NumCols);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, 0, 1001, (java.lang.StringBuffer)null, -6, (int[])null, NumCols);
             // Numeric getters throw only on negative codes, so a non-negative warning code still
             // returns the value that was written.
             if (val < 0)
@@ -53,7 +53,7 @@ namespace com.ms.jdbc.odbc
         public virtual int getColumnDisplaySize(int column)
         {
             int[] ColumnSize = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 6, (object)null, -6, (global::com.ms.com._Dummy)null, ColumnSize);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 6, (java.lang.StringBuffer)null, -6, (int[])null, ColumnSize);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return ColumnSize[0];
@@ -65,7 +65,7 @@ namespace com.ms.jdbc.odbc
             global::java.lang.StringBuffer sbLabel = new global::java.lang.StringBuffer(256);
             // The text getters throw on any non-zero code, unlike the numeric getters, which
             // accept non-negative codes.
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 18, sbLabel, 256, (global::com.ms.com._Dummy)null, (int[])null);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 18, sbLabel, 256, (int[])null, (int[])null);
             if (val != 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return sbLabel.ToString();
@@ -75,7 +75,7 @@ namespace com.ms.jdbc.odbc
         public virtual string getColumnName(int column)
         {
             global::java.lang.StringBuffer sbName = new global::java.lang.StringBuffer(256);
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 1011, sbName, 256, (global::com.ms.com._Dummy)null, (int[])null);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 1011, sbName, 256, (int[])null, (int[])null);
             if (val != 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return sbName.ToString();
@@ -88,7 +88,7 @@ namespace com.ms.jdbc.odbc
             // This seed stays in place if the driver leaves the output untouched, and the type
             // mapping then receives it as the raw type.
             dataType[0] = 10000;
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 2, (object)null, -6, (global::com.ms.com._Dummy)null, dataType);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 2, (java.lang.StringBuffer)null, -6, (int[])null, dataType);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             // The driver's type code is translated to a Java database type code; the raw value is
@@ -103,7 +103,7 @@ namespace com.ms.jdbc.odbc
             // cchNameMax must stay equal to it.
             int cchNameMax = 128;
             global::java.lang.StringBuffer sbName = new global::java.lang.StringBuffer(128);
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 14, sbName, cchNameMax, (global::com.ms.com._Dummy)null, (int[])null);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 14, sbName, cchNameMax, (int[])null, (int[])null);
             if (val != 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return sbName.ToString();
@@ -115,7 +115,7 @@ namespace com.ms.jdbc.odbc
             int[] DataSize = new int[1];
             // Uses the same attribute code as getColumnDisplaySize, so both methods return the
             // same number for a given column.
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 6, (object)null, -6, (global::com.ms.com._Dummy)null, DataSize);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 6, (java.lang.StringBuffer)null, -6, (int[])null, DataSize);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return DataSize[0];
@@ -137,7 +137,7 @@ namespace com.ms.jdbc.odbc
         public virtual string getSchemaName(int column)
         {
             global::java.lang.StringBuffer sbSchema = new global::java.lang.StringBuffer(256);
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 16, sbSchema, 256, (global::com.ms.com._Dummy)null, (int[])null);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 16, sbSchema, 256, (int[])null, (int[])null);
             // The error message carries the column number instead of the driver's diagnostics.
             if (val != 0)
                 throw new global::java.sql.SQLException(global::com.ms.vjsharp.VJSlibString.getString(10550, (object) global::java.lang.Integer.toString(column)));
@@ -149,7 +149,7 @@ namespace com.ms.jdbc.odbc
         public virtual string getTableName(int column)
         {
             global::java.lang.StringBuffer sbTable = new global::java.lang.StringBuffer(256);
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 15, sbTable, 256, (global::com.ms.com._Dummy)null, (int[])null);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 15, sbTable, 256, (int[])null, (int[])null);
             if (val != 0)
                 throw new global::java.sql.SQLException(global::com.ms.vjsharp.VJSlibString.getString(10551, (object) global::java.lang.Integer.toString(column)));
             else
@@ -160,7 +160,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isAutoIncrement(int column)
         {
             int[] AutoIncrement = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 11, (object)null, -6, (global::com.ms.com._Dummy)null, AutoIncrement);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 11, (java.lang.StringBuffer)null, -6, (int[])null, AutoIncrement);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             // Only an exact 1 means true; any other value the driver reports, including one that
@@ -175,7 +175,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isCaseSensitive(int column)
         {
             int[] CaseSensitive = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 12, (object)null, -6, (global::com.ms.com._Dummy)null, CaseSensitive);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 12, (java.lang.StringBuffer)null, -6, (int[])null, CaseSensitive);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             if (CaseSensitive[0] == 1)
@@ -188,7 +188,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isCurrency(int column)
         {
             int[] Money = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 9, (object)null, -6, (global::com.ms.com._Dummy)null, Money);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 9, (java.lang.StringBuffer)null, -6, (int[])null, Money);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             if (Money[0] == 1)
@@ -203,7 +203,7 @@ namespace com.ms.jdbc.odbc
             // isDefinitelyWritable and isWritable both return true only when the value is exactly
             // 1.
             int[] Updateable = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 10, (object)null, -6, (global::com.ms.com._Dummy)null, Updateable);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 10, (java.lang.StringBuffer)null, -6, (int[])null, Updateable);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             if (Updateable[0] == 1)
@@ -216,7 +216,7 @@ namespace com.ms.jdbc.odbc
         public virtual int isNullable(int column)
         {
             int[] Nullable = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 1008, (object)null, -6, (global::com.ms.com._Dummy)null, Nullable);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 1008, (java.lang.StringBuffer)null, -6, (int[])null, Nullable);
             if (val < 0)
                 throw new global::java.sql.SQLException(global::com.ms.vjsharp.VJSlibString.getString(10552, (object) global::java.lang.Integer.toString(column)));
             // Values 0 and 1 pass through, and anything else becomes 2, so an unknown driver value
@@ -233,7 +233,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isReadOnly(int column)
         {
             int[] Updateable = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 10, (object)null, -6, (global::com.ms.com._Dummy)null, Updateable);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 10, (java.lang.StringBuffer)null, -6, (int[])null, Updateable);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             // Read-only only when the value is exactly 0; any other value, such as 2, is neither
@@ -248,7 +248,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isSearchable(int column)
         {
             int[] Searchable = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 13, (object)null, -6, (global::com.ms.com._Dummy)null, Searchable);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 13, (java.lang.StringBuffer)null, -6, (int[])null, Searchable);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             // Any non-zero value counts as searchable.
@@ -262,7 +262,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isSigned(int column)
         {
             int[] Unsigned = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 8, (object)null, -6, (global::com.ms.com._Dummy)null, Unsigned);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 8, (java.lang.StringBuffer)null, -6, (int[])null, Unsigned);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             // The attribute reports unsignedness, so the result is inverted; a value of 0 or any
@@ -277,7 +277,7 @@ namespace com.ms.jdbc.odbc
         public virtual bool isWritable(int column)
         {
             int[] Updateable = new int[1];
-            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 10, (object)null, -6, (global::com.ms.com._Dummy)null, Updateable);
+            int val = JdbcOdbc.GetColAttribute(__hStmt, column, 10, (java.lang.StringBuffer)null, -6, (int[])null, Updateable);
             if (val < 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             if (Updateable[0] == 1)

@@ -155,7 +155,7 @@ namespace com.ms.jdbc.odbc
         public virtual int getMaxFieldSize()
         {
             int[] val = new int[1];
-            int result = JdbcOdbc.GetStatementAttr(__hStmt, 3, val, (global::com.ms.com._Dummy)null);
+            int result = JdbcOdbc.GetStatementAttr(__hStmt, 3, val, (int[])null);
             if (result != 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return val[0];
@@ -165,7 +165,7 @@ namespace com.ms.jdbc.odbc
         public virtual int getMaxRows()
         {
             int[] rows = new int[1];
-            int val = JdbcOdbc.GetStatementAttr(__hStmt, 1, rows, (global::com.ms.com._Dummy)null);
+            int val = JdbcOdbc.GetStatementAttr(__hStmt, 1, rows, (int[])null);
             if (val != 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return rows[0];
@@ -203,7 +203,7 @@ namespace com.ms.jdbc.odbc
         public virtual int getQueryTimeout()
         {
             int[] timeout = new int[1];
-            int val = JdbcOdbc.GetStatementAttr(__hStmt, 0, timeout, (global::com.ms.com._Dummy)null);
+            int val = JdbcOdbc.GetStatementAttr(__hStmt, 0, timeout, (int[])null);
             if (val != 0)
                 throw JdbcOdbc.CreateException(this, 3, __hStmt);
             return timeout[0];

@@ -28,6 +28,19 @@ namespace com.ms.vjsharp.applet
 			return true;
 		}
 
+		public static bool validateParameterTypes(object[] parameters, ref Type objType)
+		{
+			// Each parameter must be of a supported type, as for validateReturnType; the first
+			// one that is not is handed back in objType.
+			foreach (object param in parameters)
+			{
+				objType = param.GetType();
+				if(sm_supportedTypes[objType] == null)
+					return false;
+			}
+			return true;
+		}
+
 		public static bool isValidListener(Type listenerType)
 		{
 			// Listener types absent from the table count as valid.

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using java = global::java;
 using System.Security.Permissions;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.win32;

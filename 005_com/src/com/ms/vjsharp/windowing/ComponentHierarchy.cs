@@ -4,6 +4,7 @@ using java.awt;
 using java.util;
 using System.ComponentModel;
 using Container = java.awt.Container;
+using Component = java.awt.Component;
 
 namespace com.ms.vjsharp.windowing
 {

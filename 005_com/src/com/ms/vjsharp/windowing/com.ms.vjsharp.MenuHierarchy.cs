@@ -12,6 +12,7 @@ namespace com.ms.vjsharp.windowing {
   using java.awt;
   using java.io;
   using java.lang;
+  using System = global::System;
   using java.util;
 
   using System.ComponentModel;

@@ -102,6 +102,14 @@ namespace com.ms.vjsharp.windowing.win32 {
 
         public const int SB_PAINT = (int)5;
 
+        // The rich edit peer names the same actions after the Win32 scroll bar codes.
+        public const int SB_LINELEFT = SB_LINE_DECREMENT;
+        public const int SB_LINERIGHT = SB_LINE_INCREMENT;
+        public const int SB_PAGELEFT = SB_BLOCK_DECREMENT;
+        public const int SB_PAGERIGHT = SB_BLOCK_INCREMENT;
+        public const int SB_THUMBTRACK = SB_TRACK;
+        public const int SB_THUMBPOSITION = SB_PAINT;
+
         [JavaFlags(4098)]
         internal long stTime;
 

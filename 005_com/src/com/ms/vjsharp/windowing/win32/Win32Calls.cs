@@ -6,7 +6,7 @@ using SystemColors = System.Drawing.SystemColors;
 using java.net;
 using java.util;
 using System.Security.Permissions;
-using Object = java.lang.Object;
+using Object = System.Object;
 
 namespace com.ms.vjsharp.windowing.win32
 {

@@ -4,6 +4,7 @@ using java.awt; //Imports java.awt.Component
 using java.awt.datatransfer; //Imports java.awt.datatransfer.Clipboard
 using java.io; //Imports java.io.IOException
 using System.ComponentModel; //Imports System.ComponentModel.EditorBrowsableAttribute
+using Component = java.awt.Component;
 using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
 using com.ms.vjsharp.util;

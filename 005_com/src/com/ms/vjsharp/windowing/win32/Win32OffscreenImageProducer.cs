@@ -33,7 +33,7 @@ namespace com.ms.vjsharp.windowing.win32
 			__targetComponent = targetComponent;
 			
 			__win32Bitmap = new Win32BitmapObject();
-			__win32Bitmap.scanDelivered.value = true;
+			__win32Bitmap.scanDelivered.completeFlag = true;
 			__win32Bitmap.imageValid = true;
 			
 			int wdHandle = ((VJSComponentPeer) __targetComponent.getPeer()).getHandle();

@@ -4,6 +4,7 @@ using com.ms.win32;
 using java.awt;
 using java.awt.peer;
 using java.lang;
+using Component = java.awt.Component;
 
 namespace com.ms.vjsharp.windowing.win32
 {

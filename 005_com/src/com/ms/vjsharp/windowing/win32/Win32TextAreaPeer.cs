@@ -4,6 +4,7 @@ using com.ms.vjsharp.lang;
 using java.awt;
 using java.awt.@event;
 using java.awt.peer;
+using java.lang;
 namespace com.ms.vjsharp.windowing.win32
 {
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

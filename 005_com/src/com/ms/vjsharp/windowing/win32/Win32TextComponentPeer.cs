@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using global::com.ms.vjsharp.win32;
 using java.awt;
 using java.lang;
+using System = global::System;
 using global::com.ms.vjsharp;
 using global::com.ms.vjsharp.cor;
 using global::com.ms.vjsharp.util;

@@ -7,6 +7,7 @@ using com.ms.vjsharp.cor;
 using com.ms.vjsharp.lang;
 using java.awt;
 using java.lang;
+using Component = java.awt.Component;
 
 namespace com.ms.vjsharp.windowing.win32
 {

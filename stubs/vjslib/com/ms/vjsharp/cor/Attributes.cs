@@ -25,7 +25,7 @@ namespace com.ms.vjsharp.cor
     [AttributeUsage(AttributeTargets.All)]
     public sealed class JavaInterfacesAttribute : Attribute
     {
-        public JavaInterfacesAttribute(string interfaces) { }
+        public JavaInterfacesAttribute(params string[] interfaces) { }
     }
 
     [AttributeUsage(AttributeTargets.All)]

@@ -185,10 +185,6 @@ namespace com.ms.vjsharp.windowing
         {
         }
 
-        internal virtual void __processKeyMessage(Win32Message m)
-        {
-        }
-
         internal Win32Window __getRootWindow()
         {
             return null;
@@ -368,14 +364,6 @@ namespace com.ms.vjsharp.windowing
         public virtual java.awt.Insets getInsets()
         {
             return null;
-        }
-
-        public void beginValidate()
-        {
-        }
-
-        public void endValidate()
-        {
         }
 
         internal VJSComponentPeer __getChildPeer(int index)

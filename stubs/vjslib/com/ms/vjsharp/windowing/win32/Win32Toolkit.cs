@@ -82,18 +82,6 @@ namespace com.ms.vjsharp.windowing.win32
         public Win32MenuPeer(java.awt.Menu target)
         {
         }
-
-        public void addItem(java.awt.MenuItem item)
-        {
-        }
-
-        public void setEnabled(bool enabled)
-        {
-        }
-
-        public void dispose()
-        {
-        }
     }
 
     public class Win32ChoicePeer

@@ -58,9 +58,10 @@ namespace com.ms.com.ILWrappers
 		global::com.ms.com.ILWrappers.IEnumString EnumObjectParam();
 		
 		/// <summary>
-		/// The result is true only when the key was present and has now been removed.
+		/// The result is false only when the key was present and has now been removed.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.PreserveSig()]
 		bool RevokeObjectParam([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPWStr)][System.Runtime.InteropServices.In]string pszKey);
 	}
 }

@@ -7,7 +7,7 @@ namespace com.ms.com.ILWrappers {
     [GuidAttribute("00020404-0000-0000-C000-000000000046"), TypeLibTypeAttribute((short)16), InterfaceTypeAttribute((short)1), ComImport()]
     public interface IEnumVariant {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Next([InAttribute()] uint celt, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] ref object rgvar, out uint pceltFetched);
+        void Next([InAttribute()] uint celt, [InAttribute()] [OutAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] ref object rgvar, out uint pceltFetched);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Skip([InAttribute()] uint celt);

@@ -8,10 +8,10 @@ namespace com.ms.com.ILWrappers {
     [ComImportAttribute(), InterfaceTypeAttribute((short)1), GuidAttribute("0000000A-0000-0000-C000-000000000046")]
     public interface ILockBytes {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int ReadAt([InAttribute()] ulong ulOffset, [OutAttribute()] [MarshalAsAttribute(UnmanagedType.LPArray, SizeParamIndex=1)] byte[] buf, [InAttribute()] uint len, out uint pcbRead);
+        int ReadAt([InAttribute()] ulong ulOffset, [OutAttribute()] [MarshalAsAttribute(UnmanagedType.LPArray, SizeParamIndex=2)] byte[] buf, [InAttribute()] uint len, out uint pcbRead);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        int WriteAt([InAttribute()] ulong ulOffset, [InAttribute()] [MarshalAsAttribute(UnmanagedType.LPArray, SizeParamIndex=1)] byte[] buf, [InAttribute()] uint len, out uint pcbRead);
+        int WriteAt([InAttribute()] ulong ulOffset, [InAttribute()] [MarshalAsAttribute(UnmanagedType.LPArray, SizeParamIndex=2)] byte[] buf, [InAttribute()] uint len, out uint pcbRead);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Flush();

@@ -123,6 +123,10 @@ namespace com.ms.com.JCW
                 object tempRgvar_23040 = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject((rgvar != null) ? rgvar[0] : null);
                 uint tempPceltFetched_23039 = (uint)((pceltFetched != null) ? pceltFetched[0] : 0);
                 this.__obj.Next(tempCelt_23041, ref tempRgvar_23040, out tempPceltFetched_23039);
+                if (rgvar != null)
+                {
+                    rgvar[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(tempRgvar_23040);
+                }
                 if (pceltFetched != null)
                 {
                     pceltFetched[0] = (int)tempPceltFetched_23039;
@@ -399,6 +403,7 @@ namespace com.ms.com.JCW
                     try
                     {
                         pceltFetched = (uint)tempPceltFetched_9916_182[0];
+                        rgvar = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(tempRgvar_9889_180[0]);
                     }
                     catch (global::System.NullReferenceException throwable)
                     {

@@ -81,14 +81,12 @@ namespace com.ms.com
         [EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8001)]
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned on the first call only, and later calls reuse the same address.
-            // Each call writes the current helper contents to that address again, so callers see
-            // changes made since the last call.
+            // A native buffer is allocated on the first call only, and later calls reuse the same
+            // address. Each call writes the current helper contents to that address again, so
+            // callers see changes made since the last call.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct,
-                System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ILWrappers.MULTI_QI)));
             }
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

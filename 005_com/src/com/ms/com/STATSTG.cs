@@ -261,13 +261,12 @@ namespace com.ms.com {
 		[global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public IntPtr getAddr() {
-			// The record is pinned only on the first call. Later calls reuse the same address and
-			// only rewrite its contents.
+			// The native buffer is allocated only on the first call. Later calls reuse the same
+			// address and only rewrite its contents.
 			if ((this._addr_of_struct_fld).Equals((object) (IntPtr.Zero))) {
-				this._gc_handle_fld = GCHandle.Alloc((object) this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(global::com.ms.com.ILWrappers.STATSTG)));
 			}
-			 // The current _helper_struct is written into the pinned buffer on every call. With
+			 // The current _helper_struct is written into the buffer on every call. With
 			 // fDeleteOld false, whatever the buffer held before is overwritten without being
 			 // freed.
 			 Marshal.StructureToPtr((object) this._helper_struct, this._addr_of_struct_fld, false);

@@ -1208,10 +1208,11 @@ namespace com.ms.com
 			if (getNumDim() != 1)
 				throw new java.lang.IllegalArgumentException(VJSlibString.getString(10078));
 
-			// Variant elements are always written from offset 0, whatever sa_idx holds; the slice
+			// Variant elements are written one by one from the offset of sa_idx; the slice
 			// is checked for that range.
-			checkslicebounds(ja.Length, ja_start, m_value.Length, 0, nelems);
-			for (int i = ja_start, j = 0; i < (ja_start + nelems); i++, j++) __setVariant(j, ja[i]);
+			int idx = sa_idx - getLBound();
+			checkslicebounds(ja.Length, ja_start, m_value.Length, idx, nelems);
+			for (int i = ja_start, j = idx; i < (ja_start + nelems); i++, j++) __setVariant(j, ja[i]);
 		}
 
 		/// <summary>Copies the contents of passed-in Java array to this safe array. Extra values
@@ -1449,7 +1450,7 @@ namespace com.ms.com
 			if (idx[0] < m_lbounds[0] || idx[0] >= (m_lbounds[0] + m_celems[0]))
 				throw new java.lang.IndexOutOfBoundsException(VJSlibString.getString(10086));
 			int res = idx[0] - m_lbounds[0];
-			for (int i = 1, k = 1; i < m_celems.Length; i++)
+			for (int i = 1, k = 1; i < idx.Length; i++)
 			{
 				if (idx[i] < m_lbounds[i] || idx[i] >= (m_lbounds[i] + m_celems[i]))
 					throw new java.lang.IndexOutOfBoundsException(VJSlibString.getString(10087));
@@ -1468,7 +1469,7 @@ namespace com.ms.com
         }
 
         /// <summary>
-        /// Replaces the store with a .NET array supplied from outside. Float and string element
+        /// Replaces the store with a .NET array supplied from outside. Byte and string element
         /// arrays are always copied into a new flat array; all others are cloned, so the caller's
         /// array is never shared. A null array leaves m_celems and m_lbounds as they were.
         /// </summary>
@@ -1476,7 +1477,7 @@ namespace com.ms.com
         public void __setSysArray(System.Array sysArray, int vtType)
         {
             if (sysArray == null) { m_value = null; m_vartype = NativeDefs.VT_NULL; return; }
-			else if (sysArray.GetType().GetElementType() == typeof(System.Single))
+			else if (sysArray.GetType().GetElementType() == typeof(System.Byte))
 			{
 				int len = SafeArray.__getLength(sysArray);
 				sbyte[] sa = new sbyte[len];

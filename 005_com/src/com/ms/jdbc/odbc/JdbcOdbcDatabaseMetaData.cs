@@ -2253,7 +2253,7 @@ namespace com.ms.jdbc.odbc
 			int[] SQLConformanceArray2 = reserved4;
 			// The conformance value is compared with >=, so any level at or above core gives true.
 			// The extended-grammar check uses an exact match instead.
-			switch (JdbcOdbc.GetInfo(__connection.__hDbc, 115, SQLConformanceArray, SQLConformanceLen, SQLConformanceArray2))
+			switch (JdbcOdbc.GetInfo(__connection.__hDbc, JdbcOdbc.SQL_ODBC_SQL_CONFORMANCE, SQLConformanceArray, SQLConformanceLen, SQLConformanceArray2))
 			{
 				
 				case JdbcOdbc.SQL_SUCCESS: 

@@ -470,11 +470,11 @@ public class JdbcOdbcResultSet : JdbcOdbcWarningHelper, java.sql.ResultSet {
         {
             case 1:
                 JdbcOdbc.CreateException(this, 3, __hStmt);
-                // The year, month and day from the driver struct are passed as they are, with no
-                // offset applied here.
-                return new java.sql.Date((int) value.year, (int) value.month, (int) value.day);
+                // The driver struct holds the full year and a one-based month, so they are
+                // offset to the form the constructor expects.
+                return new java.sql.Date((int) value.year - 1900, (int) value.month - 1, (int) value.day);
             case 0:
-                return new java.sql.Date((int) value.year, (int) value.month, (int) value.day);
+                return new java.sql.Date((int) value.year - 1900, (int) value.month - 1, (int) value.day);
             case NULL_DATA:
                 __wasNull = true;
                 return null;
@@ -807,10 +807,10 @@ public class JdbcOdbcResultSet : JdbcOdbcWarningHelper, java.sql.ResultSet {
             case 1:
                 JdbcOdbc.CreateException(this, 3, __hStmt);
                 // The fractional-second field is not read. Nanoseconds are always 0.
-                return new java.sql.Timestamp((int) value.year, (int) value.month, (int) value.day,
+                return new java.sql.Timestamp((int) value.year - 1900, (int) value.month - 1, (int) value.day,
                     (int) value.hour, (int) value.minute, (int) value.second, 0);
             case 0:
-                return new java.sql.Timestamp((int) value.year, (int) value.month, (int) value.day,
+                return new java.sql.Timestamp((int) value.year - 1900, (int) value.month - 1, (int) value.day,
                     (int) value.hour, (int) value.minute, (int) value.second, 0);
             case NULL_DATA:
                 __wasNull = true;
@@ -862,8 +862,10 @@ public class JdbcOdbcResultSet : JdbcOdbcWarningHelper, java.sql.ResultSet {
         // Warnings from the previous row are dropped after every fetch, including the last one
         // that finds no row.
         base.clearWarnings();
-        // Only code 0 counts as a row. Any other code, including a warning, returns false.
-        return rc == 0;
+        if (rc == 1)
+            JdbcOdbc.CreateException(this, 3, __hStmt);
+        // Code 0 counts as a row, and so does code 1, whose warning is recorded. Any other code returns false.
+        return rc == 0 || rc == 1;
     }
 
     public virtual bool wasNull()

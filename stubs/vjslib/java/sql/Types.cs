@@ -26,6 +26,11 @@ namespace java.sql
         public Timestamp(int year, int month, int date, int hour, int minute, int second, int nano)
         {
         }
+
+        public virtual int getNanos()
+        {
+            return 0;
+        }
     }
 
     public class DriverPropertyInfo

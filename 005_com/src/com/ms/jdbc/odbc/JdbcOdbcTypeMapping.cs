@@ -164,9 +164,9 @@ namespace com.ms.jdbc.odbc
 				case 92:
 				case 10:
 					return 92;
-				// 9 gives TIMESTAMP, not DATE, so a DATE passed through getSqlType comes back as
-				// 93.
+				// 9 gives DATE, so a DATE passed through getSqlType maps back to 91.
 				case 9:
+					return 91;
 				case 93:
 				case 11:
 					return 93;
@@ -203,7 +203,7 @@ namespace com.ms.jdbc.odbc
 		
 		/// <summary>
 		/// Reads the fields through a default Calendar, so the time zone applies; the fraction
-		/// field is never set here.
+		/// field takes the nanoseconds.
 		/// </summary>
 		public static SQL_TIMESTAMP_STRUCT TimestampToStruct(Timestamp time)
 		{
@@ -217,6 +217,7 @@ namespace com.ms.jdbc.odbc
 			timestampStruct.hour = (short)calendar.get(11);
 			timestampStruct.minute = (short)calendar.get(12);
 			timestampStruct.second = (short)calendar.get(13);
+			timestampStruct.fraction = time.getNanos();
 			return timestampStruct;
 		}
 		

@@ -110,6 +110,8 @@ namespace com.ms.lang {
 			}
 			if (subKey == null)
 				throw new NullPointerException(VJSlibString.getString(10531));
+			if (rkParent == null)
+				throw new RegKeyException(VJSlibString.getString(10130));
 			
 			// One-element arrays act as out parameters for the native calls; the handle stays 0
 			// unless the call succeeds.
@@ -240,6 +242,7 @@ namespace com.ms.lang {
 				// the key.
 				keyInfo = queryInfo();
 			} catch (RegKeyException e) {
+				return null;
 			}
 			
 			int[] aSize = new int[((int)(1))];
@@ -306,6 +309,8 @@ namespace com.ms.lang {
 				case 7 /* REG_MULTI_SZ */:
 				case 0 /* REG_NONE */:
 				case 8 /* REG_RESOURCE_LIST */:
+					return null;
+				default:
 					return null;
 			}
 			ret.name = valueName.ToString();
@@ -431,7 +436,7 @@ namespace com.ms.lang {
 			try {
 				// The last 2 bytes are dropped, which removes the stored terminator. For example,
 				// 10 bytes of data give a string built from 8 bytes.
-				tmp = StringImpl.createString(val, 0, (int)val.Length - (int)(2), VJSlibConsts.getString(10));
+				tmp = StringImpl.createString(val, 0, global::System.Math.Max((int)(0), (int)val.Length - (int)(2)), VJSlibConsts.getString(10));
 			} catch (UnsupportedEncodingException e) {
 				throw new RegKeyException(VJSlibString.getString(10137));
 			}

@@ -28,7 +28,7 @@ namespace com.ms.lang {
 		public virtual string getName() { return name; }
 		public virtual int getType() { return theType; }
 		public virtual bool isBinary() { return theType == REGTYPE_BINARY; }
-		public virtual bool isDword() { return theType == REGTYPE_DWORD || theType == REGTYPE_DWORD; }
+		public virtual bool isDword() { return theType == REGTYPE_DWORD || theType == REGTYPE_DWORD_BIG_ENDIAN; }
 		public virtual bool isString() { return theType == REGTYPE_SZ || theType == REGTYPE_EXPAND_SZ; }
 	
 

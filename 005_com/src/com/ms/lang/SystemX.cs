@@ -478,8 +478,8 @@ namespace com.ms.lang
 		public const int SUBLANG_ITALIAN_SWISS = 0x810;
 		public const int SUBLANG_NORWEGIAN_BOKMAL = 0x414;
 		public const int SUBLANG_NORWEGIAN_NYNORSK = 0x814;
-		public const int SUBLANG_PORTUGUESE = 0x416;
-		public const int SUBLANG_PORTUGUESE_BRAZILIAN = 0x816;
+		public const int SUBLANG_PORTUGUESE = 0x816;
+		public const int SUBLANG_PORTUGUESE_BRAZILIAN = 0x416;
 		public const int SUBLANG_SPANISH = 0x40a;
 		public const int SUBLANG_SPANISH_MEXICAN = 0x80a;
 		public const int SUBLANG_SPANISH_MODERN = 0xc0a;

@@ -56,7 +56,8 @@ namespace com.ms.util {
                 throw new java.lang.SecurityException(global::com.ms.vjsharp.VJSlibString.getString(10516));
             // Appends the other set's raw pairs, duplicates and overlaps included; the other set's
             // lock is neither checked nor copied.
-            for (int index = 0; index < r.__rangeArray.Count; index++)
+            int otherCount = r.__rangeArray.Count;
+            for (int index = 0; index < otherCount; index++)
                 __rangeArray.Add(r.__rangeArray[index]);
         }
         [MethodImpl(MethodImplOptions.Synchronized)]

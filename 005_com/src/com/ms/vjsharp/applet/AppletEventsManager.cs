@@ -129,11 +129,14 @@ namespace com.ms.vjsharp.applet
             BindingFlags bindingFlags =(BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod);
 
 			// invoke member on dispinterface object
-            this.__disp.sinkDispatch.GetType().InvokeMember(name, bindingFlags, null, this.__disp.sinkDispatch, parameters);
+            EventSinkData sinkData = this.__disp;
+            if (sinkData == null)
+                return;
+            sinkData.sinkDispatch.GetType().InvokeMember(name, bindingFlags, null, sinkData.sinkDispatch, parameters);
 		}
 
 		/// <summary>
-		/// After this, events raised on the sink fail, since __disp is null.
+		/// After this, events raised on the sink are dropped, since __disp is null.
 		/// </summary>
 		[JavaFlags(0x1012)]
 		internal void unregisterSinkDispatch() => this.__disp = null;

@@ -364,8 +364,12 @@ namespace com.ms.vjsharp.beans
                         DefaultBeanInfo.PropertyInfo pd = (DefaultBeanInfo.PropertyInfo) props.get(name);
                         if (parameters.Length == 1)
                         {
-                            if (pd != null && global::com.ms.vjsharp.lang.ObjectImpl.equals(parameters[0], pd.propertyType))
+                            if (pd != null && (pd.propertyType == null || global::com.ms.vjsharp.lang.ObjectImpl.equals(parameters[0], pd.propertyType)))
+                            {
                                 pd.writeMethod = methods[i];
+                                if (pd.propertyType == null)
+                                    pd.propertyType = parameters[0];
+                            }
                             else
                             {
                                 pd = new DefaultBeanInfo.PropertyInfo(this, null, methods[i], parameters[0], null, null, null);
@@ -414,7 +418,7 @@ namespace com.ms.vjsharp.beans
             {}
             else
                 throw new NegativeArraySizeException();
-            // Sized to the number of names; a slot stays null if its descriptor constructor throws
+            // Sized to the number of names; trimmed afterwards if a descriptor constructor throws
             // IntrospectionException.
             PropertyDescriptor[] result = new PropertyDescriptor[dupllen];
             java.util.Enumeration en = props.keys();
@@ -472,9 +476,16 @@ namespace com.ms.vjsharp.beans
                 }
                 catch (java.beans.IntrospectionException)
                 {
+                    continue;
                 }
             	
                 k++;
+            }
+            if (k < result.Length)
+            {
+                PropertyDescriptor[] trimmed = new PropertyDescriptor[k];
+                java.lang.System.arraycopy(result, 0, trimmed, 0, k);
+                result = trimmed;
             }
             return result;
         }

@@ -19,7 +19,12 @@ namespace com.ms.vjsharp.com
         }
         public virtual global::com.ms.com.IEnumVariant Clone()
         {
-            return new global::com.ms.vjsharp.com.CIEnumVariantWrapper(@obj);
+            System.Collections.IEnumerator e = @obj;
+            if (@obj is System.ICloneable)
+            {
+                e = (System.Collections.IEnumerator)((System.ICloneable)@obj).Clone();
+            }
+            return new global::com.ms.vjsharp.com.CIEnumVariantWrapper(e);
         }
         public virtual void Next(int celt, global::com.ms.com.Variant[] rgvar, int[] pceltFetched)
         {

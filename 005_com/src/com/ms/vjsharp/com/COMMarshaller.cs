@@ -510,6 +510,7 @@ public static void toSystemObject(global::com.ms.com.Variant variantValue, ref O
 			if (array is byte[] && systemArray is sbyte[])
 			{
 				toJavaByteArray((byte[])array, (sbyte[])systemArray);
+				return;
 			}
 
 			// The loop runs over the target's length, so a source shorter than the target throws
@@ -915,7 +916,7 @@ public static void toJavaVariant(Object sysObj, global::com.ms.com.Variant javaV
 
 			else
 			{
-				_variant = (int)sysObj;
+				_variant = (sysObj is uint) ? (int)(uint)sysObj : (int)sysObj;
 			}
 
 			break;
@@ -1065,13 +1066,24 @@ public static Array toSystemArray(SafeArray safeArrayValue)
 			return toSystemErrorArray(safeArrayValue);
 		}
 
-		// Date, dispatch, empty, null and unknown SAFEARRAYs give null here. Callers needing these
-		// use the typed helpers such as toSystemDateTimeArray.
 		case 7:
+		{
+			return toSystemDateTimeArray(safeArrayValue);
+		}
+
 		case 9:
+		{
+			return toSystemDispatchArray(safeArrayValue);
+		}
+
+		case 13:
+		{
+			return toSystemUnknownArray(safeArrayValue);
+		}
+
+		// Empty and null SAFEARRAYs give null here.
 		case 0:
 		case 1:
-		case 13:
 		{
 			return null;
 		}

@@ -67,10 +67,10 @@ namespace com.ms.vjsharp.protocol.ftp
 				return;
 
 			// When a security manager is installed, it must approve the host before any network
-			// traffic; the port passed is -1.
+			// traffic; the port passed is the one the request will use.
 			java.lang.SecurityManager sec = java.lang.System.getSecurityManager();
 			if(sec != null)
-				sec.checkConnect(url.getHost(), -1);
+				sec.checkConnect(url.getHost(), __oFtpWReq.RequestUri.Port);
 
 			try
 			{

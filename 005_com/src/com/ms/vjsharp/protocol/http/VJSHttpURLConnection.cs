@@ -514,7 +514,7 @@ namespace com.ms.vjsharp.protocol.http
                 {
 					// Only the RFC 1123 form is accepted; any other format throws FormatException,
 					// which is not caught here.
-					DateTime d =  DateTime.ParseExact(value, __rfc1123Pattern, __dtFormatProvider);
+					DateTime d =  DateTime.ParseExact(value, __rfc1123Pattern, __dtFormatProvider, DateTimeStyles.AssumeUniversal);
 					__oHttpWReq.IfModifiedSince = d;
 				}
 				else if (String.Compare(field, "Range", true, CultureInfo.InvariantCulture)==0) 
@@ -660,9 +660,9 @@ namespace com.ms.vjsharp.protocol.http
 					{
                         String type = java.net.URLConnection.guessContentTypeFromName(__uri.ToString());
 
-						// The guessed type may be null for unknown names, in which case this
-						// throws NullReferenceException.
-						if(!type.StartsWith("text/"))
+						// The guessed type may be null for unknown names, which counts as
+						// non-text.
+						if(type == null || !type.StartsWith("text/"))
                         {
                             __oHttpWResp = null;
 							throw new java.io.FileNotFoundException(e.Message);

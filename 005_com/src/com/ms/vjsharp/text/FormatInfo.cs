@@ -852,8 +852,22 @@ namespace com.ms.vjsharp.text
 			
 			// Load the appropriate format info
 			if (__nfType == - 1)
+			{
 				// Restore the DateTimeFormatInfo
-				__dtfi = System.Globalization.DateTimeFormatInfo.GetInstance(new System.Globalization.CultureInfo(__LCID));
+				System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo(__LCID);
+				__dtfi = System.Globalization.DateTimeFormatInfo.GetInstance(ci);
+				System.Globalization.Calendar cal = __dtfi.Calendar;
+				if (cal != null && (!(cal is System.Globalization.GregorianCalendar) 
+					|| !(((System.Globalization.GregorianCalendar)cal).CalendarType == System.Globalization.GregorianCalendarTypes.Localized)))
+				{
+					cal = getLocalizedFxGregorianCalendar(ci);
+					if (cal != null)
+					{
+						__dtfi = (System.Globalization.DateTimeFormatInfo)__dtfi.Clone();
+						__dtfi.Calendar = cal;
+					}
+				}
+			}
 			else
 			{
 				// Restore the NumberFormatInfo

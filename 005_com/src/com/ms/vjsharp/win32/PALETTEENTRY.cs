@@ -61,6 +61,14 @@ namespace com.ms.vjsharp.win32
             this._helper_struct = _obj;
         }
 
+        ~PALETTEENTRY()
+        {
+            if (this._gc_handle_fld.IsAllocated)
+            {
+                this._gc_handle_fld.Free();
+            }
+        }
+
         [JavaFlags(0x408005), JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
@@ -105,7 +113,7 @@ namespace com.ms.vjsharp.win32
         public virtual IntPtr getAddr()
         {
             // The helper is pinned once, on the first call. Later calls reuse the same address,
-            // and the handle is never freed in this class, so the helper stays pinned.
+            // and the handle is freed only when this wrapper is finalized, so the helper stays pinned until then.
             if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
             {
                 this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);

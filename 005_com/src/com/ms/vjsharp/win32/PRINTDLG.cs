@@ -273,7 +273,7 @@ namespace com.ms.vjsharp.win32
         }
         
         // Inner class representing the underlying structure used by the Marshal service
-        [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Unicode, Pack=8), JavaFlags(36906), EditorBrowsable(EditorBrowsableState.Never)]
+        [StructLayout(LayoutKind.Sequential, CharSet=CharSet.Unicode, Pack=1), JavaFlags(36906), EditorBrowsable(EditorBrowsableState.Never)]
         internal class PRINTDLGHelper
         {
             // Public fields

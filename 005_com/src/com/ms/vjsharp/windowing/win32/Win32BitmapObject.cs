@@ -414,7 +414,7 @@ namespace com.ms.vjsharp.windowing.win32
 				{
 					// Runs that fall inside or overlap run i are folded into it and marked for
 					// removal with -1 and copied=true. Those marked runs are then removed by
-					// removeCopiedScanLines.
+					// removeMarkedScanLines.
 					bool found = true;
 					for (int j = 0; j < scanCount; j++)
 					{
@@ -454,7 +454,30 @@ namespace com.ms.vjsharp.windowing.win32
 						break;
 					}
 				}
+				removeMarkedScanLines();
 				removeCopiedScanLines();
+			}
+			
+			private void  removeMarkedScanLines()
+			{
+				int j = 0;
+				for (int i = 0; i < scanCount; i++)
+				{
+					if (scanStart[i] != - 1)
+					{
+						scanStart[j] = scanStart[i];
+						scanEnd[j] = scanEnd[i];
+						copied[j] = copied[i];
+						j++;
+					}
+				}
+				for (int i = j; i < scanCount; i++)
+				{
+					scanStart[i] = - 1;
+					scanEnd[i] = - 1;
+					copied[i] = false;
+				}
+				scanCount = j;
 			}
 			 
 			 [JavaFlags(0x1002)]

@@ -104,7 +104,8 @@ namespace com.ms.vjsharp.windowing.win32
 			if ( owner != null && owner is Component ) 
 			{ 
 				VJSComponentPeer __peer = (VJSComponentPeer) ((Component) owner).getPeer(); 
-                __hwnd = __peer.getHandle(); 
+				if (__peer != null)
+					__hwnd = __peer.getHandle(); 
 			} 
 			// A zero handle also covers a component whose peer has no window yet.
 			if ( __hwnd == 0 ) 
@@ -168,6 +169,9 @@ namespace com.ms.vjsharp.windowing.win32
 				{
 				}
 			}  
+
+			if (__contentString == null)
+				return false;
 
 			UnsafeWin32Calls.SetClipboardData(au.genCastToString((__contentString)), StringImpl.length(au.genCastToString((__contentString))));
 			__dataPutOnClipboard = true;

@@ -310,7 +310,7 @@ namespace com.ms.vjsharp.windowing.win32
     internal void endDelivery(ImageConsumer ic) {
       // The consumer is told the image is done before being removed, which may end production if
       // it was the last.
-      ic.imageComplete(1);
+      ic.imageComplete(3);
       this.removeConsumer(ic);
     }
 

@@ -26,7 +26,7 @@ namespace com.ms.vjsharp.windowing.win32
 		{
 			int msg = m.msg;
 			if (msg != 15)
-				return true;
+				return base.wndProc(m);
 
 			if (!base.wndProc(m))
 				return false;

@@ -66,6 +66,7 @@ namespace com.ms.vjsharp.windowing.win32
 			this.title = title;
 	  
 			printerChosen = true;
+			hPrinterDC = hdc;
 			_this.GetPrinterProps(hdc);
 		}
 		

@@ -148,11 +148,15 @@ namespace com.ms.vjsharp.windowing.win32
 		internal virtual void __scrollUp()
 		{
 			int num = 2;
-			// Checks only that the value is above the minimum before stepping. Example: min 0,
-			// value 1, unit 5 gives -4.
+			// Steps only while the value is above the minimum and clamps the result to min.
+			// Example: min 0, value 1, unit 5 gives 0.
 			if (__value > __min)
 			{
 				__value -= __unitIncrement;
+				if (__value < __min)
+				{
+					__value = __min;
+				}
 				postAdjEvent(num, __value);
 			}
 		}
@@ -161,11 +165,15 @@ namespace com.ms.vjsharp.windowing.win32
 		internal virtual void __scrollDown()
 		{
 			int num = 1;
-			// Moves down only while the visible range ends before max. Example: max 100, visible
-			// 10, value 89 steps to 90 and stops there.
+			// Moves down only while the visible range ends before max and clamps the result to
+			// max minus visible. Example: max 100, visible 10, value 89, unit 5 gives 90.
 			if (__value + __visible < __max)
 			{
 				__value += __unitIncrement;
+				if (__value + __visible > __max)
+				{
+					__value = __max - __visible;
+				}
 				postAdjEvent(num, __value);
 			}
 		}
@@ -252,10 +260,10 @@ namespace com.ms.vjsharp.windowing.win32
 					}
 					case 36:
 					{
-						// Home goes to 0, not to __min. End goes to max minus visible.
-						if (__value != 0)
+						// Home goes to __min. End goes to max minus visible.
+						if (__value != __min)
 						{
-							__value = 0;
+							__value = __min;
 							this.postAdjEvent(5, __value);
 						}
 						break;

@@ -296,7 +296,7 @@ namespace com.ms.vjsharp.windowing.win32
         {
             // Only the first event stored is kept. Later calls are ignored while one is already
             // pending.
-            object obj1 = Win32WindowPeer.classLiteral;
+            object obj1 = typeof(Win32WindowPeer);
             {
                 global::com.ms.vjsharp.lang.aq.Enter(obj1);
                 try
@@ -403,7 +403,7 @@ namespace com.ms.vjsharp.windowing.win32
             {
                 if ((Win32WindowPeer.__timerWindow != null))
                 {
-                    this.unhookMouseLeave(true);
+                    Win32WindowPeer.__timerWindow.unhookMouseLeave(true);
                 }
                 SafeWin32Calls.SetTimer(this.getHandle(), Win32WindowPeer.TIMER_ID_MOUSEXIT, Win32WindowPeer.TIMER_TIMEOUT, 0);
                 Win32WindowPeer.__timerWindow = this;
@@ -549,7 +549,7 @@ namespace com.ms.vjsharp.windowing.win32
         [JavaFlags(4138)]
         internal static void setMouseMoveState(java.awt.@event.MouseEvent evt)
         {
-            object obj1 = Win32WindowPeer.classLiteral;
+            object obj1 = typeof(Win32WindowPeer);
             {
                 global::com.ms.vjsharp.lang.aq.Enter(obj1);
                 try
@@ -570,7 +570,7 @@ namespace com.ms.vjsharp.windowing.win32
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public static void resetMouseMoveState()
         {
-            object obj1 = Win32WindowPeer.classLiteral;
+            object obj1 = typeof(Win32WindowPeer);
             {
                 global::com.ms.vjsharp.lang.aq.Enter(obj1);
                 try

@@ -43,6 +43,8 @@ namespace com.ms.vjsharp.wininet.http
 
 		private const int INTERNET_DEFAULT_HTTPS_PORT = 443;
 
+		private const int INTERNET_DEFAULT_HTTP_PORT = 80;
+
 		private const char keySeparator = ':';
 
 		[DllImport("wininet", EntryPoint="HttpQueryInfo", CharSet=CharSet.Unicode), SuppressUnmanagedCodeSecurity, global::com.ms.vjsharp.cor.JavaFlags(266)]
@@ -87,16 +89,16 @@ namespace com.ms.vjsharp.wininet.http
 				throw new java.lang.NullPointerException(VJSlibString.getString(10531));
 			}
 			java.lang.SecurityManager securityManager = java.lang.System.getSecurityManager();
-			if (securityManager != null)
-			{
-				securityManager.checkConnect(host, -1);
-			}
 			// Without an explicit port, HTTPS uses 443, while HTTP passes -1 through to the native
 			// connect.
 			int port = this.url.getPort();
 			if (port == -1 && this.__isHTTPS())
 			{
 				port = INTERNET_DEFAULT_HTTPS_PORT;
+			}
+			if (securityManager != null)
+			{
+				securityManager.checkConnect(host, port == -1 ? INTERNET_DEFAULT_HTTP_PORT : port);
 			}
 			this.bjHttpSession = global::com.ms.vjsharp.wininet.http.VJSHttpSession.getSession(host, port);
 			this.connectHandle = this.bjHttpSession.internetConnectHandle;

@@ -134,6 +134,7 @@ public static int sendRequest(int hConnect, string method, string filePath, stri
     {
 
         WinInetWrappers.GetWinInetErrorString(errMsg, errMsgLen);
+        WinInetWrappers.closeFileHandle(hRequest);
 
         return 0;
     }
@@ -141,6 +142,7 @@ public static int sendRequest(int hConnect, string method, string filePath, stri
     {
 
         WinInetWrappers.GetWinInetErrorString(errMsg, errMsgLen);
+        WinInetWrappers.closeFileHandle(hRequest);
 
         return 0;
     }

@@ -114,13 +114,12 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
-			// Pins once and caches the address; the pin lasts for the life of the handle.
+			// Allocates native memory once and caches the address; it lasts for the life of the object.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(AUXCAPSHelper)));
 			}
-			// Writes the helper, including its fixed-length name, into pinned memory on every
+			// Writes the helper, including its fixed-length name, into that native memory on every
 			// call.
 			Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 			return _addr_of_struct_fld;

@@ -60,7 +60,7 @@ namespace com.ms.win32
         private int _status_field;
         
         /// <summary>
-        /// This is zero until the first getAddr call, and a zero value is what triggers pinning.
+        /// This is zero until the first getAddr call, and a zero value is what triggers allocation.
         /// </summary>
         [NonSerialized]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -105,7 +105,7 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public new virtual object MemberwiseClone() {
             // The result of this call is discarded. The object returned is a shallow copy, so it
-            // shares the helper, the colour array and any pinned address with the original.
+            // shares the helper, the colour array and any native address with the original.
             global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
@@ -174,14 +174,13 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual System.IntPtr getAddr() {
             System.IntPtr _addr_struct;
-            // The helper is pinned only on the first call, and later calls reuse that address. The
-            // pin keeps the helper from moving, so the returned pointer stays valid between calls.
+            // The native block is allocated only on the first call, and later calls reuse that
+            // address. It is unmanaged memory, so the returned pointer stays valid between calls.
             if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero)) {
-                this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.BITMAPINFO256.BITMAPINFO256Helper)));
             }
             // Values are copied from the helper, not from the public fields, so public edits reach
-            // this address only after getUrtStruct has copied them across. The same pinned block
+            // this address only after getUrtStruct has copied them across. The same native block
             // is overwritten on each call.
             global::System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             _addr_struct = this._addr_of_struct_fld;

@@ -115,13 +115,21 @@ namespace com.ms.win32
 		{
 			if (_addr_of_struct_fld == IntPtr.Zero)
 			{
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(_helper_struct));
 			}
 			// The face name is marshalled as exactly 32 elements, so the array must hold 32
 			// entries when this runs.
 			System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 			return _addr_of_struct_fld;
+		}
+		
+		~CHARFORMAT()
+		{
+			if (_addr_of_struct_fld != IntPtr.Zero)
+			{
+				System.Runtime.InteropServices.Marshal.FreeHGlobal(_addr_of_struct_fld);
+				_addr_of_struct_fld = IntPtr.Zero;
+			}
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]

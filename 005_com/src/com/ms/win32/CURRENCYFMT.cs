@@ -68,7 +68,7 @@ namespace com.ms.win32
 		public new virtual System.Object MemberwiseClone()
 		{
 			// The value from ObjectImpl.clone is discarded. The copy returned is shallow, so it
-			// shares _helper_struct and the cached pinned address with this instance.
+			// shares _helper_struct and the cached native address with this instance.
 			ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
@@ -93,9 +93,8 @@ namespace com.ms.win32
 			if (_status_field != 0)
 				return;
 			_status_field = 1;
-			// The data is copied into the existing helper rather than replacing it, so an address
-			// already pinned by getAddr stays valid. When _new_data is the helper itself, as from
-			// toJavaStruct, this step copies each field onto itself.
+			// The data is copied into the existing helper rather than replacing it. When _new_data
+			// is the helper itself, as from toJavaStruct, this step copies each field onto itself.
 			CURRENCYFMTHelper _helper_struct_0 = (CURRENCYFMTHelper) _new_data;
 			_helper_struct.Grouping = _helper_struct_0.Grouping;
 			_helper_struct.LeadingZero = _helper_struct_0.LeadingZero;
@@ -123,13 +122,12 @@ namespace com.ms.win32
 		[JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned once. Every later call reuses the same handle and address.
+			// Native memory for the helper is allocated once. Every later call reuses the same address.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CURRENCYFMTHelper)));
 			}
-			// The current helper contents are written to the pinned address on every call. Public
+			// The current helper contents are written to the native address on every call. Public
 			// fields changed since the last getUrtStruct are not included.
 			Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 			return _addr_of_struct_fld;

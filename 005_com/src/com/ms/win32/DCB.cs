@@ -103,7 +103,16 @@ public class DCB : IJavaStruct {
     [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual object MemberwiseClone() {
         ObjectImpl.clone(this);
-        return base.MemberwiseClone();
+        DCB _clone = (DCB)base.MemberwiseClone();
+        _clone._addr_of_struct_fld = System.IntPtr.Zero;
+        return _clone;
+    }
+    //-----------------------------------------------------------------------------------------
+    // releases the native memory used by getAddr
+    //-----------------------------------------------------------------------------------------
+    ~DCB() {
+        if (!System.IntPtr.Zero.Equals(_addr_of_struct_fld))
+            Marshal.FreeHGlobal(_addr_of_struct_fld);
     }
     //-----------------------------------------------------------------------------------------
     // returns the Java string form of the object
@@ -173,11 +182,10 @@ public class DCB : IJavaStruct {
     [JavaFlags(0x8001)]
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual System.IntPtr getAddr() {
-        // The helper is pinned once, and its address is cached and reused for this object's
-        // lifetime.
+        // Native memory for the helper is allocated once, and its address is cached and reused
+        // for this object's lifetime.
         if (System.IntPtr.Zero.Equals(_addr_of_struct_fld)) {
-            _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-            _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+            _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(DCBHelper)));
         }
         // This marshals the helper as it is now. Public field changes reach it only through
         // getUrtStruct, so call that first.

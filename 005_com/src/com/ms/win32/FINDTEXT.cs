@@ -99,12 +99,11 @@ public class FINDTEXT : global::com.ms.vjsharp.@struct.IJavaStruct
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual IntPtr getAddr()
     {
-        // The helper is pinned on the first call only. This pins the outer helper object, while
-        // its nested range and string are written into the block by StructureToPtr.
+        // A native block is allocated on the first call only. The helper, with its nested range
+        // and string, is written into the block by StructureToPtr.
         if (_addr_of_struct_fld.Equals(IntPtr.Zero))
         {
-            _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-            _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+            _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FINDTEXTHelper)));
         }
         Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
         return _addr_of_struct_fld;

@@ -78,7 +78,7 @@ namespace com.ms.win32
 				this._status_field = 1;
 				FORM_INFO_1.FORM_INFO_1Helper _new_helper = ((FORM_INFO_1.FORM_INFO_1Helper)_new_data);
 				// The helper is copied field by field into this object's own helper rather than
-				// swapped in. That keeps the reference that getAddr has pinned valid.
+				// swapped in. That keeps the helper that getAddr writes out the same object.
 				this._helper_struct.Flags = _new_helper.Flags;
 				this._helper_struct.ImageableArea = _new_helper.ImageableArea;
 				this._helper_struct.Size = _new_helper.Size;
@@ -110,9 +110,9 @@ namespace com.ms.win32
 				throw new java.lang.IllegalArgumentException("_new_data doesn\'t match with com.ms.win32.FORM_INFO_1+FORM_INFO_1Helper");
 		}
 		/// <summary>
-		/// The helper is pinned on the first call only, and the address is cached for the life of
+		/// Native memory for the helper is allocated on the first call only, and the address is cached for the life of
 		/// the object. Each later call writes the current helper contents to that same address. The
-		/// handle is never freed here, so the helper stays pinned.
+		/// memory is never freed here, so the address stays valid.
 		/// </summary>
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -120,8 +120,7 @@ namespace com.ms.win32
 		{
 			if(this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(this._helper_struct));
 			}
 			// Passing false means the previous contents at the address are not released before
 			// being overwritten.

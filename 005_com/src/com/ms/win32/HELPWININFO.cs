@@ -197,12 +197,11 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned only on the first call, and the same address is returned after
+			// The native memory is allocated only on the first call, and the same address is returned after
 			// that, so the native memory stays valid between calls.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(HELPWININFOHelper)));
 			}
 			// Only the helper is written to native memory; call getUrtStruct first, or changes to
 			// the public fields are not sent.

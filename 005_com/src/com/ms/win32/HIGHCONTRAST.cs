@@ -154,11 +154,10 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned once and the same address is reused on later calls.
+			// The native block is allocated once and the same address is reused on later calls.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(HIGHCONTRASTHelper)));
 			}
 			// Writes the helper as it stands; public fields that have not been pushed by
 			// getUrtStruct are not included.

@@ -111,19 +111,18 @@ public class HW_PROFILE_INFO : global::com.ms.vjsharp.@struct.IJavaStruct
 		}
 		
 		/// <summary>
-		/// Returns a native pointer to the helper. The helper is pinned once, on the first call,
-		/// and the same address is returned every time after that.
+		/// Returns a native pointer to the helper's layout. A native buffer is allocated once, on
+		/// the first call, and the same address is returned every time after that.
 		/// </summary>
 		[JavaFlags(32769)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual System.IntPtr getAddr()
 		{
-			// A zero address means nothing has been pinned yet. Once a handle exists, the pin is
-			// never repeated.
+			// A zero address means no buffer has been allocated yet. Once a buffer exists, the
+			// allocation is never repeated.
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero) == true)
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(HW_PROFILE_INFO.HW_PROFILE_INFOHelper)));
 			}
             // The layout is rewritten on every call, so native code always sees the current helper
             // values. Passing false means the previous buffer contents are not freed before being

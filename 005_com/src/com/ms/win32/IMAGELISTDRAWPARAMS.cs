@@ -130,7 +130,7 @@ namespace com.ms.win32 {
 	public virtual global::System.IntPtr getAddr()
 	{
 		// Pins the helper only on the first call and then reuses the same address. The handle is
-		// not released anywhere in this type.
+		// released when this object is finalized.
 		if (this._addr_of_struct_fld.Equals((object)global::System.IntPtr.Zero))
 		{
 			this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
@@ -140,6 +140,14 @@ namespace com.ms.win32 {
 		// fields reach native code only after getUrtStruct has copied them into the helper.
 		System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 		return this._addr_of_struct_fld;
+	}
+
+	~IMAGELISTDRAWPARAMS()
+	{
+		if (this._gc_handle_fld.IsAllocated)
+		{
+			this._gc_handle_fld.Free();
+		}
 	}
 
 	[JavaFlags(32769), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

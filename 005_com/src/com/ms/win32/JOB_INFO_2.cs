@@ -58,8 +58,7 @@ namespace com.ms.win32
 		public int PagesPrinted;
 		/// <summary>
 		/// The helper is created by the public constructor or passed in by toJavaStruct, and
-		/// getAddr pins this same object, so replacing it after pinning leaves the cached address
-		/// pointing at the old one.
+		/// getAddr writes its current values to the cached native address.
 		/// </summary>
 		[NonSerialized]
 		[JavaFlags(32898)]
@@ -75,7 +74,7 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private int _status_field;
 		/// <summary>
-		/// Zero until the first getAddr call, then the cached pinned address that later calls
+		/// Zero until the first getAddr call, then the cached native address that later calls
 		/// reuse.
 		/// </summary>
 		[JavaFlags(32898)]
@@ -83,8 +82,7 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private IntPtr _addr_of_struct_fld;
 		/// <summary>
-		/// Pinned handle taken by getAddr; nothing shown frees it, so the helper stays pinned for
-		/// the rest of this object's life.
+		/// Pinned handle slot; getAddr does not take it.
 		/// </summary>
 		[JavaFlags(32898)]
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -120,7 +118,7 @@ namespace com.ms.win32
 		public virtual object MemberwiseClone()
 		{
 			// Called before the base clone so the runtime's clone rules run first; its result is
-			// discarded and the shallow copy shares the helper and pinned handle.
+			// discarded and the shallow copy shares the helper and native address.
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
@@ -210,8 +208,9 @@ namespace com.ms.win32
 			}
 		}
 		/// <summary>
-		/// Returns a native address for the helper. The first call pins the helper and caches its
-		/// address, and every call writes the current helper values to that address again. The
+		/// Returns a native address for the helper. The first call allocates native memory sized
+		/// for the helper and caches its address (nothing shown frees it), and every call writes
+		/// the current helper values to that address again. The
 		/// public fields are not copied first, so call getUrtStruct beforehand when they have
 		/// changed.
 		/// </summary>
@@ -221,8 +220,7 @@ namespace com.ms.win32
 		{
 			if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(this._helper_struct));
 			}
 			// fDeleteOld is false, so memory behind earlier string pointers at this address is not
 			// released before the rewrite.
@@ -277,7 +275,7 @@ namespace com.ms.win32
 			return this._helper_struct;
 		}
 		/// <summary>
-		/// Replaces the helper without copying values or resetting a pinned address taken earlier.
+		/// Replaces the helper without copying values or resetting a native address taken earlier.
 		/// </summary>
 		[JavaFlags(32772)]
 		[EditorBrowsable(EditorBrowsableState.Never)]

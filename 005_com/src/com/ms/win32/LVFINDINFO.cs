@@ -135,6 +135,14 @@ namespace com.ms.win32
 			_helper_struct = _obj;
 		}
 
+		~LVFINDINFO()
+		{
+			if (_gc_handle_fld.IsAllocated)
+			{
+				_gc_handle_fld.Free();
+			}
+		}
+
 		#region ClassMethodDefinitions
 
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

@@ -9,7 +9,7 @@ namespace com.ms.win32
 {
     /// <summary>
     /// Managed view of the overlay window parameters, with the same helper, status guard and
-    /// pinning scheme as the other structures here.
+    /// cached native address as the other structures here.
     /// </summary>
     [JavaStruct("com.ms.win32.MCI_OVLY_WINDOW_PARMS+MCI_OVLY_WINDOW_PARMSHelper")]
     [JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
@@ -104,12 +104,11 @@ namespace com.ms.win32
         {
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                // Pinning happens only on the first call and the handle is held for the object's
+                // Native memory is allocated only on the first call and held for the object's
                 // lifetime, keeping the address returned to native code valid.
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(MCI_OVLY_WINDOW_PARMSHelper)));
             }
-            // Copies the helper's current values into the pinned memory each time an address is
+            // Copies the helper's current values into the native memory each time an address is
             // requested.
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

@@ -120,6 +120,11 @@ public class MDINEXTMENU: IJavaStruct {
         Marshal.StructureToPtr((Object)_helper_struct, _addr_of_struct_fld, false);
         return _addr_of_struct_fld;
     }
+    ~MDINEXTMENU() {
+        if (_gc_handle_fld.IsAllocated) {
+            _gc_handle_fld.Free();
+        }
+    }
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual Object getUrtStruct() {
         MDINEXTMENU.MDINEXTMENUHelper _ms_tmp_001;

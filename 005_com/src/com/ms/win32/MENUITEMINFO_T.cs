@@ -53,8 +53,8 @@ public class MENUITEMINFO_T : IJavaStruct
 	[NonSerialized, JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
 	private int _status_field = 0;
 	/// <summary>
-	/// Zero until getAddr first pins the helper. After that the same address is returned on every
-	/// call.
+	/// Zero until getAddr first allocates native memory for the helper. After that the same address
+	/// is returned on every call.
 	/// </summary>
 	[NonSerialized, JavaFlags(32898), EditorBrowsable(EditorBrowsableState.Never)]
 	private System.IntPtr _addr_of_struct_fld = System.IntPtr.Zero;
@@ -141,8 +141,8 @@ public class MENUITEMINFO_T : IJavaStruct
 	}
 	
 	/// <summary>
-	/// Pins the helper once and keeps the GCHandle in a field, so the address stays valid for later
-	/// calls. Each call writes the helper's current values into that pinned memory. Call
+	/// Allocates native memory for the helper once and keeps its address in a field, so the address
+	/// stays valid for later calls. Each call writes the helper's current values into that memory. Call
 	/// getUrtStruct first if the public fields have changed, because this method copies only from
 	/// the helper.
 	/// </summary>
@@ -151,8 +151,7 @@ public class MENUITEMINFO_T : IJavaStruct
 	{
 		if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
 		{			
-			_gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-            _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+            _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(_helper_struct));
 		}
 		Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 		return _addr_of_struct_fld;

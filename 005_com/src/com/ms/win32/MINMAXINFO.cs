@@ -145,13 +145,11 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		virtual public IntPtr getAddr()
 		{
-			// Pinning a class whose fields are object references may fail at GCHandle.Alloc. This
-			// follows the same pattern as the other wrappers, with the handle kept for the
-			// wrapper's lifetime.
+			// The helper's fields are object references, so it cannot be pinned. Its data is
+			// copied into unmanaged memory instead, which is kept for the wrapper's lifetime.
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(this._helper_struct));
 			}
 			System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return _addr_of_struct_fld;

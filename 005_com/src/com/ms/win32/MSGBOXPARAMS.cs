@@ -149,17 +149,17 @@ namespace com.ms.win32 {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual global::System.IntPtr getAddr() {
-            // The helper is pinned once, on the first call, and the same address is reused
-            // afterwards. The handle is never freed in this file, so the helper stays pinned for
+            // A native block is allocated once, on the first call, and the same address is reused
+            // afterwards. The block is never freed in this file, so it stays allocated for
             // as long as this object exists.
-            if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero)) {
-                this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+            bool first_alloc_ = this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero);
+            if (first_alloc_) {
+                this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(MSGBOXPARAMSHelper)));
             }
-            // The helper is rewritten at its own pinned address on every call, so the pointer
-            // reflects the latest helper values. fDeleteOld is false, which means strings
-            // marshaled earlier are not released before they are overwritten.
-            System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, _addr_of_struct_fld, false);
+            // The helper is rewritten into the native block on every call, so the pointer
+            // reflects the latest helper values. After the first call, strings marshaled
+            // earlier are released before they are overwritten.
+            System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, _addr_of_struct_fld, !first_alloc_);
             return _addr_of_struct_fld;
         }
 
@@ -174,7 +174,7 @@ namespace com.ms.win32 {
         public virtual object MemberwiseClone() {
             // This call runs first so the runtime's clone rules apply, for example throwing
             // CloneNotSupportedException, before the shallow copy is made. The copy shares
-            // _helper_struct and the pinned address with the original.
+            // _helper_struct and the native address with the original.
             global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }

@@ -133,15 +133,14 @@ namespace com.ms.win32
         [JavaFlags(32769)]
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned on first use and that same address is returned on every later
-            // call. The handle is never released here.
+            // A native block sized for the helper is allocated on first use and that same address
+            // is returned on every later call. The block is never released here.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(_helper_struct));
             }
 
-            // This overwrites the pinned block with the helper's current values on each call. Any
+            // This overwrites the native block with the helper's current values on each call. Any
             // data that native code wrote there is lost unless it was read first.
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

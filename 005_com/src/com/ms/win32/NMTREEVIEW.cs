@@ -70,8 +70,8 @@ namespace com.ms.win32
 		public virtual System.Object MemberwiseClone()
 		{
 			// The runtime clone check runs first, so a CloneNotSupportedException stops the copy.
-			// The memberwise copy is shallow: the clone shares _helper_struct, the cached address
-			// and the pin handle with this instance.
+			// The memberwise copy is shallow: the clone shares _helper_struct and the cached native
+			// address with this instance.
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
@@ -141,14 +141,13 @@ namespace com.ms.win32
 		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
-            // The helper is pinned once and its address is cached. Later calls reuse the same
-            // address, so the helper object must not be replaced after the first call.
+            // Native memory for the helper is allocated once and its address is cached. Later calls
+            // reuse the same address.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMTREEVIEWHelper)));
             }
-            // Every call re-marshals the helper into the pinned memory. This copies only what the
+            // Every call re-marshals the helper into that native memory. This copies only what the
             // helper already holds, so managed-field edits reach native memory only after
             // getUrtStruct has run.
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);

@@ -106,15 +106,14 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned only on the first call and the same address is reused
-            // afterwards; the pin is never released here, so the helper stays fixed for the
-            // object's lifetime.
+            // A native block of the helper's marshalled size is allocated only on the first call
+            // and the same address is reused afterwards; the block is never freed here, so it
+            // stays valid for the object's lifetime.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(_helper_struct));
             }
-            // The helper's current values are written to the pinned address on every call, so
+            // The helper's current values are written to the native address on every call, so
             // changes made since the last call are seen by native code.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

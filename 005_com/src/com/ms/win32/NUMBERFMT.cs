@@ -99,14 +99,13 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once and its address kept; later calls reuse it, and the handle
-            // is never freed here.
+            // A native block sized for the helper is allocated once and its address kept; later
+            // calls reuse it, and the block is never freed here.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NUMBERFMTHelper)));
             }
-            // The current helper values are rewritten to the pinned address each time so native
+            // The current helper values are rewritten to the native address each time so native
             // code sees the latest settings.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

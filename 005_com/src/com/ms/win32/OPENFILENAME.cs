@@ -160,15 +160,14 @@ namespace com.ms.win32 {
         [JavaFlags(0x8001)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr() {
-            // The helper is pinned only on the first call. Later calls reuse the same handle and
+            // The native block is allocated only on the first call. Later calls reuse the same
             // address, so callers may hold on to the returned pointer across calls.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero)) {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(OPENFILENAMEHelper)));
             }
-            // The current helper contents are written to the pinned address on every call, so the
+            // The current helper contents are written to the native address on every call, so the
             // returned pointer reflects the latest getUrtStruct result rather than the state at
-            // pinning time.
+            // allocation time.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;
         }

@@ -62,14 +62,14 @@ namespace com.ms.win32
 		private int _status_field;
 
 		/// <summary>
-		/// Zero until getAddr first pins the helper. After that it holds the pinned address, which
-		/// later calls reuse.
+		/// Zero until getAddr first allocates native memory for the helper. After that it holds
+		/// that address, which later calls reuse.
 		/// </summary>
 		[global::System.NonSerialized, global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32898)]
 		private global::System.IntPtr _addr_of_struct_fld;
 
 		/// <summary>
-		/// Handle that keeps the helper pinned at the address above. Nothing in this class frees
+		/// Handle field that getAddr does not allocate. Nothing in this class frees
 		/// it.
 		/// </summary>
 		[global::System.NonSerialized, global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32898)]
@@ -191,8 +191,8 @@ namespace com.ms.win32
 		}
 
 		/// <summary>
-		/// Returns a native address holding the current helper values. The helper is pinned only on
-		/// the first call, and each call rewrites the helper's marshalled form at that same
+		/// Returns a native address holding the current helper values. Native memory is allocated
+		/// only on the first call, and each call rewrites the helper's marshalled form at that same
 		/// address.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
@@ -200,8 +200,7 @@ namespace com.ms.win32
 		{
 			if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(OPENFILENAME_I.OPENFILENAME_IHelper)));
 			}
 			// false means any old contents at the address are not freed before they are
 			// overwritten.

@@ -108,16 +108,15 @@ namespace com.ms.win32
 		}
 
 		/// <summary>
-		/// Pins the helper once, then on every call writes its current values to the pinned address
-		/// and returns that address.
+		/// Allocates native memory for the helper once, then on every call writes its current values
+		/// to that address and returns it.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never), JavaFlags(32769)]
 		public virtual global::System.IntPtr getAddr()
 		{
 			if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(OSVERSIONINFO.OSVERSIONINFOHelper)));
 			}
 			global::System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

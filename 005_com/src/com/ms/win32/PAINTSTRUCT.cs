@@ -54,8 +54,8 @@ namespace com.ms.win32
 		[JavaFlags(32898) , NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
 		private IntPtr _addr_of_struct_fld;
 		/// <summary>
-		/// Allocated once on the first getAddr call and kept for the object's lifetime; no method
-		/// shown here frees it, so the helper stays pinned.
+		/// Not used by getAddr, which copies the helper into a native block allocated on its first
+		/// call and kept for the object's lifetime; no method shown here frees that block.
 		/// </summary>
 		[JavaFlags(32898) , NonSerialized, EditorBrowsable(EditorBrowsableState.Never)]
 		private GCHandle _gc_handle_fld;
@@ -156,18 +156,17 @@ namespace com.ms.win32
 			} //if (_new_data is com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper)
 		} //copyToJavaStruct(System.Object)
 		
-		//	 helper routine to obtain the (pinned) address of the struct field
+		//	 helper routine to obtain the native address of the struct field
 		[JavaFlags(32769) , EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// The address is computed only once; because the helper stays pinned it does not move,
-			// so later calls reuse the same address.
+			// The address is computed only once; the native block does not move, so later calls
+			// reuse the same address.
 			if (_addr_of_struct_fld == IntPtr.Zero)
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper)));
 			} //if (_addr_of_struct_fld == IntPtr.Zero)
-			// Writes the helper over its own pinned storage on every call, so the caller gets the
+			// Writes the helper into the native block on every call, so the caller gets the
 			// latest values at a stable address; fDeleteOld is false because the layout holds no
 			// memory that must be released first.
 			Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);

@@ -143,15 +143,14 @@ namespace com.ms.win32 {
         }
 
         /// <summary>
-        /// Pins the helper on the first call and reuses that address afterward. Each call rewrites
+        /// Allocates a native buffer on the first call and reuses that address afterward. Each call rewrites
         /// the current helper contents there before returning it.
         /// </summary>
         [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual nint getAddr() {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(PARAFORMATHelper)));
 
             }
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);

@@ -157,7 +157,7 @@ public class RBHITTESTINFO : IJavaStruct
 		// call.
 		if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 		{
-			_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
+			_gc_handle_fld = GCHandle.Alloc(new byte[Marshal.SizeOf(_helper_struct)], GCHandleType.Pinned);
 			_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
 		}
 		Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, fDeleteOld: false);

@@ -152,12 +152,11 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr ()
         {
-            // The helper is pinned only on the first call, so the address stays the same across
-            // calls.
+            // Native memory is allocated only on the first call, so the address stays the same
+            // across calls.
             if (this._addr_of_struct_fld.Equals((System.IntPtr) 0))
             {
-                this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(SERIALKEYSHelper)));
             }
             // Each call writes the helper to the address, including pointers for both strings.
             Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);

@@ -118,10 +118,9 @@ namespace com.ms.win32
 		{
 			if ( _addr_of_struct_fld.Equals( IntPtr.Zero ) )
 			{
-				// Pinned once and never released by this type, so the address stays valid while
+				// Allocated once and never released by this type, so the address stays valid while
 				// this object uses it.
-				_gc_handle_fld = GCHandle.Alloc( _helper_struct, GCHandleType.Pinned );
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal( Marshal.SizeOf( typeof( SHFILEINFOHelper ) ) );
 			}
 			// The fixed-size name buffers are written in place; false means no earlier contents
 			// are freed first.

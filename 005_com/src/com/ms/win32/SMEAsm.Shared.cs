@@ -62,8 +62,8 @@ namespace com.ms.win32
 		private int _status_field;
 		
 		/// <summary>
-		/// Zero until the first getAddr call. After that it holds the pinned address, and it is
-		/// never reset here.
+		/// Zero until the first getAddr call. After that it holds the allocated native address, and
+		/// it is never reset here.
 		/// </summary>
 		[System.NonSerialized]
 		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
@@ -71,8 +71,8 @@ namespace com.ms.win32
 		private IntPtr _addr_of_struct_fld;
 		
 		/// <summary>
-		/// Keeps the helper pinned so the address cached by getAddr stays valid. This class never
-		/// frees it.
+		/// Not used by getAddr, which writes the helper to allocated native memory instead. This
+		/// class never frees that memory.
 		/// </summary>
 		[System.NonSerialized]
 		[global::com.ms.vjsharp.cor.JavaFlags(32898)]
@@ -162,12 +162,11 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
-			// The helper is pinned on the first call only. Later calls reuse the same address and
-			// overwrite its contents.
+			// Native memory for the helper is allocated on the first call only. Later calls reuse
+			// the same address and overwrite its contents.
 			if (this._addr_of_struct_fld.Equals((IntPtr) System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(TBBUTTONINFO_T.TBBUTTONINFO_THelper)));
 			}
 			// Passing false means whatever was written at this address before is not released
 			// before it is overwritten.

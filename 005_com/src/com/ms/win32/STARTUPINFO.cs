@@ -71,7 +71,7 @@ namespace com.ms.win32
         public virtual object MemberwiseClone()
         {
             // The runtime clone check runs first and may throw CloneNotSupportedException. The
-            // shallow copy that follows shares _helper_struct and the cached pinned address with
+            // shallow copy that follows shares _helper_struct and the cached native address with
             // the source object.
             global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
@@ -93,8 +93,8 @@ namespace com.ms.win32
                 {
                     _status_field = 1;
                     // The helper is copied field by field into this object's own helper rather
-                    // than replacing the reference. That way an address already pinned by getAddr
-                    // keeps pointing at the helper that was updated.
+                    // than replacing the reference. That way the helper that getAddr writes to its
+                    // native block is the one that was updated.
                     STARTUPINFOHelper _struct_helper = (STARTUPINFOHelper)_new_data;
                     _helper_struct.cb = _struct_helper.cb;
                     _helper_struct.cbReserved2 = _struct_helper.cbReserved2;
@@ -148,16 +148,14 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public virtual System.IntPtr getAddr()
         {
-            // A zero address means the helper has not been pinned yet. Later calls reuse the first
-            // address.
+            // A zero address means the native block has not been allocated yet. Later calls reuse
+            // the first address.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                // Pinning keeps the helper from being moved by the garbage collector, so the
-                // address cached in _addr_of_struct_fld stays valid across later calls. The handle
-                // is kept in _gc_handle_fld and nothing in this class releases it, so the helper
-                // stays pinned for the life of this object.
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                // A native block sized for the helper is allocated once, so the address cached in
+                // _addr_of_struct_fld stays valid across later calls. Nothing in this class
+                // releases it, so the block stays allocated for the life of the process.
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(STARTUPINFOHelper)));
             }
             // Runs on every call, not only the first, so the native block reflects the helper's
             // current field values each time an address is handed out. The false argument means no

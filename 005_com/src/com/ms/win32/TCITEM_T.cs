@@ -188,10 +188,9 @@ namespace com.ms.win32
 		{
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				// Pins the helper once; the cached address stays valid only while this helper
-				// object is kept.
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				// Allocates native memory for the helper once; the cached address is reused on
+				// later calls.
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(TCITEM_THelper)));
 			}
 			// Marshals the string again on every call, so the text buffer in native memory is
 			// rebuilt each time.

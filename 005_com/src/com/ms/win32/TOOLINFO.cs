@@ -49,9 +49,9 @@ namespace com.ms.win32
 		public  TOOLINFO()
 		{
 			// Size field the native side reads to identify the record layout; it must match the
-			// marshaled helper. With seven 4-byte slots including a 16-byte rectangle this gives
-			// 4*6 + 16 = 44.
-			this.cbSize = 44;
+			// marshaled helper. With six 4-byte slots plus a 16-byte rectangle this gives
+			// 4*6 + 16 = 40.
+			this.cbSize = 40;
 			this._helper_struct = new global::com.ms.win32.TOOLINFO.TOOLINFOHelper();
 			this._status_field = 0;
 			this.initStructHelper(this._helper_struct);
@@ -129,8 +129,7 @@ namespace com.ms.win32
 		{
 			if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.TOOLINFO.TOOLINFOHelper)));
 			}
 			// The false argument skips freeing the old contents at that address. The helper here
 			// holds only integers and a nested struct.
@@ -190,7 +189,7 @@ namespace com.ms.win32
 		}
 
 		// Fields must stay in this order and at these marshal types; the native layout and the
-		// 44-byte cbSize depend on it.
+		// 40-byte cbSize depend on it.
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Pack = 8), global::com.ms.vjsharp.cor.JavaFlags(32809), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public class TOOLINFOHelper
 		{

@@ -113,11 +113,19 @@ namespace com.ms.win32
 		{
 			if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper)));
 			}
 			global::System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
+		}
+
+		~TOOLTIPTEXT()
+		{
+			if (!this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
+			{
+				global::System.Runtime.InteropServices.Marshal.FreeHGlobal(this._addr_of_struct_fld);
+				this._addr_of_struct_fld = global::System.IntPtr.Zero;
+			}
 		}
 
 		[global::com.ms.vjsharp.cor.JavaFlags(32769), global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

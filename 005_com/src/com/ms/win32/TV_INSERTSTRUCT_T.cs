@@ -357,7 +357,7 @@ namespace com.ms.win32
 		}
         
         /// <summary>
-        /// Pins the helper on the first call, then rewrites the pinned memory from the helper on
+        /// Pins a buffer sized for the helper on the first call, then rewrites the pinned memory from the helper on
         /// every call. Edits to the public fields reach native memory only after getUrtStruct has
         /// copied them in.
         /// </summary>
@@ -369,7 +369,7 @@ namespace com.ms.win32
             // address are reused.
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-		        this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
+		        this._gc_handle_fld = GCHandle.Alloc(new byte[Marshal.SizeOf(this._helper_struct)], GCHandleType.Pinned);
 		        this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
 	        }
 	        // fDeleteOld is false, so memory written by an earlier call, such as the item text for
@@ -418,7 +418,7 @@ namespace com.ms.win32
 
         /// <summary>
         /// Replaces the helper reference. An address already returned by getAddr keeps pointing at
-        /// the previously pinned helper.
+        /// the same pinned buffer, which still holds the previous helper's data until getAddr runs again.
         /// </summary>
         [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1951,12 +1951,12 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaFlags(33034)]
         private static extern bool ModifyMenu_I(int hMnu, int uPosition, int uFlags, int uIDNewItem, string lpNewItem);
         
-        [System.Runtime.InteropServices.DllImportAttribute("user32", EntryPoint="OemToChar", CharSet=CharSet.Auto)]
+        [System.Runtime.InteropServices.DllImportAttribute("user32", EntryPoint="OemToChar", CharSet=CharSet.Ansi)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(33034)]
         private static extern bool OemToChar_I(string lpszSrc, System.Text.StringBuilder lpszDst);
         
-        [System.Runtime.InteropServices.DllImportAttribute("user32", EntryPoint="OemToCharBuff", CharSet=CharSet.Auto)]
+        [System.Runtime.InteropServices.DllImportAttribute("user32", EntryPoint="OemToCharBuff", CharSet=CharSet.Ansi)]
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(33034)]
         private static extern bool OemToCharBuff_I(string lpszSrc, System.Text.StringBuilder lpszDst, int cchDstLength);

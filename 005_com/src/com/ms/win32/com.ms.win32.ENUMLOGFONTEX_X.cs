@@ -146,8 +146,8 @@ if (_new_data is ENUMLOGFONTEX_XHelper)
        // way leaves it at 1 and later copies are skipped.
        _status_field = 1;
    ENUMLOGFONTEX_XHelper _source_ = (ENUMLOGFONTEX_XHelper) _new_data;
-   // The source is first copied into this object's own helper, so later getAddr calls pin and
-   // write the same values that were just read.
+   // The source is first copied into this object's own helper, so later getAddr calls write
+   // the same values that were just read.
    _helper_struct.elfFullName = _source_.elfFullName;
    _helper_struct.elfLogFont_lfCharSet = _source_.elfLogFont_lfCharSet;
    _helper_struct.elfLogFont_lfClipPrecision = _source_.elfLogFont_lfClipPrecision;
@@ -198,15 +198,14 @@ else
 [JavaFlags(32769)]
 public virtual IntPtr getAddr()
 {
-// The helper is pinned only on the first call; later calls reuse the same handle and address, and
-// nothing shown frees the handle.
+// Native memory sized for the helper's native layout is allocated only on the first call; later
+// calls reuse the same address, and nothing shown frees it.
 if ((_addr_of_struct_fld).Equals(IntPtr.Zero))
   {
-  _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-  _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+  _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ENUMLOGFONTEX_XHelper)));
   }
-// The current helper values are written to the pinned address on every call, so native code always
-// sees the latest values and not those from the first pin.
+// The current helper values are written to the native address on every call, so native code always
+// sees the latest values and not those from the first call.
 Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 return _addr_of_struct_fld;
 }

@@ -288,7 +288,7 @@ namespace com.ms.win32
     
     /// <summary>
     /// Managed view of an audio mixer capabilities structure. It follows the same scheme as
-    /// MINMAXINFO_X: public fields mirrored in a pinned helper, with szPname converted in each
+    /// MINMAXINFO_X: public fields mirrored in a helper, with szPname converted in each
     /// direction.
     /// </summary>
     [global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;")]
@@ -397,8 +397,7 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(this._helper_struct));
             }
             // The string is written inline into the fixed 32-character buffer declared on the
             // helper, not as a pointer.

@@ -59,7 +59,7 @@ namespace com.ms.win32
         {
             // The Java-side clone check runs before the shallow copy, as
             // CloneNotSupportedException is declared. The copy shares hdr, the helper, and any
-            // pinned address with the source.
+            // native address with the source.
             global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
@@ -115,14 +115,14 @@ namespace com.ms.win32
 
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned once, on the first call, and the handle is kept in a field.
-            // Every later call returns the same address, so native code may hold it between calls.
+            // Native memory for the helper is allocated once, on the first call, and its address is
+            // kept in a field. Every later call returns the same address, so native code may hold
+            // it between calls.
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMLVCACHEHINTHelper)));
             }
-            // Each call rewrites the pinned bytes from the helper, not from the public fields.
+            // Each call rewrites the native bytes from the helper, not from the public fields.
             // Call getUrtStruct first if the fields were changed since the last sync. Passing
             // false means the old native contents are overwritten without being freed first.
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
@@ -315,12 +315,11 @@ namespace com.ms.win32
 
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned once and the address is reused. The bytes are refreshed from
-            // the helper on every call.
+            // Native memory for the helper is allocated once and the address is reused. The bytes
+            // are refreshed from the helper on every call.
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMLVCUSTOMDRAWHelper)));
             }
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;
@@ -510,12 +509,11 @@ namespace com.ms.win32
 
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned once and the same address is returned afterwards. Each call
-            // rewrites the bytes from the helper.
+            // Native memory for the helper is allocated once and the same address is returned
+            // afterwards. Each call rewrites the bytes from the helper.
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMLVDISPINFOHelper)));
             }
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

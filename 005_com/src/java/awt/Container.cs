@@ -1222,7 +1222,7 @@ namespace java.awt
 					// Only children without a cursor of their own take the new one. Recursion
 					// still reaches every descendant, so a grandchild without a cursor gets it
 					// even below a child that has one.
-					if (child.__cursor == null)
+					if (child.__cursor == null && peer != null)
 					{
 						peer.setCursor(c);
 					}

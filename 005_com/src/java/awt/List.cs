@@ -604,11 +604,12 @@ namespace java.awt {
                 if ((this.__peer != null))
                 {
                     int[] indexes = ((java.awt.peer.ListPeer)(this.__peer)).getSelectedIndexes();
-                    // The count follows the peer. In multiple mode the peer's indexes are set as
-                    // bits, and bits already set are not cleared first.
+                    // The count follows the peer. In multiple mode the stored bits are replaced
+                    // by the peer's indexes.
                     this.__nItemsSelected = indexes.Length;
                     if ((this.__multipleSelectMode == returnE))
                     {
+                        this.__multipleSelectIndexes = new BitSet();
                         int i = 0;
                         for (; (i < indexes.Length); i = (i + 1)) {
                             this.__multipleSelectIndexes.set(indexes[i]);
@@ -647,10 +648,13 @@ namespace java.awt {
             else {
                 if ((this.__multipleSelectMode == returnE))
                 {
+                    // The count rises only if the bit was not already set, so selecting the same
+                    // index twice counts it once.
+                    if ((this.__multipleSelectIndexes.get(index) != returnE))
+                    {
+                        this.__nItemsSelected += 1;
+                    }
                     this.__multipleSelectIndexes.set(index);
-                    // The count rises even if the bit was already set, so selecting the same index
-                    // twice counts it twice.
-                    this.__nItemsSelected += 1;
                 }
                 else {
                     this.__singleSelectIndex = index;
@@ -804,9 +808,9 @@ namespace java.awt {
                         this.__nItemsSelected += -1;
                     }
                     int i = index;
-                    // Each bit from index up to setIndex - 2 takes the value of the bit after it,
+                    // Each bit from index up to setIndex - 1 takes the value of the bit after it,
                     // moving later selections down one slot.
-                    for (; (i < (setIndex - 1)); i = (i + 1)) {
+                    for (; (i < setIndex); i = (i + 1)) {
                         bool shiftingUp = this.__multipleSelectIndexes.get((i + 1));
                         if ((shiftingUp == returnE))
                         {
@@ -859,9 +863,15 @@ namespace java.awt {
             }
             int n = end;
             for (; (n >= start); n = (n - 1)) {
-                __0this.__listItems.RemoveAt(n);
+                if ((__0this.__peer == null))
+                {
+                    __0this.__delItem(n);
+                }
+                else {
+                    __0this.__listItems.RemoveAt(n);
+                }
             }
-            // Without a peer, the local selection fields are not adjusted here.
+            // Without a peer, the local selection fields are adjusted by __delItem above.
             if ((__0this.__peer != null))
             {
                 ((java.awt.peer.ListPeer)(__0this.__peer)).delItems(start, end);

@@ -190,6 +190,7 @@ namespace java.awt {
         menu.removeNotify();
       }
       this.__menus.removeElement(menu);
+      if ((menu == this.__helpMenu)) this.__helpMenu = null;
 
       menu.__parent = null;
 

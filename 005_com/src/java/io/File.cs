@@ -208,8 +208,8 @@ namespace java.io
 		{
 			bool equals_Renamed = false;
 			// Equality goes through compareTo, so it ignores case and treats '\\' and '/' as the
-			// same. GetHashCode hashes the raw path, so two paths that compare equal but differ in
-			// case or slashes can hash differently.
+			// same. GetHashCode hashes the same normalized form, so paths that compare equal hash
+			// equally.
 			if ((obj != null) && (obj is File))
 			{
 				int tempCheck;
@@ -341,7 +341,7 @@ namespace java.io
 		public  override int GetHashCode()
 		{
 			// The XOR constant only perturbs the string hash, so equal paths still hash equally.
-			int hashCode = com.ms.vjsharp.lang.StringImpl.hashCode(this.__mPathName) ^ 1234321;
+			int hashCode = com.ms.vjsharp.lang.StringImpl.hashCode(com.ms.vjsharp.lang.StringImpl.toLowerCase(this.__mPathName).Replace('\\', '/')) ^ 1234321;
 			return hashCode;
 		}
 		
@@ -1189,8 +1189,8 @@ namespace java.io
 			__mPathName = info.GetString("__mPathName");
 			__mAbsolutePath = info.GetString("__mAbsolutePath");
 			__mCanonicalPath = info.GetString("__mCanonicalPath");
-			// This cast assumes a FileInfo was stored. A DirectoryInfo would fail the cast.
-			__fileInfo = (System.IO.FileInfo) info.GetValue("__fileInfo", new System.IO.FileInfo(__mPathName).GetType());
+			// The stored value may be a FileInfo or a DirectoryInfo.
+			__fileInfo = (System.IO.FileSystemInfo) info.GetValue("__fileInfo", typeof(System.IO.FileSystemInfo));
 		}
 		
 		private bool  __isSpecialFormat(System.String absPath)

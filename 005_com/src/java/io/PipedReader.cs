@@ -152,11 +152,11 @@ namespace java.io
                 if (__src == null)
                     throw new IOException(VJSlibString.getString(10198));
 
-                // Unlike PipedInputStream, there is no attached flag: the writer's check always
-                // consults this list, so it reports dead until some reader has read.
+                // The writer's check consults this list only once some reader has read.
                 java.lang.Thread curThread = java.lang.Thread.currentThread();
                 if (!this.__readers.contains(curThread))
                     this.__readers.addElement(curThread);
+                this.__attached = true;
 
                 // Zero or negative len returns 0 at once, after the closed and connected checks.
                 if (len <= 0)
@@ -270,9 +270,9 @@ namespace java.io
                         // buffer.
                         throw new InterruptedIOException(e.getMessage());
                     }
-                    // With no reader ever having read, the list is empty and this reports dead, so
-                    // writing into a full pipe fails after about 5 waits.
-                    if (!reader.__isAlive())
+                    // Until some reader has read, the readers are not checked, so a full pipe
+                    // keeps waiting.
+                    if (reader.__attached && !reader.__isAlive())
                     {
                         if (--trial == 0)
                             throw new IOException(VJSlibString.getString(10202));
@@ -296,6 +296,7 @@ namespace java.io
 		}
 		private char[] __readBuf = new char[1];
 		private bool __bClosed = false;
+		private bool __attached = false;
 		private PipedWriter __src = null;
 		private const int WAIT_TIME = 1000;
 		private const int PIPE_SIZE = 1024;

@@ -68,7 +68,7 @@ namespace java.lang
             else if (o is TypeInitializationException)
             {
                 global::System.Exception exception = (global::System.Exception) o;
-                throwable = (Throwable) exception.InnerException;
+                throwable = exception.InnerException as Throwable;
                 if (! (throwable is ExceptionInInitializerError))
                 {
                     throwable = null;

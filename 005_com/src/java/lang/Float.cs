@@ -256,7 +256,7 @@ namespace java.lang
                         str = str.Insert(2, StringImpl.createString(VJSlibConsts.getString(0x80d)));
                 }
                 str = str.Insert(str.Length, StringImpl.createString(VJSlibConsts.getString(0x32c)));
-                str = str.Insert(str.Length, new Integer(i1 - 1).ToString());
+                str = str.Insert(str.Length, new Integer(isNegativeNumberOrZero ? i1 - 2 : i1 - 1).ToString());
                 return str;
             }		
         }

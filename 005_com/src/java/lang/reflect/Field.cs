@@ -39,9 +39,10 @@ namespace java.lang.reflect
 		{
 			if (!(obj is Field))
 				return false;
-			// Equality rests on the hash alone, so two fields whose declaring-class and name
-			// hashes collide under XOR compare equal.
-			return GetHashCode() == ((Field)(obj)).GetHashCode()?true:false;
+			// Equality compares the declaring-class name and the field name, the same inputs
+			// the hash is built from.
+			Field other = (Field)(obj);
+			return getDeclaringClass().getName().Equals(other.getDeclaringClass().getName()) && getName().Equals(other.getName());
 		}
 		[System.Diagnostics.DebuggerHidden()]
 		[com.ms.vjsharp.cor.JavaThrownExceptions("2;java/lang/IllegalArgumentException;java/lang/IllegalAccessException;")]

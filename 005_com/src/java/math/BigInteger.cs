@@ -194,6 +194,8 @@ namespace java.math
 		{
 			if (this.__sign == 0)
 				return java.math.BigInteger.__radixArray[0];
+			if (val.__sign == 0)
+				return this;
 			// andNot works out not(val) first and then ANDs it with this.
 			sbyte[] temp = new sbyte[val.__bits.Length];
 			int resSign = java.math.BigInteger.__notBits(temp, val.__bits, val.__sign);
@@ -362,9 +364,8 @@ namespace java.math
 				java.math.BigInteger powkTotwo = posOne;
 				for (java.math.BigInteger j = posZero; j.compareTo(java.math.BigInteger.valueOf(k)) <= 0; j = j.add(posOne))
 				{
-					// The exponent q*2^j is reduced to an int before pow, so the full power is
-					// built before the mod is taken.
-					java.math.BigInteger temp = rndNumber1.pow(java.lang.Math.abs(posQ.multiply(powkTotwo).intValue())).mod(number);
+					// The power a^(q*2^j) is computed mod n, reducing at each step.
+					java.math.BigInteger temp = rndNumber1.modPow(posQ.multiply(powkTotwo), number);
 					if (temp.compareTo(posOne) == 0 || temp.compareTo(exp) == 0)
 					{
 						retval = false;
@@ -1241,7 +1242,7 @@ namespace java.math
 
 			// One negative operand gives negative XOR; the shorter negative operand's extension of
 			// ones inverts the other's high bytes.
-			if (op1sign == - 1 || op2sign == - 1)
+			if ((op1sign == - 1) != (op2sign == - 1))
 			{
 				java.math.BigInteger.__twosComplement(res, res);
 				return - 1;

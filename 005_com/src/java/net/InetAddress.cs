@@ -98,12 +98,12 @@ namespace java.net
 			}
 			else
 			{
-				// A name starting with a digit is treated as a literal IP and skips the security
+				// A name starting with a digit that parses as a literal IP skips the security
 				// check; a non-empty name is required here, because charAt(0) has no character to
 				// read in an empty one.
 				if (java.lang.Character.isDigit(StringImpl.charAt(hostname, 0)))
-					isIP = true;
-				else 
+					isIP = __isLiteralIP(hostname);
+				if (!isIP)
 				{
 					java.lang.SecurityManager security = java.lang.System.getSecurityManager();
 					if (security != null)
@@ -160,6 +160,18 @@ namespace java.net
 						return Utilities.__convertUBytesToJavaBytes(adrList[i].GetAddressBytes());
 			}
 			return new sbyte[4]; // byte is not unsigned in Java
+		}
+		private static bool __isLiteralIP(string hostname)
+		{
+			try
+			{
+				System.Net.IPAddress.Parse(hostname);
+				return true;
+			}
+			catch (System.FormatException)
+			{
+				return false;
+			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[JavaFlags(0x1002)]

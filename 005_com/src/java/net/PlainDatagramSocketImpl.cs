@@ -56,7 +56,13 @@ namespace java.net
 			try
 			{
 				// Errors during shutdown and close are swallowed, so closing twice is harmless.
-				__oNetSocket.Shutdown(SocketShutdown.Both);
+				try
+				{
+					__oNetSocket.Shutdown(SocketShutdown.Both);
+				}
+				catch (System.Net.Sockets.SocketException)
+				{
+				}
 				__oNetSocket.Close();
        		} 
 			catch (System.Net.Sockets.SocketException) 
@@ -255,9 +261,9 @@ namespace java.net
 
 			System.Net.EndPoint ep = new System.Net.IPEndPoint(System.Net.IPAddress.Any,0);
 			sbyte[] javaBuffer = pkt.getData();
-			// Receives into a buffer the same size as the packet's data array, so larger datagrams
-			// are cut short.
-			byte[] xos = new byte[javaBuffer.Length];
+			// Receives into a buffer large enough for any UDP datagram, then copies only as much
+			// as the packet's data array holds, so larger datagrams are cut short.
+			byte[] xos = new byte[Math.Max(javaBuffer.Length, 65536)];
 			int rcv = 0;
             
 			// Receive raw data into VJ++ array
@@ -289,6 +295,8 @@ namespace java.net
 			}
 
 			// Update the VJ packet with the received data
+			if (rcv > javaBuffer.Length)
+				rcv = javaBuffer.Length;
 			for(int i=0 ; i < rcv ; i++)
 			    javaBuffer[i] = (sbyte) xos[i];
 			// The sender's name is left null, so no reverse lookup is done.

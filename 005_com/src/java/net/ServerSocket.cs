@@ -12,8 +12,8 @@ namespace java.net
 	public class ServerSocket
 	{
         /// <summary>
-        /// This class object is the lock for setSocketFactory; the method is also marked
-        /// Synchronized, so two locks are held at once.
+        /// This class object is not used as a lock; setSocketFactory locks on the type of
+        /// this class, which its Synchronized attribute also locks on.
         /// </summary>
         [JavaFlags(32778)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -37,7 +37,7 @@ namespace java.net
 		{
             // The factory can only be set once, and the check and the assignment sit under one
             // lock so two callers cannot both succeed.
-            lock(csh)
+            lock(typeof(ServerSocket))
             {
                 java.lang.SecurityManager security = java.lang.System.getSecurityManager();
                 if (security != null)

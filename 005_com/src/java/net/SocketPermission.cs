@@ -41,9 +41,8 @@ return true;
 }
 public override bool Equals(object obj)
 {
-// Equals always returns false, even when obj is this same instance, so instances never match in
-// hashed collections.
-return false;
+// Equals returns true only when obj is this same instance.
+return object.ReferenceEquals(this, obj);
 }
 public override int GetHashCode()
 {

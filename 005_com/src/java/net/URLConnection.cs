@@ -74,6 +74,7 @@ if(StringImpl.equals(url.getProtocol(), VJSlibConsts.getString(477)))
 defaultUseCaches = false;
 else
 defaultUseCaches = true;
+this.useCaches = defaultUseCaches;
 }
 public  virtual bool getAllowUserInteraction()
 {
@@ -237,7 +238,7 @@ PermissionObjects.UnmanagedCode.Assert();
   [MethodImpl(MethodImplOptions.Synchronized)]
  public static void setContentHandlerFactory(ContentHandlerFactory fac)
   {
-	  object ___lockObject=csk;System.Threading.Monitor.Enter(___lockObject);
+	  object ___lockObject=typeof(URLConnection);System.Threading.Monitor.Enter(___lockObject);
 	  try{
     java.lang.SecurityManager security = java.lang.System.getSecurityManager();
     if (security != null)

@@ -9,8 +9,8 @@ namespace java.net{using System.ComponentModel;public class URLEncoder{
   {
     if (s == null)
       throw new java.lang.NullPointerException(com.ms.vjsharp.VJSlibString.getString(10531));
-    // Characters are encoded as ASCII, so non-ASCII characters do not keep their original bytes.
-    return System.Web.HttpUtility.UrlEncode(s, System.Text.Encoding.ASCII);
+    // Characters are encoded as UTF-8, so non-ASCII characters keep their original data.
+    return System.Web.HttpUtility.UrlEncode(s, System.Text.Encoding.UTF8);
   }
 
     public URLEncoder()

@@ -79,12 +79,12 @@ public BreakIterator()
 }
 
 /// <summary>
-/// Both the synchronized attribute and the lock on csm serialize callers.
+/// Both the synchronized attribute and the lock on the type serialize callers.
 /// </summary>
 [MethodImpl(MethodImplOptions.Synchronized) ]
 public static java.util.Locale[]  getAvailableLocales()
 {
-lock(csm)
+lock(typeof(BreakIterator))
 {
 
 return  FormatInfo.__getAvailableLCs(true);

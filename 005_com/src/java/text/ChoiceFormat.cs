@@ -283,7 +283,7 @@ throw new IllegalArgumentException(VJSlibString.getString(10508));
 this.__limits[i] = (java.lang.Double.valueOf(StringImpl.substring(item,0,delim_loc))).doubleValue();
 
 // This delimiter sets a strict lower bound, stored as the next double above the value.
-if (equals >= 0)
+if (less_than >= 0)
 this.__limits[i] = nextDouble(this.__limits[i]);
 
 this.__strings[i] = StringImpl.substring(item,delim_loc + 1);

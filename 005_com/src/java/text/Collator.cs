@@ -75,9 +75,8 @@ return MemberwiseClone();
 
 public virtual Object MemberwiseClone()
 {
-// Copies into a new default-locale instance, not a copy of this one, so the locale of the original
-// is not carried over.
-Collator copy = getInstance();
+// Makes a shallow copy of this instance, so the locale of the original is carried over.
+Collator copy = (Collator) base.MemberwiseClone();
 
 copy.__strength = this.__strength;
 copy.__decomposition = this.__decomposition;
@@ -88,10 +87,10 @@ return copy;
 public override  bool Equals(Object obj)
 {
 
-if (obj == null)
+if (obj == null || !(obj is Collator))
 return false;
 
-// A non-null object that is not a Collator makes the cast throw rather than return false.
+// Only a Collator reaches the cast.
 Collator c = (Collator) obj;
 
 return !(c.__decomposition != this.__decomposition || c.__strength != this.__strength) ;
@@ -105,7 +104,7 @@ return !(this.compare(source,target) != 0) ;
 [MethodImpl(MethodImplOptions.Synchronized) ]
 public static java.util.Locale[]  getAvailableLocales()
 {
-lock(csn)
+lock(typeof(Collator))
 {
 
 return  FormatInfo.__getAvailableLCs(true);
@@ -121,7 +120,7 @@ return this.__decomposition;
 [MethodImpl(MethodImplOptions.Synchronized) ]
 public static Collator  getInstance()
 {
-lock(csn)
+lock(typeof(Collator))
 {
 
 return  getInstance(java.util.Locale.getDefault());
@@ -131,7 +130,7 @@ return  getInstance(java.util.Locale.getDefault());
 [MethodImpl(MethodImplOptions.Synchronized) ]
 public static Collator  getInstance(java.util.Locale loc)
 {
-lock(csn)
+lock(typeof(Collator))
 {
 
 return new RuleBasedCollator(loc);

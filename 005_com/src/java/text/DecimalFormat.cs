@@ -371,7 +371,7 @@ namespace java.text
 			
 			
 			if (parsedNum == NEGATIVE)
-				buf.insert(0, __decimalFormatSymbols.getMinusSign());
+				buf.insert(0, '-');
 			
 			
 			pos.setIndex(next);
@@ -571,11 +571,12 @@ namespace java.text
 					curBuf = pattern;
 				else
 					curBuf = negPattern;
+				int quoteBase = (iter == 0) ? 0 : pattern.length() + 1;
 				for (int pos = 0; pos < curBuf.length(); pos++)
 				{
 					char c = curBuf.charAt(pos);
 					
-					if (quoted[pos])
+					if (quoted[quoteBase + pos])
 					{
 						if (stage == SCANNING_PREFIX)
 							prefix.append(c);
@@ -596,7 +597,7 @@ namespace java.text
 					{
 						
 						case SCANNING_PREFIX:  // Stage 0 -- just before reading a pattern
-							if (c == '0' || (c == '#' && !quoted[pos]))
+							if (c == '0' || (c == '#' && !quoted[quoteBase + pos]))
 							{
 								stage = SCANNING_NUMBER;
 								// Steps back so the first digit character is read again by the
@@ -699,13 +700,13 @@ namespace java.text
 		
 		/// <summary>
 		/// Splits a non-negative value into integer and fraction digit strings, rounded to
-		/// __maximumFractionDigits. Math.Round throws when that count is above 15. The culture is
+		/// __maximumFractionDigits. Math.Round is given at most 15 digits, its own limit. The culture is
 		/// fixed to en-US so the separator being scanned for is always '.'. A zero integer or
 		/// fraction part leaves its buffer empty.
 		/// </summary>
 		private void  __splitDouble(double dblnum, _StringBuffer _intBuffer, _StringBuffer _fracBuffer)
 		{
-			dblnum = System.Math.Round(dblnum, (System.Int32) __maximumFractionDigits);  // Corrects rounding..
+			dblnum = System.Math.Round(dblnum, (System.Int32) System.Math.Min(__maximumFractionDigits, 15));  // Corrects rounding..
 			double _numDouble = dblnum;
 			System.String _numStr = (_numDouble).ToString("F" + __maximumFractionDigits, (System.IFormatProvider)Locale.US.__getCInfo());
 			_numStr = _numStr.Replace(VJSlibConsts.getString(((System.Int32) 522)), VJSlibConsts.getString(((System.Int32) 523)));

@@ -231,6 +231,8 @@ namespace java.util
 				// Removes by the saved key, because __current has already moved on to the next
 				// node.
 				tree.remove(__recent);
+				if (__current != tree.NIL)
+					__current = tree.__getNode(__current.mapEntry.getKey());
 				__removeOK = false;
 				// The tree's remove raises the tree count by exactly one. Raising the saved count
 				// to match keeps this iterator usable, while other open iterators now fail.
@@ -904,9 +906,9 @@ namespace java.util
 				if (deleteNode != node)
 					node.mapEntry = deleteNode.mapEntry;
 				
-				// Removing a red node keeps black heights equal. Fixup runs only when a black node
-				// was spliced out and a real child took its place.
-				if (childNode != NIL && deleteNode.color == 0)
+				// Removing a red node keeps black heights equal. Fixup runs whenever a black node
+				// was spliced out; its child, possibly NIL, takes its place.
+				if (deleteNode.color == 0)
 					tree.removeFixup(childNode);
 				
 				// Rotations may have changed the root. Its parent is reset to NIL and its color to
@@ -929,7 +931,7 @@ namespace java.util
 		/// </summary>
 		private void  removeFixup(TItem current)
 		{
-			while (current != NIL && current != __first && current.color == 0)
+			while (current != __first && current.color == 0)
 			{
 				if (current == current.parent.left && current.parent.right != NIL)
 				{
@@ -994,8 +996,8 @@ namespace java.util
 						current = __first;
 					}
 				}
-				current.color = 0;
 			}
+			current.color = 0;
 		}
 		/// <summary>
 		/// Returns the node with the next larger key, or NIL when current holds the largest key.
@@ -1276,6 +1278,9 @@ namespace java.util
 
             withClone.init();
             withClone.clear();
+            withClone.__entrySet = null;
+            withClone.__keySet = null;
+            withClone.__values = null;
             withClone.__list = (ArrayList)__list.MemberwiseClone();
             withClone.putAll((Map)this);
 

@@ -94,7 +94,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 			this.id = id;
 			currentSymbol = symbol;
 			numberOfSymbols = numberofsymbols;
-			// This field is stored, but the header always writes 122 as the control byte.
+			// This field is written to the header as the control byte.
 			compressionType = compressiontype;
 
 			// copy the entire bytearray to local variable
@@ -165,8 +165,8 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 				data[position] = (byte)id.ID[position];
 			}
 			
-			// set the control byte, 122 symbolize the use of zip compression
-			data[4] = 122;
+			// set the control byte, 122 symbolize the use of zip compression, 100 deflate
+			data[4] = (byte) compressionType;
 			position++;
 			
 			// calculate the length of the data 

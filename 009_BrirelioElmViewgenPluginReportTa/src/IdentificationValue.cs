@@ -73,7 +73,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax
             int bitShift = (length - 1) * 8;
             while (i < length)
             {
-                res[i] = (byte)((0xFF) & (value >> (bitShift)));
+                res[i] = bitShift >= 32 ? (byte)0 : (byte)((0xFF) & (value >> (bitShift)));
                 i++;
                 bitShift -= 8;
             }

@@ -27,10 +27,10 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {//version 1
         }
 
         /// <summary>
-        /// Static, so the first instance to compile the stylesheet fixes it for every instance,
-        /// including subclasses that override Stylesheet.
+        /// Compiled once per instance from that instance's Stylesheet, so subclasses that override
+        /// Stylesheet get their own transform.
         /// </summary>
-        private static XslCompiledTransform xslt;
+        private XslCompiledTransform xslt;
         private XslCompiledTransform Xslt {
             get {
                 if (xslt == null) {

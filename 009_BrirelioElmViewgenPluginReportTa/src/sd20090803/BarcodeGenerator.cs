@@ -8,8 +8,8 @@ using Brirelio.Elm.Viewgen.Plugin.Report.Tax;
 namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20090803 { //version 2
     public class BarcodeGenerator : sd20051002.BarcodeGenerator {
         /// <summary>
-        /// Only the stylesheet changes, but the compiled transform in the base class is static, so
-        /// it is shared with the sd20051002 generator.
+        /// Only the stylesheet changes; the base class compiles its transform per instance, so
+        /// this generator gets its own.
         /// </summary>
         public override string Stylesheet {
             get {

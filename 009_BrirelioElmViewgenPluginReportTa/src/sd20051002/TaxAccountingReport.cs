@@ -168,7 +168,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002
             arguments.AddParam("filename", String.Empty, vd.Filename);
             // Expanded to an absolute path so the stylesheet can find the temporary images no
             // matter which working directory the FO converter uses.
-            arguments.AddParam(TEMPDIR, String.Empty, Path.GetFullPath(reportInfo.TempDirectory));
+            arguments.AddParam(TEMPDIR, String.Empty, String.IsNullOrEmpty(reportInfo.TempDirectory) ? Directory.GetCurrentDirectory() : Path.GetFullPath(reportInfo.TempDirectory));
             arguments.AddParam(COMPANYSIG, String.Empty, result.Subject);
             arguments.AddParam(ISSUERSIG, String.Empty, result.Issuer);
             
@@ -273,7 +273,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002
 
                 // Barcode images are not listed in tempFiles, so they are found by prefix. Any
                 // file in the temp directory that starts with that prefix is deleted.
-                foreach (String fp in Directory.GetFiles(reportInfo.TempDirectory, TEMPBCDPREFIX + "*"))
+                foreach (String fp in Directory.GetFiles(String.IsNullOrEmpty(reportInfo.TempDirectory) ? "." : reportInfo.TempDirectory, TEMPBCDPREFIX + "*"))
                     if (File.Exists(fp))
                         File.Delete(fp);
             }

@@ -39,7 +39,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {
                 if (tOpts.TempDirectory != null) {
                     ri.TempDirectory = Utils.slashToBackslash(tOpts.TempDirectory);
                 }
-                if (!Directory.Exists(ri.TempDirectory)) {
+                if (!String.IsNullOrEmpty(ri.TempDirectory) && !Directory.Exists(ri.TempDirectory)) {
                     Directory.CreateDirectory(ri.TempDirectory);
                 }
                 ri.Verbose = tOpts.Verbose;
@@ -75,7 +75,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {
                             employee = Regex.Replace(employee, "[\n\r\f\t]", "");	//Delete all newlines
                             // Removes characters that would be awkward in the file name built
                             // below.
-                            employee = Regex.Replace(employee, "[?+!*@&%\'#,]", ""); //Delete all special characters
+                            employee = Regex.Replace(employee, "[?+!*@&%\'#,/\\\\:]", ""); //Delete all special characters
                         } catch (Exception) {
                             employee = i.ToString();
                         }

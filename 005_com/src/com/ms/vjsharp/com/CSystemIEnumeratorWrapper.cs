@@ -17,8 +17,8 @@ namespace com.ms.vjsharp.com
         }
         public virtual System.Object Clone()
         {
-            // Wraps the same IEnumVariant, so the clone and the original share one position.
-            return new global::com.ms.vjsharp.com.CSystemIEnumeratorWrapper(@obj);
+            // Wraps a clone of the IEnumVariant, so the clone keeps its own position.
+            return new global::com.ms.vjsharp.com.CSystemIEnumeratorWrapper(@obj.Clone());
         }
         public virtual bool MoveNext()
         {

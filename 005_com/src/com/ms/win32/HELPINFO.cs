@@ -56,7 +56,7 @@ namespace com.ms.win32
 		private int _status_field;
 		
 		/// <summary>
-		/// Zero until getAddr pins the helper for the first time.
+		/// Zero until getAddr first allocates native memory for the helper.
 		/// </summary>
 		[JavaFlags(0x8082), EditorBrowsable(EditorBrowsableState.Never), NonSerialized]
 		private IntPtr _addr_of_struct_fld;
@@ -142,12 +142,11 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never), JavaFlags(0x8001)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned on the first call only, and the cached address is reused
-			// afterwards.
+			// Native memory for the helper is allocated on the first call only, and the cached
+			// address is reused afterwards.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(HELPINFOHelper)));
 			}
 			// Marshals the helper's current contents, including the nested MousePos, not the
 			// public fields. Call getUrtStruct first so that edits to the public fields are

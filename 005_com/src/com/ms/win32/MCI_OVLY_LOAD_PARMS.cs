@@ -93,15 +93,13 @@ namespace com.ms.win32
         [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once and the handle is kept for the life of this object, so
-            // every call returns the same address. The handle is never freed here, so the helper
-            // stays pinned.
+            // Native memory for the helper is allocated once and kept for the life of this object,
+            // so every call returns the same address. It is never freed here.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_OVLY_LOAD_PARMSHelper)));
             }
-            // Each call writes the current helper values to the pinned address; false means the
+            // Each call writes the current helper values to the native address; false means the
             // old contents are not freed first. Call getUrtStruct before this if the public fields
             // have changed.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);

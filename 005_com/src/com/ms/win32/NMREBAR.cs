@@ -120,12 +120,11 @@ namespace com.ms.win32 {
         ]
         public virtual IntPtr getAddr()
         {
-            // Pins the helper on first use and reuses that address; the pin is never released in
-            // this class.
+            // Allocates native memory for the helper on first use and reuses that address; it is
+            // never freed in this class.
             if (_addr_of_struct_fld == IntPtr.Zero)
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMREBARHelper)));
             }
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

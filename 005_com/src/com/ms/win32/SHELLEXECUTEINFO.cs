@@ -65,7 +65,7 @@ namespace com.ms.win32
 		private int _status_field;
 
 		/// <summary>
-		/// Address of the pinned helper; IntPtr.Zero means nothing has been pinned yet.
+		/// Address of the helper's native block; IntPtr.Zero means none has been allocated yet.
 		/// </summary>
 		[NonSerializedAttribute(), JavaFlags( 0x8082 ) ]
 		[EditorBrowsable( EditorBrowsableState.Never )]
@@ -169,10 +169,9 @@ namespace com.ms.win32
 		{
 			if ( _addr_of_struct_fld.Equals( IntPtr.Zero ) )
 			{
-				// The pinned handle is kept in a field so the block stays fixed between calls;
-				// this type never frees it.
-				_gc_handle_fld = GCHandle.Alloc( _helper_struct, GCHandleType.Pinned );
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				// The native block is allocated once so it stays fixed between calls; this type
+				// never frees it.
+				_addr_of_struct_fld = Marshal.AllocHGlobal( Marshal.SizeOf( typeof( SHELLEXECUTEINFOHelper ) ) );
 			}
 			// Passing false leaves any earlier native string copies at this address in place
 			// rather than releasing them.

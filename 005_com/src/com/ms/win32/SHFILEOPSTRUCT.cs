@@ -129,12 +129,11 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once and the same address is reused on later calls. The handle
-            // is never freed here, so the helper stays pinned as long as this object holds it.
+            // Native memory for the helper is allocated once and the same address is reused on
+            // later calls. It is never freed here.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(SHFILEOPSTRUCTHelper)));
             }
             // Writes the current helper values over the pinned memory. fDeleteOld is false, so
             // strings the earlier contents pointed to are not released first. getUrtStruct is not

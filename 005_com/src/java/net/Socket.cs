@@ -36,9 +36,9 @@ namespace java.net
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public static void setSocketImplFactory(SocketImplFactory factory)
 		{
-            // The class object csi is the lock for the check-then-set, so the one-time rule holds
-            // when two threads call this at once.
-            lock(csi)
+            // The type of this class is the lock for the check-then-set, so the one-time rule
+            // holds when two threads call this at once.
+            lock(typeof(Socket))
             {
                 java.lang.SecurityManager security = java.lang.System.getSecurityManager();
                 if (security != null)

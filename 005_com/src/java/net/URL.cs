@@ -184,7 +184,7 @@ this.@ref = @ref;
 }
 [MethodImpl(MethodImplOptions.Synchronized)]
 public static void setURLStreamHandlerFactory(java.net.URLStreamHandlerFactory ushfac)
-{object ___lockObject = csj;System.Threading.Monitor.Enter(___lockObject);try{
+{object ___lockObject = typeof(URL);System.Threading.Monitor.Enter(___lockObject);try{
 java.lang.SecurityManager temp = java.lang.System.getSecurityManager();
 if(temp != null)
 temp.checkSetFactory();

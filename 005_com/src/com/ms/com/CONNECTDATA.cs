@@ -84,14 +84,11 @@ namespace com.ms.com
         [global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
         public System.IntPtr getAddr()
         {
-            // Pinned once and reused, so later calls return the same address. The handle is never
-            // freed here.
+            // Native memory is allocated once and reused, so later calls return the same address.
+            // It is never freed here.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                // Alloc boxes the struct, so the pinned memory is a copy. It is refreshed from
-                // _helper_struct on every call.
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.com.ILWrappers.CONNECTDATA)));
             }
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

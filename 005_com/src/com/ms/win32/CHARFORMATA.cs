@@ -105,15 +105,14 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// Pins the helper once on first use and keeps that address for every later call; the
-			// handle is never freed here.
+			// Allocates native memory for the helper once on first use and keeps that address for
+			// every later call; the memory is never freed here.
 			if (addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				gc_handle_fld = GCHandle.Alloc(helper_struct, GCHandleType.Pinned);
-				addr_of_struct_fld = gc_handle_fld.AddrOfPinnedObject();
+				addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CHARFORMATAHelper)));
 			}
-			// The current helper values are written to the pinned address on every call, so native
-			// code sees the latest copy made by getUrtStruct.
+			// The current helper values are written to that address on every call, so native code
+			// sees the latest copy made by getUrtStruct.
 			Marshal.StructureToPtr(helper_struct, addr_of_struct_fld, false);
 			return addr_of_struct_fld;
 		}

@@ -85,15 +85,14 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned once and its address reused for later calls; the handle is
-			// never released here.
+			// Native memory for the helper is allocated once and its address reused for later
+			// calls; the memory is never released here.
 			if (addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				gc_handle_fld = GCHandle.Alloc(helper_struct, GCHandleType.Pinned);
-				addr_of_struct_fld = gc_handle_fld.AddrOfPinnedObject();
+				addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CHARSETINFOHelper)));
 			}
-			// Each call writes the helper to the pinned address, so native code sees what
-			// getUrtStruct last copied in.
+			// Each call writes the helper to that address, so native code sees what getUrtStruct
+			// last copied in.
 			Marshal.StructureToPtr(helper_struct, addr_of_struct_fld, false);
 			return addr_of_struct_fld;
 		}

@@ -66,14 +66,14 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual global::System.IntPtr getAddr()
 		{
-			// The helper is pinned only on the first call. Every later call reuses the same handle
-			// and address, so the address handed out stays fixed for the life of this object.
+			// Native memory for the helper is allocated only on the first call. Every later call
+			// reuses the same address, so the address handed out stays fixed for the life of this
+			// object.
 			if (_addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				_gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.CHOOSECOLOR.CHOOSECOLORHelper)));
 			}
-			// The helper's current values are written into the pinned memory on every call, so the
+			// The helper's current values are written into that native memory on every call, so the
 			// address reflects the latest helper contents. Passing false means the old contents at
 			// that address are not freed first.
 			global::System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);

@@ -76,14 +76,13 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual global::System.IntPtr getAddr()
 		{
-			// The helper is pinned only on the first call, and later calls return the same
-			// address. The pin is released nowhere in this class.
+			// Native memory for the helper is allocated only on the first call, and later calls
+			// return the same address. The memory is released nowhere in this class.
 			if (_addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				_gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.CHOOSEFONT.CHOOSEFONTHelper)));
 			}
-			// The helper is re-serialised into the pinned memory on each call, so callers must
+			// The helper is re-serialised into that native memory on each call, so callers must
 			// call this again after changing fields. Passing false means nothing is freed at the
 			// address before it is overwritten.
 			global::System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);

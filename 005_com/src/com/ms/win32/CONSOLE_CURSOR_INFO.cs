@@ -64,8 +64,8 @@ namespace com.ms.win32
 		}
 
 		/// <summary>
-		/// Shared buffer for every native exchange; getAddr pins this exact object, so replacing it
-		/// after pinning would leave the pinned address pointing at the old one.
+		/// Shared buffer for every native exchange; getAddr writes its current values to the cached
+		/// native address.
 		/// </summary>
 		[NonSerialized]
 		[JavaFlags(32898)]
@@ -130,14 +130,13 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
-			// Pins the helper only once, on first use; later calls reuse the same handle and
-			// address. The handle is never freed here, so the helper stays pinned for the life of
+			// Allocates native memory for the helper only once, on first use; later calls reuse the
+			// same address. The memory is never freed here, so it stays allocated for the life of
 			// this wrapper.
 			bool flag = this._addr_of_struct_fld.Equals(IntPtr.Zero);
 			if (flag)
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CONSOLE_CURSOR_INFO.CONSOLE_CURSOR_INFOHelper)));
 			}
 			// The address is refreshed on every call, but only from the helper's current values.
 			// Call getUrtStruct first if the public fields have been changed.

@@ -13,7 +13,7 @@ namespace com.ms.win32
 {
 	/// <summary>
 	/// Java-visible wrapper for a native CPINFO record; the public fields mirror a nested
-	/// native-layout helper, kept in step through the same copy and pin routines.
+	/// native-layout helper, kept in step through the same copy and address routines.
 	/// </summary>
 	[JavaStruct(@"com.ms.win32.CPINFO+CPINFOHelper")]
 	[JavaInterfaces(@"1;com/ms/vjsharp/struct/IJavaStruct;")]
@@ -109,8 +109,7 @@ namespace com.ms.win32
 		{
 			if (IntPtr.Equals(this._addr_of_struct_fld, IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(CPINFOHelper)));
 			}
 			System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

@@ -143,8 +143,7 @@ namespace com.ms.win32
 		{
 			if (IntPtr.Equals(this._addr_of_struct_fld, IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(CREATESTRUCTHelper)));
 			}
 			System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

@@ -172,16 +172,14 @@ namespace com.ms.win32{
 		}
 		[JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr(){
-			// The native copy is created and pinned once, on the first call; later calls reuse the
-			// same address, so the helper object must not be replaced after this point or the
-			// address would still point at the old pinned object.
+			// The native block is allocated once, on the first call; later calls reuse the same
+			// address, and each call writes the current helper object into it.
 			if(this._addr_of_struct_fld.Equals(IntPtr.Zero)){
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(DEVMODE.DEVMODEHelper)));
 			}
-			// The current helper values are written into the pinned memory on every call, so
-			// changes made to the helper since the last call are carried across; the false
-			// argument means the old contents are overwritten without being freed first.
+			// The current helper values are written into that native memory on every call, so
+			// changes made to the helper since the last call are carried across; the false argument
+			// means the old contents are overwritten without being freed first.
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}

@@ -73,13 +73,13 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
             {
-                // Pinned once and reused; the handle is not freed here, so the helper stays fixed
-                // for as long as the object is used.
-                this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                // Allocated once and reused; the native memory is not freed here, so the address
+                // stays fixed for as long as the object is used.
+                this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(DOCINFOHelper)));
             }
-            // Copies the helper, strings included, into pinned memory on every call; fDeleteOld is
-            // false, so string memory placed there by an earlier call is not freed first.
+            // Copies the helper, strings included, into that native memory on every call;
+            // fDeleteOld is false, so string memory placed there by an earlier call is not freed
+            // first.
             global::System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;
         } // end of getAddr()

@@ -140,15 +140,14 @@ namespace com.ms.win32 {
         }
         
         /// <summary>
-        /// Pins the helper on the first call and marshals it to the pinned address on every call.
-        /// The public fields are not synced into the helper here.
+        /// Allocates native memory for the helper on the first call and marshals the helper to that
+        /// address on every call. The public fields are not synced into the helper here.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
         public virtual System.IntPtr getAddr() {
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(DROPSTRUCTHelper)));
             }
             // The nested POINTHelper is marshalled inline (UnmanagedType.Struct) at this address,
             // and fDeleteOld is false.

@@ -363,13 +363,13 @@ namespace com.ms.win32 {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinned once and reused, so the address stays stable between calls.
+            // Native memory is allocated once and reused, so the address stays stable between
+            // calls.
             if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(TIME_ZONE_INFORMATIONHelper)));
             }
-            // Writes the helper into its pinned memory. The names are copied as fixed 32-character
+            // Writes the helper into that native memory. The names are copied as fixed 32-character
             // Unicode buffers. The public fields must be pushed in first through getUrtStruct.
             Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

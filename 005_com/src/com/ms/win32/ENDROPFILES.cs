@@ -97,7 +97,7 @@ namespace com.ms.win32
         private System.IntPtr _addr_of_struct_fld;
 
         /// <summary>
-        /// GCHandle of the pinned structure
+        /// GCHandle field; getAddr does not use it.
         /// </summary>
         [System.NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(0x8082), System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         private System.Runtime.InteropServices.GCHandle _gc_handle_fld;
@@ -143,7 +143,7 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;"), global::com.ms.vjsharp.cor.JavaFlags(0x408005)]
         public virtual object MemberwiseClone()
         {
-            // The copy is shallow, so the clone shares the helper, the pinned address and the
+            // The copy is shallow, so the clone shares the helper, the native address and the
             // header object with the original.
             global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
@@ -206,14 +206,13 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned only on the first call. Later calls reuse the stored address,
-            // which keeps pointing at the helper object pinned that first time.
+            // Native memory for the helper is allocated only on the first call. Later calls reuse
+            // the stored address.
             if (this._addr_of_struct_fld == (System.IntPtr)0)
             {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.ENDROPFILES.ENDROPFILESHelper)));
             }
-            // This rewrites the pinned memory from the helper's current field values on every
+            // This rewrites that native memory from the helper's current field values on every
             // call. With false, whatever the block held before is not released before it is
             // overwritten.
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);

@@ -162,12 +162,11 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// Pins the helper once and reuses that address on later calls; the handle is kept in a
-			// field so the pin stays alive.
+			// Allocates native memory for the helper once and reuses that address on later calls;
+			// the address is kept in a field.
 			if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ENPROTECTEDHelper)));
 			}
 			// Rewrites native memory from the helper each call, so pending changes to public
 			// fields must be pushed with getUrtStruct first.

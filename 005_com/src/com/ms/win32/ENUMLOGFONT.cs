@@ -135,11 +135,10 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// Pin happens on first use only and the pinned address is reused afterwards.
+			// Native memory is allocated on first use only and that address is reused afterwards.
 			if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ENUMLOGFONTHelper)));
 			}
 			// Writes the helper's current contents, not the public fields; call getUrtStruct first
 			// to push edits.

@@ -143,11 +143,11 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// Pin once and keep the handle; the same address is handed out on every later call.
+			// Allocate native memory once and keep its address; the same address is handed out on
+			// every later call.
 			if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ENUMLOGFONTEXHelper)));
 			}
 			// Native memory reflects the helper, so public-field edits need getUrtStruct before
 			// this call.

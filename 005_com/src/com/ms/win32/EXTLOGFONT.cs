@@ -158,15 +158,14 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned on first use only and the same address is reused afterwards.
-			// The handle is never freed here, so the helper stays pinned for the life of this
+			// Native memory for the helper is allocated on first use only and the same address is
+			// reused afterwards. It is never freed here, so it stays allocated for the life of this
 			// wrapper.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(EXTLOGFONT.EXTLOGFONTHelper)));
 			}
-			// Writes the helper's current values to the pinned address on every call, so call
+			// Writes the helper's current values to that address on every call, so call
 			// getUrtStruct first if the public fields have changed since.
 			Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 			return _addr_of_struct_fld;

@@ -86,8 +86,7 @@ public class FINDREPLACE : global::com.ms.vjsharp.@struct.IJavaStruct
             }
             else
             {
-                // The incoming helper is first copied into the object's own helper, so the pinned
-                // block returned by getAddr keeps describing the latest native values.
+                // The incoming helper is first copied into the object's own helper.
                 _status_field = 1;
                 FINDREPLACEHelper _current_struct = (FINDREPLACEHelper)_new_data;
                 _helper_struct.Flags = _current_struct.Flags;
@@ -133,13 +132,12 @@ public class FINDREPLACE : global::com.ms.vjsharp.@struct.IJavaStruct
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual IntPtr getAddr()
     {
-        // The helper is pinned once, on the first call, and the same address is returned from then
-        // on. The handle is never freed here, so the helper stays pinned for the object's
+        // Native memory for the helper is allocated once, on the first call, and the same address
+        // is returned from then on. It is never freed here, so it stays allocated for the object's
         // lifetime.
         if (_addr_of_struct_fld.Equals(IntPtr.Zero))
         {
-            _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-            _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+            _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FINDREPLACEHelper)));
         }
         // Each call rewrites the native image from the helper's current values, so changes made
         // through getUrtStruct become visible at the returned address.

@@ -99,12 +99,11 @@ public class FINDTEXTA : global::com.ms.vjsharp.@struct.IJavaStruct
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual IntPtr getAddr()
     {
-        // The helper is pinned once and the same address is reused. Each call after that only
-        // rewrites the block's contents.
+        // Native memory for the helper is allocated once and the same address is reused. Each call
+        // after that only rewrites the block's contents.
         if (_addr_of_struct_fld.Equals(IntPtr.Zero))
         {
-            _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-            _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+            _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FINDTEXTAHelper)));
         }
         Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
         return _addr_of_struct_fld;

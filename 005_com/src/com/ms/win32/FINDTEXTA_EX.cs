@@ -115,13 +115,12 @@ namespace com.ms.win32
         [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once, on first use, and the same address is reused afterwards;
-            // the handle is never freed here, so the helper stays pinned for the life of this
+            // Native memory for the helper is allocated once, on first use, and the same address is
+            // reused afterwards; it is never freed here, so it stays allocated for the life of this
             // object.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FINDTEXTA_EXHelper)));
             }
             // Every call rewrites native memory from the helper, so changes made to the public
             // fields reach native code only after getUrtStruct has pushed them into the helper.

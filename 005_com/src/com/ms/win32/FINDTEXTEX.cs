@@ -113,12 +113,10 @@ namespace com.ms.win32
         [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinning happens once and the address is cached; the handle is not released here, so
-            // the helper stays pinned.
+            // Native memory is allocated once and the address is cached; it is not released here.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FINDTEXTEXHelper)));
             }
             // Native memory is refreshed from the helper on every call, not from the public fields
             // directly.

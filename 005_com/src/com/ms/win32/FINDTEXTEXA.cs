@@ -111,11 +111,11 @@ namespace com.ms.win32
         [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // First use pins the helper and caches its address; nothing here frees the handle.
+            // First use allocates native memory for the helper and caches its address; nothing here
+            // frees it.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FINDTEXTEXAHelper)));
             }
             // The whole helper is written to native memory on every call, overwriting anything
             // native code stored there earlier.

@@ -92,12 +92,11 @@ namespace com.ms.win32
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual System.IntPtr getAddr()
 		{
-			// Pins the helper on the first call only and keeps that address. The handle is never
-			// freed here.
+			// Allocates native memory for the helper on the first call only and keeps that address.
+			// The memory is never freed here.
 			if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				_gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(FONTSIGNATUREHelper)));
 			}
 			// The ByValArray fields are written as inline elements. An array of the wrong length,
 			// or a null one, makes this call fail, so fsUsb needs 4 elements and fsCsb 2.

@@ -82,8 +82,7 @@ namespace com.ms.win32
 				// instead of copying the public fields over it.
 				this._status_field = 1;
 				GCP_RESULTS.GCP_RESULTSHelper _new_helper = ((GCP_RESULTS.GCP_RESULTSHelper)_new_data);
-				// The values are copied into the existing helper, not by replacing it, so an
-				// address already pinned by getAddr keeps pointing at the live data.
+				// The values are copied into the existing helper, not by replacing it.
 				this._helper_struct.lStructSize = _new_helper.lStructSize;
 				this._helper_struct.lpCaretPos = _new_helper.lpCaretPos;
 				this._helper_struct.lpClass = _new_helper.lpClass;
@@ -114,12 +113,12 @@ namespace com.ms.win32
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		 public virtual System.IntPtr getAddr()
 		{
-			// Pins the helper once and caches its address. Every call afterwards rewrites the
-			// current helper fields into that pinned memory before handing out the address.
+			// Allocates native memory for the helper once and caches its address. Every call
+			// afterwards rewrites the current helper fields into that memory before handing out the
+			// address.
 			if(this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(GCP_RESULTS.GCP_RESULTSHelper)));
 			}
 			System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

@@ -64,8 +64,8 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		private int _status_field;
 		/// <summary>
-		/// Holds IntPtr.Zero until getAddr first pins the helper. After that it is cached and
-		/// reused.
+		/// Holds IntPtr.Zero until getAddr first allocates native memory for the helper. After that
+		/// it is cached and reused.
 		/// </summary>
 		[NonSerialized]
 		[JavaFlags(0x8082)]
@@ -95,7 +95,7 @@ namespace com.ms.win32
 		}
 		
 		/// <summary>
-		/// Shallow copy. The clone shares the same helper object and cached pinned address as the
+		/// Shallow copy. The clone shares the same helper object and cached native address as the
 		/// original, so a write through either one's getAddr shows up in both.
 		/// </summary>
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
@@ -193,12 +193,11 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned once, on the first call. Later calls reuse the same address, so
-			// the native side always sees one fixed buffer.
+			// Native memory for the helper is allocated once, on the first call. Later calls reuse
+			// the same address, so the native side always sees one fixed buffer.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(JOYCAPS.JOYCAPSHelper)));
 			}
 			// This writes the helper's current values, not the public fields. Call getUrtStruct
 			// first if the public fields were changed since the last sync. fDeleteOld is false, so

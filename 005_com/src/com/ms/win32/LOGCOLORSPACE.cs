@@ -75,7 +75,7 @@ namespace com.ms.win32
             // 68 + 520 = 588 bytes.
             this.lcsSize = global::com.ms.dll.DllLib.sizeOf(((object)(this)));
             // Each managed record owns its own helper instance. The helper is the object that is
-            // actually marshalled and pinned, so it must exist before any copy or address call.
+            // actually marshalled, so it must exist before any copy or address call.
             this._helper_struct = new LOGCOLORSPACE.LOGCOLORSPACEHelper();
             // Zero means no copy is in progress. copyToJavaStruct and getUrtStruct set it to 1
             // while they run and reset it to 0 afterwards.
@@ -174,8 +174,7 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
             {
-                this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(((object)(this._helper_struct)), global::System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(LOGCOLORSPACE.LOGCOLORSPACEHelper)));
             }
             // Every call writes the helper's current contents to the address. Only the helper is
             // marshalled here, not the public fields, so changes to public fields reach this

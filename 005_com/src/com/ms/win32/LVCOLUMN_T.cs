@@ -225,8 +225,8 @@ namespace com.ms.win32
 		}
 
 		/// <summary>
-		/// Pins on the first call only. StructureToPtr with false does not free a string written by
-		/// an earlier call.
+		/// Allocates native memory on the first call only. StructureToPtr with false does not free
+		/// a string written by an earlier call.
 		/// </summary>
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[JavaFlags(32769)]
@@ -236,8 +236,7 @@ namespace com.ms.win32
 
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(LVCOLUMN_THelper)));
 			}
 
 			// This write creates a new native copy of pszText from the helper's current string.

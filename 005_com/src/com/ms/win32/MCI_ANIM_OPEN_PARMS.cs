@@ -6,8 +6,8 @@ namespace com.ms.win32
 {
 	/// <summary>
 	/// Keeps public fields in step with a native-layout helper, which getUrtStruct fills from the
-	/// fields and copyToJavaStruct reads back from; getAddr hands out the helper's pinned address
-	/// for native calls.
+	/// fields and copyToJavaStruct reads back from; getAddr hands out a native address holding the
+	/// helper for native calls.
 	/// </summary>
 	[global::com.ms.vjsharp.cor.JavaInterfaces("1;com/ms/vjsharp/struct/IJavaStruct;"), global::com.ms.vjsharp.cor.JavaStruct("com.ms.win32.MCI_ANIM_OPEN_PARMS+MCI_ANIM_OPEN_PARMSHelper"), PermissionSet(SecurityAction.LinkDemand, Name="FullTrust"), PermissionSet(SecurityAction.InheritanceDemand, Name="FullTrust")]
 	public class MCI_ANIM_OPEN_PARMS : global::com.ms.vjsharp.@struct.IJavaStruct
@@ -83,12 +83,11 @@ return base.MemberwiseClone(); }
 		[EditorBrowsableAttribute(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned only once; the handle is kept in a field and is never freed
-			// here, so the helper stays fixed for the life of this object.
+			// Native memory for the helper is allocated only once; its address is kept in a field
+			// and is never freed here, so it stays fixed for the life of this object.
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_ANIM_OPEN_PARMS.MCI_ANIM_OPEN_PARMSHelper)));
 			}
 			// fDeleteOld is false, so any string memory left by an earlier write to this address
 			// is not freed before the new values are written.

@@ -74,11 +74,10 @@ return base.MemberwiseClone(); }
 		{
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_ANIM_RECT_PARMS.MCI_ANIM_RECT_PARMSHelper)));
 			}
-			// The helper, with its nested rectangle inline, is written to the address pinned on
-			// the first call.
+			// The helper, with its nested rectangle inline, is written to the native address
+			// allocated on the first call.
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}

@@ -98,10 +98,9 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_ANIM_UPDATE_PARMSHelper)));
             }
-            // The whole helper, including the embedded rectangle, is serialized into the pinned
+            // The whole helper, including the embedded rectangle, is serialized into the native
             // block on each call.
             Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

@@ -92,12 +92,11 @@ namespace com.ms.win32
         [JavaFlags(0x8001), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinning happens once per instance; the address stays fixed for later calls and the
-            // GC handle is kept in a field.
+            // Native memory is allocated once per instance; the address stays fixed for later calls
+            // and is kept in a field.
             if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_ANIM_WINDOW_PARMSHelper)));
             }
             // Marshalling a string field here writes a native pointer to a separate text copy; the
             // fDeleteOld flag is false, so an earlier copy is not freed.

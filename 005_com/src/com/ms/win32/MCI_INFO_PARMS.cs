@@ -86,14 +86,13 @@ namespace com.ms.win32
         [JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned only on the first call; the handle is kept in a field and never
-            // freed here, so the object stays pinned and the same address is returned each time.
+            // Native memory for the helper is allocated only on the first call; the address is kept
+            // in a field and never freed here, so the same address is returned each time.
             if (this._addr_of_struct_fld.Equals((Object) IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((Object) this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_INFO_PARMS.MCI_INFO_PARMSHelper)));
             }
-            // Every call copies the current helper into the pinned block, so values set after the
+            // Every call copies the current helper into the native block, so values set after the
             // first call still reach native code, but only if they were copied into the helper
             // first.
             Marshal.StructureToPtr((Object) this._helper_struct, this._addr_of_struct_fld, false);

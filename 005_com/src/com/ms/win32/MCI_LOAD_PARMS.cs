@@ -80,14 +80,13 @@ namespace com.ms.win32
         [JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinning happens once; later calls reuse the stored address and never release the
-            // handle.
+            // Native memory is allocated once; later calls reuse the stored address and never
+            // release it.
             if (this._addr_of_struct_fld.Equals((Object) IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((Object) this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper)));
             }
-            // The helper is marshaled into the pinned memory on every call, so the native copy
+            // The helper is marshaled into that native memory on every call, so the native copy
             // reflects the helper at that moment.
             Marshal.StructureToPtr((Object) this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

@@ -91,14 +91,13 @@ namespace com.ms.win32
         [JavaFlags(32769), EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned on the first call only, and the handle stays allocated for the
-            // object's lifetime.
+            // Native memory for the helper is allocated on the first call only, and it stays
+            // allocated for the object's lifetime.
             if (this._addr_of_struct_fld.Equals((Object) IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((Object) this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_OPEN_PARMS.MCI_OPEN_PARMSHelper)));
             }
-            // The current helper contents are marshaled into the pinned block on each call.
+            // The current helper contents are marshaled into the native block on each call.
             Marshal.StructureToPtr((Object) this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;
         }

@@ -88,14 +88,13 @@ namespace com.ms.win32
         [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinned on the first call only, and the handle is never released, so the helper stays
-            // fixed in memory and the same address is returned every time.
+            // Allocated on the first call only, and the native memory is never released, so the
+            // same address is returned every time.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_OVLY_OPEN_PARMSHelper)));
             }
-            // The helper is written to the pinned address on every call without freeing what was
+            // The helper is written to that native address on every call without freeing what was
             // there. Strings marshalled as LPTStr may be allocated again on each call.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

@@ -87,12 +87,11 @@ namespace com.ms.win32
         [EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pins the helper on the first call only. The handle is kept and never freed, so the
-            // address stays the same across calls.
+            // Allocates native memory for the helper on the first call only. It is kept and never
+            // freed, so the address stays the same across calls.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_OVLY_RECT_PARMSHelper)));
             }
             // The current helper values are written out on each call; update them with
             // getUrtStruct first if the public fields have changed.

@@ -38,8 +38,8 @@ namespace com.ms.win32
         private GCHandle _gc_handle_fld;
         public MCI_OVLY_SAVE_PARMS()
         {
-            // The helper must exist before any copy, because both copy directions read and write
-            // it and getAddr pins it.
+            // The helper must exist before any copy, because both copy directions read and write it
+            // and getAddr marshals it.
             _helper_struct = new MCI_OVLY_SAVE_PARMSHelper();
             _status_field = 0;
             initStructHelper(_helper_struct);
@@ -108,12 +108,11 @@ namespace com.ms.win32
         {
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                // The helper is pinned once and the address is cached; the handle is kept in a
-                // field and is never freed here, so the object stays pinned after the first call.
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                // Native memory for the helper is allocated once and the address is cached in a
+                // field; it is never freed here.
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(MCI_OVLY_SAVE_PARMSHelper)));
             }
-            // The current helper values are written to the pinned address on every call, so call
+            // The current helper values are written to that native address on every call, so call
             // getUrtStruct first if the public fields have changed.
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

@@ -95,15 +95,14 @@ namespace com.ms.win32
 		[JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// Pinning happens once, and the same address is returned after that.
+			// Native memory is allocated once, and the same address is returned after that.
 			if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_SAVE_PARMS.MCI_SAVE_PARMSHelper)));
 			}
 			// Marshals the helper, including the file name as a native string pointer, into the
-			// pinned block on each call. Values reach this block only after getUrtStruct has
-			// copied them into the helper.
+			// native block on each call. Values reach this block only after getUrtStruct has copied
+			// them into the helper.
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;
 		}

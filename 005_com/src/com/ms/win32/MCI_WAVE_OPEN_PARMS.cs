@@ -35,7 +35,8 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
     [EditorBrowsable(EditorBrowsableState.Never)]
     private int _status_field;
     /// <summary>
-    /// Zero until getAddr first pins the helper; afterwards the address is reused.
+    /// Zero until getAddr first allocates native memory for the helper; afterwards the address is
+    /// reused.
     /// </summary>
     [NonSerialized]
     [JavaFlags(32898)]
@@ -134,23 +135,18 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 	}
 
 	/// <summary>
-	/// return  the address of the struct.  If the struct helper is not pinned yet, pin it first;
-	///  then marshal to the pinned memory.
+	/// return  the address of the struct.  If no native memory is allocated yet, allocate it first;
+	/// then marshal the helper to it.
 	/// </summary>
 	[JavaFlags(32769)]
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public virtual IntPtr getAddr()
 	{
-		// Pinning happens once and the address is reused on later calls.
+		// Native memory is allocated once and the address is reused on later calls.
 		IntPtr intPtr1 = this._addr_of_struct_fld;
 		bool bool1 = intPtr1.Equals(IntPtr.Zero);
 		if (bool1) {
-			MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper1 = this._helper_struct;
-			GCHandle gCHandle1 = GCHandle.Alloc(mCI_WAVE_OPEN_PARMSHelper1, GCHandleType.Pinned);
-			this._gc_handle_fld = gCHandle1;
-			GCHandle gCHandle2 = this._gc_handle_fld;
-			IntPtr intPtr2 = gCHandle2.AddrOfPinnedObject();
-			this._addr_of_struct_fld = intPtr2;
+			this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_WAVE_OPEN_PARMSHelper)));
 		}
 		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper2 = this._helper_struct;
 		IntPtr intPtr3 = this._addr_of_struct_fld;

@@ -122,18 +122,17 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
-			// The helper is pinned once, on the first call, and the same address is reused
-			// afterwards. The GCHandle is kept in a field so the pin is held for the life of this
+			// Native memory for the helper is allocated once, on the first call, and the same
+			// address is reused afterwards. The address is kept in a field for the life of this
 			// object.
 			if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
 				
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(global::com.ms.win32.MIDIOUTCAPS.MIDIOUTCAPSHelper)));
 				
 			}
-			// The helper's current fields are written to the pinned address on every call, so the
-			// native memory reflects the latest helper values. Public fields set after the last
+			// The helper's current fields are written to that address on every call, so the native
+			// memory reflects the latest helper values. Public fields set after the last
 			// getUrtStruct are not included.
 			Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 			return _addr_of_struct_fld;

@@ -113,12 +113,12 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual System.IntPtr getAddr()
         {
-            // The helper is pinned on the first call only, and the same address is reused
-            // afterwards. The handle is kept for the object's lifetime and is not freed here.
+            // Native memory for the helper is allocated on the first call only, and the same
+            // address is reused afterwards. It is kept for the object's lifetime and is not freed
+            // here.
             if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(MIXERCONTROLDETAILS_LISTTEXTHelper)));
             }
             // Each call re-marshals the helper. The string is written into a 64-character inline
             // buffer, so the name must fit within that fixed size.

@@ -125,14 +125,13 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned only once, on the first call, so the address stays valid across
-			// calls. The GCHandle is kept in a field and is never freed in the code shown.
+			// Native memory for the helper is allocated only once, on the first call, so the
+			// address stays valid across calls. It is never freed in the code shown.
 			if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MIXERLINE.MIXERLINEHelper)));
 			}
-			// Each call writes the helper's current values into the pinned buffer. Values set on
+			// Each call writes the helper's current values into that native buffer. Values set on
 			// the public fields reach native code only if getUrtStruct ran before this call.
 			Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

@@ -206,11 +206,11 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(0x8001)]
 		public virtual System.IntPtr getAddr()
 		{
-			// Pins the helper once and caches its address. Later calls return the same address.
+			// Allocates native memory for the helper once and caches its address. Later calls
+			// return the same address.
 			if (_addr_of_struct_fld.Equals((System.Object)System.IntPtr.Zero))
 			{
-				_gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(MMIOINFOHelper)));
 			}
 			
 			// Writes the helper's values, not the public fields. Call getUrtStruct first so that

@@ -137,14 +137,12 @@ namespace com.ms.win32 {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         public virtual global::System.IntPtr getAddr() {
-            // Pinned on first use and the address is cached. Whether pinning succeeds depends on
-            // whether the helper with its nested RECT helpers counts as blittable, which is
-            // decided by the RECT code.
+            // Native memory sized for the helper is allocated on first use and the address is
+            // cached.
             if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero)) {
-                this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NCCALCSIZE_PARAMSHelper)));
             }
-            // Re-marshals the whole helper, nested rectangles included, into the pinned block each
+            // Re-marshals the whole helper, nested rectangles included, into the native block each
             // time the address is requested.
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

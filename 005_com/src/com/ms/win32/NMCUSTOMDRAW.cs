@@ -51,8 +51,8 @@ namespace com.ms.win32
 		/// </summary>
 		public int lItemlParam;
 		/// <summary>
-		/// Native-layout copy of the public fields. It is the object pinned by getAddr and filled
-		/// by copyToJavaStruct and getUrtStruct.
+		/// Native-layout copy of the public fields. It is the object getAddr marshals to native
+		/// memory and is filled by copyToJavaStruct and getUrtStruct.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private global::com.ms.win32.NMCUSTOMDRAW.NMCUSTOMDRAWHelper _helper_struct;
@@ -64,15 +64,14 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private int _status_field;
 		/// <summary>
-		/// Zero until the first getAddr call. After that it holds the pinned address, which is
-		/// reused on every later call.
+		/// Zero until the first getAddr call. After that it holds the allocated native address,
+		/// which is reused on every later call.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private IntPtr _addr_of_struct_fld;
 
 		/// <summary>
-		/// Allocated once by getAddr and never freed in this class, so the helper object stays
-		/// pinned for the life of this wrapper.
+		/// Not used by getAddr, which writes the helper to allocated native memory instead.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private GCHandle _gc_handle_fld;
@@ -159,14 +158,13 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr  getAddr()
 		{
-			// Only the first call pins the helper. Later calls reuse the pinned address, so it
+			// Only the first call allocates native memory. Later calls reuse that address, so it
 			// stays the same for as long as this wrapper exists.
 			if (this._addr_of_struct_fld.Equals ( IntPtr.Zero ))
 			{
-				this._gc_handle_fld = GCHandle.Alloc ( this._helper_struct, GCHandleType.Pinned );
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject ();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal ( Marshal.SizeOf ( typeof ( global::com.ms.win32.NMCUSTOMDRAW.NMCUSTOMDRAWHelper ) ) );
 			}
-			// Copies the helper's current field values into its own pinned memory. fDeleteOld is
+			// Copies the helper's current field values into that native memory. fDeleteOld is
 			// false, so nothing previously stored at that address is freed.
 			Marshal.StructureToPtr ( this._helper_struct, this._addr_of_struct_fld, false );
 			return this._addr_of_struct_fld;

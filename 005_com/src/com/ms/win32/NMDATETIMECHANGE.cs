@@ -31,8 +31,8 @@ namespace com.ms.win32
 		/// </summary>
 		public global::com.ms.win32.SYSTEMTIME st;
 		/// <summary>
-		/// Native-layout copy of the public fields. It is the object pinned by getAddr and filled
-		/// by the copy methods.
+		/// Native-layout copy of the public fields. It is the object getAddr marshals to native
+		/// memory and is filled by the copy methods.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private global::com.ms.win32.NMDATETIMECHANGE.NMDATETIMECHANGEHelper _helper_struct;
@@ -47,8 +47,7 @@ namespace com.ms.win32
 		private IntPtr _addr_of_struct_fld;
 
 		/// <summary>
-		/// Allocated on the first getAddr call and never released here, so the helper object stays
-		/// pinned.
+		/// Not used by getAddr, which writes the helper to allocated native memory instead.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private GCHandle _gc_handle_fld;
@@ -120,13 +119,13 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr  getAddr()
 		{
-			// The helper is pinned once, and the same address is returned on every call.
+			// Native memory for the helper is allocated once, and the same address is returned on
+			// every call.
 			if (this._addr_of_struct_fld.Equals ( IntPtr.Zero ))
 			{
-				this._gc_handle_fld = GCHandle.Alloc ( this._helper_struct, GCHandleType.Pinned );
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject ();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal ( Marshal.SizeOf ( typeof ( global::com.ms.win32.NMDATETIMECHANGE.NMDATETIMECHANGEHelper ) ) );
 			}
-			// Writes the current helper values into the pinned memory without freeing what was
+			// Writes the current helper values into that native memory without freeing what was
 			// stored there before.
 			Marshal.StructureToPtr ( this._helper_struct, this._addr_of_struct_fld, false );
 			return this._addr_of_struct_fld;

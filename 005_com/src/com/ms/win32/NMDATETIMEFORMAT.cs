@@ -55,7 +55,7 @@ namespace com.ms.win32
 		private IntPtr _addr_of_struct_fld;
 
 		/// <summary>
-		/// Pinned on the first getAddr call and never released in this class.
+		/// Not used by getAddr, which writes the helper to allocated native memory instead.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never), NonSerialized, global::com.ms.vjsharp.cor.JavaFlags(32898)]
 		private GCHandle _gc_handle_fld;
@@ -131,14 +131,14 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never), global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual IntPtr  getAddr()
 		{
-			// The helper is pinned once, and its address is reused on every later call.
+			// Native memory for the helper is allocated once, and its address is reused on every
+			// later call.
 			if (this._addr_of_struct_fld.Equals ( IntPtr.Zero ))
 			{
-				this._gc_handle_fld = GCHandle.Alloc ( this._helper_struct, GCHandleType.Pinned );
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject ();
+				this._addr_of_struct_fld = Marshal.AllocHGlobal ( Marshal.SizeOf ( typeof ( global::com.ms.win32.NMDATETIMEFORMAT.NMDATETIMEFORMATHelper ) ) );
 			}
 			// Marshals the strings according to the field attributes and writes the result into
-			// the pinned memory. fDeleteOld is false, so memory allocated for earlier string
+			// that native memory. fDeleteOld is false, so memory allocated for earlier string
 			// pointers is not freed.
 			Marshal.StructureToPtr ( this._helper_struct, this._addr_of_struct_fld, false );
 			return this._addr_of_struct_fld;

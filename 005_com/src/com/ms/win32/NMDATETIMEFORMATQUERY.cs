@@ -85,15 +85,14 @@ namespace com.ms.win32
         [JavaFlags(32769)][EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once, on first use, and the same address is handed out
-            // afterwards; the handle is never freed here, so the helper stays pinned for the life
-            // of this object.
+            // Native memory for the helper is allocated once, on first use, and the same address is
+            // handed out afterwards; it is never freed here, so it stays allocated for the life of
+            // this object.
             if (_addr_of_struct_fld == (System.IntPtr)0)
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMDATETIMEFORMATQUERYHelper)));
             }
-            // The managed helper is written over the pinned block on every call, so the address
+            // The managed helper is written into the native block on every call, so the address
             // always reflects the helper's current contents, but not unsynced public fields.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

@@ -85,14 +85,13 @@ namespace com.ms.win32
         [JavaFlags(32769)][EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The first call pins the helper and caches its address; the handle is not released
-            // here, so the helper stays pinned from then on.
+            // The first call allocates native memory for the helper and caches its address; it is
+            // not released here.
             if (_addr_of_struct_fld == (System.IntPtr)0)
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMDATETIMESTRINGHelper)));
             }
-            // Each call refreshes the pinned memory from the helper, but the public fields reach
+            // Each call refreshes that native memory from the helper, but the public fields reach
             // it only after getUrtStruct has been called.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

@@ -85,14 +85,13 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinning happens on first use and the cached address is reused; the handle is kept,
-            // not freed, so the helper remains pinned.
+            // Native memory is allocated on first use and the cached address is reused; it is kept,
+            // not freed.
             if (_addr_of_struct_fld == (System.IntPtr)0)
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMDATETIMEWMKEYDOWNHelper)));
             }
-            // The helper is rewritten into the pinned block on every call, so callers must sync
+            // The helper is rewritten into the native block on every call, so callers must sync
             // public fields through getUrtStruct first for them to show.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

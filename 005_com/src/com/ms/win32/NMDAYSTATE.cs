@@ -110,11 +110,10 @@ public class NMDAYSTATE : IJavaStruct{
 	[JavaFlags(32769)][EditorBrowsable(EditorBrowsableState.Never)]
 	public virtual IntPtr getAddr(){
 
-		// Pin the helper once and reuse the address; every later call only rewrites the pinned
-		// block with current helper values.
+		// Allocate native memory for the helper once and reuse the address; every later call only
+		// rewrites that block with current helper values.
 		if(_addr_of_struct_fld.Equals(IntPtr.Zero)){
-			_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-			_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+			_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMDAYSTATEHelper)));
 		}
 		// Writes the helper, not the public fields, so call getUrtStruct first when the public
 		// fields have changed.

@@ -106,8 +106,7 @@ public class NMHEADER : IJavaStruct{
 	public virtual IntPtr getAddr(){
 
 		if(_addr_of_struct_fld.Equals(IntPtr.Zero)){
-			_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-			_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+			_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMHEADERHelper)));
 		}
 		Marshal.StructureToPtr(_helper_struct,_addr_of_struct_fld,false);
 		return _addr_of_struct_fld;

@@ -140,18 +140,17 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual System.IntPtr getAddr()
         {
-            // Pinning happens once, on the first call, and the address is reused afterwards. The
-            // handle is never freed in this class, so the helper stays pinned for as long as this
-            // wrapper lives.
+            // Native memory is allocated once, on the first call, and the address is reused
+            // afterwards. It is never freed in this class, so it stays allocated for as long as
+            // this wrapper lives.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMITEMACTIVATEHelper)));
             }
 
-            // Every call re-marshals the current helper contents into the pinned block,
-            // overwriting anything native code wrote there earlier. Call getUrtStruct first if
-            // field changes must reach native code.
+            // Every call re-marshals the current helper contents into the native block, overwriting
+            // anything native code wrote there earlier. Call getUrtStruct first if field changes
+            // must reach native code.
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;
         }

@@ -56,7 +56,7 @@ namespace com.ms.win32
 			_helper_struct = _obj;
 		}
 		/// <summary>
-		/// The copy is shallow, so a clone shares this object's helper and pinned address.
+		/// The copy is shallow, so a clone shares this object's helper and native address.
 		/// </summary>
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 		[JavaFlags(4227077)]
@@ -119,10 +119,9 @@ namespace com.ms.win32
 		{
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				// Pinned only on the first call. Later calls reuse the address and rewrite the
+				// Allocated only on the first call. Later calls reuse the address and rewrite the
 				// helper's current values into it.
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMLVFINDITEMHelper)));
 			}
 			// Writes only what the helper holds now. Edits to the public fields reach it only
 			// through getUrtStruct.

@@ -55,7 +55,7 @@ namespace com.ms.win32
 			_helper_struct = _obj;
 		}
 		/// <summary>
-		/// The shallow copy leaves the clone and this object on one helper and one pinned address.
+		/// The shallow copy leaves the clone and this object on one helper and one native address.
 		/// </summary>
 		[JavaFlags(4227077)]
 		[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
@@ -107,11 +107,11 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual IntPtr getAddr()
 		{
-			// The helper is pinned once, and the address is kept for all later calls.
+			// Native memory for the helper is allocated once, and the address is kept for all later
+			// calls.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
-				_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMLVKEYDOWNHelper)));
 			}
 			// Copies the helper as it stands. Call getUrtStruct first so the public fields are
 			// pushed into it.

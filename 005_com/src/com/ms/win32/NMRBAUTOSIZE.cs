@@ -56,7 +56,7 @@ namespace com.ms.win32 {
         public virtual object MemberwiseClone()
         {
             // Called only for its side effect; the clone returned is the shallow runtime copy, so
-            // the copy shares the helper, pin handle and nested objects.
+            // the copy shares the helper, native address and nested objects.
             global::com.ms.vjsharp.lang.ObjectImpl.clone( this );
             return base.MemberwiseClone();
         }
@@ -119,12 +119,11 @@ namespace com.ms.win32 {
         ]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once and the address cached; the handle is never freed here, so
-            // the helper stays pinned for the object's lifetime.
+            // Native memory for the helper is allocated once and the address cached; it is never
+            // freed here, so it stays allocated for the object's lifetime.
             if (_addr_of_struct_fld == IntPtr.Zero)
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMRBAUTOSIZEHelper)));
             }
             // Rewritten on every call, so the returned memory reflects the helper as it is now,
             // but not the public fields unless getUrtStruct ran first.

@@ -125,15 +125,14 @@ namespace com.ms.win32 {
         ]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned on the first call and never unpinned here, so repeated calls
-            // return the same address.
+            // Native memory for the helper is allocated on the first call and never freed here, so
+            // repeated calls return the same address.
             if (_addr_of_struct_fld == IntPtr.Zero)
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMREBARCHILDSIZEHelper)));
             }
-            // fDeleteOld is false because the pinned block holds no previously allocated native
-            // data needing release.
+            // fDeleteOld is false because the block holds no previously allocated native data
+            // needing release.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;
         }

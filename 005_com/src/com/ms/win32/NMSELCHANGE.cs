@@ -64,8 +64,7 @@ namespace com.ms.win32
 
 
         /// <summary>
-        /// Owned helper instance. getAddr pins this object, so replacing it after the first getAddr
-        /// leaves the cached address on the old object.
+        /// Owned helper instance. getAddr writes its current values to the cached native address.
         /// </summary>
         [System.NonSerialized]
         [global::com.ms.vjsharp.cor.JavaFlags(32898)]
@@ -81,8 +80,8 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         private int _status_field;
         /// <summary>
-        /// Zero until getAddr first pins the helper. Afterwards it is reused for the life of the
-        /// object.
+        /// Zero until getAddr first allocates native memory for the helper. Afterwards it is reused
+        /// for the life of the object.
         /// </summary>
         [System.NonSerialized]
         [global::com.ms.vjsharp.cor.JavaFlags(32898)]
@@ -181,12 +180,11 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once and the address is cached. The handle is never freed here,
-            // so the helper stays pinned while this wrapper is in use.
+            // Native memory for the helper is allocated once and the address is cached. It is never
+            // freed here, so it stays allocated while this wrapper is in use.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMSELCHANGE.NMSELCHANGEHelper)));
             }
             // Rewrites native memory from the helper on every call, so changes to the helper since
             // the last call appear at the returned address. The public fields are not pushed

@@ -164,13 +164,12 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned on the first call, and the address and handle are kept without
-            // being freed. Each call rewrites the native bytes from the helper but does not read
-            // the public fields.
+            // Native memory for the helper is allocated on the first call, and the address is kept
+            // without being freed. Each call rewrites the native bytes from the helper but does not
+            // read the public fields.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMTCKEYDOWN.NMTCKEYDOWNHelper)));
             }
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

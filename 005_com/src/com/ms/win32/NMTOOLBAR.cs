@@ -179,13 +179,12 @@ namespace com.ms.win32
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once, and the handle is never released here. Each call
-            // overwrites the native bytes from the helper's current contents, not from the public
-            // fields.
+            // Native memory for the helper is allocated once, and it is never released here. Each
+            // call overwrites the native bytes from the helper's current contents, not from the
+            // public fields.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMTOOLBAR.NMTOOLBARHelper)));
             }
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

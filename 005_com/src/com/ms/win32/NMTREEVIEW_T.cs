@@ -67,7 +67,7 @@ namespace com.ms.win32
 		public virtual System.Object MemberwiseClone()
 		{
 			// Runs the runtime clone check first. The resulting shallow copy shares the helper and
-			// the pinned address with the original.
+			// the native address with the original.
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
@@ -132,14 +132,13 @@ namespace com.ms.win32
 		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
-			// Pins the helper on the first call only and reuses that address afterwards. Replacing
-			// _helper_struct after this would leave the cached address pointing at the old object.
+			// Allocates native memory for the helper on the first call only and reuses that address
+			// afterwards.
 			if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMTREEVIEW_THelper)));
 			}
-			// Writes the helper's current contents, not the managed fields, into the pinned block.
+			// Writes the helper's current contents, not the managed fields, into the native block.
 			// Call getUrtStruct first to push managed edits.
 			System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
 			return _addr_of_struct_fld;

@@ -66,7 +66,7 @@ namespace com.ms.win32
 		public virtual System.Object MemberwiseClone()
 		{
 			// The clone check can throw CloneNotSupportedException. A clone shares the helper and
-			// pinned address with this instance.
+			// native address with this instance.
 			global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
 			return base.MemberwiseClone();
 		}
@@ -115,11 +115,10 @@ namespace com.ms.win32
 		global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
-			// The pin and address are created once and reused for the object's life.
+			// The native memory and its address are created once and reused for the object's life.
 			if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				_gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+				_addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(NMTVCUSTOMDRAWHelper)));
 			}
 			// Copies only the helper's current state into native memory. Edits to clrText,
 			// clrTextBk or nmcd need getUrtStruct first.

@@ -113,15 +113,14 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned once, on the first call, and the same address is reused
-            // afterwards; the handle is never freed here, so the helper stays pinned while this
-            // object lives.
+            // Native memory for the helper is allocated once, on the first call, and the same
+            // address is reused afterwards; it is never freed here, so it stays allocated while
+            // this object lives.
             if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((object)this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMTVDISPINFO.NMTVDISPINFOHelper)));
             }
-            // Every call writes current helper contents to the pinned address, so native code sees
+            // Every call writes current helper contents to that native address, so native code sees
             // changes made since the last call.
             Marshal.StructureToPtr((object)this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

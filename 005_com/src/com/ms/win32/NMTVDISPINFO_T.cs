@@ -115,12 +115,11 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // Pinned on first use and then reused; the GC handle is kept in a field and not
+            // Allocated on first use and then reused; the native memory is kept in a field and not
             // released anywhere in this class.
             if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((object)this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMTVDISPINFO_T.NMTVDISPINFO_THelper)));
             }
             // Refreshes native memory from the helper on every call, including the first.
             Marshal.StructureToPtr((object)this._helper_struct, this._addr_of_struct_fld, false);

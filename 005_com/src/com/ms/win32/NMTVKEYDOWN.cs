@@ -109,12 +109,11 @@ namespace com.ms.win32
         [JavaFlags(32769)]
         public virtual IntPtr getAddr()
         {
-            // The helper is pinned on the first call and its address is cached; the handle is not
-            // freed in this class.
+            // Native memory for the helper is allocated on the first call and its address is
+            // cached; it is not freed in this class.
             if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((object)this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMTVKEYDOWN.NMTVKEYDOWNHelper)));
             }
             // Every call rewrites native memory with the helper's current values.
             Marshal.StructureToPtr((object)this._helper_struct, this._addr_of_struct_fld, false);

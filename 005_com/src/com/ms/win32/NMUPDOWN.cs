@@ -117,11 +117,10 @@ namespace com.ms.win32 {
         [JavaFlags(32769)]
         public virtual System.IntPtr getAddr() {
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NMUPDOWNHelper)));
             }
-            // fDeleteOld is false because the target is the pinned helper itself, not a separately
-            // allocated block with earlier contents to release.
+            // fDeleteOld is false because the native block holds no earlier contents that need
+            // releasing.
             Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;
         }

@@ -198,8 +198,7 @@ namespace com.ms.win32 {
         [JavaFlags(32769)]
         public virtual System.IntPtr getAddr() {
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero)) {
-                _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(NONCLIENTMETRICSHelper)));
             }
             // Writes the helper as it stands. Changes to the public fields reach native memory
             // only if getUrtStruct ran first.

@@ -80,8 +80,8 @@ namespace com.ms.win32
 		private int _status_field;
 
 		/// <summary>
-		/// Zero until the first getAddr call, which then keeps the pinned address for every later
-		/// call.
+		/// Zero until the first getAddr call, which then keeps the allocated native address for
+		/// every later call.
 		/// </summary>
 		[System.NonSerialized]
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -193,12 +193,11 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual System.IntPtr getAddr()
 		{
-			// The helper is pinned on the first call only. The handle is kept in a field and is
-			// not freed here.
+			// Native memory for the helper is allocated on the first call only. Its address is kept
+			// in a field and is not freed here.
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(PAGESETUPDLGHelper)));
 			}
 			// Writes the helper's current contents, including the string pointer for the template
 			// name. Public-field changes appear only after getUrtStruct. With fDeleteOld false,

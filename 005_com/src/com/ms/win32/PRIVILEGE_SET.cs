@@ -40,7 +40,7 @@ public class PRIVILEGE_SET : IJavaStruct
     [EditorBrowsable(EditorBrowsableState.Never)]
     private /*synthetic*/ int _status_field;
     /// <summary>
-    /// Zero means nothing has been pinned yet; getAddr pins the helper only on first use.
+    /// Zero means no native memory has been allocated yet; getAddr allocates it only on first use.
     /// </summary>
     [global::com.ms.vjsharp.cor.JavaFlags(32898)]
     [NonSerialized()]
@@ -178,12 +178,11 @@ public class PRIVILEGE_SET : IJavaStruct
     {
         if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
         {
-            // Pins the helper once and reuses the same address afterwards; the handle is never
-            // freed here.
-            _gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-            _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+            // Allocates native memory for the helper once and reuses the same address afterwards;
+            // it is never freed here.
+            _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(PRIVILEGE_SETHelper)));
         }
-        // Rewrites the current helper contents to the pinned address on every call, so callers
+        // Rewrites the current helper contents to that native address on every call, so callers
         // always get fresh data.
         Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
         return _addr_of_struct_fld;

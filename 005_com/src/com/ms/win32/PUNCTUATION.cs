@@ -142,14 +142,13 @@ public class PUNCTUATION : IJavaStruct
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public virtual IntPtr getAddr()
 	{
-		// Pins the helper once and reuses that address on every later call; the handle stays
-		// allocated for the life of this object.
+		// Allocates native memory for the helper once and reuses that address on every later call;
+		// it stays allocated for the life of this object.
 		if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 		{
-			_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-			_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+			_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(PUNCTUATIONHelper)));
 		}
-		// Rewrites the whole helper into the pinned block on each call, so the native memory
+		// Rewrites the whole helper into that native block on each call, so the native memory
 		// reflects the helper as it stands now, not the public fields.
 		Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, fDeleteOld: false);
 		return _addr_of_struct_fld;

@@ -126,11 +126,10 @@ namespace com.ms.win32 {
 
         [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr() {
-            // Pins the helper once on first use and reuses that address; the handle is never freed
-            // here, so the helper stays pinned for this object's lifetime.
+            // Allocates native memory for the helper once on first use and reuses that address; it
+            // is never freed here, so it stays allocated for this object's lifetime.
             if (this._addr_of_struct_fld.Equals((System.IntPtr)0)) {
-                this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(REQRESIZE.REQRESIZEHelper)));
             }
             // Re-marshals the helper on every call, so the returned pointer reflects the helper's
             // current contents, not the public fields.

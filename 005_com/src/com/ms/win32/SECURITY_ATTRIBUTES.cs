@@ -137,14 +137,13 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr ()
         {
-            // The helper is pinned only on the first call and the same address is reused
-            // afterwards, so it stays fixed for native code.
+            // Native memory for the helper is allocated only on the first call and the same address
+            // is reused afterwards, so it stays fixed for native code.
             if (this._addr_of_struct_fld.Equals((System.IntPtr) 0))
             {
-                this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(SECURITY_ATTRIBUTESHelper)));
             }
-            // Each call writes the helper's current contents to the pinned address. Public field
+            // Each call writes the helper's current contents to that native address. Public field
             // changes reach it only after getUrtStruct has refreshed the helper.
             Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

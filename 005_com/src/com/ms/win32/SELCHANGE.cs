@@ -129,8 +129,7 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals((System.IntPtr) 0))
             {
-                this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(SELCHANGEHelper)));
             }
             Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
             return this._addr_of_struct_fld;

@@ -46,7 +46,8 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         private int _status_field;
         /// <summary>
-        /// Zero until the first getAddr call. After that it caches the pinned address for reuse.
+        /// Zero until the first getAddr call. After that it caches the allocated native address for
+        /// reuse.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [NonSerialized]
@@ -148,13 +149,13 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual global::System.IntPtr getAddr()
         {
-            // The helper is pinned once, and the cached address is reused afterwards.
+            // Native memory for the helper is allocated once, and the cached address is reused
+            // afterwards.
             if (_addr_of_struct_fld.Equals((object)global::System.IntPtr.Zero))
             {
-                _gc_handle_fld = GCHandle.Alloc((object)_helper_struct, GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(SOUNDSENTRYHelper)));
             }
-            // Writes the helper's current contents to the pinned memory, string pointer included.
+            // Writes the helper's current contents to that native memory, string pointer included.
             // Public-field edits reach native code only after a getUrtStruct call has copied them
             // into the helper.
             Marshal.StructureToPtr((object)_helper_struct, _addr_of_struct_fld, false);

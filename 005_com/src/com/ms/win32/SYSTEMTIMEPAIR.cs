@@ -154,15 +154,12 @@ namespace com.ms.win32
 		[global::com.ms.vjsharp.cor.JavaFlags(32769)]
 		public virtual System.IntPtr getAddr()
 		{
-			// Pins on the first call only. The nested helpers are marshalled inline at that one
-			// address, so a null half may fail in StructureToPtr.
+			// Allocates native memory on the first call only. The nested helpers are marshalled
+			// inline at that one address, so a null half may fail in StructureToPtr.
 			bool addrIsZero = System.IntPtr.Zero.Equals(this._addr_of_struct_fld);
 			if (addrIsZero)
 			{
-				GCHandle gc_handle_fld_ = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._gc_handle_fld = gc_handle_fld_;
-				System.IntPtr addr_of_struct_fld_ = this._gc_handle_fld.AddrOfPinnedObject();
-				this._addr_of_struct_fld = addr_of_struct_fld_;
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(SYSTEMTIMEPAIRHelper)));
 			}
 			System.IntPtr addr_of_struct_fld_1 = this._addr_of_struct_fld;
 			bool flag = false;
@@ -216,7 +213,8 @@ namespace com.ms.win32
 		}
 		
 		/// <summary>
-		/// Replaces the helper without updating st0, st1 or any earlier pin.
+		/// Replaces the helper without updating st0, st1 or the native block written by an earlier
+		/// getAddr.
 		/// </summary>
 		[EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		[global::com.ms.vjsharp.cor.JavaFlags(32772)]

@@ -128,8 +128,7 @@ namespace com.ms.win32
 		{
 			if (this._addr_of_struct_fld.Equals(global::System.IntPtr.Zero))
 			{
-				this._gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(TOOLINFO_THelper)));
 			}
 			// The false argument means the string buffer written by an earlier call is not
 			// released before the overwrite.

@@ -116,19 +116,19 @@ namespace com.ms.win32
         }
 
         /// <summary>
-        /// Pins the helper on the first call and keeps that address. StructureToPtr is called with
-        /// false, so memory from an earlier string conversion is not freed before the new text is
-        /// written.
+        /// Allocates native memory for the helper on the first call and keeps that address.
+        /// StructureToPtr is called with false, so memory from an earlier string conversion is not
+        /// freed before the new text is written.
         /// </summary>
         [JavaFlags(0x8001)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public virtual IntPtr getAddr()
         {
-            // A zero address means nothing is pinned yet; later calls reuse the same handle.
+            // A zero address means no native memory is allocated yet; later calls reuse the same
+            // address.
             if (_addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(TV_ITEM_THelper)));
             }
             System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

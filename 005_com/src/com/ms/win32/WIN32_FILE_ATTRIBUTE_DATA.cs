@@ -44,16 +44,15 @@ namespace com.ms.win32
         [EditorBrowsable(EditorBrowsableState.Never)]
         private int _status_field;
         /// <summary>
-        /// Address of the pinned helper, zero until getAddr first runs. Once set it is reused, so
-        /// the helper must not be swapped afterwards or the address would point at the old object.
+        /// Address of the native copy of the helper, zero until getAddr first runs. Once set it is
+        /// reused, and each getAddr call writes the current helper to it.
         /// </summary>
         [NonSerialized]
         [JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         private nint _addr_of_struct_fld;
         /// <summary>
-        /// Keeps the helper pinned so its address stays valid across calls. Nothing in this class
-        /// frees it.
+        /// Not used by getAddr, which writes the helper to allocated native memory instead.
         /// </summary>
         [NonSerialized]
         [JavaFlags(32898)]
@@ -161,8 +160,7 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((object) this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(global::com.ms.win32.WIN32_FILE_ATTRIBUTE_DATA.WIN32_FILE_ATTRIBUTE_DATAHelper)));
             }
             // fDeleteOld is false, so any previous contents are overwritten without being
             // released.

@@ -46,14 +46,15 @@ namespace com.ms.win32
         [JavaFlags(32898)]
         private int _status_field;
         /// <summary>
-        /// Zero until getAddr pins the helper; after that the same address is returned every time.
+        /// Zero until getAddr allocates native memory for the helper; after that the same address
+        /// is returned every time.
         /// </summary>
         [NonSerialized]
         [JavaFlags(32898)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         private nint _addr_of_struct_fld;
         /// <summary>
-        /// Pins the helper so the address from getAddr stays valid. Nothing in this class frees it.
+        /// Not used by getAddr, which writes the helper to allocated native memory instead.
         /// </summary>
         [NonSerialized]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -75,8 +76,8 @@ namespace com.ms.win32
         [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
         public virtual object MemberwiseClone()
         {
-            // Clone check runs before the shallow copy; the copy shares the helper and the pinned
-            // handle.
+            // Clone check runs before the shallow copy; the copy shares the helper and the native
+            // address.
             global::com.ms.vjsharp.lang.ObjectImpl.clone(this);
             return base.MemberwiseClone();
         }
@@ -139,8 +140,7 @@ namespace com.ms.win32
         {
             if (this._addr_of_struct_fld.Equals(IntPtr.Zero))
             {
-                this._gc_handle_fld = GCHandle.Alloc((object) this._helper_struct, GCHandleType.Pinned);
-                this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+                this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(global::com.ms.win32.WIN32_FIND_DATA.WIN32_FIND_DATAHelper)));
             }
             // No release of earlier contents, since fDeleteOld is false.
             Marshal.StructureToPtr((object) this._helper_struct, this._addr_of_struct_fld, false);

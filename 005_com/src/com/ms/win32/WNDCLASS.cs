@@ -103,14 +103,13 @@ namespace com.ms.win32 {
         [global::com.ms.vjsharp.cor.JavaFlags(32769)]
         [System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public virtual nint getAddr() {
-            // The helper is pinned only once and its address is cached. Later calls reuse the same
-            // address, and the handle is never freed in the code shown, so the helper stays pinned
-            // for the life of this object.
+            // Native memory for the helper is allocated only once and its address is cached. Later
+            // calls reuse the same address, and it is never freed in the code shown, so it stays
+            // allocated for the life of this object.
             if (_addr_of_struct_fld.Equals(global::System.IntPtr.Zero)) {
-                _gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);
-                _addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+                _addr_of_struct_fld = global::System.Runtime.InteropServices.Marshal.AllocHGlobal(global::System.Runtime.InteropServices.Marshal.SizeOf(typeof(WNDCLASSHelper)));
             }
-            // The current helper values are re-marshaled over the pinned block on every call. The
+            // The current helper values are re-marshaled into the native block on every call. The
             // final argument is false, so nothing previously stored there is freed first.
             global::System.Runtime.InteropServices.Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, false);
             return _addr_of_struct_fld;

@@ -187,7 +187,7 @@ public class LOGFONT : IJavaStruct
 	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	public new virtual object MemberwiseClone()
 	{
-		// Shallow copy: the clone shares the helper, pin handle and address with this object.
+		// Shallow copy: the clone shares the helper, handle field and address with this object.
 		ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
@@ -252,12 +252,11 @@ public class LOGFONT : IJavaStruct
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public virtual IntPtr getAddr()
 	{
-		// The helper is pinned on the first call only. Later calls reuse the same handle and
-		// address.
+		// Native memory for the helper is allocated on the first call only. Later calls reuse the
+		// same address.
 		if (_addr_of_struct_fld.Equals((object)IntPtr.Zero))
 		{
-			_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-			_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+			_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(LOGFONTHelper)));
 		}
 		// Refreshes the native bytes from the helper, not from the public fields, so call
 		// getUrtStruct first to push field edits.

@@ -102,7 +102,7 @@ public class LOGPALETTE : IJavaStruct
 	[JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
 	public new virtual object MemberwiseClone()
 	{
-		// Shallow copy: the clone shares the helper, pin handle and address with this object.
+		// Shallow copy: the clone shares the helper, handle field and address with this object.
 		ObjectImpl.clone(this);
 		return base.MemberwiseClone();
 	}
@@ -152,11 +152,10 @@ public class LOGPALETTE : IJavaStruct
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public virtual IntPtr getAddr()
 	{
-		// Pinned on the first call only. Later calls reuse the same address.
+		// Allocated on the first call only. Later calls reuse the same address.
 		if (_addr_of_struct_fld.Equals((object)IntPtr.Zero))
 		{
-			_gc_handle_fld = GCHandle.Alloc(_helper_struct, GCHandleType.Pinned);
-			_addr_of_struct_fld = _gc_handle_fld.AddrOfPinnedObject();
+			_addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(LOGPALETTEHelper)));
 		}
 		// Writes from the helper, so run getUrtStruct first to push field edits.
 		Marshal.StructureToPtr(_helper_struct, _addr_of_struct_fld, fDeleteOld: false);

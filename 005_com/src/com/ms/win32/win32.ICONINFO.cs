@@ -107,8 +107,8 @@ public class ICONINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 		}
 		
 		/// <summary>
-		/// Pins the helper on the first call and reuses that address afterwards. Current values are
-		/// rewritten into it on every call.
+		/// Allocates native memory for the helper on the first call and reuses that address
+		/// afterwards. Current values are rewritten into it on every call.
 		/// </summary>
 		[JavaFlags(32769)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -116,8 +116,7 @@ public class ICONINFO : global::com.ms.vjsharp.@struct.IJavaStruct
 		{
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero) == true)
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.ICONINFO.ICONINFOHelper)));
 			}
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

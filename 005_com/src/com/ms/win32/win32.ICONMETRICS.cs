@@ -121,8 +121,8 @@ public class ICONMETRICS : global::com.ms.vjsharp.@struct.IJavaStruct
 		}
 		
 		/// <summary>
-		/// Pins the helper once and reuses that address. The whole layout, including the embedded
-		/// font, is rewritten into it on every call.
+		/// Allocates native memory for the helper once and reuses that address. The whole layout,
+		/// including the embedded font, is rewritten into it on every call.
 		/// </summary>
 		[JavaFlags(32769)]
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -130,8 +130,7 @@ public class ICONMETRICS : global::com.ms.vjsharp.@struct.IJavaStruct
 		{
 			if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero) == true)
 			{
-				this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);
-				this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
+				this._addr_of_struct_fld = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(typeof(global::com.ms.win32.ICONMETRICS.ICONMETRICSHelper)));
 			}
             System.Runtime.InteropServices.Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
 			return this._addr_of_struct_fld;

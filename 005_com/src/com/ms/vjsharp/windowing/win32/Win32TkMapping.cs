@@ -32,13 +32,13 @@ namespace com.ms.vjsharp.windowing.win32
 		internal static Win32Window __parkingWindow_IE;
 
 		/// <summary>
-		/// Each accessor locks the class object and also holds the monitor on mappingClass, so
+		/// Each accessor locks the class object and also holds the monitor on the class's type, so
 		/// callers that lock either one are serialized against these methods.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void setParkingWindow(Win32Window w)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			try
 			{
@@ -53,7 +53,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void setParkingWindow_IE(Win32Window w)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			try
 			{
@@ -68,7 +68,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static Win32Window getParkingWindow(VJSComponentPeer peer)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			try
 			{
@@ -83,7 +83,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static int MapCompToWindow(Component c)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			int result;
 			try
@@ -103,7 +103,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static Component MapWindowToComp(int hwnd)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			try
 			{
@@ -129,7 +129,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void AddMapTuple(Component c, int i)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			try
 			{
@@ -145,7 +145,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void remove(int i)
 		{
-			object obj = Win32TkMapping.mappingClass;
+			object obj = typeof(Win32TkMapping);
 			Monitor.Enter(obj);
 			try
 			{

@@ -27,7 +27,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		internal static RegionInfo CreateRectRgn(int left, int top, int right, int bottom)
 		{
-			object syncObject = Win32Region.cup;
+			object syncObject = typeof(Win32Region);
 			global::com.ms.vjsharp.lang.aq.Enter(syncObject);
 			try
 			{
@@ -72,7 +72,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		internal static void DeleteRegion(RegionInfo rgn)
 		{
-			object syncObject = Win32Region.cup;
+			object syncObject = typeof(Win32Region);
 			global::com.ms.vjsharp.lang.aq.Enter(syncObject);
 			try
 			{

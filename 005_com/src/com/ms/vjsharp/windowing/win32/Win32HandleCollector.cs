@@ -72,7 +72,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized )]
 		public static void  checkLeaks()
 		{
-			lock( cob)
+			lock( typeof(Win32HandleCollector))
 			{
 			}
 		}

@@ -31,7 +31,7 @@ namespace com.ms.vjsharp.applet
 		internal static void UnloadAppDomain()
 		{
 			// Unload happens only once an unload was requested and no worker is still running.
-			object lockRef = classLock;
+			object lockRef = typeof(AppDomainStub);
 			aq.Enter(lockRef);
 			try
 			{

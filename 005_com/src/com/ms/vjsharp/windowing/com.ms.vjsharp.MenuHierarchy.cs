@@ -58,7 +58,7 @@ namespace com.ms.vjsharp.windowing {
       object syncRoot;
       int index;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         // A known child keeps its slot and only its parent is replaced. A new child is appended to
@@ -85,7 +85,7 @@ namespace com.ms.vjsharp.windowing {
       object syncRoot;
       int index;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         index = MenuHierarchy.MenuComponentTreeIndex.indexOf(cp);
@@ -109,7 +109,7 @@ namespace com.ms.vjsharp.windowing {
       object syncRoot;
       int freeIndex;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         if ((item == null)) {
@@ -143,7 +143,7 @@ namespace com.ms.vjsharp.windowing {
       int index;
       object entry;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         index = MenuHierarchy.menuItemIndex.size() - 1;
@@ -172,7 +172,7 @@ namespace com.ms.vjsharp.windowing {
       object syncRoot;
       object entry;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         // Free or collected slots yield null.
@@ -200,7 +200,7 @@ namespace com.ms.vjsharp.windowing {
       int index;
       object entry;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         if ((item == null)) {
@@ -232,7 +232,7 @@ namespace com.ms.vjsharp.windowing {
       int index;
       object entry;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         if ((item == null)) {
@@ -261,7 +261,7 @@ namespace com.ms.vjsharp.windowing {
       object syncRoot;
       int index;
 
-      syncRoot = MenuHierarchy.cul;
+      syncRoot = typeof(MenuHierarchy);
       System.Threading.Monitor.Enter(syncRoot);
       try {
         index = MenuHierarchy.MenuComponentTreeIndex.indexOf(child);

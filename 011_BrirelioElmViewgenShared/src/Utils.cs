@@ -26,7 +26,9 @@ namespace Brirelio.Elm.Viewgen.Shared {
 		/// Writes the stream to a new file in the directory and returns the file's path
 		/// </summary>
 		public static string WriteStreamToTemporaryFile(Stream stream, string directory) {
-			Directory.CreateDirectory(directory);
+			if (!string.IsNullOrEmpty(directory)) {
+				Directory.CreateDirectory(directory);
+			}
 			string filename = Path.Combine(directory, Path.GetRandomFileName());
 			using (FileStream file = File.Create(filename)) {
 				stream.CopyTo(file);

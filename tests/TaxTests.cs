@@ -49,6 +49,9 @@ namespace Viewgen.Tests {
 			Assert.Contains("Philippa Tschanzwiler", v.PdfText("out/out_I4_pers_E-4005.pdf"));
 			Assert.Equal(3, Directory.GetFiles(v.InDir("out")).Length);
 			Assert.Contains("No output generated for person 3", v.Output);
+			// a slash in an employee number is left out of the file name
+			File.WriteAllText(v.InDir("slash.xml"), File.ReadAllText(Viewgen.Data(version + ".xml")).Replace("E-2203", "E/2203"));
+			Assert.Contains("Ottilie Brunnhoferova", v.Run("-p", Report, "-x", "slash.xml", "-m", "-b", "2", "-e", "2", "-o", "s/s.pdf").PdfText("s/s_I2_pers_E2203.pdf"));
 		}
 
 		[Theory]
@@ -102,6 +105,9 @@ namespace Viewgen.Tests {
 			Viewgen v = new Viewgen().Run("-p", Report, "-x", Viewgen.Data(version + ".xml"), "-t", "tmp/x", "-o", "t.pdf");
 			Assert.Contains("Ottilie Brunnhoferova", v.PdfText("t.pdf"));
 			Assert.Empty(Directory.GetFileSystemEntries(v.InDir("tmp/x")));
+			// an empty temporary directory is the working folder
+			Assert.Contains("Ottilie Brunnhoferova", v.Run("-p", Report, "-x", Viewgen.Data(version + ".xml"), "-t", "", "-o", "e.pdf").PdfText("e.pdf"));
+			Assert.Equal(new[] { "e.pdf", "t.pdf" }, Names(v.Dir));
 		}
 
 		[Theory]

@@ -10,7 +10,7 @@ namespace Brirelio.Elm.Viewgen {
 
 
 		public static AvailablePlugin[] FindPlugins(string strPath, string strInterface) {
-			ArrayList hierarchy = new ArrayList();
+			ArrayList plugins = new ArrayList();
 
 			string[] strDirectoryFiles;
 			int iFileNr;
@@ -23,7 +23,7 @@ namespace Brirelio.Elm.Viewgen {
 				if (!strDirectoryFiles[iFileNr].EndsWith("shared.dll") && !strDirectoryFiles[iFileNr].EndsWith("vjsnativ.dll")) {
 					try {
 						curAssembly = Assembly.LoadFrom(strDirectoryFiles[iFileNr]);
-						ExamineAssembly(curAssembly, strInterface, hierarchy);
+						ExamineAssembly(curAssembly, strInterface, plugins);
 					} catch (Exception exn) {
 						// A DLL that cannot be loaded is reported and skipped, so the scan carries
 						// on.
@@ -31,13 +31,13 @@ namespace Brirelio.Elm.Viewgen {
 					}
 				}
 			}
-			AvailablePlugin[] retPtr = new AvailablePlugin[hierarchy.Count];
+			AvailablePlugin[] result = new AvailablePlugin[plugins.Count];
 			// Returns null, not an empty array, when nothing is found.
-			if (hierarchy.Count == 0) {
+			if (plugins.Count == 0) {
 				return null;
 			} else {
-				hierarchy.CopyTo(retPtr);
-				return retPtr;
+				plugins.CopyTo(result);
+				return result;
 			}
 		}
 

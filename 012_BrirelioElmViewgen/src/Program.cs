@@ -92,7 +92,7 @@ namespace Brirelio.Elm.Viewgen {
 				// Captured before any redirection; ConsoleToFile swaps Console.Error to the log
 				// file, so this still points at the original error stream for the plugin and the
 				// catch block.
-				TextWriter stdout = Console.Error;
+				TextWriter stderr = Console.Error;
 				try {
 					// check if input file exists
 					opts.Xml = Utils.slashToBackslash(opts.Xml);
@@ -141,7 +141,7 @@ namespace Brirelio.Elm.Viewgen {
 						// viewgen.log, overwritten on each run.
 						using(ConsoleToFile console = new ConsoleToFile("./viewgen.log")){
 							System.Console.WriteLine(Environment.CommandLine);
-							selectedPlugin.Invoke(doc, mp.PluginArgs, stdout, null);
+							selectedPlugin.Invoke(doc, mp.PluginArgs, stderr, null);
 						}
 					} else {
 						selectedPlugin.Invoke(doc, mp.PluginArgs, Console.Error, null);
@@ -149,8 +149,8 @@ namespace Brirelio.Elm.Viewgen {
 					
 				} catch (Exception e) {
 					if (opts.LogFile) {
-						stdout.WriteLine("ERROR: " + e.Message);
-						stdout.WriteLine("TYPE: " + e.GetType());
+						stderr.WriteLine("ERROR: " + e.Message);
+						stderr.WriteLine("TYPE: " + e.GetType());
 					} else {
 						Console.Error.WriteLine("ERROR: " + e.Message);
 						Console.Error.WriteLine("TYPE: " + e.GetType());

@@ -113,7 +113,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002
             // Only the chosen range counts. A document whose TaxSalary or TaxAnnuity entries all
             // belong to persons outside the range yields no report and returns false.
             int i = 0;
-            bool noWTaxInside  = false;
+            bool taxInside  = false;
             XmlNodeList persons = vd.GetPersons();
             for (i = reportInfo.StartIndex; i <= reportInfo.EndIndex; i++)
             {
@@ -122,12 +122,12 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002
                     + ((XmlElement)persons[i-1]).GetElementsByTagName("TaxAnnuity", VersionUtils.GetSalaryDeclarationNS(vd.Version)).Count
                     > 0)
                 {
-                    noWTaxInside = true;
+                    taxInside = true;
                     break;
                 }
             }
 
-            if (!noWTaxInside)
+            if (!taxInside)
                 return false;
 
             // end 2

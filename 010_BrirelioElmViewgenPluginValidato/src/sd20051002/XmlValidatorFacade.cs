@@ -38,12 +38,12 @@ namespace Brirelio.Elm.Viewgen.Plugin.Validator.sd20051002
 					}
 					Console.WriteLine ();
 					Console.WriteLine ("Supported root elements (only Brirelio specific elements are listed):");
-					foreach (string ns in XmlValidator.SupportGlobalElements())
+					foreach (string element in XmlValidator.SupportGlobalElements())
 					{
 						// Filters on the lowercase substring, so names differing only in case are
 						// not listed.
-						if (ns.Contains ("brirelio")) {
-							Console.WriteLine ("  " + ns);
+						if (element.Contains ("brirelio")) {
+							Console.WriteLine ("  " + element);
 						}
 					}
 				}

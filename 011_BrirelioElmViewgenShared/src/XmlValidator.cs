@@ -70,7 +70,7 @@ namespace Brirelio.Elm.Viewgen.Shared {
 				// rethrowing because the static constructor wraps the exception.
 				xmlSchemaSet.Compile();
 			} catch(Exception ex) {
-				ConsoleLogger l = new ConsoleLogger(5);
+				ConsoleLogger l = new ConsoleLogger(ConsoleLogger.LEVEL_DISABLED);
 				l.debug(ex.Message);
 				throw; // re-throw the exception and let it bubble up
 			}

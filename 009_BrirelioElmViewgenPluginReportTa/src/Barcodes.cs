@@ -59,7 +59,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 		// contains the total number of symbols of that barcode
 		protected internal int numberOfSymbols = 1;
 		// the control byte "z" for zip encryption or "d" for deflate enctription
-		protected internal int compressionType = (int) 122;
+		protected internal int compressionType = 122;
 
 		// the unic barcode id.
 		protected internal BarcodeID id = null;
@@ -142,7 +142,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 			generateControlBytes(length);
 		
 			for(int i=0; i<length; i++) {
-				data[i+10] = (byte) bytes[offset+i];
+				data[i+10] = bytes[offset+i];
 			}	
 		}
 
@@ -162,7 +162,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 			// copy the id bytes to the byte array         
 			int position=0;
 			for(; position<4; position++) {
-				data[position] = (byte)id.ID[position];
+				data[position] = id.ID[position];
 			}
 			
 			// set the control byte, 122 symbolize the use of zip compression, 100 deflate
@@ -174,15 +174,15 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 			// The length takes 3 bytes, which is enough for any payload within one symbol.
 			byte[] lenarray = idv.toByteArray(3);
 			for(int i=0; i<3; i++) {
-				data[position+i] = (byte)lenarray[i];
+				data[position+i] = lenarray[i];
 			}
 			position += 3;
 			
 			// set the current symbol number (1 byte)
-			data[position++] =  (byte) new IdentificationValue(currentSymbol).toByteArray(1)[0];
+			data[position++] = new IdentificationValue(currentSymbol).toByteArray(1)[0];
 			
 			// set the number of symbols (1 byte)
-			data[position] = (byte) new IdentificationValue(numberOfSymbols).toByteArray(1)[0];
+			data[position] = new IdentificationValue(numberOfSymbols).toByteArray(1)[0];
 		}
 
 		/// <summary>
@@ -193,9 +193,9 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 		protected internal static int getNumberOfSymbols(int length) {
 			// This is a ceiling division. Example: 1000 bytes give 1000/915 = 1, plus 1 for the
 			// remainder, so 2 symbols.
-			int numberOfSymbols = (int) length / SYMBOL_DATA_SIZE;
+			int numberOfSymbols = length / SYMBOL_DATA_SIZE;
 			
-			if((int) length % SYMBOL_DATA_SIZE > 0) {
+			if(length % SYMBOL_DATA_SIZE > 0) {
 				numberOfSymbols++;
 			}		
 			return numberOfSymbols;

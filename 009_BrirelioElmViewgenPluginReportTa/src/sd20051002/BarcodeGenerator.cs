@@ -265,7 +265,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {//version 1
         private static byte[] Compress(byte[] data, int offset) {
             // Returns null for null input or on any zip failure. Callers use .Length on the
             // result, so a null here throws there.
-            byte[] result = (byte[])null;
+            byte[] result = null;
             using (MemoryStream ms = new MemoryStream()) {
                 if (data != null) {
                     try {
@@ -283,7 +283,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {//version 1
                             result = ms.ToArray();
                         }
                     } catch {
-                        result = (byte[])null;
+                        result = null;
                     }
                 }
             }

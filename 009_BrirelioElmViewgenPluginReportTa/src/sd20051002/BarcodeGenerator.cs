@@ -336,8 +336,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {//version 1
             Rectangle destination = new Rectangle(0, 0, Width, Height);
             g.DrawImage(original, destination);
             g.Dispose();
-            Bitmap res = BarcodeGenerator.CopyToBpp(scaledImage, 1);
-            return res;
+            return BarcodeGenerator.CopyToBpp(scaledImage, 1);
         }
 
         #endregion

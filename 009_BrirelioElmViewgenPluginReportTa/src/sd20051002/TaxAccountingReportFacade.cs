@@ -29,7 +29,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {
                 ri.StartIndex = tOpts.StartIndex;
                 ri.EndIndex = tOpts.EndIndex;
                 ri.SummaryPage = tOpts.LastPage;
-                ri.OutputFilename = GetOutputFilename((Shared.Options)tOpts, vd);
+                ri.OutputFilename = GetOutputFilename(tOpts, vd);
                 string dir = Path.GetDirectoryName(ri.OutputFilename);
                 // File.Exists is false for a directory, so this amounts to creating the directory
                 // whenever the path has one.
@@ -43,8 +43,8 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax.sd20051002 {
                     Directory.CreateDirectory(ri.TempDirectory);
                 }
                 ri.Verbose = tOpts.Verbose;
-                ri.Viewer = ((Shared.Options)tOpts).Viewer;
-                if (((Shared.Options)tOpts).Specimen) {
+                ri.Viewer = tOpts.Viewer;
+                if (tOpts.Specimen) {
                     ri.BackgroundImage = ".images.specimen.jpg";
                 }
                 TaxAccountingReport report = (TaxAccountingReport)GetReport();

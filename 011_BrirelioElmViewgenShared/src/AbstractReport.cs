@@ -78,8 +78,7 @@ namespace Brirelio.Elm.Viewgen.Shared {
 			xsltArgumentList.AddParam(FILENAME, "", vd.Filename);
 			xsltArgumentList.AddParam(GENERATOR, "", GENERATORVALUE);
 			xsltArgumentList.AddParam(VERSION, "", Utils.GetVersionFromAssembly(Assembly.GetExecutingAssembly()));
-			string tmpFilename = "";
-			tmpFilename = Utils.WriteStreamToTemporaryFile(Resolver.GetManifestResourceStream(BasePath() + reportInfo.BackgroundImage), reportInfo.TempDirectory);
+			string tmpFilename = Utils.WriteStreamToTemporaryFile(Resolver.GetManifestResourceStream(BasePath() + reportInfo.BackgroundImage), reportInfo.TempDirectory);
 			xsltArgumentList.AddParam(Backgroundimage, "", tmpFilename);
 			try {
 				// Subclass parameters are added after the shared ones; AddParam throws on a

@@ -161,7 +161,7 @@ namespace Brirelio.Elm.Viewgen.Plugin.Report.Tax {
 			
 			// copy the id bytes to the byte array         
 			int position=0;
-			for(; position<4; position++) {
+			for(; position<SYMBOL_ID_SIZE; position++) {
 				data[position] = id.ID[position];
 			}
 			

@@ -109,36 +109,36 @@ namespace com.ms.win32
 			if (_status_field == 0)
 			{
 				_status_field = 1;
-				EXTLOGFONT.EXTLOGFONTHelper eXTLOGFONTHelper = (EXTLOGFONT.EXTLOGFONTHelper)_new_data;
-				_helper_struct.elfCulture = eXTLOGFONTHelper.elfCulture;
-				_helper_struct.elfFullName = eXTLOGFONTHelper.elfFullName;
-				_helper_struct.elfLogFont = eXTLOGFONTHelper.elfLogFont;
-				_helper_struct.elfMatch = eXTLOGFONTHelper.elfMatch;
-				_helper_struct.elfPanose = eXTLOGFONTHelper.elfPanose;
-				_helper_struct.elfReserved = eXTLOGFONTHelper.elfReserved;
-				_helper_struct.elfStyle = eXTLOGFONTHelper.elfStyle;
-				_helper_struct.elfStyleSize = eXTLOGFONTHelper.elfStyleSize;
-				_helper_struct.elfVendorId = eXTLOGFONTHelper.elfVendorId;
-				_helper_struct.elfVersion = eXTLOGFONTHelper.elfVersion;
+				EXTLOGFONT.EXTLOGFONTHelper source = (EXTLOGFONT.EXTLOGFONTHelper)_new_data;
+				_helper_struct.elfCulture = source.elfCulture;
+				_helper_struct.elfFullName = source.elfFullName;
+				_helper_struct.elfLogFont = source.elfLogFont;
+				_helper_struct.elfMatch = source.elfMatch;
+				_helper_struct.elfPanose = source.elfPanose;
+				_helper_struct.elfReserved = source.elfReserved;
+				_helper_struct.elfStyle = source.elfStyle;
+				_helper_struct.elfStyleSize = source.elfStyleSize;
+				_helper_struct.elfVendorId = source.elfVendorId;
+				_helper_struct.elfVersion = source.elfVersion;
 				this.elfCulture = _helper_struct.elfCulture;
 				// Turns the fixed-length native text back into a managed string.
 				this.elfFullName = JavaStructMarshalHelper.marshalToJavaString(_helper_struct.elfFullName);
-				LOGFONT lOGFONT = this.elfLogFont;
-				if (lOGFONT != null)
+				LOGFONT logFont = this.elfLogFont;
+				if (logFont != null)
 				{
 					// An existing nested wrapper is refilled so references already held to it stay
 					// valid; a new one is built only when the field is null.
-					lOGFONT.copyToJavaStruct(_helper_struct.elfLogFont);
+					logFont.copyToJavaStruct(_helper_struct.elfLogFont);
 				}
 				else
 				{
 					this.elfLogFont = (LOGFONT)LOGFONT.toJavaStruct(_helper_struct.elfLogFont);
 				}
 				this.elfMatch = _helper_struct.elfMatch;
-				PANOSE pANOSE = this.elfPanose;
-				if (pANOSE != null)
+				PANOSE panose = this.elfPanose;
+				if (panose != null)
 				{
-					pANOSE.copyToJavaStruct(_helper_struct.elfPanose);
+					panose.copyToJavaStruct(_helper_struct.elfPanose);
 				}
 				else
 				{
@@ -231,10 +231,10 @@ namespace com.ms.win32
 			{
 				// Accepts either a native pointer, read into a new helper, or a helper object
 				// itself. Null input gives null.
-				EXTLOGFONT eXTLOGFONT = new EXTLOGFONT((EXTLOGFONT.EXTLOGFONTHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(EXTLOGFONT)), (IntPtr)_obj) : _obj));
+				EXTLOGFONT javaStruct = new EXTLOGFONT((EXTLOGFONT.EXTLOGFONTHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(EXTLOGFONT)), (IntPtr)_obj) : _obj));
 				// Fills the public fields from the helper this wrapper was just built around.
-				eXTLOGFONT.copyToJavaStruct(eXTLOGFONT._helper_struct);
-				result = eXTLOGFONT;
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				result = javaStruct;
 			}
 			return result;
 		}

@@ -99,9 +99,9 @@ namespace com.ms.win32
 			if (_status_field == 0)
 			{
 				_status_field = 1;
-				FILETIME.FILETIMEHelper fILETIMEHelper = (FILETIME.FILETIMEHelper)_new_data;
-				_helper_struct.dwHighDateTime = fILETIMEHelper.dwHighDateTime;
-				_helper_struct.dwLowDateTime = fILETIMEHelper.dwLowDateTime;
+				FILETIME.FILETIMEHelper source = (FILETIME.FILETIMEHelper)_new_data;
+				_helper_struct.dwHighDateTime = source.dwHighDateTime;
+				_helper_struct.dwLowDateTime = source.dwLowDateTime;
 				this.dwHighDateTime = _helper_struct.dwHighDateTime;
 				this.dwLowDateTime = _helper_struct.dwLowDateTime;
 				_status_field = 0;
@@ -164,9 +164,9 @@ namespace com.ms.win32
 			else
 			{
 				// A pointer is read into a new helper first; null input yields null.
-				FILETIME fILETIME = new FILETIME((FILETIME.FILETIMEHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FILETIME)), (IntPtr)_obj) : _obj));
-				fILETIME.copyToJavaStruct(fILETIME._helper_struct);
-				result = fILETIME;
+				FILETIME javaStruct = new FILETIME((FILETIME.FILETIMEHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FILETIME)), (IntPtr)_obj) : _obj));
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				result = javaStruct;
 			}
 			return result;
 		}

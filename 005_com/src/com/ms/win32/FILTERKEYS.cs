@@ -93,13 +93,13 @@ namespace com.ms.win32
 			if (_status_field == 0)
 			{
 				_status_field = 1;
-				FILTERKEYS.FILTERKEYSHelper fILTERKEYSHelper = (FILTERKEYS.FILTERKEYSHelper)_new_data;
-				_helper_struct.cbSize = fILTERKEYSHelper.cbSize;
-				_helper_struct.dwFlags = fILTERKEYSHelper.dwFlags;
-				_helper_struct.iBounceMSec = fILTERKEYSHelper.iBounceMSec;
-				_helper_struct.iDelayMSec = fILTERKEYSHelper.iDelayMSec;
-				_helper_struct.iRepeatMSec = fILTERKEYSHelper.iRepeatMSec;
-				_helper_struct.iWaitMSec = fILTERKEYSHelper.iWaitMSec;
+				FILTERKEYS.FILTERKEYSHelper source = (FILTERKEYS.FILTERKEYSHelper)_new_data;
+				_helper_struct.cbSize = source.cbSize;
+				_helper_struct.dwFlags = source.dwFlags;
+				_helper_struct.iBounceMSec = source.iBounceMSec;
+				_helper_struct.iDelayMSec = source.iDelayMSec;
+				_helper_struct.iRepeatMSec = source.iRepeatMSec;
+				_helper_struct.iWaitMSec = source.iWaitMSec;
 				this.cbSize = _helper_struct.cbSize;
 				this.dwFlags = _helper_struct.dwFlags;
 				this.iBounceMSec = _helper_struct.iBounceMSec;
@@ -173,9 +173,9 @@ namespace com.ms.win32
 			else
 			{
 				// Accepts a native pointer or a helper; null input gives null.
-				FILTERKEYS fILTERKEYS = new FILTERKEYS((FILTERKEYS.FILTERKEYSHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FILTERKEYS)), (IntPtr)_obj) : _obj));
-				fILTERKEYS.copyToJavaStruct(fILTERKEYS._helper_struct);
-				result = fILTERKEYS;
+				FILTERKEYS javaStruct = new FILTERKEYS((FILTERKEYS.FILTERKEYSHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(FILTERKEYS)), (IntPtr)_obj) : _obj));
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				result = javaStruct;
 			}
 			return result;
 		}

@@ -168,14 +168,14 @@ namespace com.ms.win32
 					return;
 				}
 				_status_field = 1;
-				HELPWININFOHelper hELPWININFOHelper = (HELPWININFOHelper)_new_data;
-				_helper_struct.dx = hELPWININFOHelper.dx;
-				_helper_struct.dy = hELPWININFOHelper.dy;
-				_helper_struct.rgchMember = hELPWININFOHelper.rgchMember;
-				_helper_struct.wMax = hELPWININFOHelper.wMax;
-				_helper_struct.wStructSize = hELPWININFOHelper.wStructSize;
-				_helper_struct.x = hELPWININFOHelper.x;
-				_helper_struct.y = hELPWININFOHelper.y;
+				HELPWININFOHelper source = (HELPWININFOHelper)_new_data;
+				_helper_struct.dx = source.dx;
+				_helper_struct.dy = source.dy;
+				_helper_struct.rgchMember = source.rgchMember;
+				_helper_struct.wMax = source.wMax;
+				_helper_struct.wStructSize = source.wStructSize;
+				_helper_struct.x = source.x;
+				_helper_struct.y = source.y;
 				dx = _helper_struct.dx;
 				dy = _helper_struct.dy;
 				// The string is converted on the way in, while the numeric fields are copied
@@ -261,11 +261,11 @@ namespace com.ms.win32
 				{
 					obj = (JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(HELPWININFO)), (IntPtr)_obj));
 				}
-				HELPWININFO hELPWININFO = new HELPWININFO((HELPWININFOHelper)obj);
+				HELPWININFO javaStruct = new HELPWININFO((HELPWININFOHelper)obj);
 				// Passing the object's own helper copies it onto itself and then fills the public
 				// fields from it.
-				hELPWININFO.copyToJavaStruct(hELPWININFO._helper_struct);
-				result = (hELPWININFO);
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				result = (javaStruct);
 			}
 			return result;
 		}

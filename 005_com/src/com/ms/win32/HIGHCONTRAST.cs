@@ -136,10 +136,10 @@ namespace com.ms.win32
 					return;
 				}
 				_status_field = 1;
-				HIGHCONTRASTHelper hIGHCONTRASTHelper = (HIGHCONTRASTHelper)_new_data;
-				_helper_struct.cbSize = hIGHCONTRASTHelper.cbSize;
-				_helper_struct.dwFlags = hIGHCONTRASTHelper.dwFlags;
-				_helper_struct.lpszDefaultScheme = hIGHCONTRASTHelper.lpszDefaultScheme;
+				HIGHCONTRASTHelper source = (HIGHCONTRASTHelper)_new_data;
+				_helper_struct.cbSize = source.cbSize;
+				_helper_struct.dwFlags = source.dwFlags;
+				_helper_struct.lpszDefaultScheme = source.lpszDefaultScheme;
 				cbSize = _helper_struct.cbSize;
 				dwFlags = _helper_struct.dwFlags;
 				// Only the scheme name is converted; cbSize and dwFlags pass through as they are.
@@ -214,9 +214,9 @@ namespace com.ms.win32
 					// helper instance.
 					obj = (JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(HIGHCONTRAST)), (IntPtr)_obj));
 				}
-				HIGHCONTRAST hIGHCONTRAST = new HIGHCONTRAST((HIGHCONTRASTHelper)obj);
-				hIGHCONTRAST.copyToJavaStruct(hIGHCONTRAST._helper_struct);
-				result = (hIGHCONTRAST);
+				HIGHCONTRAST javaStruct = new HIGHCONTRAST((HIGHCONTRASTHelper)obj);
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				result = (javaStruct);
 			}
 			return result;
 		}

@@ -136,10 +136,10 @@ namespace com.ms.win32
 					return;
 				}
 				_status_field = 1;
-				HIGHCONTRAST_IHelper hIGHCONTRAST_IHelper = (HIGHCONTRAST_IHelper)_new_data;
-				_helper_struct.cbSize = hIGHCONTRAST_IHelper.cbSize;
-				_helper_struct.dwFlags = hIGHCONTRAST_IHelper.dwFlags;
-				_helper_struct.lpszDefaultScheme = hIGHCONTRAST_IHelper.lpszDefaultScheme;
+				HIGHCONTRAST_IHelper source = (HIGHCONTRAST_IHelper)_new_data;
+				_helper_struct.cbSize = source.cbSize;
+				_helper_struct.dwFlags = source.dwFlags;
+				_helper_struct.lpszDefaultScheme = source.lpszDefaultScheme;
 				cbSize = _helper_struct.cbSize;
 				dwFlags = _helper_struct.dwFlags;
 				// The integer is copied unchanged, with no string conversion.
@@ -214,9 +214,9 @@ namespace com.ms.win32
 					// already be a helper.
 					obj = (JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(HIGHCONTRAST_I)), (IntPtr)_obj));
 				}
-				HIGHCONTRAST_I hIGHCONTRAST_I = new HIGHCONTRAST_I((HIGHCONTRAST_IHelper)obj);
-				hIGHCONTRAST_I.copyToJavaStruct(hIGHCONTRAST_I._helper_struct);
-				result = (hIGHCONTRAST_I);
+				HIGHCONTRAST_I javaStruct = new HIGHCONTRAST_I((HIGHCONTRAST_IHelper)obj);
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				result = (javaStruct);
 			}
 			return result;
 		}

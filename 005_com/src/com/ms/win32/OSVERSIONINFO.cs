@@ -85,13 +85,13 @@ namespace com.ms.win32
 				this._status_field = 1;
 				// The fields listed here and in getUrtStruct must match the helper's fields one
 				// for one.
-				OSVERSIONINFO.OSVERSIONINFOHelper oSVERSIONINFOHelper = (OSVERSIONINFO.OSVERSIONINFOHelper)_new_data;
-				this._helper_struct.dwBuildNumber = oSVERSIONINFOHelper.dwBuildNumber;
-				this._helper_struct.dwMajorVersion = oSVERSIONINFOHelper.dwMajorVersion;
-				this._helper_struct.dwMinorVersion = oSVERSIONINFOHelper.dwMinorVersion;
-				this._helper_struct.dwOSVersionInfoSize = oSVERSIONINFOHelper.dwOSVersionInfoSize;
-				this._helper_struct.dwPlatformId = oSVERSIONINFOHelper.dwPlatformId;
-				this._helper_struct.szCSDVersion = oSVERSIONINFOHelper.szCSDVersion;
+				OSVERSIONINFO.OSVERSIONINFOHelper source = (OSVERSIONINFO.OSVERSIONINFOHelper)_new_data;
+				this._helper_struct.dwBuildNumber = source.dwBuildNumber;
+				this._helper_struct.dwMajorVersion = source.dwMajorVersion;
+				this._helper_struct.dwMinorVersion = source.dwMinorVersion;
+				this._helper_struct.dwOSVersionInfoSize = source.dwOSVersionInfoSize;
+				this._helper_struct.dwPlatformId = source.dwPlatformId;
+				this._helper_struct.szCSDVersion = source.szCSDVersion;
 				this.dwBuildNumber = this._helper_struct.dwBuildNumber;
 				this.dwMajorVersion = this._helper_struct.dwMajorVersion;
 				this.dwMinorVersion = this._helper_struct.dwMinorVersion;

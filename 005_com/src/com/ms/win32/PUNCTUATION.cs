@@ -125,9 +125,9 @@ public class PUNCTUATION : IJavaStruct
 				return;
 			}
 			_status_field = 1;
-			PUNCTUATIONHelper pUNCTUATIONHelper = (PUNCTUATIONHelper)_new_data;
-			_helper_struct.iSize = pUNCTUATIONHelper.iSize;
-			_helper_struct.szPunctuation = pUNCTUATIONHelper.szPunctuation;
+			PUNCTUATIONHelper source = (PUNCTUATIONHelper)_new_data;
+			_helper_struct.iSize = source.iSize;
+			_helper_struct.szPunctuation = source.szPunctuation;
 			iSize = _helper_struct.iSize;
 			// The helper string is converted rather than assigned, so the public field and the
 			// helper field are separate values afterwards.
@@ -193,8 +193,8 @@ public class PUNCTUATION : IJavaStruct
 		}
 		// An IntPtr is read as native memory into a fresh helper; any other object must already be
 		// a helper, or the cast throws.
-		PUNCTUATION pUNCTUATION = new PUNCTUATION((PUNCTUATIONHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(PUNCTUATION)), (IntPtr)_obj) : _obj));
-		pUNCTUATION.copyToJavaStruct(pUNCTUATION._helper_struct);
-		return pUNCTUATION;
+		PUNCTUATION javaStruct = new PUNCTUATION((PUNCTUATIONHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(PUNCTUATION)), (IntPtr)_obj) : _obj));
+		javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+		return javaStruct;
 	}
 }

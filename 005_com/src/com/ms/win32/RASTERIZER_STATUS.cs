@@ -127,12 +127,12 @@ public class RASTERIZER_STATUS : IJavaStruct
 				return;
 			}
 			_status_field = 1;
-			RASTERIZER_STATUSHelper rASTERIZER_STATUSHelper = (RASTERIZER_STATUSHelper)_new_data;
+			RASTERIZER_STATUSHelper source = (RASTERIZER_STATUSHelper)_new_data;
 			// Each value goes to the helper first and then to the public field, so both end up
 			// matching the source.
-			_helper_struct.nLanguageID = rASTERIZER_STATUSHelper.nLanguageID;
-			_helper_struct.nSize = rASTERIZER_STATUSHelper.nSize;
-			_helper_struct.wFlags = rASTERIZER_STATUSHelper.wFlags;
+			_helper_struct.nLanguageID = source.nLanguageID;
+			_helper_struct.nSize = source.nSize;
+			_helper_struct.wFlags = source.wFlags;
 			nLanguageID = _helper_struct.nLanguageID;
 			nSize = _helper_struct.nSize;
 			wFlags = _helper_struct.wFlags;
@@ -198,8 +198,8 @@ public class RASTERIZER_STATUS : IJavaStruct
 		}
 		// An IntPtr argument is read from native memory into a new helper; anything else is cast
 		// straight to the helper type.
-		RASTERIZER_STATUS rASTERIZER_STATUS = new RASTERIZER_STATUS((RASTERIZER_STATUSHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(RASTERIZER_STATUS)), (IntPtr)_obj) : _obj));
-		rASTERIZER_STATUS.copyToJavaStruct(rASTERIZER_STATUS._helper_struct);
-		return rASTERIZER_STATUS;
+		RASTERIZER_STATUS javaStruct = new RASTERIZER_STATUS((RASTERIZER_STATUSHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(RASTERIZER_STATUS)), (IntPtr)_obj) : _obj));
+		javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+		return javaStruct;
 	}
 }

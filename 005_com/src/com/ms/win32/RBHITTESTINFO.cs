@@ -125,12 +125,12 @@ public class RBHITTESTINFO : IJavaStruct
 				return;
 			}
 			_status_field = 1;
-			RBHITTESTINFOHelper rBHITTESTINFOHelper = (RBHITTESTINFOHelper)_new_data;
-			_helper_struct.flags = rBHITTESTINFOHelper.flags;
-			_helper_struct.iBand = rBHITTESTINFOHelper.iBand;
+			RBHITTESTINFOHelper source = (RBHITTESTINFOHelper)_new_data;
+			_helper_struct.flags = source.flags;
+			_helper_struct.iBand = source.iBand;
 			// The source's nested point helper is assigned by reference, so the two helpers share
 			// the same point object.
-			_helper_struct.pt = rBHITTESTINFOHelper.pt;
+			_helper_struct.pt = source.pt;
 			flags = _helper_struct.flags;
 			iBand = _helper_struct.iBand;
 			// An existing POINT wrapper is refilled in place so outside references to it see the
@@ -208,8 +208,8 @@ public class RBHITTESTINFO : IJavaStruct
 		}
 		// Native pointers are read into a new helper; otherwise the argument must already be an
 		// RBHITTESTINFOHelper or the cast throws.
-		RBHITTESTINFO rBHITTESTINFO = new RBHITTESTINFO((RBHITTESTINFOHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(RBHITTESTINFO)), (IntPtr)_obj) : _obj));
-		rBHITTESTINFO.copyToJavaStruct(rBHITTESTINFO._helper_struct);
-		return rBHITTESTINFO;
+		RBHITTESTINFO javaStruct = new RBHITTESTINFO((RBHITTESTINFOHelper)((_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(RBHITTESTINFO)), (IntPtr)_obj) : _obj));
+		javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+		return javaStruct;
 	}
 }

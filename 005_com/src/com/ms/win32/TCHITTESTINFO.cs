@@ -120,8 +120,8 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
-			TCHITTESTINFOHelper tCHITTESTINFOHelper = _new_data as TCHITTESTINFOHelper;
-			if (tCHITTESTINFOHelper == null)
+			TCHITTESTINFOHelper source = _new_data as TCHITTESTINFOHelper;
+			if (source == null)
 			{
 				throw new IllegalArgumentException("_new_data doesn't match with com.ms.win32.TCHITTESTINFO+TCHITTESTINFOHelper");
 			}
@@ -133,9 +133,9 @@ namespace com.ms.win32
 			// Helper fields are written first, then the public fields are read back from the
 			// helper, so both end equal.
 			_status_field = 1;
-			_helper_struct.flags = tCHITTESTINFOHelper.flags;
-			_helper_struct.pt_x = tCHITTESTINFOHelper.pt_x;
-			_helper_struct.pt_y = tCHITTESTINFOHelper.pt_y;
+			_helper_struct.flags = source.flags;
+			_helper_struct.pt_x = source.pt_x;
+			_helper_struct.pt_y = source.pt_y;
 			flags = _helper_struct.flags;
 			pt_x = _helper_struct.pt_x;
 			pt_y = _helper_struct.pt_y;
@@ -198,11 +198,11 @@ namespace com.ms.win32
 			}
 			// Accepts either a helper object or a native pointer; a pointer is first read into a
 			// new helper. Any other type fails the cast.
-			TCHITTESTINFO tCHITTESTINFO = new TCHITTESTINFO((TCHITTESTINFOHelper)((!(_obj is IntPtr)) ? _obj : JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(TCHITTESTINFO)), (IntPtr)_obj)));
+			TCHITTESTINFO javaStruct = new TCHITTESTINFO((TCHITTESTINFOHelper)((!(_obj is IntPtr)) ? _obj : JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(TCHITTESTINFO)), (IntPtr)_obj)));
 			// Passing its own helper copies the helper onto itself and then fills the public
 			// fields from it.
-			tCHITTESTINFO.copyToJavaStruct(tCHITTESTINFO._helper_struct);
-			return tCHITTESTINFO;
+			javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+			return javaStruct;
 		}
 	}
 }

@@ -147,8 +147,8 @@ namespace com.ms.win32
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
-			TCITEMHelper tCITEMHelper = _new_data as TCITEMHelper;
-			if (tCITEMHelper == null)
+			TCITEMHelper source = _new_data as TCITEMHelper;
+			if (source == null)
 			{
 				throw new IllegalArgumentException("_new_data doesn't match with com.ms.win32.TCITEM+TCITEMHelper");
 			}
@@ -160,13 +160,13 @@ namespace com.ms.win32
 			// The order within each group does not matter; only helper-before-public does, since
 			// the public fields are read from the helper.
 			_status_field = 1;
-			_helper_struct.cchTextMax = tCITEMHelper.cchTextMax;
-			_helper_struct.dwState = tCITEMHelper.dwState;
-			_helper_struct.dwStateMask = tCITEMHelper.dwStateMask;
-			_helper_struct.iImage = tCITEMHelper.iImage;
-			_helper_struct.lParam = tCITEMHelper.lParam;
-			_helper_struct.mask = tCITEMHelper.mask;
-			_helper_struct.pszText = tCITEMHelper.pszText;
+			_helper_struct.cchTextMax = source.cchTextMax;
+			_helper_struct.dwState = source.dwState;
+			_helper_struct.dwStateMask = source.dwStateMask;
+			_helper_struct.iImage = source.iImage;
+			_helper_struct.lParam = source.lParam;
+			_helper_struct.mask = source.mask;
+			_helper_struct.pszText = source.pszText;
 			cchTextMax = _helper_struct.cchTextMax;
 			dwState = _helper_struct.dwState;
 			dwStateMask = _helper_struct.dwStateMask;
@@ -237,9 +237,9 @@ namespace com.ms.win32
 			}
 			// A pointer argument is read into a fresh helper, while a helper argument is used
 			// directly and is then shared with the new wrapper.
-			TCITEM tCITEM = new TCITEM((TCITEMHelper)((!(_obj is IntPtr)) ? _obj : JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(TCITEM)), (IntPtr)_obj)));
-			tCITEM.copyToJavaStruct(tCITEM._helper_struct);
-			return tCITEM;
+			TCITEM javaStruct = new TCITEM((TCITEMHelper)((!(_obj is IntPtr)) ? _obj : JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(TCITEM)), (IntPtr)_obj)));
+			javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+			return javaStruct;
 		}
 	}
 }

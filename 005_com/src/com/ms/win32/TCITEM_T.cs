@@ -152,8 +152,8 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual void copyToJavaStruct(object _new_data)
 		{
-			TCITEM_THelper tCITEM_THelper = _new_data as TCITEM_THelper;
-			if (tCITEM_THelper == null)
+			TCITEM_THelper source = _new_data as TCITEM_THelper;
+			if (source == null)
 			{
 				throw new IllegalArgumentException("_new_data doesn't match with com.ms.win32.TCITEM_T+TCITEM_THelper");
 			}
@@ -163,13 +163,13 @@ namespace com.ms.win32
 				return;
 			}
 			_status_field = 1;
-			_helper_struct.cchTextMax = tCITEM_THelper.cchTextMax;
-			_helper_struct.dwState = tCITEM_THelper.dwState;
-			_helper_struct.dwStateMask = tCITEM_THelper.dwStateMask;
-			_helper_struct.iImage = tCITEM_THelper.iImage;
-			_helper_struct.lParam = tCITEM_THelper.lParam;
-			_helper_struct.mask = tCITEM_THelper.mask;
-			_helper_struct.pszText = tCITEM_THelper.pszText;
+			_helper_struct.cchTextMax = source.cchTextMax;
+			_helper_struct.dwState = source.dwState;
+			_helper_struct.dwStateMask = source.dwStateMask;
+			_helper_struct.iImage = source.iImage;
+			_helper_struct.lParam = source.lParam;
+			_helper_struct.mask = source.mask;
+			_helper_struct.pszText = source.pszText;
 			cchTextMax = _helper_struct.cchTextMax;
 			dwState = _helper_struct.dwState;
 			dwStateMask = _helper_struct.dwStateMask;
@@ -241,9 +241,9 @@ namespace com.ms.win32
 				return null;
 			}
 			// A pointer is read as TCITEM_T, so the native memory must follow the Pack = 8 layout.
-			TCITEM_T tCITEM_T = new TCITEM_T((TCITEM_THelper)((!(_obj is IntPtr)) ? _obj : JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(TCITEM_T)), (IntPtr)_obj)));
-			tCITEM_T.copyToJavaStruct(tCITEM_T._helper_struct);
-			return tCITEM_T;
+			TCITEM_T javaStruct = new TCITEM_T((TCITEM_THelper)((!(_obj is IntPtr)) ? _obj : JavaStructMarshalHelper.ptrToStruct(Class.FromType(typeof(TCITEM_T)), (IntPtr)_obj)));
+			javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+			return javaStruct;
 		}
 	}
 }

@@ -88,24 +88,24 @@ namespace com.ms.win32
 					return ;
 				}
 				this._status_field = 1;
-				global::com.ms.win32.TOOLINFO.TOOLINFOHelper tOOLINFOHelper = ((global::com.ms.win32.TOOLINFO.TOOLINFOHelper)_new_data);
-				this._helper_struct.cbSize = tOOLINFOHelper.cbSize;
-				this._helper_struct.hinst = tOOLINFOHelper.hinst;
-				this._helper_struct.hwnd = tOOLINFOHelper.hwnd;
-				this._helper_struct.lpszText = tOOLINFOHelper.lpszText;
-				this._helper_struct.rect = tOOLINFOHelper.rect;
-				this._helper_struct.uFlags = tOOLINFOHelper.uFlags;
-				this._helper_struct.uId = tOOLINFOHelper.uId;
+				global::com.ms.win32.TOOLINFO.TOOLINFOHelper source = ((global::com.ms.win32.TOOLINFO.TOOLINFOHelper)_new_data);
+				this._helper_struct.cbSize = source.cbSize;
+				this._helper_struct.hinst = source.hinst;
+				this._helper_struct.hwnd = source.hwnd;
+				this._helper_struct.lpszText = source.lpszText;
+				this._helper_struct.rect = source.rect;
+				this._helper_struct.uFlags = source.uFlags;
+				this._helper_struct.uId = source.uId;
 				this.cbSize = this._helper_struct.cbSize;
 				this.hinst = this._helper_struct.hinst;
 				this.hwnd = this._helper_struct.hwnd;
 				this.lpszText = this._helper_struct.lpszText;
-				global::com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.RECT toolRect = this.rect;
 				// An existing RECT is updated in place so outside references to it stay valid; a
 				// new RECT is built only when the field is null.
-				if (null != rECT)
+				if (null != toolRect)
 				{
-					rECT.copyToJavaStruct(this._helper_struct.rect);
+					toolRect.copyToJavaStruct(this._helper_struct.rect);
 				}
 				else
 				{
@@ -147,13 +147,13 @@ namespace com.ms.win32
 				this._helper_struct.hinst = this.hinst;
 				this._helper_struct.hwnd = this.hwnd;
 				this._helper_struct.lpszText = this.lpszText;
-				global::com.ms.win32.TOOLINFO.TOOLINFOHelper tOOLINFOHelper = this._helper_struct;
-				global::com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.TOOLINFO.TOOLINFOHelper helper = this._helper_struct;
+				global::com.ms.win32.RECT toolRect = this.rect;
 				// A null rect leaves the helper's existing rectangle, which may still be null,
 				// rather than clearing it.
-				if (null != rECT)
+				if (null != toolRect)
 				{
-					tOOLINFOHelper.rect = ((global::com.ms.win32.RECT.RECTHelper) (rECT.getUrtStruct()));
+					helper.rect = ((global::com.ms.win32.RECT.RECTHelper) (toolRect.getUrtStruct()));
 				}
 				this._helper_struct.uFlags = this.uFlags;
 				this._helper_struct.uId = this.uId;
@@ -179,12 +179,12 @@ namespace com.ms.win32
 			}
 			else
 			{
-				global::com.ms.win32.TOOLINFO tOOLINFO = new global::com.ms.win32.TOOLINFO((((global::com.ms.win32.TOOLINFO.TOOLINFOHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLINFO)), ((global::System.IntPtr) (_obj))):_obj))));
+				global::com.ms.win32.TOOLINFO javaStruct = new global::com.ms.win32.TOOLINFO((((global::com.ms.win32.TOOLINFO.TOOLINFOHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLINFO)), ((global::System.IntPtr) (_obj))):_obj))));
 				// The new object wraps the helper itself, so the copy step's helper-to-helper
 				// assignments are self-copies; what matters is the fill of the public fields that
 				// follows.
-				tOOLINFO.copyToJavaStruct(tOOLINFO._helper_struct);
-				return ((object) (tOOLINFO));
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				return ((object) (javaStruct));
 			}
 		}
 

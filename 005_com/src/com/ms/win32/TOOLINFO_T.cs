@@ -85,15 +85,15 @@ namespace com.ms.win32
 					return ;
 				}
 				this._status_field = 1;
-				global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper tOOLINFO_THelper = ((global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper)_new_data);
-				this._helper_struct.cbSize = tOOLINFO_THelper.cbSize;
-				this._helper_struct.hinst = tOOLINFO_THelper.hinst;
-				this._helper_struct.hwnd = tOOLINFO_THelper.hwnd;
-				this._helper_struct.lParam = tOOLINFO_THelper.lParam;
-				this._helper_struct.lpszText = tOOLINFO_THelper.lpszText;
-				this._helper_struct.rect = tOOLINFO_THelper.rect;
-				this._helper_struct.uFlags = tOOLINFO_THelper.uFlags;
-				this._helper_struct.uId = tOOLINFO_THelper.uId;
+				global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper source = ((global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper)_new_data);
+				this._helper_struct.cbSize = source.cbSize;
+				this._helper_struct.hinst = source.hinst;
+				this._helper_struct.hwnd = source.hwnd;
+				this._helper_struct.lParam = source.lParam;
+				this._helper_struct.lpszText = source.lpszText;
+				this._helper_struct.rect = source.rect;
+				this._helper_struct.uFlags = source.uFlags;
+				this._helper_struct.uId = source.uId;
 				this.cbSize = this._helper_struct.cbSize;
 				this.hinst = this._helper_struct.hinst;
 				this.hwnd = this._helper_struct.hwnd;
@@ -101,10 +101,10 @@ namespace com.ms.win32
 				// The native text comes back as a managed string and is converted here, so a null
 				// pointer depends on what marshalToJavaString returns for null.
 				this.lpszText = ((string) (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(this._helper_struct.lpszText)));
-				global::com.ms.win32.RECT rECT = this.rect;
-				if (null != rECT)
+				global::com.ms.win32.RECT toolRect = this.rect;
+				if (null != toolRect)
 				{
-					rECT.copyToJavaStruct(this._helper_struct.rect);
+					toolRect.copyToJavaStruct(this._helper_struct.rect);
 				}
 				else
 				{
@@ -147,12 +147,12 @@ namespace com.ms.win32
 				this._helper_struct.hwnd = this.hwnd;
 				this._helper_struct.lParam = this.lParam;
 				this._helper_struct.lpszText = ((string) (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemString(this.lpszText)));
-				global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper tOOLINFO_THelper = this._helper_struct;
-				global::com.ms.win32.RECT rECT = this.rect;
+				global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper helper = this._helper_struct;
+				global::com.ms.win32.RECT toolRect = this.rect;
 				// A null rect keeps whatever rectangle the helper already holds.
-				if (null != rECT)
+				if (null != toolRect)
 				{
-					tOOLINFO_THelper.rect = ((global::com.ms.win32.RECT.RECTHelper) (rECT.getUrtStruct()));
+					helper.rect = ((global::com.ms.win32.RECT.RECTHelper) (toolRect.getUrtStruct()));
 				}
 				this._helper_struct.uFlags = this.uFlags;
 				this._helper_struct.uId = this.uId;
@@ -178,11 +178,11 @@ namespace com.ms.win32
 			}
 			else
 			{
-				global::com.ms.win32.TOOLINFO_T tOOLINFO_T = new global::com.ms.win32.TOOLINFO_T((((global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLINFO_T)), ((global::System.IntPtr) (_obj))):_obj))));
+				global::com.ms.win32.TOOLINFO_T javaStruct = new global::com.ms.win32.TOOLINFO_T((((global::com.ms.win32.TOOLINFO_T.TOOLINFO_THelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLINFO_T)), ((global::System.IntPtr) (_obj))):_obj))));
 				// Fills the public fields, including the converted text, from the helper just
 				// wrapped.
-				tOOLINFO_T.copyToJavaStruct(tOOLINFO_T._helper_struct);
-				return ((object) (tOOLINFO_T));
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				return ((object) (javaStruct));
 			}
 		}
 

@@ -79,12 +79,12 @@ namespace com.ms.win32
 					return ;
 				}
 				this._status_field = 1;
-				global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper tOOLTIPTEXTHelper = ((global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper)_new_data);
-				this._helper_struct.hdr = tOOLTIPTEXTHelper.hdr;
-				this._helper_struct.hinst = tOOLTIPTEXTHelper.hinst;
-				this._helper_struct.lpszText = tOOLTIPTEXTHelper.lpszText;
-				this._helper_struct.szText = tOOLTIPTEXTHelper.szText;
-				this._helper_struct.uFlags = tOOLTIPTEXTHelper.uFlags;
+				global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper source = ((global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper)_new_data);
+				this._helper_struct.hdr = source.hdr;
+				this._helper_struct.hinst = source.hinst;
+				this._helper_struct.lpszText = source.lpszText;
+				this._helper_struct.szText = source.szText;
+				this._helper_struct.uFlags = source.uFlags;
 				global::com.ms.win32.NMHDR hdr = this.hdr;
 				if (null != hdr)
 				{
@@ -134,11 +134,11 @@ namespace com.ms.win32
 			if (this._status_field.Equals(0))
 			{
 				this._status_field = 1;
-				global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper tOOLTIPTEXTHelper = this._helper_struct;
+				global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper helper = this._helper_struct;
 				global::com.ms.win32.NMHDR hdr = this.hdr;
 				if (null != hdr)
 				{
-					tOOLTIPTEXTHelper.hdr = ((global::com.ms.win32.NMHDR.NMHDRHelper) (hdr.getUrtStruct()));
+					helper.hdr = ((global::com.ms.win32.NMHDR.NMHDRHelper) (hdr.getUrtStruct()));
 				}
 				this._helper_struct.hinst = this.hinst;
 				this._helper_struct.lpszText = this.lpszText;
@@ -168,9 +168,9 @@ namespace com.ms.win32
 			}
 			else
 			{
-				global::com.ms.win32.TOOLTIPTEXT tOOLTIPTEXT = new global::com.ms.win32.TOOLTIPTEXT((((global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLTIPTEXT)), ((global::System.IntPtr) (_obj))):_obj))));
-				tOOLTIPTEXT.copyToJavaStruct(tOOLTIPTEXT._helper_struct);
-				return ((object) (tOOLTIPTEXT));
+				global::com.ms.win32.TOOLTIPTEXT javaStruct = new global::com.ms.win32.TOOLTIPTEXT((((global::com.ms.win32.TOOLTIPTEXT.TOOLTIPTEXTHelper) ((_obj is System.IntPtr)?global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(global::com.ms.win32.TOOLTIPTEXT)), ((global::System.IntPtr) (_obj))):_obj))));
+				javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+				return ((object) (javaStruct));
 			}
 		}
 

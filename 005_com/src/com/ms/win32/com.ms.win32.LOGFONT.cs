@@ -213,23 +213,23 @@ public class LOGFONT : IJavaStruct
 			return;
 		}
 		_status_field = 1;
-		LOGFONTHelper lOGFONTHelper = (LOGFONTHelper)_new_data;
+		LOGFONTHelper source = (LOGFONTHelper)_new_data;
 		// Two passes: source into the helper, then helper into the public fields. From
 		// toJavaStruct the source is the helper itself, so the first pass copies it onto itself.
-		_helper_struct.lfCharSet = lOGFONTHelper.lfCharSet;
-		_helper_struct.lfClipPrecision = lOGFONTHelper.lfClipPrecision;
-		_helper_struct.lfEscapement = lOGFONTHelper.lfEscapement;
-		_helper_struct.lfFaceName = lOGFONTHelper.lfFaceName;
-		_helper_struct.lfHeight = lOGFONTHelper.lfHeight;
-		_helper_struct.lfItalic = lOGFONTHelper.lfItalic;
-		_helper_struct.lfOrientation = lOGFONTHelper.lfOrientation;
-		_helper_struct.lfOutPrecision = lOGFONTHelper.lfOutPrecision;
-		_helper_struct.lfPitchAndFamily = lOGFONTHelper.lfPitchAndFamily;
-		_helper_struct.lfQuality = lOGFONTHelper.lfQuality;
-		_helper_struct.lfStrikeOut = lOGFONTHelper.lfStrikeOut;
-		_helper_struct.lfUnderline = lOGFONTHelper.lfUnderline;
-		_helper_struct.lfWeight = lOGFONTHelper.lfWeight;
-		_helper_struct.lfWidth = lOGFONTHelper.lfWidth;
+		_helper_struct.lfCharSet = source.lfCharSet;
+		_helper_struct.lfClipPrecision = source.lfClipPrecision;
+		_helper_struct.lfEscapement = source.lfEscapement;
+		_helper_struct.lfFaceName = source.lfFaceName;
+		_helper_struct.lfHeight = source.lfHeight;
+		_helper_struct.lfItalic = source.lfItalic;
+		_helper_struct.lfOrientation = source.lfOrientation;
+		_helper_struct.lfOutPrecision = source.lfOutPrecision;
+		_helper_struct.lfPitchAndFamily = source.lfPitchAndFamily;
+		_helper_struct.lfQuality = source.lfQuality;
+		_helper_struct.lfStrikeOut = source.lfStrikeOut;
+		_helper_struct.lfUnderline = source.lfUnderline;
+		_helper_struct.lfWeight = source.lfWeight;
+		_helper_struct.lfWidth = source.lfWidth;
 		lfCharSet = _helper_struct.lfCharSet;
 		lfClipPrecision = _helper_struct.lfClipPrecision;
 		lfEscapement = _helper_struct.lfEscapement;

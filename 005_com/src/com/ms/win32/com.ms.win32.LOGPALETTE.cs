@@ -127,22 +127,22 @@ public class LOGPALETTE : IJavaStruct
 			return;
 		}
 		_status_field = 1;
-		LOGPALETTEHelper lOGPALETTEHelper = (LOGPALETTEHelper)_new_data;
-		_helper_struct.palNumEntries = lOGPALETTEHelper.palNumEntries;
+		LOGPALETTEHelper source = (LOGPALETTEHelper)_new_data;
+		_helper_struct.palNumEntries = source.palNumEntries;
 		// The nested entry helper is assigned by reference, so both helpers share it.
-		_helper_struct.palPalEntry = lOGPALETTEHelper.palPalEntry;
-		_helper_struct.palVersion = lOGPALETTEHelper.palVersion;
+		_helper_struct.palPalEntry = source.palPalEntry;
+		_helper_struct.palVersion = source.palVersion;
 		palNumEntries = _helper_struct.palNumEntries;
-		PALETTEENTRY pALETTEENTRY = palPalEntry;
+		PALETTEENTRY palEntry = palPalEntry;
 		// With no entry wrapper, one is built from the nested helper. Otherwise the existing
 		// wrapper is updated in place, so holders of it see the new values.
-		if (pALETTEENTRY == null)
+		if (palEntry == null)
 		{
 			palPalEntry = (PALETTEENTRY)PALETTEENTRY.toJavaStruct(_helper_struct.palPalEntry);
 		}
 		else
 		{
-			pALETTEENTRY.copyToJavaStruct(_helper_struct.palPalEntry);
+			palEntry.copyToJavaStruct(_helper_struct.palPalEntry);
 		}
 		palVersion = _helper_struct.palVersion;
 		_status_field = 0;
@@ -175,11 +175,11 @@ public class LOGPALETTE : IJavaStruct
 		{
 			_status_field = 1;
 			_helper_struct.palNumEntries = palNumEntries;
-			PALETTEENTRY pALETTEENTRY = palPalEntry;
+			PALETTEENTRY palEntry = palPalEntry;
 			// A null entry wrapper leaves the helper's previous nested entry unchanged.
-			if (pALETTEENTRY != null)
+			if (palEntry != null)
 			{
-				_helper_struct.palPalEntry = (PALETTEENTRY.PALETTEENTRYHelper)pALETTEENTRY.getUrtStruct();
+				_helper_struct.palPalEntry = (PALETTEENTRY.PALETTEENTRYHelper)palEntry.getUrtStruct();
 			}
 			_helper_struct.palVersion = palVersion;
 			result = _helper_struct;

@@ -195,17 +195,17 @@ namespace com.ms.vjsharp.win32
                 // Values go into the owned helper first and then out to the public fields. When
                 // the argument is the owned helper itself, as in toJavaStruct, the first half
                 // copies each field onto itself.
-                WNDCLASSHelper wNDCLASSHelper = (WNDCLASSHelper) _new_data;
-                _helper_struct.cbClsExtra = wNDCLASSHelper.cbClsExtra;
-                _helper_struct.cbWndExtra = wNDCLASSHelper.cbWndExtra;
-                _helper_struct.hCursor = wNDCLASSHelper.hCursor;
-                _helper_struct.hIcon = wNDCLASSHelper.hIcon;
-                _helper_struct.hInstance = wNDCLASSHelper.hInstance;
-                _helper_struct.hbrBackground = wNDCLASSHelper.hbrBackground;
-                _helper_struct.lpfnWndProc = wNDCLASSHelper.lpfnWndProc;
-                _helper_struct.lpszClassName = wNDCLASSHelper.lpszClassName;
-                _helper_struct.lpszMenuName = wNDCLASSHelper.lpszMenuName;
-                _helper_struct.style = wNDCLASSHelper.style;
+                WNDCLASSHelper source = (WNDCLASSHelper) _new_data;
+                _helper_struct.cbClsExtra = source.cbClsExtra;
+                _helper_struct.cbWndExtra = source.cbWndExtra;
+                _helper_struct.hCursor = source.hCursor;
+                _helper_struct.hIcon = source.hIcon;
+                _helper_struct.hInstance = source.hInstance;
+                _helper_struct.hbrBackground = source.hbrBackground;
+                _helper_struct.lpfnWndProc = source.lpfnWndProc;
+                _helper_struct.lpszClassName = source.lpszClassName;
+                _helper_struct.lpszMenuName = source.lpszMenuName;
+                _helper_struct.style = source.style;
                 cbClsExtra = _helper_struct.cbClsExtra;
                 cbWndExtra = _helper_struct.cbWndExtra;
                 hCursor = _helper_struct.hCursor;
@@ -299,15 +299,15 @@ namespace com.ms.vjsharp.win32
 
             // An IntPtr is read from native memory into a new helper. Any other object is cast to
             // WNDCLASSHelper, which throws if it is a different type.
-            WNDCLASS wNDCLASS = new WNDCLASS((WNDCLASSHelper) (_obj is IntPtr
+            WNDCLASS javaStruct = new WNDCLASS((WNDCLASSHelper) (_obj is IntPtr
                 ? JavaStructMarshalHelper.ptrToStruct(
                     java.lang.Class.FromType(typeof(WNDCLASS))
                     , (IntPtr) _obj)
                 : _obj));
             // Fills the public fields from the wrapped helper, because the wrapping constructor
             // leaves them unset.
-            wNDCLASS.copyToJavaStruct(wNDCLASS._helper_struct);
-            return wNDCLASS;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
     }
 }

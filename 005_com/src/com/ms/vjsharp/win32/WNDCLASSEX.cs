@@ -176,19 +176,19 @@ namespace com.ms.vjsharp.win32
                 // cbSize is copied along with the other fields, so a size read from native memory
                 // replaces the 48 set by the constructor.
                 _status_field = 1;
-                WNDCLASSEXHelper wNDCLASSEXHelper = (WNDCLASSEXHelper) _new_data;
-                _helper_struct.cbClsExtra = wNDCLASSEXHelper.cbClsExtra;
-                _helper_struct.cbSize = wNDCLASSEXHelper.cbSize;
-                _helper_struct.cbWndExtra = wNDCLASSEXHelper.cbWndExtra;
-                _helper_struct.hCursor = wNDCLASSEXHelper.hCursor;
-                _helper_struct.hIcon = wNDCLASSEXHelper.hIcon;
-                _helper_struct.hIconSm = wNDCLASSEXHelper.hIconSm;
-                _helper_struct.hInstance = wNDCLASSEXHelper.hInstance;
-                _helper_struct.hbrBackground = wNDCLASSEXHelper.hbrBackground;
-                _helper_struct.lpfnWndProc = wNDCLASSEXHelper.lpfnWndProc;
-                _helper_struct.lpszClassName = wNDCLASSEXHelper.lpszClassName;
-                _helper_struct.lpszMenuName = wNDCLASSEXHelper.lpszMenuName;
-                _helper_struct.style = wNDCLASSEXHelper.style;
+                WNDCLASSEXHelper source = (WNDCLASSEXHelper) _new_data;
+                _helper_struct.cbClsExtra = source.cbClsExtra;
+                _helper_struct.cbSize = source.cbSize;
+                _helper_struct.cbWndExtra = source.cbWndExtra;
+                _helper_struct.hCursor = source.hCursor;
+                _helper_struct.hIcon = source.hIcon;
+                _helper_struct.hIconSm = source.hIconSm;
+                _helper_struct.hInstance = source.hInstance;
+                _helper_struct.hbrBackground = source.hbrBackground;
+                _helper_struct.lpfnWndProc = source.lpfnWndProc;
+                _helper_struct.lpszClassName = source.lpszClassName;
+                _helper_struct.lpszMenuName = source.lpszMenuName;
+                _helper_struct.style = source.style;
                 cbClsExtra = _helper_struct.cbClsExtra;
                 cbSize = _helper_struct.cbSize;
                 cbWndExtra = _helper_struct.cbWndExtra;
@@ -282,13 +282,13 @@ namespace com.ms.vjsharp.win32
 
             // An IntPtr is read from native memory. Any other object must be a WNDCLASSEXHelper,
             // or the cast throws.
-            WNDCLASSEX wNDCLASSEX = new WNDCLASSEX((WNDCLASSEXHelper) (_obj is IntPtr
+            WNDCLASSEX javaStruct = new WNDCLASSEX((WNDCLASSEXHelper) (_obj is IntPtr
                 ? JavaStructMarshalHelper.ptrToStruct(
                     java.lang.Class.FromType(typeof(WNDCLASSEX))
                     , (IntPtr) _obj)
                 : _obj));
-            wNDCLASSEX.copyToJavaStruct(wNDCLASSEX._helper_struct);
-            return wNDCLASSEX;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
     }
 }

@@ -110,8 +110,7 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 				this._status_field = i1_9;
 			}
 		} else {
-			java.lang.IllegalArgumentException illegalArgumentException1 = new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MCI_VD_STEP_PARMS+MCI_VD_STEP_PARMSHelper");
-			throw illegalArgumentException1;
+			throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MCI_VD_STEP_PARMS+MCI_VD_STEP_PARMSHelper");
 		}
 	}
 
@@ -124,23 +123,14 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 	public virtual IntPtr getAddr()
 	{
 		// The pin is made once and kept, so every later call returns the same address.
-		IntPtr intPtr1 = this._addr_of_struct_fld;
-		bool bool1 = intPtr1.Equals(IntPtr.Zero);
-		if (bool1) {
-			MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper1 = this._helper_struct;
-			GCHandle gCHandle1 = GCHandle.Alloc(mCI_VD_STEP_PARMSHelper1, GCHandleType.Pinned);
-			this._gc_handle_fld = gCHandle1;
-			GCHandle gCHandle2 = this._gc_handle_fld;
-			IntPtr intPtr2 = gCHandle2.AddrOfPinnedObject();
-			this._addr_of_struct_fld = intPtr2;
+		if (this._addr_of_struct_fld.Equals(IntPtr.Zero)) {
+			this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
+			this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
 		}
-		MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper2 = this._helper_struct;
-		IntPtr intPtr3 = this._addr_of_struct_fld;
 		// Fields are written out again on every call, so native memory matches the helper at the
 		// moment of the call, not at pinning time.
-		Marshal.StructureToPtr(mCI_VD_STEP_PARMSHelper2, intPtr3, false);
-		IntPtr intPtr4 = this._addr_of_struct_fld;
-		return intPtr4;
+		Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+		return this._addr_of_struct_fld;
 	}
 
 	[JavaFlags(32769)]
@@ -161,8 +151,7 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 			this._helper_struct.dwCallback = i1_4;
 			int i1_5 = this.dwFrames;
 			this._helper_struct.dwFrames = i1_5;
-			MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper2 = this._helper_struct;
-			mCI_VD_STEP_PARMSHelper1 = mCI_VD_STEP_PARMSHelper2;
+			mCI_VD_STEP_PARMSHelper1 = this._helper_struct;
 			int i1_6 = 0;
 			this._status_field = i1_6;
 		}
@@ -173,8 +162,7 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 	[JavaFlags(32772)]
 	public virtual void initStructHelper(object _struct_helper)
 	{
-		MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper1 = (MCI_VD_STEP_PARMSHelper) _struct_helper;
-		this._helper_struct = mCI_VD_STEP_PARMSHelper1;
+		this._helper_struct = (MCI_VD_STEP_PARMSHelper) _struct_helper;
 	}
 
 	[JavaFlags(32777)]
@@ -194,17 +182,15 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 		bool bool2 = _obj is IntPtr;
 		if (bool2) {
 			IntPtr intPtr1 = (IntPtr) _obj;
-			IntPtr intPtr2 = intPtr1;
 			java.lang.Class class1 = java.lang.Class.FromType(typeof(MCI_VD_STEP_PARMS));
-			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr2);
+			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr1);
 			obj2 = obj3;
 		}
 		MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper1 = (MCI_VD_STEP_PARMSHelper) obj2;
 		MCI_VD_STEP_PARMS mCI_VD_STEP_PARMS1 = new MCI_VD_STEP_PARMS(mCI_VD_STEP_PARMSHelper1);
-		MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper2 = mCI_VD_STEP_PARMS1._helper_struct;
 		// Passing the wrapper's own helper copies its values onto itself and then into the public
 		// fields.
-		mCI_VD_STEP_PARMS1.copyToJavaStruct(mCI_VD_STEP_PARMSHelper2);
+		mCI_VD_STEP_PARMS1.copyToJavaStruct(mCI_VD_STEP_PARMS1._helper_struct);
 		return mCI_VD_STEP_PARMS1;
 	}
 }

@@ -111,8 +111,7 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 				this._status_field = i1_11;
 			}
 		} else {
-			java.lang.IllegalArgumentException illegalArgumentException1 = new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MCI_WAVE_DELETE_PARMS+MCI_WAVE_DELETE_PARMSHelper");
-			throw illegalArgumentException1;
+			throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MCI_WAVE_DELETE_PARMS+MCI_WAVE_DELETE_PARMSHelper");
 		}
 	}
 
@@ -125,23 +124,14 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 	public virtual IntPtr getAddr()
 	{
 		// Pinning happens only once; later calls reuse the stored address.
-		IntPtr intPtr1 = this._addr_of_struct_fld;
-		bool bool1 = intPtr1.Equals(IntPtr.Zero);
-		if (bool1) {
-			MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper1 = this._helper_struct;
-			GCHandle gCHandle1 = GCHandle.Alloc(mCI_WAVE_DELETE_PARMSHelper1, GCHandleType.Pinned);
-			this._gc_handle_fld = gCHandle1;
-			GCHandle gCHandle2 = this._gc_handle_fld;
-			IntPtr intPtr2 = gCHandle2.AddrOfPinnedObject();
-			this._addr_of_struct_fld = intPtr2;
+		if (this._addr_of_struct_fld.Equals(IntPtr.Zero)) {
+			this._gc_handle_fld = GCHandle.Alloc(this._helper_struct, GCHandleType.Pinned);
+			this._addr_of_struct_fld = this._gc_handle_fld.AddrOfPinnedObject();
 		}
-		MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper2 = this._helper_struct;
-		IntPtr intPtr3 = this._addr_of_struct_fld;
 		// The helper is written out on every call, so native memory reflects its current dwFrom
 		// and dwTo.
-		Marshal.StructureToPtr(mCI_WAVE_DELETE_PARMSHelper2, intPtr3, false);
-		IntPtr intPtr4 = this._addr_of_struct_fld;
-		return intPtr4;
+		Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+		return this._addr_of_struct_fld;
 	}
 
 	[JavaFlags(32769)]
@@ -165,8 +155,7 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 			this._helper_struct.dwFrom = i1_5;
 			int i1_6 = this.dwTo;
 			this._helper_struct.dwTo = i1_6;
-			MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper2 = this._helper_struct;
-			mCI_WAVE_DELETE_PARMSHelper1 = mCI_WAVE_DELETE_PARMSHelper2;
+			mCI_WAVE_DELETE_PARMSHelper1 = this._helper_struct;
 			int i1_7 = 0;
 			this._status_field = i1_7;
 		}
@@ -177,8 +166,7 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 	[JavaFlags(32772)]
 	public virtual void initStructHelper(Object _struct_helper)
 	{
-		MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper1 = (MCI_WAVE_DELETE_PARMSHelper) _struct_helper;
-		this._helper_struct = mCI_WAVE_DELETE_PARMSHelper1;
+		this._helper_struct = (MCI_WAVE_DELETE_PARMSHelper) _struct_helper;
 	}
 
 	[JavaFlags(32777)]
@@ -198,16 +186,14 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 		bool bool2 = _obj is IntPtr;
 		if (bool2) {
 			IntPtr intPtr1 = (IntPtr) _obj;
-			IntPtr intPtr2 = intPtr1;
 			java.lang.Class class1 = java.lang.Class.FromType(typeof(MCI_WAVE_DELETE_PARMS));
-			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr2);
+			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr1);
 			obj2 = obj3;
 		}
 		MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper1 = (MCI_WAVE_DELETE_PARMSHelper) obj2;
 		MCI_WAVE_DELETE_PARMS mCI_WAVE_DELETE_PARMS1 = new MCI_WAVE_DELETE_PARMS(mCI_WAVE_DELETE_PARMSHelper1);
-		MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper2 = mCI_WAVE_DELETE_PARMS1._helper_struct;
 		// Copies the wrapper's own helper into its public fields.
-		mCI_WAVE_DELETE_PARMS1.copyToJavaStruct(mCI_WAVE_DELETE_PARMSHelper2);
+		mCI_WAVE_DELETE_PARMS1.copyToJavaStruct(mCI_WAVE_DELETE_PARMS1._helper_struct);
 		return mCI_WAVE_DELETE_PARMS1;
 	}
 }

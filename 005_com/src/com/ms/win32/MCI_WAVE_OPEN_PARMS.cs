@@ -129,8 +129,7 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 				this._status_field = i1_14;
 			}
 		} else {
-			java.lang.IllegalArgumentException illegalArgumentException1 = new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MCI_WAVE_OPEN_PARMS+MCI_WAVE_OPEN_PARMSHelper");
-			throw illegalArgumentException1;
+			throw new java.lang.IllegalArgumentException("_new_data doesn't match with com.ms.win32.MCI_WAVE_OPEN_PARMS+MCI_WAVE_OPEN_PARMSHelper");
 		}
 	}
 
@@ -143,18 +142,13 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 	public virtual IntPtr getAddr()
 	{
 		// Native memory is allocated once and the address is reused on later calls.
-		IntPtr intPtr1 = this._addr_of_struct_fld;
-		bool bool1 = intPtr1.Equals(IntPtr.Zero);
-		if (bool1) {
+		if (this._addr_of_struct_fld.Equals(IntPtr.Zero)) {
 			this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(MCI_WAVE_OPEN_PARMSHelper)));
 		}
-		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper2 = this._helper_struct;
-		IntPtr intPtr3 = this._addr_of_struct_fld;
 		// The three strings are marshalled as native string pointers on every call, each time the
 		// helper is written out.
-		Marshal.StructureToPtr(mCI_WAVE_OPEN_PARMSHelper2, intPtr3, false);
-		IntPtr intPtr4 = this._addr_of_struct_fld;
-		return intPtr4;
+		Marshal.StructureToPtr(this._helper_struct, this._addr_of_struct_fld, false);
+		return this._addr_of_struct_fld;
 	}
 
 	[JavaFlags(32769)]
@@ -187,8 +181,7 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 			this._helper_struct.lpstrElementName = (string) obj1_7;
 			int i1_8 = this.wDeviceID;
 			this._helper_struct.wDeviceID = i1_8;
-			MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper2 = this._helper_struct;
-			mCI_WAVE_OPEN_PARMSHelper1 = mCI_WAVE_OPEN_PARMSHelper2;
+			mCI_WAVE_OPEN_PARMSHelper1 = this._helper_struct;
 			int i1_9 = 0;
 			this._status_field = i1_9;
 		}
@@ -199,8 +192,7 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 	[JavaFlags(32772)]
 	public virtual void initStructHelper(object _struct_helper)
 	{
-		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper1 = (MCI_WAVE_OPEN_PARMSHelper) _struct_helper;
-		this._helper_struct = mCI_WAVE_OPEN_PARMSHelper1;
+		this._helper_struct = (MCI_WAVE_OPEN_PARMSHelper) _struct_helper;
 	}
 
 	[JavaFlags(32777)]
@@ -220,16 +212,14 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 		bool bool2 = _obj is IntPtr;
 		if (bool2) {
 			IntPtr intPtr1 = (IntPtr) _obj;
-			IntPtr intPtr2 = intPtr1;
 			java.lang.Class class1 = java.lang.Class.FromType(typeof(MCI_WAVE_OPEN_PARMS));
-			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr2);
+			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr1);
 			obj2 = obj3;
 		}
 		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper1 = (MCI_WAVE_OPEN_PARMSHelper) obj2;
 		MCI_WAVE_OPEN_PARMS mCI_WAVE_OPEN_PARMS1 = new MCI_WAVE_OPEN_PARMS(mCI_WAVE_OPEN_PARMSHelper1);
-		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper2 = mCI_WAVE_OPEN_PARMS1._helper_struct;
 		// Fills the public fields, converting the strings, from the wrapper's own helper.
-		mCI_WAVE_OPEN_PARMS1.copyToJavaStruct(mCI_WAVE_OPEN_PARMSHelper2);
+		mCI_WAVE_OPEN_PARMS1.copyToJavaStruct(mCI_WAVE_OPEN_PARMS1._helper_struct);
 		return mCI_WAVE_OPEN_PARMS1;
 	}
 }

@@ -95,12 +95,12 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 			} else {
 				int i1_4 = 1;
 				this._status_field = i1_4;
-				MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper1 = (MCI_VD_STEP_PARMSHelper) _new_data;
-				int i1_5 = mCI_VD_STEP_PARMSHelper1.dwCallback;
+				MCI_VD_STEP_PARMSHelper source = (MCI_VD_STEP_PARMSHelper) _new_data;
+				int i1_5 = source.dwCallback;
 				// Values go into the helper first and then out to the public fields, so both sides
 				// end up equal.
 				this._helper_struct.dwCallback = i1_5;
-				int i1_6 = mCI_VD_STEP_PARMSHelper1.dwFrames;
+				int i1_6 = source.dwFrames;
 				this._helper_struct.dwFrames = i1_6;
 				int i1_7 = this._helper_struct.dwCallback;
 				this.dwCallback = i1_7;
@@ -141,9 +141,9 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 		// While a copy is running the helper is returned as it stands, without the public fields
 		// copied in.
 		bool bool1 = 0 != i1;
-		MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper1;
+		MCI_VD_STEP_PARMSHelper result;
 		if (bool1) {
-			mCI_VD_STEP_PARMSHelper1 = this._helper_struct;
+			result = this._helper_struct;
 		} else {
 			int i1_3 = 1;
 			this._status_field = i1_3;
@@ -151,11 +151,11 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 			this._helper_struct.dwCallback = i1_4;
 			int i1_5 = this.dwFrames;
 			this._helper_struct.dwFrames = i1_5;
-			mCI_VD_STEP_PARMSHelper1 = this._helper_struct;
+			result = this._helper_struct;
 			int i1_6 = 0;
 			this._status_field = i1_6;
 		}
-		return mCI_VD_STEP_PARMSHelper1;
+		return result;
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -181,17 +181,17 @@ public partial class MCI_VD_STEP_PARMS : IJavaStruct
 		// the cast below throws.
 		bool bool2 = _obj is IntPtr;
 		if (bool2) {
-			IntPtr intPtr1 = (IntPtr) _obj;
+			IntPtr address = (IntPtr) _obj;
 			java.lang.Class class1 = java.lang.Class.FromType(typeof(MCI_VD_STEP_PARMS));
-			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr1);
+			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, address);
 			obj2 = obj3;
 		}
-		MCI_VD_STEP_PARMSHelper mCI_VD_STEP_PARMSHelper1 = (MCI_VD_STEP_PARMSHelper) obj2;
-		MCI_VD_STEP_PARMS mCI_VD_STEP_PARMS1 = new MCI_VD_STEP_PARMS(mCI_VD_STEP_PARMSHelper1);
+		MCI_VD_STEP_PARMSHelper helper = (MCI_VD_STEP_PARMSHelper) obj2;
+		MCI_VD_STEP_PARMS javaStruct = new MCI_VD_STEP_PARMS(helper);
 		// Passing the wrapper's own helper copies its values onto itself and then into the public
 		// fields.
-		mCI_VD_STEP_PARMS1.copyToJavaStruct(mCI_VD_STEP_PARMS1._helper_struct);
-		return mCI_VD_STEP_PARMS1;
+		javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+		return javaStruct;
 	}
 }
 }

@@ -92,14 +92,14 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 			} else {
 				int i1_4 = 1;
 				this._status_field = i1_4;
-				MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper1 = (MCI_WAVE_DELETE_PARMSHelper) _new_data;
-				int i1_5 = mCI_WAVE_DELETE_PARMSHelper1.dwCallback;
+				MCI_WAVE_DELETE_PARMSHelper source = (MCI_WAVE_DELETE_PARMSHelper) _new_data;
+				int i1_5 = source.dwCallback;
 				// Values pass through the helper and then to the public fields, leaving both sides
 				// equal.
 				this._helper_struct.dwCallback = i1_5;
-				int i1_6 = mCI_WAVE_DELETE_PARMSHelper1.dwFrom;
+				int i1_6 = source.dwFrom;
 				this._helper_struct.dwFrom = i1_6;
-				int i1_7 = mCI_WAVE_DELETE_PARMSHelper1.dwTo;
+				int i1_7 = source.dwTo;
 				this._helper_struct.dwTo = i1_7;
 				int i1_8 = this._helper_struct.dwCallback;
 				this.dwCallback = i1_8;
@@ -141,9 +141,9 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 		int i1 = this._status_field;
 		// While a copy is running the helper is returned unchanged.
 		bool bool1 = 0 != i1;
-		MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper1;
+		MCI_WAVE_DELETE_PARMSHelper result;
 		if (bool1) {
-			mCI_WAVE_DELETE_PARMSHelper1 = this._helper_struct;
+			result = this._helper_struct;
 		} else {
 			int i1_3 = 1;
 			this._status_field = i1_3;
@@ -155,11 +155,11 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 			this._helper_struct.dwFrom = i1_5;
 			int i1_6 = this.dwTo;
 			this._helper_struct.dwTo = i1_6;
-			mCI_WAVE_DELETE_PARMSHelper1 = this._helper_struct;
+			result = this._helper_struct;
 			int i1_7 = 0;
 			this._status_field = i1_7;
 		}
-		return mCI_WAVE_DELETE_PARMSHelper1;
+		return result;
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -185,16 +185,16 @@ public partial class MCI_WAVE_DELETE_PARMS : IJavaStruct
 		// below.
 		bool bool2 = _obj is IntPtr;
 		if (bool2) {
-			IntPtr intPtr1 = (IntPtr) _obj;
+			IntPtr address = (IntPtr) _obj;
 			java.lang.Class class1 = java.lang.Class.FromType(typeof(MCI_WAVE_DELETE_PARMS));
-			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr1);
+			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, address);
 			obj2 = obj3;
 		}
-		MCI_WAVE_DELETE_PARMSHelper mCI_WAVE_DELETE_PARMSHelper1 = (MCI_WAVE_DELETE_PARMSHelper) obj2;
-		MCI_WAVE_DELETE_PARMS mCI_WAVE_DELETE_PARMS1 = new MCI_WAVE_DELETE_PARMS(mCI_WAVE_DELETE_PARMSHelper1);
+		MCI_WAVE_DELETE_PARMSHelper helper = (MCI_WAVE_DELETE_PARMSHelper) obj2;
+		MCI_WAVE_DELETE_PARMS javaStruct = new MCI_WAVE_DELETE_PARMS(helper);
 		// Copies the wrapper's own helper into its public fields.
-		mCI_WAVE_DELETE_PARMS1.copyToJavaStruct(mCI_WAVE_DELETE_PARMS1._helper_struct);
-		return mCI_WAVE_DELETE_PARMS1;
+		javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+		return javaStruct;
 	}
 }
 }

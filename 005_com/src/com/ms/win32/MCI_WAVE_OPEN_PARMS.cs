@@ -95,18 +95,18 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 			} else {
 				int i1_4 = 1;
 				this._status_field = i1_4;
-				MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper1 = (MCI_WAVE_OPEN_PARMSHelper) _new_data;
-				int i1_5 = mCI_WAVE_OPEN_PARMSHelper1.dwBufferSeconds;
+				MCI_WAVE_OPEN_PARMSHelper source = (MCI_WAVE_OPEN_PARMSHelper) _new_data;
+				int i1_5 = source.dwBufferSeconds;
 				this._helper_struct.dwBufferSeconds = i1_5;
-				int i1_6 = mCI_WAVE_OPEN_PARMSHelper1.dwCallback;
+				int i1_6 = source.dwCallback;
 				this._helper_struct.dwCallback = i1_6;
-				string string1 = mCI_WAVE_OPEN_PARMSHelper1.lpstrAlias;
+				string string1 = source.lpstrAlias;
 				this._helper_struct.lpstrAlias = string1;
-				string string1_7 = mCI_WAVE_OPEN_PARMSHelper1.lpstrDeviceType;
+				string string1_7 = source.lpstrDeviceType;
 				this._helper_struct.lpstrDeviceType = string1_7;
-				string string1_8 = mCI_WAVE_OPEN_PARMSHelper1.lpstrElementName;
+				string string1_8 = source.lpstrElementName;
 				this._helper_struct.lpstrElementName = string1_8;
-				int i1_9 = mCI_WAVE_OPEN_PARMSHelper1.wDeviceID;
+				int i1_9 = source.wDeviceID;
 				this._helper_struct.wDeviceID = i1_9;
 				int i1_10 = this._helper_struct.dwBufferSeconds;
 				this.dwBufferSeconds = i1_10;
@@ -158,9 +158,9 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 		int i1 = this._status_field;
 		// While a copy is running the helper is returned unchanged.
 		bool bool1 = 0 != i1;
-		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper1;
+		MCI_WAVE_OPEN_PARMSHelper result;
 		if (bool1) {
-			mCI_WAVE_OPEN_PARMSHelper1 = this._helper_struct;
+			result = this._helper_struct;
 		} else {
 			int i1_3 = 1;
 			this._status_field = i1_3;
@@ -181,11 +181,11 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 			this._helper_struct.lpstrElementName = (string) obj1_7;
 			int i1_8 = this.wDeviceID;
 			this._helper_struct.wDeviceID = i1_8;
-			mCI_WAVE_OPEN_PARMSHelper1 = this._helper_struct;
+			result = this._helper_struct;
 			int i1_9 = 0;
 			this._status_field = i1_9;
 		}
-		return mCI_WAVE_OPEN_PARMSHelper1;
+		return result;
 	}
 
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -211,16 +211,16 @@ public partial class MCI_WAVE_OPEN_PARMS : IJavaStruct
 		// below.
 		bool bool2 = _obj is IntPtr;
 		if (bool2) {
-			IntPtr intPtr1 = (IntPtr) _obj;
+			IntPtr address = (IntPtr) _obj;
 			java.lang.Class class1 = java.lang.Class.FromType(typeof(MCI_WAVE_OPEN_PARMS));
-			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, intPtr1);
+			Object obj3 = JavaStructMarshalHelper.ptrToStruct(class1, address);
 			obj2 = obj3;
 		}
-		MCI_WAVE_OPEN_PARMSHelper mCI_WAVE_OPEN_PARMSHelper1 = (MCI_WAVE_OPEN_PARMSHelper) obj2;
-		MCI_WAVE_OPEN_PARMS mCI_WAVE_OPEN_PARMS1 = new MCI_WAVE_OPEN_PARMS(mCI_WAVE_OPEN_PARMSHelper1);
+		MCI_WAVE_OPEN_PARMSHelper helper = (MCI_WAVE_OPEN_PARMSHelper) obj2;
+		MCI_WAVE_OPEN_PARMS javaStruct = new MCI_WAVE_OPEN_PARMS(helper);
 		// Fills the public fields, converting the strings, from the wrapper's own helper.
-		mCI_WAVE_OPEN_PARMS1.copyToJavaStruct(mCI_WAVE_OPEN_PARMS1._helper_struct);
-		return mCI_WAVE_OPEN_PARMS1;
+		javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+		return javaStruct;
 	}
 }
 }

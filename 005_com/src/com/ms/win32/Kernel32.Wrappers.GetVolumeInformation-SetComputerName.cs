@@ -48,18 +48,18 @@ namespace com.ms.win32
         [global::com.ms.vjsharp.cor.PInvokeHelperName("GlobalMemoryStatus<PInvokeHelper>kernel32"), global::com.ms.vjsharp.cor.JavaFlags(0x109), DebuggerHidden]
         public static void GlobalMemoryStatus(MEMORYSTATUS lpBuffer)
         {
-            MEMORYSTATUS mEMORYSTATUS = lpBuffer;
+            MEMORYSTATUS memorystatus = lpBuffer;
             // A null MEMORYSTATUS is passed on as a null native pointer instead of being
             // dereferenced. Otherwise the native helper struct from getUrtStruct is what the
             // operating system fills, and the Java object stays untouched until the copy below.
-            MEMORYSTATUS.MEMORYSTATUSHelper uRTStruct = (lpBuffer != null) ? ((MEMORYSTATUS.MEMORYSTATUSHelper) mEMORYSTATUS.getUrtStruct()) : null;
-            GlobalMemoryStatus_I(uRTStruct);
+            MEMORYSTATUS.MEMORYSTATUSHelper helper = (lpBuffer != null) ? ((MEMORYSTATUS.MEMORYSTATUSHelper) memorystatus.getUrtStruct()) : null;
+            GlobalMemoryStatus_I(helper);
             if (lpBuffer != null)
             {
                 // The copy back must come after the native call, because the helper struct, not
                 // lpBuffer, holds the values the call wrote. Dropping this step would leave the
                 // caller's MEMORYSTATUS fields at their old values.
-                lpBuffer.copyToJavaStruct(uRTStruct);
+                lpBuffer.copyToJavaStruct(helper);
             }
         }
 
@@ -80,8 +80,8 @@ namespace com.ms.win32
         {
             // Both FILETIME arguments are converted separately, so either may be null on its own.
             // Each null becomes a null native pointer and skips its own copy-back.
-            FILETIME.FILETIMEHelper uRTStruct = (lpLocalFileTime != null) ? ((FILETIME.FILETIMEHelper) lpLocalFileTime.getUrtStruct()) : null;
-            FILETIME.FILETIMEHelper obj2 = uRTStruct;
+            FILETIME.FILETIMEHelper helper1 = (lpLocalFileTime != null) ? ((FILETIME.FILETIMEHelper) lpLocalFileTime.getUrtStruct()) : null;
+            FILETIME.FILETIMEHelper obj2 = helper1;
             FILETIME.FILETIMEHelper helper2 = (lpFileTime != null) ? ((FILETIME.FILETIMEHelper) lpFileTime.getUrtStruct()) : null;
             FILETIME.FILETIMEHelper helper4 = helper2;
             // The converted helpers are passed in the same order as the Java arguments. Swapping
@@ -93,7 +93,7 @@ namespace com.ms.win32
                 // receive a result. This keeps the same write-back rule as every other struct
                 // wrapper here, so any change the native side makes to either helper is reflected
                 // in Java.
-                lpLocalFileTime.copyToJavaStruct(uRTStruct);
+                lpLocalFileTime.copyToJavaStruct(helper1);
             }
             if (lpFileTime != null)
             {
@@ -112,13 +112,13 @@ namespace com.ms.win32
             // The OVERLAPPED is converted to its native helper once, and that same helper instance
             // is both passed to the call and read back afterwards. Creating a second helper for
             // the copy-back would lose what the call wrote.
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = LockFileEx_I(hFile, dwFlags, dwReserved, nNumberOfBytesToLockLow, nNumberOfBytesToLockHigh, uRTStruct);
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            bool flag = LockFileEx_I(hFile, dwFlags, dwReserved, nNumberOfBytesToLockLow, nNumberOfBytesToLockHigh, helper);
             if (lpOverlapped != null)
             {
                 // The copy back follows the call and runs even when flag is false, so the Java
                 // OVERLAPPED always mirrors the helper after the call.
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -138,15 +138,15 @@ namespace com.ms.win32
         [DebuggerHidden, global::com.ms.vjsharp.cor.JavaFlags(0x109), global::com.ms.vjsharp.cor.PInvokeHelperName("OpenFile<PInvokeHelper>kernel32")]
         public static int OpenFile(string lpFileName, OFSTRUCT lpReOpenBuff, int uStyle)
         {
-            OFSTRUCT oFSTRUCT = lpReOpenBuff;
+            OFSTRUCT ofstruct = lpReOpenBuff;
             // A null OFSTRUCT is allowed and goes through as a null native pointer. When one is
             // given, the filled helper is copied back after the call so the caller sees what the
             // call wrote.
-            OFSTRUCT.OFSTRUCTHelper uRTStruct = (lpReOpenBuff != null) ? ((OFSTRUCT.OFSTRUCTHelper) oFSTRUCT.getUrtStruct()) : null;
-            int num = OpenFile_I(lpFileName, uRTStruct, uStyle);
+            OFSTRUCT.OFSTRUCTHelper helper = (lpReOpenBuff != null) ? ((OFSTRUCT.OFSTRUCTHelper) ofstruct.getUrtStruct()) : null;
+            int num = OpenFile_I(lpFileName, helper, uStyle);
             if (lpReOpenBuff != null)
             {
-                lpReOpenBuff.copyToJavaStruct(uRTStruct);
+                lpReOpenBuff.copyToJavaStruct(helper);
             }
             return num;
         }
@@ -189,11 +189,11 @@ namespace com.ms.win32
             OVERLAPPED overlapped = lpOverlapped;
             // The OVERLAPPED goes through the same convert, call and copy-back sequence as in the
             // file functions. A null reference is forwarded as null and nothing is copied.
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = PostQueuedCompletionStatus_I(CompletionPort, dwNumberOfBytesTransferred, dwCompletionKey, uRTStruct);
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            bool flag = PostQueuedCompletionStatus_I(CompletionPort, dwNumberOfBytesTransferred, dwCompletionKey, helper);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -282,15 +282,15 @@ namespace com.ms.win32
         public static bool ReadDirectoryChangesW(int hDirectory, object lpBuffer, int nBufferLength, bool bWatchSubtree, int dwNotifyFilter, [In, Out] int[] lpBytesReturned, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             // The completion routine becomes a Delegate through getUrtCallback. A null routine
             // stays null, which lets callers use the call without a callback.
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadDirectoryChangesW_I(hDirectory, lpBuffer, nBufferLength, bWatchSubtree, dwNotifyFilter, lpBytesReturned, uRTStruct, urtCallback);
+            bool flag = ReadDirectoryChangesW_I(hDirectory, lpBuffer, nBufferLength, bWatchSubtree, dwNotifyFilter, lpBytesReturned, helper, urtCallback);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -304,11 +304,11 @@ namespace com.ms.win32
         public static bool ReadFile(int hFile, object lpBuffer, int nNumberOfBytesToRead, [In, Out] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, helper);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -322,11 +322,11 @@ namespace com.ms.win32
         public static bool ReadFile(int hFile, [Out, In] sbyte[] lpBuffer, int nNumberOfBytesToRead, [Out, In] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, helper);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -339,11 +339,11 @@ namespace com.ms.win32
         public static bool ReadFile(int hFile, [In, Out] byte[] lpBuffer, int nNumberOfBytesToRead, [In, Out] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, helper);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -356,11 +356,11 @@ namespace com.ms.win32
         public static bool ReadFile(int hFile, [In, Out] char[] lpBuffer, int nNumberOfBytesToRead, [In, Out] int[] lpNumberOfBytesRead, OVERLAPPED lpOverlapped)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
-            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, uRTStruct);
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            bool flag = ReadFile_I(hFile, lpBuffer, nNumberOfBytesToRead, lpNumberOfBytesRead, helper);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -373,13 +373,13 @@ namespace com.ms.win32
         public static bool ReadFileEx(int hFile, object lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, helper, urtCallback);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -388,13 +388,13 @@ namespace com.ms.win32
         public static bool ReadFileEx(int hFile, [Out, In] sbyte[] lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, helper, urtCallback);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -403,13 +403,13 @@ namespace com.ms.win32
         public static bool ReadFileEx(int hFile, [In, Out] byte[] lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, helper, urtCallback);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -418,13 +418,13 @@ namespace com.ms.win32
         public static bool ReadFileEx(int hFile, [Out, In] char[] lpBuffer, int nNumberOfBytesToRead, OVERLAPPED lpOverlapped, LPOVERLAPPED_COMPLETION_ROUTINE lpCompletionRoutine)
         {
             OVERLAPPED overlapped = lpOverlapped;
-            OVERLAPPED.OVERLAPPEDHelper uRTStruct = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
+            OVERLAPPED.OVERLAPPEDHelper helper = (lpOverlapped != null) ? ((OVERLAPPED.OVERLAPPEDHelper) overlapped.getUrtStruct()) : null;
             LPOVERLAPPED_COMPLETION_ROUTINE lpoverlapped_completion_routine = lpCompletionRoutine;
             Delegate urtCallback = (lpCompletionRoutine != null) ? lpoverlapped_completion_routine.getUrtCallback() : null;
-            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, uRTStruct, urtCallback);
+            bool flag = ReadFileEx_I(hFile, lpBuffer, nNumberOfBytesToRead, helper, urtCallback);
             if (lpOverlapped != null)
             {
-                lpOverlapped.copyToJavaStruct(uRTStruct);
+                lpOverlapped.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -451,11 +451,11 @@ namespace com.ms.win32
             DCB dcb = lpDCB;
             // The DCB is only an input to SetCommState, but it is still copied back after the call
             // to keep the same write-back rule as every other struct wrapper in this class.
-            DCB.DCBHelper uRTStruct = (lpDCB != null) ? ((DCB.DCBHelper) dcb.getUrtStruct()) : null;
-            bool flag = SetCommState_I(hFile, uRTStruct);
+            DCB.DCBHelper helper = (lpDCB != null) ? ((DCB.DCBHelper) dcb.getUrtStruct()) : null;
+            bool flag = SetCommState_I(hFile, helper);
             if (lpDCB != null)
             {
-                lpDCB.copyToJavaStruct(uRTStruct);
+                lpDCB.copyToJavaStruct(helper);
             }
             return flag;
         }
@@ -479,11 +479,11 @@ namespace com.ms.win32
             COMMTIMEOUTS commtimeouts = lpCommTimeouts;
             // The COMMTIMEOUTS is converted, passed and copied back in the same way as the DCB. A
             // null value skips both the conversion and the copy.
-            COMMTIMEOUTS.COMMTIMEOUTSHelper uRTStruct = (lpCommTimeouts != null) ? ((COMMTIMEOUTS.COMMTIMEOUTSHelper) commtimeouts.getUrtStruct()) : null;
-            bool flag = SetCommTimeouts_I(hFile, uRTStruct);
+            COMMTIMEOUTS.COMMTIMEOUTSHelper helper = (lpCommTimeouts != null) ? ((COMMTIMEOUTS.COMMTIMEOUTSHelper) commtimeouts.getUrtStruct()) : null;
+            bool flag = SetCommTimeouts_I(hFile, helper);
             if (lpCommTimeouts != null)
             {
-                lpCommTimeouts.copyToJavaStruct(uRTStruct);
+                lpCommTimeouts.copyToJavaStruct(helper);
             }
             return flag;
         }

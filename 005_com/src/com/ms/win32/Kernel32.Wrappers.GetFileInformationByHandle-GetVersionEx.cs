@@ -13,7 +13,6 @@ namespace com.ms.win32
             // The cast must match the helper type that getUrtStruct returns for this struct. Any
             // other type throws InvalidCastException before the native call is made.
             BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper __lpFileInformation1 = (lpFileInformation == null) ? null : ((BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper)__lpFileInformation.getUrtStruct());
-            BY_HANDLE_FILE_INFORMATION.BY_HANDLE_FILE_INFORMATIONHelper __dummy74 = __lpFileInformation1;
             bool __retValue = GetFileInformationByHandle_I(__hFile, __lpFileInformation1);
             // The copy back must come after the native call. Done any earlier, the caller's object
             // would keep its old field values.
@@ -34,13 +33,10 @@ namespace com.ms.win32
             int __hFile = hFile;
             FILETIME __lpCreationTime = lpCreationTime;
             FILETIME.FILETIMEHelper __lpCreationTime1 = (lpCreationTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpCreationTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy75 = __lpCreationTime1;
             FILETIME __lpLastAccessTime = lpLastAccessTime;
             FILETIME.FILETIMEHelper __lpLastAccessTime1 = (lpLastAccessTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpLastAccessTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy76 = __lpLastAccessTime1;
             FILETIME __lpLastWriteTime = lpLastWriteTime;
             FILETIME.FILETIMEHelper __lpLastWriteTime1 = (lpLastWriteTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpLastWriteTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy77 = __lpLastWriteTime1;
             // The three helpers are passed in the same order the native signature expects:
             // creation, last access, last write. Swapping two of them would swap the reported
             // times without raising any error.
@@ -78,7 +74,6 @@ namespace com.ms.win32
         {
             SYSTEMTIME __lpSystemTime = lpSystemTime;
             SYSTEMTIME.SYSTEMTIMEHelper __lpSystemTime1 = (lpSystemTime == null) ? null : ((SYSTEMTIME.SYSTEMTIMEHelper)__lpSystemTime.getUrtStruct());
-            SYSTEMTIME.SYSTEMTIMEHelper __dummy81 = __lpSystemTime1;
             GetLocalTime_I(__lpSystemTime1);
             if (lpSystemTime != null) lpSystemTime.copyToJavaStruct(__lpSystemTime1);
         }
@@ -155,7 +150,6 @@ namespace com.ms.win32
             string __lpValue = lpValue;
             NUMBERFMT __lpFormat = lpFormat;
             NUMBERFMT.NUMBERFMTHelper __lpFormat1 = (lpFormat == null) ? null : ((NUMBERFMT.NUMBERFMTHelper)__lpFormat.getUrtStruct());
-            NUMBERFMT.NUMBERFMTHelper __dummy89 = __lpFormat1;
             // The StringBuffer is converted to a StringBuilder for the call. The return value is
             // the character count written, or the size needed when cchNumber is zero.
             int __retValue = GetNumberFormat_I(__Locale, __dwFlags, __lpValue, __lpFormat1, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpNumberStr), cchNumber);
@@ -176,7 +170,6 @@ namespace com.ms.win32
             int __hFile = hFile;
             OVERLAPPED __lpOverlapped = lpOverlapped;
             OVERLAPPED.OVERLAPPEDHelper __lpOverlapped1 = (lpOverlapped == null) ? null : ((OVERLAPPED.OVERLAPPEDHelper)__lpOverlapped.getUrtStruct());
-            OVERLAPPED.OVERLAPPEDHelper __dummy91 = __lpOverlapped1;
             bool __retValue = GetOverlappedResult_I(__hFile, __lpOverlapped1, lpNumberOfBytesTransferred, bWait);
             if (lpOverlapped != null) lpOverlapped.copyToJavaStruct(__lpOverlapped1);
             return __retValue;
@@ -263,16 +256,12 @@ namespace com.ms.win32
             int __hProcess = hProcess;
             FILETIME __lpCreationTime = lpCreationTime;
             FILETIME.FILETIMEHelper __lpCreationTime1 = (lpCreationTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpCreationTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy99 = __lpCreationTime1;
             FILETIME __lpExitTime = lpExitTime;
             FILETIME.FILETIMEHelper __lpExitTime1 = (lpExitTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpExitTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy100 = __lpExitTime1;
             FILETIME __lpKernelTime = lpKernelTime;
             FILETIME.FILETIMEHelper __lpKernelTime1 = (lpKernelTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpKernelTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy101 = __lpKernelTime1;
             FILETIME __lpUserTime = lpUserTime;
             FILETIME.FILETIMEHelper __lpUserTime1 = (lpUserTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpUserTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy102 = __lpUserTime1;
             bool __retValue = GetProcessTimes_I(__hProcess, __lpCreationTime1, __lpExitTime1, __lpKernelTime1, __lpUserTime1);
             if (lpCreationTime != null) lpCreationTime.copyToJavaStruct(__lpCreationTime1);
             if (lpExitTime != null) lpExitTime.copyToJavaStruct(__lpExitTime1);
@@ -328,7 +317,6 @@ namespace com.ms.win32
             // The OVERLAPPED argument is converted and copied back like the other structs. When it
             // is null, the native call receives null and the copy back is skipped.
             OVERLAPPED.OVERLAPPEDHelper __lpOverlapped1 = (lpOverlapped == null) ? null : ((OVERLAPPED.OVERLAPPEDHelper)__lpOverlapped.getUrtStruct());
-            OVERLAPPED.OVERLAPPEDHelper __dummy122 = __lpOverlapped1;
             bool __retValue = GetQueuedCompletionStatus_I(__CompletionPort, __lpNumberOfBytesTransferred, __lpCompletionKey, __lpOverlapped1, dwMilliseconds);
             if (lpOverlapped != null) lpOverlapped.copyToJavaStruct(__lpOverlapped1);
             return __retValue;
@@ -358,7 +346,6 @@ namespace com.ms.win32
         {
             STARTUPINFO_I __lpStartupInfo = lpStartupInfo;
             STARTUPINFO_I.STARTUPINFO_IHelper __lpStartupInfo1 = (lpStartupInfo == null) ? null : ((STARTUPINFO_I.STARTUPINFO_IHelper)__lpStartupInfo.getUrtStruct());
-            STARTUPINFO_I.STARTUPINFO_IHelper __o1 = __lpStartupInfo1;
             GetStartupInfo_I(__lpStartupInfo1);
             if (lpStartupInfo != null) lpStartupInfo.copyToJavaStruct(__lpStartupInfo1);
         }
@@ -448,7 +435,6 @@ namespace com.ms.win32
         {
             SYSTEM_INFO __lpSystemInfo = lpSystemInfo;
             SYSTEM_INFO.SYSTEM_INFOHelper __lpSystemInfo1 = (lpSystemInfo == null) ? null : ((SYSTEM_INFO.SYSTEM_INFOHelper)__lpSystemInfo.getUrtStruct());
-            SYSTEM_INFO.SYSTEM_INFOHelper __dummy133 = __lpSystemInfo1;
             GetSystemInfo_I(__lpSystemInfo1);
             if (lpSystemInfo != null) lpSystemInfo.copyToJavaStruct(__lpSystemInfo1);
         }
@@ -463,7 +449,6 @@ namespace com.ms.win32
         {
             SYSTEM_POWER_STATUS __lpSystemPowerStatus = lpSystemPowerStatus;
             SYSTEM_POWER_STATUS.SYSTEM_POWER_STATUSHelper __lpSystemPowerStatus1 = (lpSystemPowerStatus == null) ? null : ((SYSTEM_POWER_STATUS.SYSTEM_POWER_STATUSHelper)__lpSystemPowerStatus.getUrtStruct());
-            SYSTEM_POWER_STATUS.SYSTEM_POWER_STATUSHelper __dummy136 = __lpSystemPowerStatus1;
             bool __retValue = GetSystemPowerStatus_I(__lpSystemPowerStatus1);
             if (lpSystemPowerStatus != null) lpSystemPowerStatus.copyToJavaStruct(__lpSystemPowerStatus1);
             return __retValue;
@@ -480,7 +465,6 @@ namespace com.ms.win32
         {
             SYSTEMTIME __lpSystemTime = lpSystemTime;
             SYSTEMTIME.SYSTEMTIMEHelper __lpSystemTime1 = (lpSystemTime == null) ? null : ((SYSTEMTIME.SYSTEMTIMEHelper)__lpSystemTime.getUrtStruct());
-            SYSTEMTIME.SYSTEMTIMEHelper __dummy137 = __lpSystemTime1;
             GetSystemTime_I(__lpSystemTime1);
             if (lpSystemTime != null) lpSystemTime.copyToJavaStruct(__lpSystemTime1);
         }
@@ -495,7 +479,6 @@ namespace com.ms.win32
         {
             FILETIME __lpSystemTimeAsFileTime = lpSystemTimeAsFileTime;
             FILETIME.FILETIMEHelper __lpSystemTimeAsFileTime1 = (lpSystemTimeAsFileTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpSystemTimeAsFileTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy138 = __lpSystemTimeAsFileTime1;
             GetSystemTimeAsFileTime_I(__lpSystemTimeAsFileTime1);
             if (lpSystemTimeAsFileTime != null) lpSystemTimeAsFileTime.copyToJavaStruct(__lpSystemTimeAsFileTime1);
         }
@@ -548,16 +531,12 @@ namespace com.ms.win32
             int __hThread = hThread;
             FILETIME __lpCreationTime = lpCreationTime;
             FILETIME.FILETIMEHelper __lpCreationTime1 = (lpCreationTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpCreationTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy145 = __lpCreationTime1;
             FILETIME __lpExitTime = lpExitTime;
             FILETIME.FILETIMEHelper __lpExitTime1 = (lpExitTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpExitTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy146 = __lpExitTime1;
             FILETIME __lpKernelTime = lpKernelTime;
             FILETIME.FILETIMEHelper __lpKernelTime1 = (lpKernelTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpKernelTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy147 = __lpKernelTime1;
             FILETIME __lpUserTime = lpUserTime;
             FILETIME.FILETIMEHelper __lpUserTime1 = (lpUserTime == null) ? null : ((FILETIME.FILETIMEHelper)__lpUserTime.getUrtStruct());
-            FILETIME.FILETIMEHelper __dummy148 = __lpUserTime1;
             bool __retValue = GetThreadTimes_I(__hThread, __lpCreationTime1, __lpExitTime1, __lpKernelTime1, __lpUserTime1);
             if (lpCreationTime != null) lpCreationTime.copyToJavaStruct(__lpCreationTime1);
             if (lpExitTime != null) lpExitTime.copyToJavaStruct(__lpExitTime1);
@@ -579,7 +558,6 @@ namespace com.ms.win32
             int __dwFlags = dwFlags;
             SYSTEMTIME __lpTime = lpTime;
             SYSTEMTIME.SYSTEMTIMEHelper __lpTime1 = (lpTime == null) ? null : ((SYSTEMTIME.SYSTEMTIMEHelper)__lpTime.getUrtStruct());
-            SYSTEMTIME.SYSTEMTIMEHelper __dummy153 = __lpTime1;
             int __retValue = GetTimeFormat_I(__Locale, __dwFlags, __lpTime1, lpFormat, global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpTimeStr), cchTime);
             if (lpTime != null) lpTime.copyToJavaStruct(__lpTime1);
             return __retValue;
@@ -597,7 +575,6 @@ namespace com.ms.win32
         {
             TIME_ZONE_INFORMATION __lpTimeZoneInformation = lpTimeZoneInformation;
             TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper __lpTimeZoneInformation1 = (lpTimeZoneInformation == null) ? null : ((TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper)__lpTimeZoneInformation.getUrtStruct());
-            TIME_ZONE_INFORMATION.TIME_ZONE_INFORMATIONHelper __dummy155 = __lpTimeZoneInformation1;
             int __retValue = GetTimeZoneInformation_I(__lpTimeZoneInformation1);
             if (lpTimeZoneInformation != null) lpTimeZoneInformation.copyToJavaStruct(__lpTimeZoneInformation1);
             return __retValue;
@@ -614,7 +591,6 @@ namespace com.ms.win32
         {
             OSVERSIONINFO __lpVersionInformation = lpVersionInformation;
             OSVERSIONINFO.OSVERSIONINFOHelper __lpVersionInformation1 = (lpVersionInformation == null) ? null : ((OSVERSIONINFO.OSVERSIONINFOHelper)__lpVersionInformation.getUrtStruct());
-            OSVERSIONINFO.OSVERSIONINFOHelper __dummy156 = __lpVersionInformation1;
             bool __retValue = GetVersionEx_I(__lpVersionInformation1);
             if (lpVersionInformation != null) lpVersionInformation.copyToJavaStruct(__lpVersionInformation1);
             return __retValue;

@@ -101,24 +101,24 @@ namespace com.ms.vjsharp.win32
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public object getUrtStruct()
         {
-            object __urt__dummy__obj__ctor = null;
+            object result = null;
 
             // While a copy is in progress the helper is returned as it stands, without pulling in
             // the public fields.
             if (_status_field != 0)
             {
-                __urt__dummy__obj__ctor = _helper_struct;
+                result = _helper_struct;
             }
             else
             {
                 _status_field = 1;
                 _helper_struct.from = from;
                 _helper_struct.to = to;
-                __urt__dummy__obj__ctor = _helper_struct;
+                result = _helper_struct;
                 _status_field = 0;
             }
 
-            return (object)__urt__dummy__obj__ctor;
+            return (object)result;
         }
         [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

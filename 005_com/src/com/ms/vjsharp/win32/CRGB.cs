@@ -108,13 +108,13 @@ namespace com.ms.vjsharp.win32
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public object getUrtStruct()
         {
-            Object __urt__dummy__obj__ctor = null;
+            Object result = null;
 
             // During a copy the helper is handed out unchanged instead of being refreshed from the
             // fields.
             if (_status_field != 0)
             {
-                __urt__dummy__obj__ctor = _helper_struct;
+                result = _helper_struct;
             }
             else
             {
@@ -123,11 +123,11 @@ namespace com.ms.vjsharp.win32
                 _helper_struct.bExtra = bExtra;
                 _helper_struct.bGreen = bGreen;
                 _helper_struct.bRed = bRed;
-                __urt__dummy__obj__ctor = _helper_struct;
+                result = _helper_struct;
                 _status_field = 0;
             }
 
-            return (object)__urt__dummy__obj__ctor;
+            return (object)result;
         }
         [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -131,10 +131,10 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual object getUrtStruct()
 		{
-			COPYDATASTRUCT.COPYDATASTRUCTHelper tEMP;
+			COPYDATASTRUCT.COPYDATASTRUCTHelper result;
 			if (this._status_field != 0)
 			{
-				tEMP = this._helper_struct;
+				result = this._helper_struct;
 			}
 			else
 			{
@@ -142,10 +142,10 @@ namespace com.ms.win32
 				this._helper_struct.cbData = this.cbData;
 				this._helper_struct.dwData = this.dwData;
 				this._helper_struct.lpData = this.lpData;
-				tEMP = this._helper_struct;
+				result = this._helper_struct;
 				this._status_field = 0;
 			}
-			return tEMP;
+			return result;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -119,10 +119,10 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual object getUrtStruct()
 		{
-			CPINFO.CPINFOHelper tEMP;
+			CPINFO.CPINFOHelper result;
 			if (this._status_field != 0)
 			{
-				tEMP = this._helper_struct;
+				result = this._helper_struct;
 			}
 			else
 			{
@@ -130,10 +130,10 @@ namespace com.ms.win32
 				this._helper_struct.DefaultChar = this.DefaultChar;
 				this._helper_struct.LeadByte = this.LeadByte;
 				this._helper_struct.MaxCharSize = this.MaxCharSize;
-				tEMP = this._helper_struct;
+				result = this._helper_struct;
 				this._status_field = 0;
 			}
-			return tEMP;
+			return result;
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -153,10 +153,10 @@ namespace com.ms.win32
 		[JavaFlags(32769)]
 		public virtual object getUrtStruct()
 		{
-			CREATESTRUCT.CREATESTRUCTHelper tEMP;
+			CREATESTRUCT.CREATESTRUCTHelper result;
 			if (this._status_field != 0)
 			{
-				tEMP = this._helper_struct;
+				result = this._helper_struct;
 			}
 			else
 			{
@@ -173,10 +173,10 @@ namespace com.ms.win32
 				this._helper_struct.style = this.style;
 				this._helper_struct.x = this.x;
 				this._helper_struct.y = this.y;
-				tEMP = this._helper_struct;
+				result = this._helper_struct;
 				this._status_field = 0;
 			}
-			return tEMP;
+			return result;
 		}
 
 		[JavaFlags(32772)]

@@ -151,9 +151,9 @@ namespace com.ms.win32 {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
         public virtual object getUrtStruct() {
-            DRAWTEXTPARAMSHelper get_jsinner_temp_local10;
+            DRAWTEXTPARAMSHelper result;
             if (this._status_field != 0) {
-                get_jsinner_temp_local10 = this._helper_struct;
+                result = this._helper_struct;
             }
             else {
                 this._status_field = 1;
@@ -162,10 +162,10 @@ namespace com.ms.win32 {
                 this._helper_struct.iRightMargin = this.iRightMargin;
                 this._helper_struct.iTabLength = this.iTabLength;
                 this._helper_struct.uiLengthDrawn = this.uiLengthDrawn;
-                get_jsinner_temp_local10 = this._helper_struct;
+                result = this._helper_struct;
                 this._status_field = 0;
             }
-            return get_jsinner_temp_local10;
+            return result;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -120,9 +120,9 @@ namespace com.ms.win32 {
                 this.hwndSource = this._helper_struct.hwndSource;
                 // An existing POINT is updated in place, so other references to it see the new
                 // coordinates. A new POINT is only created when none exists.
-                POINT get_jsinner_temp_local15 = this.ptDrop;
-                if (get_jsinner_temp_local15 != null) {
-                    get_jsinner_temp_local15.copyToJavaStruct(this._helper_struct.ptDrop);
+                POINT point = this.ptDrop;
+                if (point != null) {
+                    point.copyToJavaStruct(this._helper_struct.ptDrop);
                 }
                 else {
                     // This yields null when the helper's ptDrop is null, because toJavaStruct
@@ -163,9 +163,9 @@ namespace com.ms.win32 {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
         public virtual object getUrtStruct() {
-            DROPSTRUCTHelper get_jsinner_temp_local2;
+            DROPSTRUCTHelper result;
             if (this._status_field != 0) {
-                get_jsinner_temp_local2 = this._helper_struct;
+                result = this._helper_struct;
             }
             else {
                 this._status_field = 1;
@@ -173,15 +173,15 @@ namespace com.ms.win32 {
                 this._helper_struct.dwData = this.dwData;
                 this._helper_struct.hwndSink = this.hwndSink;
                 this._helper_struct.hwndSource = this.hwndSource;
-                POINT get_jsinner_temp_local9 = this.ptDrop;
-                if (get_jsinner_temp_local9 != null) {
-                    this._helper_struct.ptDrop = ((POINT.POINTHelper)(get_jsinner_temp_local9.getUrtStruct()));
+                POINT point = this.ptDrop;
+                if (point != null) {
+                    this._helper_struct.ptDrop = ((POINT.POINTHelper)(point.getUrtStruct()));
                 }
                 this._helper_struct.wFmt = this.wFmt;
-                get_jsinner_temp_local2 = this._helper_struct;
+                result = this._helper_struct;
                 this._status_field = 0;
             }
-            return get_jsinner_temp_local2;
+            return result;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

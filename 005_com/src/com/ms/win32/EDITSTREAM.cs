@@ -130,19 +130,19 @@ namespace com.ms.win32 {
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [JavaFlags(32769)]
         public virtual object getUrtStruct() {
-            EDITSTREAMHelper get_jsinner_temp_local2;
+            EDITSTREAMHelper result;
             if (this._status_field != 0) {
-                get_jsinner_temp_local2 = this._helper_struct;
+                result = this._helper_struct;
             }
             else {
                 this._status_field = 1;
                 this._helper_struct.dwCookie = this.dwCookie;
                 this._helper_struct.dwError = this.dwError;
                 this._helper_struct.pfnCallback = this.pfnCallback;
-                get_jsinner_temp_local2 = this._helper_struct;
+                result = this._helper_struct;
                 this._status_field = 0;
             }
-            return get_jsinner_temp_local2;
+            return result;
         }
         
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

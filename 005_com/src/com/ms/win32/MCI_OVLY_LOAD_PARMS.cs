@@ -65,13 +65,13 @@ namespace com.ms.win32
                     // managed string here; a null name stays null on the managed side.
                     this.lpfilename = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpfilename);
                     {
-                        RECT RECT;
-                        RECT = (RECT)this.rc;
+                        RECT rect;
+                        rect = (RECT)this.rc;
                         // An existing RECT object is filled in place, so any code already holding
                         // that RECT sees the new values; a new RECT is made only when rc is null.
-                        if (RECT != null)
+                        if (rect != null)
                         {
-                            RECT.copyToJavaStruct(_helper_struct.rc);
+                            rect.copyToJavaStruct(_helper_struct.rc);
                         }
                         else
                         {

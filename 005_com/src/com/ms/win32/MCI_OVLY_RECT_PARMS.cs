@@ -60,13 +60,13 @@ namespace com.ms.win32
                     _helper_struct.rc = _native_data_struct.rc;
                     this.dwCallback = _helper_struct.dwCallback;
                     {
-                        RECT RECT;
-                        RECT = (RECT)this.rc;
+                        RECT rect;
+                        rect = (RECT)this.rc;
                         // An existing RECT is filled in place so references to it stay valid; a
                         // new one is made only when rc is null.
-                        if (RECT != null)
+                        if (rect != null)
                         {
-                            RECT.copyToJavaStruct(_helper_struct.rc);
+                            rect.copyToJavaStruct(_helper_struct.rc);
                         }
                         else
                         {

@@ -90,12 +90,12 @@ public class MDINEXTMENU: IJavaStruct {
                 return;
             }
             _status_field = (int)(1);
-            MDINEXTMENU.MDINEXTMENUHelper _ms_tmp_001 = (MDINEXTMENU.MDINEXTMENUHelper)(_new_data);
+            MDINEXTMENU.MDINEXTMENUHelper source = (MDINEXTMENU.MDINEXTMENUHelper)(_new_data);
             // The helper copy is filled first and the public fields are then read back from it, so
             // both sides end up holding the same three values.
-            _helper_struct.hmenuIn = (int)(_ms_tmp_001.hmenuIn);
-            _helper_struct.hmenuNext = (int)(_ms_tmp_001.hmenuNext);
-            _helper_struct.hwndNext = (int)(_ms_tmp_001.hwndNext);
+            _helper_struct.hmenuIn = (int)(source.hmenuIn);
+            _helper_struct.hmenuNext = (int)(source.hmenuNext);
+            _helper_struct.hwndNext = (int)(source.hwndNext);
             hmenuIn = _helper_struct.hmenuIn;
             hmenuNext = _helper_struct.hmenuNext;
             hwndNext = _helper_struct.hwndNext;
@@ -127,20 +127,20 @@ public class MDINEXTMENU: IJavaStruct {
     }
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual Object getUrtStruct() {
-        MDINEXTMENU.MDINEXTMENUHelper _ms_tmp_001;
+        MDINEXTMENU.MDINEXTMENUHelper result;
         // While a copy is under way, the helper is returned as it stands, so no half-updated
         // values are written back into it.
         if (_status_field != 0) {
-            _ms_tmp_001 = _helper_struct;
+            result = _helper_struct;
         } else {
             _status_field = (int)(1);
             _helper_struct.hmenuIn = hmenuIn;
             _helper_struct.hmenuNext = hmenuNext;
             _helper_struct.hwndNext = hwndNext;
-            _ms_tmp_001 = _helper_struct;
+            result = _helper_struct;
             _status_field = (int)(0);
         }
-        return _ms_tmp_001;
+        return result;
     }
     [JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual void initStructHelper(Object _struct_helper) {

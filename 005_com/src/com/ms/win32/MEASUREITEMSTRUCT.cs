@@ -106,15 +106,15 @@ public class MEASUREITEMSTRUCT: IJavaStruct {
                 return;
             }
             _status_field = (int)(1);
-            MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper _ms_tmp_001 = (MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper)(_new_data);
+            MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper source = (MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper)(_new_data);
             // Fields are copied by name, so the order of these lines does not matter. The helper
             // is filled first and the public fields are then read back from it.
-            _helper_struct.CtlID = (int)(_ms_tmp_001.CtlID);
-            _helper_struct.CtlType = (int)(_ms_tmp_001.CtlType);
-            _helper_struct.itemData = (int)(_ms_tmp_001.itemData);
-            _helper_struct.itemHeight = (int)(_ms_tmp_001.itemHeight);
-            _helper_struct.itemID = (int)(_ms_tmp_001.itemID);
-            _helper_struct.itemWidth = (int)(_ms_tmp_001.itemWidth);
+            _helper_struct.CtlID = (int)(source.CtlID);
+            _helper_struct.CtlType = (int)(source.CtlType);
+            _helper_struct.itemData = (int)(source.itemData);
+            _helper_struct.itemHeight = (int)(source.itemHeight);
+            _helper_struct.itemID = (int)(source.itemID);
+            _helper_struct.itemWidth = (int)(source.itemWidth);
             CtlID = _helper_struct.CtlID;
             CtlType = _helper_struct.CtlType;
             itemData = _helper_struct.itemData;
@@ -143,11 +143,11 @@ public class MEASUREITEMSTRUCT: IJavaStruct {
     }
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual Object getUrtStruct() {
-        MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper _ms_tmp_001;
+        MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper result;
         // During a copy in progress, the helper is handed back unchanged, so a partly copied state
         // is not overwritten.
         if (_status_field != 0) {
-            _ms_tmp_001 = _helper_struct;
+            result = _helper_struct;
         } else {
             _status_field = (int)(1);
             // The public fields are pushed into the helper, so the returned object carries the
@@ -158,10 +158,10 @@ public class MEASUREITEMSTRUCT: IJavaStruct {
             _helper_struct.itemHeight = itemHeight;
             _helper_struct.itemID = itemID;
             _helper_struct.itemWidth = itemWidth;
-            _ms_tmp_001 = _helper_struct;
+            result = _helper_struct;
             _status_field = (int)(0);
         }
-        return _ms_tmp_001;
+        return result;
     }
     [JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual void initStructHelper(Object _struct_helper) {

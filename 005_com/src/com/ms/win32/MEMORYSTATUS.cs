@@ -119,17 +119,17 @@ public class MEMORYSTATUS: IJavaStruct {
                 return;
             }
             _status_field = (int)(1);
-            MEMORYSTATUS.MEMORYSTATUSHelper _ms_tmp_001 = (MEMORYSTATUS.MEMORYSTATUSHelper)(_new_data);
+            MEMORYSTATUS.MEMORYSTATUSHelper source = (MEMORYSTATUS.MEMORYSTATUSHelper)(_new_data);
             // Fields are matched by name, so the order of these lines is free. The helper is
             // filled first, then each public field is read back from it.
-            _helper_struct.dwAvailPageFile = (int)(_ms_tmp_001.dwAvailPageFile);
-            _helper_struct.dwAvailPhys = (int)(_ms_tmp_001.dwAvailPhys);
-            _helper_struct.dwAvailVirtual = (int)(_ms_tmp_001.dwAvailVirtual);
-            _helper_struct.dwLength = (int)(_ms_tmp_001.dwLength);
-            _helper_struct.dwMemoryLoad = (int)(_ms_tmp_001.dwMemoryLoad);
-            _helper_struct.dwTotalPageFile = (int)(_ms_tmp_001.dwTotalPageFile);
-            _helper_struct.dwTotalPhys = (int)(_ms_tmp_001.dwTotalPhys);
-            _helper_struct.dwTotalVirtual = (int)(_ms_tmp_001.dwTotalVirtual);
+            _helper_struct.dwAvailPageFile = (int)(source.dwAvailPageFile);
+            _helper_struct.dwAvailPhys = (int)(source.dwAvailPhys);
+            _helper_struct.dwAvailVirtual = (int)(source.dwAvailVirtual);
+            _helper_struct.dwLength = (int)(source.dwLength);
+            _helper_struct.dwMemoryLoad = (int)(source.dwMemoryLoad);
+            _helper_struct.dwTotalPageFile = (int)(source.dwTotalPageFile);
+            _helper_struct.dwTotalPhys = (int)(source.dwTotalPhys);
+            _helper_struct.dwTotalVirtual = (int)(source.dwTotalVirtual);
             dwAvailPageFile = _helper_struct.dwAvailPageFile;
             dwAvailPhys = _helper_struct.dwAvailPhys;
             dwAvailVirtual = _helper_struct.dwAvailVirtual;
@@ -161,11 +161,11 @@ public class MEMORYSTATUS: IJavaStruct {
     }
     [JavaFlags(32769), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual Object getUrtStruct() {
-        MEMORYSTATUS.MEMORYSTATUSHelper _ms_tmp_001;
+        MEMORYSTATUS.MEMORYSTATUSHelper result;
         // While a copy is in progress, the helper is returned as is, without reading from the
         // public fields.
         if (_status_field != 0) {
-            _ms_tmp_001 = _helper_struct;
+            result = _helper_struct;
         } else {
             _status_field = (int)(1);
             // The public fields are written into the helper, so the returned object reflects the
@@ -178,10 +178,10 @@ public class MEMORYSTATUS: IJavaStruct {
             _helper_struct.dwTotalPageFile = dwTotalPageFile;
             _helper_struct.dwTotalPhys = dwTotalPhys;
             _helper_struct.dwTotalVirtual = dwTotalVirtual;
-            _ms_tmp_001 = _helper_struct;
+            result = _helper_struct;
             _status_field = (int)(0);
         }
-        return _ms_tmp_001;
+        return result;
     }
     [JavaFlags(32772), EditorBrowsable(EditorBrowsableState.Never)]
     public virtual void initStructHelper(Object _struct_helper) {

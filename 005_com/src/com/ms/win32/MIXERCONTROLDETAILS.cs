@@ -194,12 +194,12 @@ namespace com.ms.win32
                 return null;
             // An IntPtr input is read back from native memory into a new helper; any other input
             // is cast directly and must already be this class's helper.
-            MIXERCONTROLDETAILS MIXERCONTROLDETAILS__1 = (new MIXERCONTROLDETAILS((MIXERCONTROLDETAILSHelper)(_obj is System.IntPtr
+            MIXERCONTROLDETAILS javaStruct = (new MIXERCONTROLDETAILS((MIXERCONTROLDETAILSHelper)(_obj is System.IntPtr
                         ? (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MIXERCONTROLDETAILS)), (System.IntPtr)_obj)) : _obj)));
             // Passing the wrapper's own helper makes the helper-to-helper copy a self-assignment,
             // so in effect this only fills the managed fields from it.
-            MIXERCONTROLDETAILS__1.copyToJavaStruct(MIXERCONTROLDETAILS__1._helper_struct);
-            return MIXERCONTROLDETAILS__1;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
 
 

@@ -146,10 +146,10 @@ namespace com.ms.win32
                 return null;
             // An IntPtr is read back from native memory into a fresh helper; any other object must
             // already be this helper type or the cast throws.
-            MIXERCONTROLDETAILS_BOOLEAN MIXERCONTROLDETAILS_BOOLEAN__3 = (new MIXERCONTROLDETAILS_BOOLEAN((MIXERCONTROLDETAILS_BOOLEANHelper)(_obj is System.IntPtr
+            MIXERCONTROLDETAILS_BOOLEAN javaStruct = (new MIXERCONTROLDETAILS_BOOLEAN((MIXERCONTROLDETAILS_BOOLEANHelper)(_obj is System.IntPtr
                         ? (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MIXERCONTROLDETAILS_BOOLEAN)), (System.IntPtr)_obj)) : _obj)));
-            MIXERCONTROLDETAILS_BOOLEAN__3.copyToJavaStruct(MIXERCONTROLDETAILS_BOOLEAN__3._helper_struct);
-            return MIXERCONTROLDETAILS_BOOLEAN__3;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
 
 

@@ -165,10 +165,10 @@ namespace com.ms.win32
                 return null;
             // An IntPtr is read back from native memory into a new helper; otherwise the object is
             // cast and must already be this helper type.
-            MIXERCONTROLDETAILS_LISTTEXT MIXERCONTROLDETAILS_LISTTEXT__5 = (new MIXERCONTROLDETAILS_LISTTEXT((MIXERCONTROLDETAILS_LISTTEXTHelper)(_obj is System.IntPtr
+            MIXERCONTROLDETAILS_LISTTEXT javaStruct = (new MIXERCONTROLDETAILS_LISTTEXT((MIXERCONTROLDETAILS_LISTTEXTHelper)(_obj is System.IntPtr
                         ? (global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(MIXERCONTROLDETAILS_LISTTEXT)), (System.IntPtr)_obj)) : _obj)));
-            MIXERCONTROLDETAILS_LISTTEXT__5.copyToJavaStruct(MIXERCONTROLDETAILS_LISTTEXT__5._helper_struct);
-            return MIXERCONTROLDETAILS_LISTTEXT__5;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
 
 

@@ -80,29 +80,29 @@ namespace com.ms.win32 {
                 if (_status_field != 0) {
                 return ;}
                 _status_field = 1;
-                NMRBAUTOSIZE.NMRBAUTOSIZEHelper tmp_tmp_c_0 = (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)(_new_data);
+                NMRBAUTOSIZE.NMRBAUTOSIZEHelper source = (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)(_new_data);
 
                 // When toJavaStruct passes this object's own helper, these assignments copy each
                 // field onto itself and change nothing.
-                _helper_struct.fChanged = tmp_tmp_c_0.fChanged;
-                _helper_struct.hdr = tmp_tmp_c_0.hdr;
-                _helper_struct.rcActual = tmp_tmp_c_0.rcActual;
-                _helper_struct.rcTarget = tmp_tmp_c_0.rcTarget;
+                _helper_struct.fChanged = source.fChanged;
+                _helper_struct.hdr = source.hdr;
+                _helper_struct.rcActual = source.rcActual;
+                _helper_struct.rcTarget = source.rcTarget;
 
                 fChanged = _helper_struct.fChanged;
-                NMHDR tmp_tmp_c_13 = hdr;
+                NMHDR header = hdr;
                 // An existing nested object is refilled in place so outside references to it stay
                 // current; only a null field gets a new object.
-                if (tmp_tmp_c_13 != null)
-                    tmp_tmp_c_13.copyToJavaStruct(_helper_struct.hdr) ; else
+                if (header != null)
+                    header.copyToJavaStruct(_helper_struct.hdr) ; else
                 hdr = (NMHDR) NMHDR.toJavaStruct(_helper_struct.hdr);
-                RECT tmp_tmp_c_24 = rcActual;
-                if (tmp_tmp_c_24 != null)
-                    tmp_tmp_c_24.copyToJavaStruct(_helper_struct.rcActual) ; else
+                RECT actualRect = rcActual;
+                if (actualRect != null)
+                    actualRect.copyToJavaStruct(_helper_struct.rcActual) ; else
                 rcActual = (RECT) RECT.toJavaStruct(_helper_struct.rcActual);
-                RECT tmp_tmp_c_35 = rcTarget;
-                if (tmp_tmp_c_35 != null)
-                    tmp_tmp_c_35.copyToJavaStruct(_helper_struct.rcTarget) ; else
+                RECT targetRect = rcTarget;
+                if (targetRect != null)
+                    targetRect.copyToJavaStruct(_helper_struct.rcTarget) ; else
                 rcTarget = (RECT) RECT.toJavaStruct(_helper_struct.rcTarget);
                 // Reset only on normal completion; if a nested copy throws, the flag stays 1 and
                 // later copies in both directions return early.
@@ -142,23 +142,23 @@ namespace com.ms.win32 {
             return _helper_struct; }
                 _status_field = 1;
                 _helper_struct.fChanged = fChanged;
-                NMRBAUTOSIZE.NMRBAUTOSIZEHelper tmp_tmp_c_17 = _helper_struct;
-                NMHDR tmp_tmp_c_1 = hdr;
+                NMRBAUTOSIZE.NMRBAUTOSIZEHelper headerTarget = _helper_struct;
+                NMHDR header = hdr;
                 // A null nested field leaves the helper's previous nested value in place instead
                 // of clearing it.
-                if (tmp_tmp_c_1 != null)
-                    tmp_tmp_c_17.hdr = (NMHDR.NMHDRHelper) tmp_tmp_c_1.getUrtStruct();
-                NMRBAUTOSIZE.NMRBAUTOSIZEHelper tmp_tmp_c_34 = _helper_struct;
-                RECT tmp_tmp_c_18 = rcActual;
-                if (tmp_tmp_c_18 != null)
-                    tmp_tmp_c_34.rcActual = (RECT.RECTHelper) tmp_tmp_c_18.getUrtStruct();
-                NMRBAUTOSIZE.NMRBAUTOSIZEHelper tmp_tmp_c_51 = _helper_struct;
-                RECT tmp_tmp_c_35 = rcTarget;
-                if (tmp_tmp_c_35 != null)
-                    tmp_tmp_c_51.rcTarget = (RECT.RECTHelper) tmp_tmp_c_35.getUrtStruct();
-                NMRBAUTOSIZE.NMRBAUTOSIZEHelper tmp_return_cast_3 = _helper_struct;
+                if (header != null)
+                    headerTarget.hdr = (NMHDR.NMHDRHelper) header.getUrtStruct();
+                NMRBAUTOSIZE.NMRBAUTOSIZEHelper actualRectTarget = _helper_struct;
+                RECT actualRect = rcActual;
+                if (actualRect != null)
+                    actualRectTarget.rcActual = (RECT.RECTHelper) actualRect.getUrtStruct();
+                NMRBAUTOSIZE.NMRBAUTOSIZEHelper targetRectTarget = _helper_struct;
+                RECT targetRect = rcTarget;
+                if (targetRect != null)
+                    targetRectTarget.rcTarget = (RECT.RECTHelper) targetRect.getUrtStruct();
+                NMRBAUTOSIZE.NMRBAUTOSIZEHelper result = _helper_struct;
                 _status_field = 0;
-            return  tmp_return_cast_3;
+            return  result;
         }
         [JavaFlags(0x8004)]
         [
@@ -179,10 +179,10 @@ namespace com.ms.win32 {
 
                 // Accepts either a native pointer, read into a fresh helper, or a helper instance;
                 // any other type fails the cast.
-                NMRBAUTOSIZE tmp_obj_1 = new NMRBAUTOSIZE(
+                NMRBAUTOSIZE javaStruct = new NMRBAUTOSIZE(
                 _obj is IntPtr ? (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMRBAUTOSIZE )), (IntPtr)_obj)) : (NMRBAUTOSIZE.NMRBAUTOSIZEHelper)_obj);
-                tmp_obj_1.copyToJavaStruct(tmp_obj_1._helper_struct);
-                return tmp_obj_1;
+                javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+                return javaStruct;
             }
             else return null;
 

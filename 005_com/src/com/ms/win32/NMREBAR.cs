@@ -83,24 +83,24 @@ namespace com.ms.win32 {
                 if (_status_field != 0) {
                 return ;}
                 _status_field = 1;
-                NMREBAR.NMREBARHelper tmp_tmp_c_0 = (NMREBAR.NMREBARHelper)(_new_data);
+                NMREBAR.NMREBARHelper source = (NMREBAR.NMREBARHelper)(_new_data);
 
                 // Field-by-field copy into the held helper; when the source is that same helper,
                 // as from toJavaStruct, this has no effect.
-                _helper_struct.dwMask = tmp_tmp_c_0.dwMask;
-                _helper_struct.fStyle = tmp_tmp_c_0.fStyle;
-                _helper_struct.hdr = tmp_tmp_c_0.hdr;
-                _helper_struct.lParam = tmp_tmp_c_0.lParam;
-                _helper_struct.uBand = tmp_tmp_c_0.uBand;
-                _helper_struct.wID = tmp_tmp_c_0.wID;
+                _helper_struct.dwMask = source.dwMask;
+                _helper_struct.fStyle = source.fStyle;
+                _helper_struct.hdr = source.hdr;
+                _helper_struct.lParam = source.lParam;
+                _helper_struct.uBand = source.uBand;
+                _helper_struct.wID = source.wID;
 
                 dwMask = _helper_struct.dwMask;
                 fStyle = _helper_struct.fStyle;
-                NMHDR tmp_tmp_c_19 = hdr;
+                NMHDR header = hdr;
                 // An existing header object is updated in place; a new one is created only when
                 // hdr is null.
-                if (tmp_tmp_c_19 != null)
-                    tmp_tmp_c_19.copyToJavaStruct(_helper_struct.hdr) ; else
+                if (header != null)
+                    header.copyToJavaStruct(_helper_struct.hdr) ; else
                 hdr = (NMHDR) NMHDR.toJavaStruct(_helper_struct.hdr);
                 lParam = _helper_struct.lParam;
                 uBand = _helper_struct.uBand;
@@ -142,17 +142,17 @@ namespace com.ms.win32 {
                 _status_field = 1;
                 _helper_struct.dwMask = dwMask;
                 _helper_struct.fStyle = fStyle;
-                NMREBAR.NMREBARHelper tmp_tmp_c_21 = _helper_struct;
-                NMHDR tmp_tmp_c_14 = hdr;
+                NMREBAR.NMREBARHelper headerTarget = _helper_struct;
+                NMHDR header = hdr;
                 // A null hdr keeps whatever header the helper already held.
-                if (tmp_tmp_c_14 != null)
-                    tmp_tmp_c_21.hdr = (NMHDR.NMHDRHelper) tmp_tmp_c_14.getUrtStruct();
+                if (header != null)
+                    headerTarget.hdr = (NMHDR.NMHDRHelper) header.getUrtStruct();
                 _helper_struct.lParam = lParam;
                 _helper_struct.uBand = uBand;
                 _helper_struct.wID = wID;
-                NMREBAR.NMREBARHelper tmp_return_cast_3 = _helper_struct;
+                NMREBAR.NMREBARHelper result = _helper_struct;
                 _status_field = 0;
-            return  tmp_return_cast_3;
+            return  result;
         }
         [JavaFlags(0x8004)]
         [
@@ -173,10 +173,10 @@ namespace com.ms.win32 {
 
                 // A pointer argument is read into a new helper; otherwise the argument must
                 // already be a helper.
-                NMREBAR tmp_obj_1 = new NMREBAR(
+                NMREBAR javaStruct = new NMREBAR(
                 _obj is IntPtr ? (NMREBAR.NMREBARHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMREBAR )), (IntPtr)_obj)) : (NMREBAR.NMREBARHelper)_obj);
-                tmp_obj_1.copyToJavaStruct(tmp_obj_1._helper_struct);
-                return tmp_obj_1;
+                javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+                return javaStruct;
             }
             else return null;
 

@@ -83,29 +83,29 @@ namespace com.ms.win32 {
                 if (_status_field != 0) {
                 return ;}
                 _status_field = 1;
-                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper tmp_tmp_c_0 = (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)(_new_data);
+                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper source = (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)(_new_data);
 
                 // Copies into the held helper first, then fans out to the public fields; self-copy
                 // from toJavaStruct is a no-op.
-                _helper_struct.hdr = tmp_tmp_c_0.hdr;
-                _helper_struct.rcBand = tmp_tmp_c_0.rcBand;
-                _helper_struct.rcChild = tmp_tmp_c_0.rcChild;
-                _helper_struct.uBand = tmp_tmp_c_0.uBand;
-                _helper_struct.wID = tmp_tmp_c_0.wID;
+                _helper_struct.hdr = source.hdr;
+                _helper_struct.rcBand = source.rcBand;
+                _helper_struct.rcChild = source.rcChild;
+                _helper_struct.uBand = source.uBand;
+                _helper_struct.wID = source.wID;
 
-                NMHDR tmp_tmp_c_13 = hdr;
+                NMHDR header = hdr;
                 // Nested objects are refreshed in place when present so shared references see the
                 // new rectangles.
-                if (tmp_tmp_c_13 != null)
-                    tmp_tmp_c_13.copyToJavaStruct(_helper_struct.hdr) ; else
+                if (header != null)
+                    header.copyToJavaStruct(_helper_struct.hdr) ; else
                 hdr = (NMHDR) NMHDR.toJavaStruct(_helper_struct.hdr);
-                RECT tmp_tmp_c_24 = rcBand;
-                if (tmp_tmp_c_24 != null)
-                    tmp_tmp_c_24.copyToJavaStruct(_helper_struct.rcBand) ; else
+                RECT bandRect = rcBand;
+                if (bandRect != null)
+                    bandRect.copyToJavaStruct(_helper_struct.rcBand) ; else
                 rcBand = (RECT) RECT.toJavaStruct(_helper_struct.rcBand);
-                RECT tmp_tmp_c_35 = rcChild;
-                if (tmp_tmp_c_35 != null)
-                    tmp_tmp_c_35.copyToJavaStruct(_helper_struct.rcChild) ; else
+                RECT childRect = rcChild;
+                if (childRect != null)
+                    childRect.copyToJavaStruct(_helper_struct.rcChild) ; else
                 rcChild = (RECT) RECT.toJavaStruct(_helper_struct.rcChild);
                 // Plain ints are copied after the nested structs; if a nested copy throws, these
                 // keep their old values.
@@ -146,25 +146,25 @@ namespace com.ms.win32 {
             if (_status_field != 0) {
             return _helper_struct; }
                 _status_field = 1;
-                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper tmp_tmp_c_19 = _helper_struct;
-                NMHDR tmp_tmp_c_16 = hdr;
+                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper headerTarget = _helper_struct;
+                NMHDR header = hdr;
                 // Each nested field overwrites the helper only when non-null; a null leaves the
                 // previous helper value.
-                if (tmp_tmp_c_16 != null)
-                    tmp_tmp_c_19.hdr = (NMHDR.NMHDRHelper) tmp_tmp_c_16.getUrtStruct();
-                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper tmp_tmp_c_38 = _helper_struct;
-                RECT tmp_tmp_c_20 = rcBand;
-                if (tmp_tmp_c_20 != null)
-                    tmp_tmp_c_38.rcBand = (RECT.RECTHelper) tmp_tmp_c_20.getUrtStruct();
-                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper tmp_tmp_c_57 = _helper_struct;
-                RECT tmp_tmp_c_36 = rcChild;
-                if (tmp_tmp_c_36 != null)
-                    tmp_tmp_c_57.rcChild = (RECT.RECTHelper) tmp_tmp_c_36.getUrtStruct();
+                if (header != null)
+                    headerTarget.hdr = (NMHDR.NMHDRHelper) header.getUrtStruct();
+                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper bandRectTarget = _helper_struct;
+                RECT bandRect = rcBand;
+                if (bandRect != null)
+                    bandRectTarget.rcBand = (RECT.RECTHelper) bandRect.getUrtStruct();
+                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper childRectTarget = _helper_struct;
+                RECT childRect = rcChild;
+                if (childRect != null)
+                    childRectTarget.rcChild = (RECT.RECTHelper) childRect.getUrtStruct();
                 _helper_struct.uBand = uBand;
                 _helper_struct.wID = wID;
-                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper tmp_return_cast_4 = _helper_struct;
+                NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper result = _helper_struct;
                 _status_field = 0;
-            return  tmp_return_cast_4;
+            return  result;
         }
         [JavaFlags(0x8004)]
         [
@@ -185,10 +185,10 @@ namespace com.ms.win32 {
 
                 // Null input yields null; an IntPtr is read from native memory, any other value
                 // must be this helper type or the cast throws.
-                NMREBARCHILDSIZE tmp_obj_1 = new NMREBARCHILDSIZE(
+                NMREBARCHILDSIZE javaStruct = new NMREBARCHILDSIZE(
                 _obj is IntPtr ? (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)(global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof( NMREBARCHILDSIZE )), (IntPtr)_obj)) : (NMREBARCHILDSIZE.NMREBARCHILDSIZEHelper)_obj);
-                tmp_obj_1.copyToJavaStruct(tmp_obj_1._helper_struct);
-                return tmp_obj_1;
+                javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+                return javaStruct;
             }
             else return null;
 

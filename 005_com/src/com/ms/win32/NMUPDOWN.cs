@@ -89,10 +89,10 @@ namespace com.ms.win32 {
                 if (_status_field != 0)
                     return;
                 _status_field = 1;
-                NMUPDOWNHelper _NMUPDOWN = (NMUPDOWNHelper)_new_data;
-                _helper_struct.hdr = _NMUPDOWN.hdr;
-                _helper_struct.iDelta = _NMUPDOWN.iDelta;
-                _helper_struct.iPos = _NMUPDOWN.iPos;
+                NMUPDOWNHelper source = (NMUPDOWNHelper)_new_data;
+                _helper_struct.hdr = source.hdr;
+                _helper_struct.iDelta = source.iDelta;
+                _helper_struct.iPos = source.iPos;
                 NMHDR _tmp = hdr;
                 // An existing header object is refreshed in place, so references to it stay valid;
                 // a new one is built only when the field is null.

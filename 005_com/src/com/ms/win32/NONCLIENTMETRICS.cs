@@ -112,25 +112,25 @@ namespace com.ms.win32 {
                 if (_status_field != 0)
                     return;
                 _status_field = 1;
-                NONCLIENTMETRICSHelper _NONCLIENTMETRICS = (NONCLIENTMETRICSHelper)_new_data;
+                NONCLIENTMETRICSHelper source = (NONCLIENTMETRICSHelper)_new_data;
                 // The argument's values go into this object's own helper first, and the public
                 // fields are then read from that helper. When the argument is the object's own
                 // helper, as in toJavaStruct, these assignments change nothing.
-                _helper_struct.cbSize = _NONCLIENTMETRICS.cbSize;
-                _helper_struct.iBorderWidth = _NONCLIENTMETRICS.iBorderWidth;
-                _helper_struct.iCaptionHeight = _NONCLIENTMETRICS.iCaptionHeight;
-                _helper_struct.iCaptionWidth = _NONCLIENTMETRICS.iCaptionWidth;
-                _helper_struct.iMenuHeight = _NONCLIENTMETRICS.iMenuHeight;
-                _helper_struct.iMenuWidth = _NONCLIENTMETRICS.iMenuWidth;
-                _helper_struct.iScrollHeight = _NONCLIENTMETRICS.iScrollHeight;
-                _helper_struct.iScrollWidth = _NONCLIENTMETRICS.iScrollWidth;
-                _helper_struct.iSmCaptionHeight = _NONCLIENTMETRICS.iSmCaptionHeight;
-                _helper_struct.iSmCaptionWidth = _NONCLIENTMETRICS.iSmCaptionWidth;
-                _helper_struct.lfCaptionFont = _NONCLIENTMETRICS.lfCaptionFont;
-                _helper_struct.lfMenuFont = _NONCLIENTMETRICS.lfMenuFont;
-                _helper_struct.lfMessageFont = _NONCLIENTMETRICS.lfMessageFont;
-                _helper_struct.lfSmCaptionFont = _NONCLIENTMETRICS.lfSmCaptionFont;
-                _helper_struct.lfStatusFont = _NONCLIENTMETRICS.lfStatusFont;
+                _helper_struct.cbSize = source.cbSize;
+                _helper_struct.iBorderWidth = source.iBorderWidth;
+                _helper_struct.iCaptionHeight = source.iCaptionHeight;
+                _helper_struct.iCaptionWidth = source.iCaptionWidth;
+                _helper_struct.iMenuHeight = source.iMenuHeight;
+                _helper_struct.iMenuWidth = source.iMenuWidth;
+                _helper_struct.iScrollHeight = source.iScrollHeight;
+                _helper_struct.iScrollWidth = source.iScrollWidth;
+                _helper_struct.iSmCaptionHeight = source.iSmCaptionHeight;
+                _helper_struct.iSmCaptionWidth = source.iSmCaptionWidth;
+                _helper_struct.lfCaptionFont = source.lfCaptionFont;
+                _helper_struct.lfMenuFont = source.lfMenuFont;
+                _helper_struct.lfMessageFont = source.lfMessageFont;
+                _helper_struct.lfSmCaptionFont = source.lfSmCaptionFont;
+                _helper_struct.lfStatusFont = source.lfStatusFont;
                 // cbSize is overwritten too, so after a native read it holds whatever size the
                 // native side reported.
                 cbSize = _helper_struct.cbSize;

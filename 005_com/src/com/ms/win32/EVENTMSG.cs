@@ -183,10 +183,10 @@ if (_obj == null)
 // already.
 Object _loc_obj_ = (_obj is IntPtr) ? JavaStructMarshalHelper.ptrToStruct(j.lang.Class.FromType(typeof(EVENTMSG)), (IntPtr)_obj) : _obj;
 	
-EVENTMSG _loc_juo_ = new EVENTMSG((EVENTMSGHelper) _loc_obj_);
+EVENTMSG javaStruct = new EVENTMSG((EVENTMSGHelper) _loc_obj_);
 // Fills the public fields from the helper the record was built with.
-_loc_juo_.copyToJavaStruct(_loc_juo_._helper_struct);
-return _loc_juo_;
+javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+return javaStruct;
 }
 
 /// <summary>

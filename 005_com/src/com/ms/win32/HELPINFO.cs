@@ -121,13 +121,13 @@ namespace com.ms.win32
 			_helper_struct.iContextType = _tmp_struct.iContextType;
 			_helper_struct.iCtrlId = _tmp_struct.iCtrlId;
 
-			POINT _tmp_jms_sim_field_0_;
-			_tmp_jms_sim_field_0_ = MousePos;
+			POINT mousePos;
+			mousePos = MousePos;
 			// With no POINT wrapper yet, a new one is built from the nested helper. Otherwise the
 			// existing wrapper is updated in place, so outside references to MousePos see the new
 			// values.
-			if (_tmp_jms_sim_field_0_ == null) MousePos = (POINT) POINT.toJavaStruct(_helper_struct.MousePos);
-			else _tmp_jms_sim_field_0_.copyToJavaStruct(_helper_struct.MousePos);
+			if (mousePos == null) MousePos = (POINT) POINT.toJavaStruct(_helper_struct.MousePos);
+			else mousePos.copyToJavaStruct(_helper_struct.MousePos);
 
 			cbSize = _helper_struct.cbSize;
 			dwContextId = _helper_struct.dwContextId;
@@ -163,9 +163,9 @@ namespace com.ms.win32
 			if (_status_field != 0) return _helper_struct;
 			_status_field = 1;
 
-			POINT _tmp_jms_sim_field_0_ = MousePos;
+			POINT mousePos = MousePos;
 			// A null MousePos leaves the helper's nested point unchanged instead of clearing it.
-			if (_tmp_jms_sim_field_0_ != null) _helper_struct.MousePos = (POINT.POINTHelper) _tmp_jms_sim_field_0_.getUrtStruct();
+			if (mousePos != null) _helper_struct.MousePos = (POINT.POINTHelper) mousePos.getUrtStruct();
 
 			_helper_struct.cbSize = cbSize;
 			_helper_struct.dwContextId = dwContextId;

@@ -66,10 +66,10 @@ namespace com.ms.win32
                 // The incoming helper's fields go into this object's own helper first, and the
                 // public fields are then read back from that helper, so both agree once the method
                 // ends.
-                MCI_INFO_PARMS.MCI_INFO_PARMSHelper pmcIinfoParmsHelper = (MCI_INFO_PARMS.MCI_INFO_PARMSHelper) _new_data;
-                this._helper_struct.dwCallback = pmcIinfoParmsHelper.dwCallback;
-                this._helper_struct.dwRetSize = pmcIinfoParmsHelper.dwRetSize;
-                this._helper_struct.lpstrReturn = pmcIinfoParmsHelper.lpstrReturn;
+                MCI_INFO_PARMS.MCI_INFO_PARMSHelper source = (MCI_INFO_PARMS.MCI_INFO_PARMSHelper) _new_data;
+                this._helper_struct.dwCallback = source.dwCallback;
+                this._helper_struct.dwRetSize = source.dwRetSize;
+                this._helper_struct.lpstrReturn = source.lpstrReturn;
                 this.dwCallback = this._helper_struct.dwCallback;
                 this.dwRetSize = this._helper_struct.dwRetSize;
                 // The native string is converted to the runtime string type before it is exposed

@@ -64,9 +64,9 @@ namespace com.ms.win32
                 this._status_field = 1;
                 // The helper is filled first, and the public fields are then taken from it, so
                 // both sides hold the same values.
-                MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper pmcIloadParmsHelper = (MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper) _new_data;
-                this._helper_struct.dwCallback = pmcIloadParmsHelper.dwCallback;
-                this._helper_struct.lpfilename = pmcIloadParmsHelper.lpfilename;
+                MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper source = (MCI_LOAD_PARMS.MCI_LOAD_PARMSHelper) _new_data;
+                this._helper_struct.dwCallback = source.dwCallback;
+                this._helper_struct.lpfilename = source.lpfilename;
                 this.dwCallback = this._helper_struct.dwCallback;
                 // The file name is converted to the runtime string type; status is cleared only if
                 // this succeeds.

@@ -171,9 +171,9 @@ namespace com.ms.win32 {
 				this._helper_struct.dwSlave = this.dwSlave;
 				this._helper_struct.dwTempo = this.dwTempo;
 				this._helper_struct.dwTimeFormat = this.dwTimeFormat;
-				MCI_SEQ_SET_PARMSHelper temp_temp_helper_struct_return = this._helper_struct;
+				MCI_SEQ_SET_PARMSHelper result = this._helper_struct;
 				this._status_field = 0;
-				return temp_temp_helper_struct_return;
+				return result;
 			}
 			return this._helper_struct;
 		}

@@ -140,9 +140,9 @@ namespace com.ms.win32 {
 				this._helper_struct.dwItem = this.dwItem;
 				this._helper_struct.dwReturn = this.dwReturn;
 				this._helper_struct.dwTrack = this.dwTrack;
-				MCI_STATUS_PARMSHelper temp_temp_helper_struct_return = this._helper_struct;
+				MCI_STATUS_PARMSHelper result = this._helper_struct;
 				this._status_field = 0;
-				return temp_temp_helper_struct_return;
+				return result;
 			}
 			return this._helper_struct;
 		}

@@ -144,12 +144,12 @@ namespace com.ms.win32
             }
             // An IntPtr is read as a pointer to a native record; any other object must already be
             // this helper type or the cast throws.
-            NMDATETIMEFORMATQUERY _pinvokeTobj = new NMDATETIMEFORMATQUERY(
+            NMDATETIMEFORMATQUERY javaStruct = new NMDATETIMEFORMATQUERY(
                 (_obj is IntPtr) ? (NMDATETIMEFORMATQUERYHelper)JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMDATETIMEFORMATQUERY)), (IntPtr)_obj) : (NMDATETIMEFORMATQUERYHelper)_obj);
             // The constructor taking a helper leaves the public fields empty, so they are filled
             // here before the wrapper is returned.
-            _pinvokeTobj.copyToJavaStruct(_pinvokeTobj._helper_struct);
-            return _pinvokeTobj;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
         
         /// <summary>

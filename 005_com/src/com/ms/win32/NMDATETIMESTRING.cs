@@ -144,12 +144,12 @@ namespace com.ms.win32
             }
             // An IntPtr input is read as a native record at that address; other input must be this
             // helper type or the cast fails.
-            NMDATETIMESTRING _pinvokeTobj = new NMDATETIMESTRING(
+            NMDATETIMESTRING javaStruct = new NMDATETIMESTRING(
                 (_obj is IntPtr) ? (NMDATETIMESTRINGHelper)JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMDATETIMESTRING)), (IntPtr)_obj) : (NMDATETIMESTRINGHelper)_obj);
             // The helper-taking constructor fills no public fields, so this copy is what populates
             // the returned wrapper.
-            _pinvokeTobj.copyToJavaStruct(_pinvokeTobj._helper_struct);
-            return _pinvokeTobj;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
         
         /// <summary>

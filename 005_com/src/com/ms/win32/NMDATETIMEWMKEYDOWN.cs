@@ -145,12 +145,12 @@ namespace com.ms.win32
             }
             // An IntPtr is treated as the address of a native record; any other non-null input
             // must be this helper type or the cast throws.
-            NMDATETIMEWMKEYDOWN _pinvokeTobj = new NMDATETIMEWMKEYDOWN(
+            NMDATETIMEWMKEYDOWN javaStruct = new NMDATETIMEWMKEYDOWN(
                 (_obj is IntPtr) ? (NMDATETIMEWMKEYDOWNHelper)JavaStructMarshalHelper.ptrToStruct(java.lang.Class.FromType(typeof(NMDATETIMEWMKEYDOWN)), (IntPtr)_obj) : (NMDATETIMEWMKEYDOWNHelper)_obj);
             // The helper-taking constructor sets no public fields, so this copy fills them before
             // the wrapper is returned.
-            _pinvokeTobj.copyToJavaStruct(_pinvokeTobj._helper_struct);
-            return _pinvokeTobj;
+            javaStruct.copyToJavaStruct(javaStruct._helper_struct);
+            return javaStruct;
         }
         
         /// <summary>

@@ -80,26 +80,26 @@ namespace com.ms.win32
                 if (this._status_field != 0)
                     return;
                 this._status_field = 1;
-                NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper1 = (NMTVDISPINFO.NMTVDISPINFOHelper)_new_data;
-                this._helper_struct.hdr = nmtvdispinfoHelper1.hdr;
-                this._helper_struct.item = nmtvdispinfoHelper1.item;
+                NMTVDISPINFO.NMTVDISPINFOHelper source = (NMTVDISPINFO.NMTVDISPINFOHelper)_new_data;
+                this._helper_struct.hdr = source.hdr;
+                this._helper_struct.item = source.item;
                 // An existing hdr object is refreshed in place so references held elsewhere keep
                 // seeing current data; a new one is built only when the field is null.
                 NMHDR nmhdr = this.hdr;
-                NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper2 = this._helper_struct;
+                NMTVDISPINFO.NMTVDISPINFOHelper headerSource = this._helper_struct;
                 if (nmhdr != null)
-                    nmhdr.copyToJavaStruct((object)nmtvdispinfoHelper2.hdr);
+                    nmhdr.copyToJavaStruct((object)headerSource.hdr);
                 else
-                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)nmtvdispinfoHelper2.hdr);
+                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)headerSource.hdr);
                 TV_ITEM tvItem = this.item;
-                NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper3 = this._helper_struct;
+                NMTVDISPINFO.NMTVDISPINFOHelper itemSource = this._helper_struct;
                 if (tvItem != null)
                 {
-                    tvItem.copyToJavaStruct((object)nmtvdispinfoHelper3.item);
+                    tvItem.copyToJavaStruct((object)itemSource.item);
                 }
                 else
                 {
-                    this.item = (TV_ITEM)global::com.ms.win32.TV_ITEM.toJavaStruct((object)nmtvdispinfoHelper3.item);
+                    this.item = (TV_ITEM)global::com.ms.win32.TV_ITEM.toJavaStruct((object)itemSource.item);
                 }
                 // Status goes back to zero only on normal completion; if a child copy throws, the
                 // guard stays set and later copies on this object return without doing anything.
@@ -135,19 +135,19 @@ namespace com.ms.win32
             if (this._status_field != 0)
                 return (object)this._helper_struct;
             this._status_field = 1;
-            NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper1 = this._helper_struct;
+            NMTVDISPINFO.NMTVDISPINFOHelper headerTarget = this._helper_struct;
             NMHDR nmhdr = this.hdr;
             // A null managed child leaves the helper's previous child value in place instead of
             // clearing it.
             if (nmhdr != null)
-                nmtvdispinfoHelper1.hdr = (NMHDR.NMHDRHelper)nmhdr.getUrtStruct();
-            NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper2 = this._helper_struct;
+                headerTarget.hdr = (NMHDR.NMHDRHelper)nmhdr.getUrtStruct();
+            NMTVDISPINFO.NMTVDISPINFOHelper itemTarget = this._helper_struct;
             TV_ITEM tvItem = this.item;
             if (tvItem != null)
-                nmtvdispinfoHelper2.item = (TV_ITEM.TV_ITEMHelper)tvItem.getUrtStruct();
-            NMTVDISPINFO.NMTVDISPINFOHelper nmtvdispinfoHelper3 = this._helper_struct;
+                itemTarget.item = (TV_ITEM.TV_ITEMHelper)tvItem.getUrtStruct();
+            NMTVDISPINFO.NMTVDISPINFOHelper result = this._helper_struct;
             this._status_field = 0;
-            return (object)nmtvdispinfoHelper3;
+            return (object)result;
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

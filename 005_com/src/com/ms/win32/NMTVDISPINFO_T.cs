@@ -80,28 +80,28 @@ namespace com.ms.win32
                 if (this._status_field != 0)
                     return;
                 this._status_field = 1;
-                NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper1 = (NMTVDISPINFO_T.NMTVDISPINFO_THelper)_new_data;
-                this._helper_struct.hdr = nmtvdispinfoThelperHelper1.hdr;
-                this._helper_struct.item = nmtvdispinfoThelperHelper1.item;
+                NMTVDISPINFO_T.NMTVDISPINFO_THelper source = (NMTVDISPINFO_T.NMTVDISPINFO_THelper)_new_data;
+                this._helper_struct.hdr = source.hdr;
+                this._helper_struct.item = source.item;
                 // An existing hdr object is updated in place so outside references stay valid;
                 // only a null field gets a new object built from the helper.
                 NMHDR nmhdr = this.hdr;
-                NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper2 = this._helper_struct;
+                NMTVDISPINFO_T.NMTVDISPINFO_THelper headerSource = this._helper_struct;
                 if (nmhdr != null)
-                    nmhdr.copyToJavaStruct((object)nmtvdispinfoThelperHelper2.hdr);
+                    nmhdr.copyToJavaStruct((object)headerSource.hdr);
                 else
-                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)nmtvdispinfoThelperHelper2.hdr);
+                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)headerSource.hdr);
                 TV_ITEM_T tvItemT = this.item;
-                NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper3 = this._helper_struct;
+                NMTVDISPINFO_T.NMTVDISPINFO_THelper itemSource = this._helper_struct;
                 // The item follows the same rule: refresh it in place when present, otherwise
                 // create it from the helper's item.
                 if (tvItemT != null)
                 {
-                    tvItemT.copyToJavaStruct((object)nmtvdispinfoThelperHelper3.item);
+                    tvItemT.copyToJavaStruct((object)itemSource.item);
                 }
                 else
                 {
-                    this.item = (TV_ITEM_T)global::com.ms.win32.TV_ITEM_T.toJavaStruct((object)nmtvdispinfoThelperHelper3.item);
+                    this.item = (TV_ITEM_T)global::com.ms.win32.TV_ITEM_T.toJavaStruct((object)itemSource.item);
                 }
                 // Reached only when no exception is thrown; a failed child copy leaves the guard
                 // set and later copies return at once.
@@ -134,18 +134,18 @@ namespace com.ms.win32
             if (this._status_field != 0)
                 return (object)this._helper_struct;
             this._status_field = 1;
-            NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper1 = this._helper_struct;
+            NMTVDISPINFO_T.NMTVDISPINFO_THelper headerTarget = this._helper_struct;
             NMHDR nmhdr = this.hdr;
             // Null managed children leave whatever the helper already held.
             if (nmhdr != null)
-                nmtvdispinfoThelperHelper1.hdr = (NMHDR.NMHDRHelper)nmhdr.getUrtStruct();
-            NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper2 = this._helper_struct;
+                headerTarget.hdr = (NMHDR.NMHDRHelper)nmhdr.getUrtStruct();
+            NMTVDISPINFO_T.NMTVDISPINFO_THelper itemTarget = this._helper_struct;
             TV_ITEM_T tvItemT = this.item;
             if (tvItemT != null)
-                nmtvdispinfoThelperHelper2.item = (TV_ITEM_T.TV_ITEM_THelper)tvItemT.getUrtStruct();
-            NMTVDISPINFO_T.NMTVDISPINFO_THelper nmtvdispinfoThelperHelper3 = this._helper_struct;
+                itemTarget.item = (TV_ITEM_T.TV_ITEM_THelper)tvItemT.getUrtStruct();
+            NMTVDISPINFO_T.NMTVDISPINFO_THelper result = this._helper_struct;
             this._status_field = 0;
-            return (object)nmtvdispinfoThelperHelper3;
+            return (object)result;
         }
 
         [JavaFlags(32772)]

@@ -81,21 +81,21 @@ namespace com.ms.win32
                 if (this._status_field != 0)
                     return;
                 this._status_field = 1;
-                NMTVKEYDOWN.NMTVKEYDOWNHelper nmtvkeydownHelper1 = (NMTVKEYDOWN.NMTVKEYDOWNHelper)_new_data;
-                this._helper_struct.flags = nmtvkeydownHelper1.flags;
-                this._helper_struct.hdr = nmtvkeydownHelper1.hdr;
-                this._helper_struct.wVKey = nmtvkeydownHelper1.wVKey;
+                NMTVKEYDOWN.NMTVKEYDOWNHelper source = (NMTVKEYDOWN.NMTVKEYDOWNHelper)_new_data;
+                this._helper_struct.flags = source.flags;
+                this._helper_struct.hdr = source.hdr;
+                this._helper_struct.wVKey = source.wVKey;
                 // Scalar fields are copied by value; only hdr is a reference type and needs the
                 // in-place or create step.
                 this.flags = this._helper_struct.flags;
                 NMHDR nmhdr = this.hdr;
-                NMTVKEYDOWN.NMTVKEYDOWNHelper nmtvkeydownHelper2 = this._helper_struct;
+                NMTVKEYDOWN.NMTVKEYDOWNHelper headerSource = this._helper_struct;
                 // An existing header object is updated in place; a new one is made only when the
                 // field is null.
                 if (nmhdr != null)
-                    nmhdr.copyToJavaStruct((object)nmtvkeydownHelper2.hdr);
+                    nmhdr.copyToJavaStruct((object)headerSource.hdr);
                 else
-                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)nmtvkeydownHelper2.hdr);
+                    this.hdr = (NMHDR)global::com.ms.win32.NMHDR.toJavaStruct((object)headerSource.hdr);
                 this.wVKey = this._helper_struct.wVKey;
                 // Not reset if the header copy throws, which leaves later copies on this object as
                 // no-ops.
@@ -129,15 +129,15 @@ namespace com.ms.win32
                 return (object)this._helper_struct;
             this._status_field = 1;
             this._helper_struct.flags = this.flags;
-            NMTVKEYDOWN.NMTVKEYDOWNHelper nmtvkeydownHelper1 = this._helper_struct;
+            NMTVKEYDOWN.NMTVKEYDOWNHelper headerTarget = this._helper_struct;
             NMHDR nmhdr = this.hdr;
             // A null hdr keeps the helper's earlier header instead of clearing it.
             if (nmhdr != null)
-                nmtvkeydownHelper1.hdr = (NMHDR.NMHDRHelper)nmhdr.getUrtStruct();
+                headerTarget.hdr = (NMHDR.NMHDRHelper)nmhdr.getUrtStruct();
             this._helper_struct.wVKey = this.wVKey;
-            NMTVKEYDOWN.NMTVKEYDOWNHelper nmtvkeydownHelper2 = this._helper_struct;
+            NMTVKEYDOWN.NMTVKEYDOWNHelper result = this._helper_struct;
             this._status_field = 0;
-            return (object)nmtvkeydownHelper2;
+            return (object)result;
         }
 
         [JavaFlags(32772)]

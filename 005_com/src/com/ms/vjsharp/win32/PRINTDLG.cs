@@ -133,30 +133,30 @@ namespace com.ms.vjsharp.win32
                 if (_status_field != 0)
                     return;
                     _status_field = 1;
-                    PRINTDLGHelper victim = (PRINTDLGHelper) _new_data;
+                    PRINTDLGHelper source = (PRINTDLGHelper) _new_data;
                                         // The first pass copies the incoming helper into this
                                         // object's own helper; when the caller passes that same
                                         // helper, as toJavaStruct does, these assignments are
                                         // self-copies.
-                                        _helper_struct.Flags = victim.Flags;
-                                        _helper_struct.hDC = victim.hDC;
-                                        _helper_struct.hDevMode = victim.hDevMode;
-                                        _helper_struct.hDevNames = victim.hDevNames;
-                                        _helper_struct.hInstance = victim.hInstance;
-                                        _helper_struct.hPrintTemplate = victim.hPrintTemplate;
-                                        _helper_struct.hSetupTemplate = victim.hSetupTemplate;
-                                        _helper_struct.hwndOwner = victim.hwndOwner;
-                                        _helper_struct.lCustData = victim.lCustData;
-                                        _helper_struct.lStructSize = victim.lStructSize;
-                                        _helper_struct.lpPrintTemplateName = victim.lpPrintTemplateName;
-                                        _helper_struct.lpSetupTemplateName = victim.lpSetupTemplateName;
-                                        _helper_struct.lpfnPrintHook = victim.lpfnPrintHook;
-                                        _helper_struct.lpfnSetupHook = victim.lpfnSetupHook;
-                                        _helper_struct.nCopies = victim.nCopies;
-                                        _helper_struct.nFromPage = victim.nFromPage;
-                                        _helper_struct.nMaxPage = victim.nMaxPage;
-                                        _helper_struct.nMinPage = victim.nMinPage;
-                                        _helper_struct.nToPage = victim.nToPage;
+                                        _helper_struct.Flags = source.Flags;
+                                        _helper_struct.hDC = source.hDC;
+                                        _helper_struct.hDevMode = source.hDevMode;
+                                        _helper_struct.hDevNames = source.hDevNames;
+                                        _helper_struct.hInstance = source.hInstance;
+                                        _helper_struct.hPrintTemplate = source.hPrintTemplate;
+                                        _helper_struct.hSetupTemplate = source.hSetupTemplate;
+                                        _helper_struct.hwndOwner = source.hwndOwner;
+                                        _helper_struct.lCustData = source.lCustData;
+                                        _helper_struct.lStructSize = source.lStructSize;
+                                        _helper_struct.lpPrintTemplateName = source.lpPrintTemplateName;
+                                        _helper_struct.lpSetupTemplateName = source.lpSetupTemplateName;
+                                        _helper_struct.lpfnPrintHook = source.lpfnPrintHook;
+                                        _helper_struct.lpfnSetupHook = source.lpfnSetupHook;
+                                        _helper_struct.nCopies = source.nCopies;
+                                        _helper_struct.nFromPage = source.nFromPage;
+                                        _helper_struct.nMaxPage = source.nMaxPage;
+                                        _helper_struct.nMinPage = source.nMinPage;
+                                        _helper_struct.nToPage = source.nToPage;
                         
                     // The second pass fills the public fields from the helper just updated, so
                     // both sides hold the same values.

@@ -22,26 +22,26 @@ namespace com.ms.win32
 			// helper form, call the native helper, then copy the helper back into the caller's
 			// object. The copy-back has to come after the call, or changes the native side makes
 			// would never reach the caller.
-			int c = anonymous0;
-			int d = anonymous1;
-			bool e = anonymous2;
-			MENUITEMINFO f = anonymous3;
-			global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper g;
+			int arg0 = anonymous0;
+			int arg1 = anonymous1;
+			bool arg2 = anonymous2;
+			MENUITEMINFO menuItemInfo = anonymous3;
+			global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urtMenuItemInfo;
 			// A null MENUITEMINFO goes to the native helper as null and is not converted. The null
 			// check is repeated after the call so that copyToJavaStruct is never called on a null
 			// object.
 			if (anonymous3 == null)
 			{
-				g = null;
+				urtMenuItemInfo = null;
 			}
 			else
-				g = (MENUITEMINFO.MENUITEMINFOHelper) f.getUrtStruct();
-			MENUITEMINFO.MENUITEMINFOHelper a = g;
+				urtMenuItemInfo = (MENUITEMINFO.MENUITEMINFOHelper) menuItemInfo.getUrtStruct();
+			MENUITEMINFO.MENUITEMINFOHelper menuItemInfoHelper = urtMenuItemInfo;
 			// The helper object passed here is the same one copied back below, so the caller sees
 			// whatever the native call wrote into it.
-			bool retValue_0 = InsertMenuItem_I(c, d, e, a);
+			bool retValue_0 = InsertMenuItem_I(arg0, arg1, arg2, menuItemInfoHelper);
 			if (anonymous3 != null)
-				anonymous3.copyToJavaStruct(a);
+				anonymous3.copyToJavaStruct(menuItemInfoHelper);
 			return retValue_0;
 		}
 
@@ -63,46 +63,46 @@ namespace com.ms.win32
 			// Each of the three rectangles gets its own helper object. After the call, each one is
 			// copied back into its own RECT, in argument order, so all three caller objects
 			// reflect the native result.
-			RECT e = lprcDst;
-			global::com.ms.win32.RECT.RECTHelper f;
+			RECT dst = lprcDst;
+			global::com.ms.win32.RECT.RECTHelper urtDst;
 			if (lprcDst == null)
 			{
-				f = null;
+				urtDst = null;
 			}
 			else
-				f = (RECT.RECTHelper) e.getUrtStruct();
-			RECT.RECTHelper a = f;
-			RECT.RECTHelper g = a;
-			RECT h = lprcSrc1;
-			global::com.ms.win32.RECT.RECTHelper i;
+				urtDst = (RECT.RECTHelper) dst.getUrtStruct();
+			RECT.RECTHelper dstHelper = urtDst;
+			RECT.RECTHelper dstArg = dstHelper;
+			RECT src1 = lprcSrc1;
+			global::com.ms.win32.RECT.RECTHelper urtSrc1;
 			if (lprcSrc1 == null)
 			{
-				i = null;
+				urtSrc1 = null;
 			}
 			else
-				i = (RECT.RECTHelper) h.getUrtStruct();
-			RECT.RECTHelper b = i;
-			RECT.RECTHelper j = b;
-			RECT k = lprcSrc2;
-			global::com.ms.win32.RECT.RECTHelper l;
+				urtSrc1 = (RECT.RECTHelper) src1.getUrtStruct();
+			RECT.RECTHelper src1Helper = urtSrc1;
+			RECT.RECTHelper src1Arg = src1Helper;
+			RECT src2 = lprcSrc2;
+			global::com.ms.win32.RECT.RECTHelper urtSrc2;
 			if (lprcSrc2 == null)
 			{
-				l = null;
+				urtSrc2 = null;
 			}
 			else
-				l = (RECT.RECTHelper) k.getUrtStruct();
-			RECT.RECTHelper c = l;
+				urtSrc2 = (RECT.RECTHelper) src2.getUrtStruct();
+			RECT.RECTHelper src2Helper = urtSrc2;
 			// The destination and both sources share one copy-back rule, so a source rectangle's
 			// contents come from its helper even though only the destination is meant as output.
-			bool retValue_0 = IntersectRect_I(g, j, c);
+			bool retValue_0 = IntersectRect_I(dstArg, src1Arg, src2Helper);
 			// Any one of the three rectangles may be null. Each copy-back is guarded on its own,
 			// so a null destination does not stop the sources from being copied back.
 			if (lprcDst != null)
-				lprcDst.copyToJavaStruct(a);
+				lprcDst.copyToJavaStruct(dstHelper);
 			if (lprcSrc1 != null)
-				lprcSrc1.copyToJavaStruct(b);
+				lprcSrc1.copyToJavaStruct(src1Helper);
 			if (lprcSrc2 != null)
-				lprcSrc2.copyToJavaStruct(c);
+				lprcSrc2.copyToJavaStruct(src2Helper);
 			return retValue_0;
 		}
 
@@ -112,20 +112,20 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool InvalidateRect(int hWnd, RECT lpRect, bool bErase)
 		{
-			int c = hWnd;
-			RECT d = lpRect;
-			global::com.ms.win32.RECT.RECTHelper e;
+			int wnd = hWnd;
+			RECT rect = lpRect;
+			global::com.ms.win32.RECT.RECTHelper urtRect;
 			// A null rectangle goes to the native helper as null and no copy-back is attempted.
 			if (lpRect == null)
 			{
-				e = null;
+				urtRect = null;
 			}
 			else
-				e = (RECT.RECTHelper) d.getUrtStruct();
-			RECT.RECTHelper a = e;
-			bool retValue_0 = InvalidateRect_I(c, a, bErase);
+				urtRect = (RECT.RECTHelper) rect.getUrtStruct();
+			RECT.RECTHelper rectHelper = urtRect;
+			bool retValue_0 = InvalidateRect_I(wnd, rectHelper, bErase);
 			if (lpRect != null)
-				lpRect.copyToJavaStruct(a);
+				lpRect.copyToJavaStruct(rectHelper);
 			return retValue_0;
 		}
 
@@ -135,19 +135,19 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool InvertRect(int hDC, RECT lprc)
 		{
-			int c = hDC;
-			RECT d = lprc;
-			global::com.ms.win32.RECT.RECTHelper e;
+			int dc = hDC;
+			RECT rc = lprc;
+			global::com.ms.win32.RECT.RECTHelper urtRc;
 			if (lprc == null)
 			{
-				e = null;
+				urtRc = null;
 			}
 			else
-				e = (RECT.RECTHelper) d.getUrtStruct();
-			RECT.RECTHelper a = e;
-			bool retValue_0 = InvertRect_I(c, a);
+				urtRc = (RECT.RECTHelper) rc.getUrtStruct();
+			RECT.RECTHelper rcHelper = urtRc;
+			bool retValue_0 = InvertRect_I(dc, rcHelper);
 			if (lprc != null)
-				lprc.copyToJavaStruct(a);
+				lprc.copyToJavaStruct(rcHelper);
 			return retValue_0;
 		}
 
@@ -157,21 +157,21 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool IsDialogMessage(int hDlg, MSG lpMsg)
 		{
-			int c = hDlg;
-			MSG d = lpMsg;
-			global::com.ms.win32.MSG.MSGHelper e;
+			int dlg = hDlg;
+			MSG msg = lpMsg;
+			global::com.ms.win32.MSG.MSGHelper urtMsg;
 			// The MSG is copied back after the call, so any fields the native side changes show up
 			// in the caller's MSG.
 			if (lpMsg == null)
 			{
-				e = null;
+				urtMsg = null;
 			}
 			else
-				e = (MSG.MSGHelper) d.getUrtStruct();
-			MSG.MSGHelper a = e;
-			bool retValue_0 = IsDialogMessage_I(c, a);
+				urtMsg = (MSG.MSGHelper) msg.getUrtStruct();
+			MSG.MSGHelper msgHelper = urtMsg;
+			bool retValue_0 = IsDialogMessage_I(dlg, msgHelper);
 			if (lpMsg != null)
-				lpMsg.copyToJavaStruct(a);
+				lpMsg.copyToJavaStruct(msgHelper);
 			return retValue_0;
 		}
 
@@ -181,20 +181,20 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool IsRectEmpty(RECT lprc)
 		{
-			RECT c = lprc;
-			global::com.ms.win32.RECT.RECTHelper d;
+			RECT rc = lprc;
+			global::com.ms.win32.RECT.RECTHelper urtRc;
 			// IsRectEmpty still copies the rectangle back after the call, following the same
 			// pattern as the other wrappers.
 			if (lprc == null)
 			{
-				d = null;
+				urtRc = null;
 			}
 			else
-				d = (RECT.RECTHelper) c.getUrtStruct();
-			RECT.RECTHelper a = d;
-			bool retValue_0 = IsRectEmpty_I(a);
+				urtRc = (RECT.RECTHelper) rc.getUrtStruct();
+			RECT.RECTHelper rcHelper = urtRc;
+			bool retValue_0 = IsRectEmpty_I(rcHelper);
 			if (lprc != null)
-				lprc.copyToJavaStruct(a);
+				lprc.copyToJavaStruct(rcHelper);
 			return retValue_0;
 		}
 
@@ -305,21 +305,21 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool MapDialogRect(int hDlg, RECT lpRect)
 		{
-			int c = hDlg;
-			RECT d = lpRect;
-			global::com.ms.win32.RECT.RECTHelper e;
+			int dlg = hDlg;
+			RECT rect = lpRect;
+			global::com.ms.win32.RECT.RECTHelper urtRect;
 			// The dialog rectangle is converted to its helper form, and the helper's contents are
 			// copied back into lpRect after the call.
 			if (lpRect == null)
 			{
-				e = null;
+				urtRect = null;
 			}
 			else
-				e = (RECT.RECTHelper) d.getUrtStruct();
-			RECT.RECTHelper a = e;
-			bool retValue_0 = MapDialogRect_I(c, a);
+				urtRect = (RECT.RECTHelper) rect.getUrtStruct();
+			RECT.RECTHelper rectHelper = urtRect;
+			bool retValue_0 = MapDialogRect_I(dlg, rectHelper);
 			if (lpRect != null)
-				lpRect.copyToJavaStruct(a);
+				lpRect.copyToJavaStruct(rectHelper);
 			return retValue_0;
 		}
 
@@ -345,18 +345,18 @@ namespace com.ms.win32
 		public static int MessageBoxIndirect(MSGBOXPARAMS anonymous0)
 		{
 			// A null MSGBOXPARAMS is passed as null and is not copied back.
-			MSGBOXPARAMS c = anonymous0;
-			global::com.ms.win32.MSGBOXPARAMS.MSGBOXPARAMSHelper d;
+			MSGBOXPARAMS msgBoxParams = anonymous0;
+			global::com.ms.win32.MSGBOXPARAMS.MSGBOXPARAMSHelper urtMsgBoxParams;
 			if (anonymous0 == null)
 			{
-				d = null;
+				urtMsgBoxParams = null;
 			}
 			else
-				d = (MSGBOXPARAMS.MSGBOXPARAMSHelper) c.getUrtStruct();
-			MSGBOXPARAMS.MSGBOXPARAMSHelper a = d;
-			int retValue_0 = MessageBoxIndirect_I(a);
+				urtMsgBoxParams = (MSGBOXPARAMS.MSGBOXPARAMSHelper) msgBoxParams.getUrtStruct();
+			MSGBOXPARAMS.MSGBOXPARAMSHelper msgBoxParamsHelper = urtMsgBoxParams;
+			int retValue_0 = MessageBoxIndirect_I(msgBoxParamsHelper);
 			if (anonymous0 != null)
-				anonymous0.copyToJavaStruct(a);
+				anonymous0.copyToJavaStruct(msgBoxParamsHelper);
 			return retValue_0;
 		}
 
@@ -405,20 +405,20 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool OffsetRect(RECT lprc, int dx, int dy)
 		{
-			RECT c = lprc;
-			global::com.ms.win32.RECT.RECTHelper d;
+			RECT rc = lprc;
+			global::com.ms.win32.RECT.RECTHelper urtRc;
 			// The rectangle's offset values reach the caller only through the copy-back after the
 			// call.
 			if (lprc == null)
 			{
-				d = null;
+				urtRc = null;
 			}
 			else
-				d = (RECT.RECTHelper) c.getUrtStruct();
-			RECT.RECTHelper a = d;
-			bool retValue_0 = OffsetRect_I(a, dx, dy);
+				urtRc = (RECT.RECTHelper) rc.getUrtStruct();
+			RECT.RECTHelper rcHelper = urtRc;
+			bool retValue_0 = OffsetRect_I(rcHelper, dx, dy);
 			if (lprc != null)
-				lprc.copyToJavaStruct(a);
+				lprc.copyToJavaStruct(rcHelper);
 			return retValue_0;
 		}
 
@@ -446,20 +446,20 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool PeekMessage(MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax, int wRemoveMsg)
 		{
-			MSG c = lpMsg;
-			global::com.ms.win32.MSG.MSGHelper d;
+			MSG msg = lpMsg;
+			global::com.ms.win32.MSG.MSGHelper urtMsg;
 			// A null MSG is passed to the native helper as null. When lpMsg is present, the
 			// message the native call fills in reaches lpMsg only through copyToJavaStruct.
 			if (lpMsg == null)
 			{
-				d = null;
+				urtMsg = null;
 			}
 			else
-				d = (MSG.MSGHelper) c.getUrtStruct();
-			MSG.MSGHelper a = d;
-			bool retValue_0 = PeekMessage_I(a, hWnd, wMsgFilterMin, wMsgFilterMax, wRemoveMsg);
+				urtMsg = (MSG.MSGHelper) msg.getUrtStruct();
+			MSG.MSGHelper msgHelper = urtMsg;
+			bool retValue_0 = PeekMessage_I(msgHelper, hWnd, wMsgFilterMin, wMsgFilterMax, wRemoveMsg);
 			if (lpMsg != null)
-				lpMsg.copyToJavaStruct(a);
+				lpMsg.copyToJavaStruct(msgHelper);
 			return retValue_0;
 		}
 
@@ -509,18 +509,18 @@ namespace com.ms.win32
 		{
 			// This private form takes the point as separate x and y values. The public PtInRect
 			// overload unpacks a POINT into these arguments.
-			RECT c = lprc;
-			global::com.ms.win32.RECT.RECTHelper d;
+			RECT rc = lprc;
+			global::com.ms.win32.RECT.RECTHelper urtRc;
 			if (lprc == null)
 			{
-				d = null;
+				urtRc = null;
 			}
 			else
-				d = (RECT.RECTHelper) c.getUrtStruct();
-			RECT.RECTHelper a = d;
-			bool retValue_0 = PtInRect_I(a, pt_x, pt_y);
+				urtRc = (RECT.RECTHelper) rc.getUrtStruct();
+			RECT.RECTHelper rcHelper = urtRc;
+			bool retValue_0 = PtInRect_I(rcHelper, pt_x, pt_y);
 			if (lprc != null)
-				lprc.copyToJavaStruct(a);
+				lprc.copyToJavaStruct(rcHelper);
 			return retValue_0;
 		}
 		/// Helper Function to call PtInRect with a POINT object
@@ -535,19 +535,19 @@ namespace com.ms.win32
 		[DebuggerHidden()]
 		public static bool RedrawWindow(int hWnd, RECT lprcUpdate, int hrgnUpdate, int flags)
 		{
-			int c = hWnd;
-			RECT d = lprcUpdate;
-			global::com.ms.win32.RECT.RECTHelper e;
+			int wnd = hWnd;
+			RECT update = lprcUpdate;
+			global::com.ms.win32.RECT.RECTHelper urtUpdate;
 			if (lprcUpdate == null)
 			{
-				e = null;
+				urtUpdate = null;
 			}
 			else
-				e = (RECT.RECTHelper) d.getUrtStruct();
-			RECT.RECTHelper a = e;
-			bool retValue_0 = RedrawWindow_I(c, a, hrgnUpdate, flags);
+				urtUpdate = (RECT.RECTHelper) update.getUrtStruct();
+			RECT.RECTHelper updateHelper = urtUpdate;
+			bool retValue_0 = RedrawWindow_I(wnd, updateHelper, hrgnUpdate, flags);
 			if (lprcUpdate != null)
-				lprcUpdate.copyToJavaStruct(a);
+				lprcUpdate.copyToJavaStruct(updateHelper);
 			return retValue_0;
 		}
 
@@ -558,18 +558,18 @@ namespace com.ms.win32
 		public static short RegisterClassEx(WNDCLASSEX lpcwcx)
 		{
 			// A null WNDCLASSEX is passed as null. The short result comes straight from drc.
-			WNDCLASSEX c = lpcwcx;
-			global::com.ms.win32.WNDCLASSEX.WNDCLASSEXHelper d;
+			WNDCLASSEX wndClassEx = lpcwcx;
+			global::com.ms.win32.WNDCLASSEX.WNDCLASSEXHelper urtWndClassEx;
 			if (lpcwcx == null)
 			{
-				d = null;
+				urtWndClassEx = null;
 			}
 			else
-				d = (WNDCLASSEX.WNDCLASSEXHelper) c.getUrtStruct();
-			WNDCLASSEX.WNDCLASSEXHelper a = d;
-			short retValue_0 = RegisterClassEx_I(a);
+				urtWndClassEx = (WNDCLASSEX.WNDCLASSEXHelper) wndClassEx.getUrtStruct();
+			WNDCLASSEX.WNDCLASSEXHelper wndClassExHelper = urtWndClassEx;
+			short retValue_0 = RegisterClassEx_I(wndClassExHelper);
 			if (lpcwcx != null)
-				lpcwcx.copyToJavaStruct(a);
+				lpcwcx.copyToJavaStruct(wndClassExHelper);
 			return retValue_0;
 		}
 
@@ -580,18 +580,18 @@ namespace com.ms.win32
 		public static short RegisterClass(WNDCLASS lpWndClass)
 		{
 			// A null WNDCLASS is passed as null. The short result comes straight from drb.
-			WNDCLASS c = lpWndClass;
-			global::com.ms.win32.WNDCLASS.WNDCLASSHelper d;
+			WNDCLASS wndClass = lpWndClass;
+			global::com.ms.win32.WNDCLASS.WNDCLASSHelper urtWndClass;
 			if (lpWndClass == null)
 			{
-				d = null;
+				urtWndClass = null;
 			}
 			else
-				d = (WNDCLASS.WNDCLASSHelper) c.getUrtStruct();
-			WNDCLASS.WNDCLASSHelper a = d;
-			short retValue_0 = RegisterClass_I(a);
+				urtWndClass = (WNDCLASS.WNDCLASSHelper) wndClass.getUrtStruct();
+			WNDCLASS.WNDCLASSHelper wndClassHelper = urtWndClass;
+			short retValue_0 = RegisterClass_I(wndClassHelper);
 			if (lpWndClass != null)
-				lpWndClass.copyToJavaStruct(a);
+				lpWndClass.copyToJavaStruct(wndClassHelper);
 			return retValue_0;
 		}
 
@@ -630,19 +630,19 @@ namespace com.ms.win32
 		{
 			// The point is converted before the call and copied back afterwards, so lpPoint
 			// receives the coordinates the native call wrote.
-			int c = hWnd;
-			POINT d = lpPoint;
-			global::com.ms.win32.POINT.POINTHelper e;
+			int wnd = hWnd;
+			POINT point = lpPoint;
+			global::com.ms.win32.POINT.POINTHelper urtPoint;
 			if (lpPoint == null)
 			{
-				e = null;
+				urtPoint = null;
 			}
 			else
-				e = (POINT.POINTHelper) d.getUrtStruct();
-			POINT.POINTHelper a = e;
-			bool retValue_0 = ScreenToClient_I(c, a);
+				urtPoint = (POINT.POINTHelper) point.getUrtStruct();
+			POINT.POINTHelper pointHelper = urtPoint;
+			bool retValue_0 = ScreenToClient_I(wnd, pointHelper);
 			if (lpPoint != null)
-				lpPoint.copyToJavaStruct(a);
+				lpPoint.copyToJavaStruct(pointHelper);
 			return retValue_0;
 		}
 
@@ -654,48 +654,48 @@ namespace com.ms.win32
 		{
 			// Each of the three RECT arguments is converted, and later copied back, on its own.
 			// hrgnUpdate is passed as a plain int between the clip and update rectangles.
-			int e = hDC;
-			int f = dx;
-			int g = dy;
-			RECT h = lprcScroll;
-			global::com.ms.win32.RECT.RECTHelper i;
+			int dc = hDC;
+			int dxValue = dx;
+			int dyValue = dy;
+			RECT scroll = lprcScroll;
+			global::com.ms.win32.RECT.RECTHelper urtScroll;
 			if (lprcScroll == null)
 			{
-				i = null;
+				urtScroll = null;
 			}
 			else
-				i = (RECT.RECTHelper) h.getUrtStruct();
-			RECT.RECTHelper a = i;
-			RECT.RECTHelper j = a;
-			RECT k = lprcClip;
-			global::com.ms.win32.RECT.RECTHelper l;
+				urtScroll = (RECT.RECTHelper) scroll.getUrtStruct();
+			RECT.RECTHelper scrollHelper = urtScroll;
+			RECT.RECTHelper scrollArg = scrollHelper;
+			RECT clip = lprcClip;
+			global::com.ms.win32.RECT.RECTHelper urtClip;
 			if (lprcClip == null)
 			{
-				l = null;
+				urtClip = null;
 			}
 			else
-				l = (RECT.RECTHelper) k.getUrtStruct();
-			RECT.RECTHelper b = l;
-			RECT.RECTHelper m = b;
-			int n = hrgnUpdate;
-			RECT o = lprcUpdate;
-			global::com.ms.win32.RECT.RECTHelper p;
+				urtClip = (RECT.RECTHelper) clip.getUrtStruct();
+			RECT.RECTHelper clipHelper = urtClip;
+			RECT.RECTHelper clipArg = clipHelper;
+			int hrgnUpdateValue = hrgnUpdate;
+			RECT update = lprcUpdate;
+			global::com.ms.win32.RECT.RECTHelper urtUpdate;
 			if (lprcUpdate == null)
 			{
-				p = null;
+				urtUpdate = null;
 			}
 			else
-				p = (RECT.RECTHelper) o.getUrtStruct();
-			RECT.RECTHelper c = p;
+				urtUpdate = (RECT.RECTHelper) update.getUrtStruct();
+			RECT.RECTHelper updateHelper = urtUpdate;
 			// The arguments are passed in declaration order. The three copy-backs then run in the
 			// same order as the rectangles, each guarded by its own null check.
-			bool retValue_0 = ScrollDC_I(e, f, g, j, m, n, c);
+			bool retValue_0 = ScrollDC_I(dc, dxValue, dyValue, scrollArg, clipArg, hrgnUpdateValue, updateHelper);
 			if (lprcScroll != null)
-				lprcScroll.copyToJavaStruct(a);
+				lprcScroll.copyToJavaStruct(scrollHelper);
 			if (lprcClip != null)
-				lprcClip.copyToJavaStruct(b);
+				lprcClip.copyToJavaStruct(clipHelper);
 			if (lprcUpdate != null)
-				lprcUpdate.copyToJavaStruct(c);
+				lprcUpdate.copyToJavaStruct(updateHelper);
 			return retValue_0;
 		}
 
@@ -705,33 +705,33 @@ namespace com.ms.win32
 		{
 			// Both rectangles are converted before the call and copied back after it, and either
 			// one may be null.
-			int d = hWnd;
-			int e = XAmount;
-			int f = YAmount;
-			RECT g = lpRect;
-			global::com.ms.win32.RECT.RECTHelper h;
+			int wnd = hWnd;
+			int xAmount = XAmount;
+			int yAmount = YAmount;
+			RECT rect = lpRect;
+			global::com.ms.win32.RECT.RECTHelper urtRect;
 			if (lpRect == null)
 			{
-				h = null;
+				urtRect = null;
 			}
 			else
-				h = (RECT.RECTHelper) g.getUrtStruct();
-			RECT.RECTHelper a = h;
-			RECT.RECTHelper i = a;
-			RECT j = lpClipRect;
-			global::com.ms.win32.RECT.RECTHelper k;
+				urtRect = (RECT.RECTHelper) rect.getUrtStruct();
+			RECT.RECTHelper rectHelper = urtRect;
+			RECT.RECTHelper rectArg = rectHelper;
+			RECT clipRect = lpClipRect;
+			global::com.ms.win32.RECT.RECTHelper urtClipRect;
 			if (lpClipRect == null)
 			{
-				k = null;
+				urtClipRect = null;
 			}
 			else
-				k = (RECT.RECTHelper) j.getUrtStruct();
-			RECT.RECTHelper b = k;
-			bool retValue_0 = ScrollWindow_I(d, e, f, i, b);
+				urtClipRect = (RECT.RECTHelper) clipRect.getUrtStruct();
+			RECT.RECTHelper clipRectHelper = urtClipRect;
+			bool retValue_0 = ScrollWindow_I(wnd, xAmount, yAmount, rectArg, clipRectHelper);
 			if (lpRect != null)
-				lpRect.copyToJavaStruct(a);
+				lpRect.copyToJavaStruct(rectHelper);
 			if (lpClipRect != null)
-				lpClipRect.copyToJavaStruct(b);
+				lpClipRect.copyToJavaStruct(clipRectHelper);
 			return retValue_0;
 		}
 
@@ -743,46 +743,46 @@ namespace com.ms.win32
 		{
 			// This follows the same conversion and copy-back order as ScrollDC, with flags added
 			// as the last argument. The int result comes straight from drj.
-			int e = hWnd;
-			int f = dx;
-			int g = dy;
-			RECT h = prcScroll;
-			global::com.ms.win32.RECT.RECTHelper i;
+			int wnd = hWnd;
+			int dxValue = dx;
+			int dyValue = dy;
+			RECT scroll = prcScroll;
+			global::com.ms.win32.RECT.RECTHelper urtScroll;
 			if (prcScroll == null)
 			{
-				i = null;
+				urtScroll = null;
 			}
 			else
-				i = (RECT.RECTHelper) h.getUrtStruct();
-			RECT.RECTHelper a = i;
-			RECT.RECTHelper j = a;
-			RECT k = prcClip;
-			global::com.ms.win32.RECT.RECTHelper l;
+				urtScroll = (RECT.RECTHelper) scroll.getUrtStruct();
+			RECT.RECTHelper scrollHelper = urtScroll;
+			RECT.RECTHelper scrollArg = scrollHelper;
+			RECT clip = prcClip;
+			global::com.ms.win32.RECT.RECTHelper urtClip;
 			if (prcClip == null)
 			{
-				l = null;
+				urtClip = null;
 			}
 			else
-				l = (RECT.RECTHelper) k.getUrtStruct();
-			RECT.RECTHelper b = l;
-			RECT.RECTHelper m = b;
-			int n = hrgnUpdate;
-			RECT o = prcUpdate;
-			global::com.ms.win32.RECT.RECTHelper p;
+				urtClip = (RECT.RECTHelper) clip.getUrtStruct();
+			RECT.RECTHelper clipHelper = urtClip;
+			RECT.RECTHelper clipArg = clipHelper;
+			int hrgnUpdateValue = hrgnUpdate;
+			RECT update = prcUpdate;
+			global::com.ms.win32.RECT.RECTHelper urtUpdate;
 			if (prcUpdate == null)
 			{
-				p = null;
+				urtUpdate = null;
 			}
 			else
-				p = (RECT.RECTHelper) o.getUrtStruct();
-			RECT.RECTHelper c = p;
-			int retValue_0 = ScrollWindowEx_I(e, f, g, j, m, n, c, flags);
+				urtUpdate = (RECT.RECTHelper) update.getUrtStruct();
+			RECT.RECTHelper updateHelper = urtUpdate;
+			int retValue_0 = ScrollWindowEx_I(wnd, dxValue, dyValue, scrollArg, clipArg, hrgnUpdateValue, updateHelper, flags);
 			if (prcScroll != null)
-				prcScroll.copyToJavaStruct(a);
+				prcScroll.copyToJavaStruct(scrollHelper);
 			if (prcClip != null)
-				prcClip.copyToJavaStruct(b);
+				prcClip.copyToJavaStruct(clipHelper);
 			if (prcUpdate != null)
-				prcUpdate.copyToJavaStruct(c);
+				prcUpdate.copyToJavaStruct(updateHelper);
 			return retValue_0;
 		}
 
@@ -801,21 +801,21 @@ namespace com.ms.win32
 		{
 			// getUrtCallback is only called when a callback is supplied. A null SENDASYNCPROC
 			// reaches drm as a null delegate.
-			int a = hWnd;
-			int b = Msg;
-			int c = wParam;
-			int d = lParam;
-			SENDASYNCPROC e = lpResultCallBack;
-			System.Delegate f;
+			int wnd = hWnd;
+			int message = Msg;
+			int wParamValue = wParam;
+			int lParamValue = lParam;
+			SENDASYNCPROC resultCallBack = lpResultCallBack;
+			System.Delegate resultCallBackDelegate;
 			if (lpResultCallBack == null)
 			{
-				f = null;
+				resultCallBackDelegate = null;
 			}
 			else
-				f = e.getUrtCallback();
+				resultCallBackDelegate = resultCallBack.getUrtCallback();
 			// No copy-back follows this call, because none of the arguments here is a converted
 			// struct.
-			bool retValue_0 = SendMessageCallback_I(a, b, c, d, f, dwData);
+			bool retValue_0 = SendMessageCallback_I(wnd, message, wParamValue, lParamValue, resultCallBackDelegate, dwData);
 
 			return retValue_0;
 		}
@@ -828,19 +828,19 @@ namespace com.ms.win32
 		{
 			// This is the Object overload: wParam, lParam and dwData pass through as objects, and
 			// the callback is converted the same way as in the int overload.
-			int a = hWnd;
-			int b = Msg;
-			Object c = wParam;
-			Object d = lParam;
-			SENDASYNCPROC e = lpResultCallBack;
-			System.Delegate f;
+			int wnd = hWnd;
+			int message = Msg;
+			Object wParamValue = wParam;
+			Object lParamValue = lParam;
+			SENDASYNCPROC resultCallBack = lpResultCallBack;
+			System.Delegate resultCallBackDelegate;
 			if (lpResultCallBack == null)
 			{
-				f = null;
+				resultCallBackDelegate = null;
 			}
 			else
-				f = e.getUrtCallback();
-			bool retValue_0 = SendMessageCallback_I(a, b, c, d, f, dwData);
+				resultCallBackDelegate = resultCallBack.getUrtCallback();
+			bool retValue_0 = SendMessageCallback_I(wnd, message, wParamValue, lParamValue, resultCallBackDelegate, dwData);
 
 			return retValue_0;
 		}
@@ -893,21 +893,21 @@ namespace com.ms.win32
 		{
 			// This mirrors InsertMenuItem: the MENUITEMINFO is converted, passed to drq, and
 			// copied back afterwards when it is not null.
-			int c = anonymous0;
-			int d = anonymous1;
-			bool e = anonymous2;
-			MENUITEMINFO f = anonymous3;
-			global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper g;
+			int arg0 = anonymous0;
+			int arg1 = anonymous1;
+			bool arg2 = anonymous2;
+			MENUITEMINFO menuItemInfo = anonymous3;
+			global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urtMenuItemInfo;
 			if (anonymous3 == null)
 			{
-				g = null;
+				urtMenuItemInfo = null;
 			}
 			else
-				g = (MENUITEMINFO.MENUITEMINFOHelper) f.getUrtStruct();
-			MENUITEMINFO.MENUITEMINFOHelper a = g;
-			bool retValue_0 = SetMenuItemInfo_I(c, d, e, a);
+				urtMenuItemInfo = (MENUITEMINFO.MENUITEMINFOHelper) menuItemInfo.getUrtStruct();
+			MENUITEMINFO.MENUITEMINFOHelper menuItemInfoHelper = urtMenuItemInfo;
+			bool retValue_0 = SetMenuItemInfo_I(arg0, arg1, arg2, menuItemInfoHelper);
 			if (anonymous3 != null)
-				anonymous3.copyToJavaStruct(a);
+				anonymous3.copyToJavaStruct(menuItemInfoHelper);
 			return retValue_0;
 		}
 

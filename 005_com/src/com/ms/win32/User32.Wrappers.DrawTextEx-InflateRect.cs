@@ -17,12 +17,12 @@ namespace com.ms.win32 {
         System.String lpchText = anonymous1;
         int cchText = anonymous2;
         global::com.ms.win32.RECT lprc = anonymous3;
-        global::com.ms.win32.RECT.RECTHelper a = (anonymous3 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) anonymous3.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lprcHelper = (anonymous3 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) anonymous3.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = lprcHelper;
         int dwDTFormat = anonymous4;
         global::com.ms.win32.DRAWTEXTPARAMS anonymous_5_0_ = anonymous5;
-        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper b = (anonymous5 == null) ? (global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) null : ((global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) anonymous5.getUrtStruct());
-        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper urt_anonymous_5_1_ = b;
+        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper drawTextParamsHelper = (anonymous5 == null) ? (global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) null : ((global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper) anonymous5.getUrtStruct());
+        global::com.ms.win32.DRAWTEXTPARAMS.DRAWTEXTPARAMSHelper urt_anonymous_5_1_ = drawTextParamsHelper;
         // Both the rectangle and the parameter block are copied back after drawing, so values the
         // native call writes into either one become visible to the caller.
         int urt_ret_ = DrawTextEx_I(hdc, lpchText, cchText, urt_lprc_0_, dwDTFormat, urt_anonymous_5_1_);
@@ -43,8 +43,8 @@ namespace com.ms.win32 {
         System.String lpchText = lpString;
         int cchText = nCount;
         global::com.ms.win32.RECT lprc = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lpRectHelper = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = lpRectHelper;
         int dwDTFormat = uFormat;
         // Copy-back of lpRect lets the caller read the rectangle as the native call leaves it, for
         // example after a calculate-only format.
@@ -59,8 +59,8 @@ namespace com.ms.win32 {
   	public static bool EndPaint(int hWnd, global::com.ms.win32.PAINTSTRUCT lpPaint) {
         int hwnd = hWnd;
         global::com.ms.win32.PAINTSTRUCT lpPaint0 = lpPaint;
-        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper a = (lpPaint == null) ? (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) null : ((global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) lpPaint.getUrtStruct());
-        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper urt_lpPaint_0_ = a;
+        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper lpPaintHelper = (lpPaint == null) ? (global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) null : ((global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper) lpPaint.getUrtStruct());
+        global::com.ms.win32.PAINTSTRUCT.PAINTSTRUCTHelper urt_lpPaint_0_ = lpPaintHelper;
         // The PAINTSTRUCT is converted and copied back just as the output structs are, so the
         // caller's object is refreshed even though it is passed in as input.
         bool urt_ret_ = EndPaint_I(hwnd, urt_lpPaint_0_);
@@ -79,12 +79,12 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumChildWindows<PInvokeHelper>user32")]
   	public static bool EnumChildWindows(int hWndParent, global::com.ms.win32.WNDENUMPROC lpEnumFunc, int lParam) {
         int hWndParent0 = hWndParent;
-        global::com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
+        global::com.ms.win32.WNDENUMPROC lpEnumFunc1 = lpEnumFunc;
         // Checking lpEnumFunc for null first keeps getUrtCallback from being called on a null
         // reference.
-        System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_1 = __ret;
-        bool urt_ret_ = EnumChildWindows_I(hWndParent0, __ret_1, lParam);
+        System.Delegate lpEnumFuncCallback = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) lpEnumFunc1.getUrtCallback();
+        System.Delegate urt_lpEnumFunc_1_ = lpEnumFuncCallback;
+        bool urt_ret_ = EnumChildWindows_I(hWndParent0, urt_lpEnumFunc_1_, lParam);
         return urt_ret_;
     }
 
@@ -92,10 +92,10 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumDesktopWindows<PInvokeHelper>user32")]
   	public static bool EnumDesktopWindows(int hDesktop, global::com.ms.win32.WNDENUMPROC lpfn, int lParam) {
         int hDesktop0 = hDesktop;
-        global::com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
-        System.Delegate __ret = (lpfn == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_2 = __ret;
-        bool urt_ret_ = EnumDesktopWindows_I(hDesktop0, __ret_2, lParam);
+        global::com.ms.win32.WNDENUMPROC lpfn1 = lpfn;
+        System.Delegate lpfnCallback = (lpfn == null) ? (System.Delegate) null : (System.Delegate) lpfn1.getUrtCallback();
+        System.Delegate urt_lpfn_1_ = lpfnCallback;
+        bool urt_ret_ = EnumDesktopWindows_I(hDesktop0, urt_lpfn_1_, lParam);
         return urt_ret_;
     }
 
@@ -103,10 +103,10 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumDesktops<PInvokeHelper>user32")]
   	public static bool EnumDesktops(int hwinsta, global::com.ms.win32.DESKTOPENUMPROC lpEnumFunc, int lParam) {
         int hwinsta0 = hwinsta;
-        global::com.ms.win32.DESKTOPENUMPROC anonymous1 = lpEnumFunc;
-        System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_3 = __ret;
-        bool urt_ret_ = EnumDesktops_I(hwinsta0, __ret_3, lParam);
+        global::com.ms.win32.DESKTOPENUMPROC lpEnumFunc1 = lpEnumFunc;
+        System.Delegate lpEnumFuncCallback = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) lpEnumFunc1.getUrtCallback();
+        System.Delegate urt_lpEnumFunc_1_ = lpEnumFuncCallback;
+        bool urt_ret_ = EnumDesktops_I(hwinsta0, urt_lpEnumFunc_1_, lParam);
         return urt_ret_;
     }
 
@@ -118,8 +118,8 @@ namespace com.ms.win32 {
         global::com.ms.win32.DEVMODE lpDevMode2 = lpDevMode;
         // lpDevMode is copied back after the call, so mode details filled in by the native call
         // reach the caller's object. iModeNum is passed through unchanged.
-        global::com.ms.win32.DEVMODE.DEVMODEHelper a = (lpDevMode == null) ? (global::com.ms.win32.DEVMODE.DEVMODEHelper) null : ((global::com.ms.win32.DEVMODE.DEVMODEHelper) lpDevMode.getUrtStruct());
-        global::com.ms.win32.DEVMODE.DEVMODEHelper urt_lpDevMode_2_ = a;
+        global::com.ms.win32.DEVMODE.DEVMODEHelper lpDevModeHelper = (lpDevMode == null) ? (global::com.ms.win32.DEVMODE.DEVMODEHelper) null : ((global::com.ms.win32.DEVMODE.DEVMODEHelper) lpDevMode.getUrtStruct());
+        global::com.ms.win32.DEVMODE.DEVMODEHelper urt_lpDevMode_2_ = lpDevModeHelper;
         bool urt_ret_ = EnumDisplaySettings_I(lpszDeviceName0, iModeNum1, urt_lpDevMode_2_);
         if(lpDevMode != null)
           lpDevMode.copyToJavaStruct(urt_lpDevMode_2_);
@@ -134,10 +134,10 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumPropsEx<PInvokeHelper>user32")]
   	public static int EnumPropsEx(int hWnd, global::com.ms.win32.PROPENUMPROCEX lpEnumFunc, int lParam) {
         int hWnd0 = hWnd;
-        global::com.ms.win32.PROPENUMPROCEX anonymous1 = lpEnumFunc;
-        System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_4 = __ret;
-        int urt_ret_ = EnumPropsEx_I(hWnd0, __ret_4, lParam);
+        global::com.ms.win32.PROPENUMPROCEX lpEnumFunc1 = lpEnumFunc;
+        System.Delegate lpEnumFuncCallback = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) lpEnumFunc1.getUrtCallback();
+        System.Delegate urt_lpEnumFunc_1_ = lpEnumFuncCallback;
+        int urt_ret_ = EnumPropsEx_I(hWnd0, urt_lpEnumFunc_1_, lParam);
         return urt_ret_;
     }
 
@@ -145,10 +145,10 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumProps<PInvokeHelper>user32")]
   	public static int EnumProps(int hWnd, global::com.ms.win32.PROPENUMPROC lpEnumFunc) {
         int hWnd0 = hWnd;
-        global::com.ms.win32.PROPENUMPROC anonymous1 = lpEnumFunc;
-        System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_5 = __ret;
-        int urt_ret_ = EnumProps_I(hWnd0, __ret_5);
+        global::com.ms.win32.PROPENUMPROC lpEnumFunc1 = lpEnumFunc;
+        System.Delegate lpEnumFuncCallback = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) lpEnumFunc1.getUrtCallback();
+        System.Delegate urt_lpEnumFunc_1_ = lpEnumFuncCallback;
+        int urt_ret_ = EnumProps_I(hWnd0, urt_lpEnumFunc_1_);
         return urt_ret_;
     }
 
@@ -156,30 +156,30 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("EnumThreadWindows<PInvokeHelper>user32")]
   	public static bool EnumThreadWindows(int dwThreadId, global::com.ms.win32.WNDENUMPROC lpfn, int lParam) {
         int dwThreadId0 = dwThreadId;
-        global::com.ms.win32.WNDENUMPROC anonymous1 = lpfn;
-        System.Delegate __ret = (lpfn == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_6 = __ret;
-        bool urt_ret_ = EnumThreadWindows_I(dwThreadId0, __ret_6, lParam);
+        global::com.ms.win32.WNDENUMPROC lpfn1 = lpfn;
+        System.Delegate lpfnCallback = (lpfn == null) ? (System.Delegate) null : (System.Delegate) lpfn1.getUrtCallback();
+        System.Delegate urt_lpfn_1_ = lpfnCallback;
+        bool urt_ret_ = EnumThreadWindows_I(dwThreadId0, urt_lpfn_1_, lParam);
         return urt_ret_;
     }
 
     [System.Diagnostics.DebuggerHidden]
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EnumWindowStations<PInvokeHelper>user32")]
   	public static bool EnumWindowStations(global::com.ms.win32.WINSTAENUMPROC lpEnumFunc, int lParam) {
-        global::com.ms.win32.WINSTAENUMPROC anonymous1 = lpEnumFunc;
-        System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_7 = __ret;
-        bool urt_ret_ = EnumWindowStations_I(__ret_7, lParam);
+        global::com.ms.win32.WINSTAENUMPROC lpEnumFunc0 = lpEnumFunc;
+        System.Delegate lpEnumFuncCallback = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) lpEnumFunc0.getUrtCallback();
+        System.Delegate urt_lpEnumFunc_0_ = lpEnumFuncCallback;
+        bool urt_ret_ = EnumWindowStations_I(urt_lpEnumFunc_0_, lParam);
         return urt_ret_;
     }
 
 		[System.Diagnostics.DebuggerHidden]
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("EnumWindows<PInvokeHelper>user32")]
   	public static bool EnumWindows(global::com.ms.win32.WNDENUMPROC lpEnumFunc, int lParam) {
-        global::com.ms.win32.WNDENUMPROC anonymous1 = lpEnumFunc;
-        System.Delegate __ret = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous1.getUrtCallback();
-        System.Delegate __ret_8 = __ret;
-        bool urt_ret_ = EnumWindows_I(__ret_8, lParam);
+        global::com.ms.win32.WNDENUMPROC lpEnumFunc0 = lpEnumFunc;
+        System.Delegate lpEnumFuncCallback = (lpEnumFunc == null) ? (System.Delegate) null : (System.Delegate) lpEnumFunc0.getUrtCallback();
+        System.Delegate urt_lpEnumFunc_0_ = lpEnumFuncCallback;
+        bool urt_ret_ = EnumWindows_I(urt_lpEnumFunc_0_, lParam);
         return urt_ret_;
     }
 
@@ -192,11 +192,11 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("EqualRect<PInvokeHelper>user32")]
   	public static bool EqualRect(global::com.ms.win32.RECT lprc1, global::com.ms.win32.RECT lprc2) {
         global::com.ms.win32.RECT lprc10 = lprc1;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc1 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc1.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc1_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lprc1Helper = (lprc1 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc1.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc1_0_ = lprc1Helper;
         global::com.ms.win32.RECT lprc1_2 = lprc2;
-        global::com.ms.win32.RECT.RECTHelper b = (lprc2 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc2.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc2_1_ = b;
+        global::com.ms.win32.RECT.RECTHelper lprc2Helper = (lprc2 == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc2.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc2_1_ = lprc2Helper;
         bool urt_ret_ = EqualRect_I(urt_lprc1_0_, urt_lprc2_1_);
         if(lprc1 != null)
           lprc1.copyToJavaStruct(urt_lprc1_0_);
@@ -210,8 +210,8 @@ namespace com.ms.win32 {
   	public static int FillRect(int hDC, global::com.ms.win32.RECT lprc, int hbr) {
         int hDC0 = hDC;
         global::com.ms.win32.RECT lprc1 = lprc;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lprcHelper = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = lprcHelper;
         // The rectangle is round-tripped through the helper. hbr is passed through as a raw handle
         // value.
         int urt_ret_ = FillRect_I(hDC0, urt_lprc_0_, hbr);
@@ -250,8 +250,8 @@ namespace com.ms.win32 {
   	public static int FrameRect(int hDC, global::com.ms.win32.RECT lprc, int hbr) {
         int hDC0 = hDC;
         global::com.ms.win32.RECT lprc1 = lprc;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lprcHelper = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = lprcHelper;
         int urt_ret_ = FrameRect_I(hDC0, urt_lprc_0_, hbr);
         if(lprc != null)
           lprc.copyToJavaStruct(urt_lprc_0_);
@@ -266,8 +266,8 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("GetCaretPos<PInvokeHelper>user32")]
   	public static bool GetCaretPos(global::com.ms.win32.POINT lpPoint) {
         global::com.ms.win32.POINT lpPoint0 = lpPoint;
-        global::com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
-        global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
+        global::com.ms.win32.POINT.POINTHelper lpPointHelper = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
+        global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = lpPointHelper;
         bool urt_ret_ = GetCaretPos_I(urt_lpPoint_0_);
         if(lpPoint != null)
           lpPoint.copyToJavaStruct(urt_lpPoint_0_);
@@ -285,8 +285,8 @@ namespace com.ms.win32 {
         int hInstance0 = hInstance;
         System.String lpszClass1 = lpszClass;
         global::com.ms.win32.WNDCLASSEX_I lpwcxi2 = lpwcxi;
-        global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper a = (lpwcxi == null) ? (global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper) null : (lpwcxi.getUrtStruct());
-        global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper urt_lpwcxi_2_ = a;
+        global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper lpwcxiHelper = (lpwcxi == null) ? (global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper) null : (lpwcxi.getUrtStruct());
+        global::com.ms.win32.WNDCLASSEX_I.WNDCLASSEX_IHelper urt_lpwcxi_2_ = lpwcxiHelper;
         bool urt_ret_ = GetClassInfoEx_I(hInstance0, lpszClass1, urt_lpwcxi_2_);
         if(lpwcxi != null)
           lpwcxi.copyToJavaStruct(urt_lpwcxi_2_);
@@ -335,8 +335,8 @@ namespace com.ms.win32 {
         int hInstance0 = hInstance;
         System.String lpszClass1 = lpszClass;
         global::com.ms.win32.WNDCLASS_I lpWndClassi2 = lpWndClassi;
-        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper a = (lpWndClassi == null) ? (global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) null : ((global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) lpWndClassi.getUrtStruct());
-        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper urt_lpWndClassi_2_ = a;
+        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper lpWndClassiHelper = (lpWndClassi == null) ? (global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) null : ((global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper) lpWndClassi.getUrtStruct());
+        global::com.ms.win32.WNDCLASS_I.WNDCLASS_IHelper urt_lpWndClassi_2_ = lpWndClassiHelper;
         bool urt_ret_ = GetClassInfo_I(hInstance0, lpszClass1, urt_lpWndClassi_2_);
         if(lpWndClassi != null)
           lpWndClassi.copyToJavaStruct(urt_lpWndClassi_2_);
@@ -373,11 +373,11 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClassName<PInvokeHelper>user32")]
 	public static int GetClassName(int hWnd, java.lang.StringBuffer lpClassName, int nMaxCount) {
         int hWnd0 = hWnd;
-        java.lang.StringBuffer anonymous1 = lpClassName;
+        java.lang.StringBuffer lpClassName1 = lpClassName;
         // The conversion result is cast to StringBuilder because the marshal helper's declared
         // return type is wider.
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
-        System.Text.StringBuilder urt_lpClassname_1_ = __ret;
+        System.Text.StringBuilder lpClassNameBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpClassName1);
+        System.Text.StringBuilder urt_lpClassname_1_ = lpClassNameBuilder;
         int nMaxCount2 = nMaxCount;
         int urt_ret_ = GetClassName_I(hWnd0, urt_lpClassname_1_, nMaxCount2);
         return urt_ret_;
@@ -388,8 +388,8 @@ namespace com.ms.win32 {
   	public static bool GetClientRect(int hWnd, global::com.ms.win32.RECT lpRect) {
         int hwnd = hWnd;
         global::com.ms.win32.RECT lpRect0 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lpRectHelper = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = lpRectHelper;
         bool urt_ret_ = GetClientRect_I(hwnd, urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
@@ -400,8 +400,8 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClipCursor<PInvokeHelper>user32")]
   	public static bool GetClipCursor(global::com.ms.win32.RECT lpRect) {
         global::com.ms.win32.RECT lpRect0 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lpRectHelper = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = lpRectHelper;
         bool urt_ret_ = GetClipCursor_I(urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
@@ -412,9 +412,9 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetClipboardFormatName<PInvokeHelper>user32")]
   	public static int GetClipboardFormatName(int format, java.lang.StringBuffer lpszFormatName, int cchMaxCount) {
         int format1 = format;
-        java.lang.StringBuffer anonymous1 = lpszFormatName;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
-        System.Text.StringBuilder urt_lpszFormatName_1_ = __ret;
+        java.lang.StringBuffer lpszFormatName1 = lpszFormatName;
+        System.Text.StringBuilder lpszFormatNameBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpszFormatName1);
+        System.Text.StringBuilder urt_lpszFormatName_1_ = lpszFormatNameBuilder;
         int cchMaxCount2 = cchMaxCount;
         int urt_ret_ = GetClipboardFormatName_I(format1, urt_lpszFormatName_1_, cchMaxCount2);
         return urt_ret_;
@@ -424,8 +424,8 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetCursorPos<PInvokeHelper>user32")]
   	public static bool GetCursorPos(global::com.ms.win32.POINT lpPoint) {
         global::com.ms.win32.POINT lpPoint0 = lpPoint;
-        global::com.ms.win32.POINT.POINTHelper a = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
-        global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = a;
+        global::com.ms.win32.POINT.POINTHelper lpPointHelper = (lpPoint == null) ? (global::com.ms.win32.POINT.POINTHelper) null : (lpPoint.getUrtStruct());
+        global::com.ms.win32.POINT.POINTHelper urt_lpPoint_0_ = lpPointHelper;
         bool urt_ret_ = GetCursorPos_I(urt_lpPoint_0_);
         if(lpPoint != null)
           lpPoint.copyToJavaStruct(urt_lpPoint_0_);
@@ -437,11 +437,11 @@ namespace com.ms.win32 {
   	public static int GetDlgItemText(int hDlg, int nIDDlgItem, java.lang.StringBuffer lpString, int nMaxCount) {
         int hDlg0 = hDlg;
         int nIDDlgItem1 = nIDDlgItem;
-        java.lang.StringBuffer anonymous2 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
-        System.Text.StringBuilder anonymous2_1_ = __ret;
+        java.lang.StringBuffer lpString2 = lpString;
+        System.Text.StringBuilder lpStringBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString2);
+        System.Text.StringBuilder urt_lpString_2_ = lpStringBuilder;
         int nMaxCount3 = nMaxCount;
-        int urt_ret_ = GetDlgItemText_I(hDlg0, nIDDlgItem1, anonymous2_1_, nMaxCount3);
+        int urt_ret_ = GetDlgItemText_I(hDlg0, nIDDlgItem1, urt_lpString_2_, nMaxCount3);
         return urt_ret_;
     }
 
@@ -454,8 +454,8 @@ namespace com.ms.win32 {
   	public static bool GetIconInfo(int hIcon, global::com.ms.win32.ICONINFO piconinfo) {
         int hIcon0 = hIcon;
         global::com.ms.win32.ICONINFO piconinfo1 = piconinfo;
-        global::com.ms.win32.ICONINFO.ICONINFOHelper a = (piconinfo == null) ? (global::com.ms.win32.ICONINFO.ICONINFOHelper) null : ((global::com.ms.win32.ICONINFO.ICONINFOHelper) piconinfo.getUrtStruct());
-        global::com.ms.win32.ICONINFO.ICONINFOHelper urt_piconinfo_1_ = a;
+        global::com.ms.win32.ICONINFO.ICONINFOHelper piconinfoHelper = (piconinfo == null) ? (global::com.ms.win32.ICONINFO.ICONINFOHelper) null : ((global::com.ms.win32.ICONINFO.ICONINFOHelper) piconinfo.getUrtStruct());
+        global::com.ms.win32.ICONINFO.ICONINFOHelper urt_piconinfo_1_ = piconinfoHelper;
         bool urt_ret_ = GetIconInfo_I(hIcon0, urt_piconinfo_1_);
         if(piconinfo != null)
           piconinfo.copyToJavaStruct(urt_piconinfo_1_);
@@ -466,9 +466,9 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("GetKeyNameText<PInvokeHelper>user32")]
   	public static int GetKeyNameText(int lParam, java.lang.StringBuffer lpString, int nSize) {
         int lParam0 = lParam;
-        java.lang.StringBuffer anonymous1 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
-        System.Text.StringBuilder urt_lpString_1_ = __ret;
+        java.lang.StringBuffer lpString1 = lpString;
+        System.Text.StringBuilder lpStringBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1);
+        System.Text.StringBuilder urt_lpString_1_ = lpStringBuilder;
         int nSize2 = nSize;
         int urt_ret_ = GetKeyNameText_I(lParam0, urt_lpString_1_, nSize2);
         return urt_ret_;
@@ -480,9 +480,9 @@ namespace com.ms.win32 {
     [System.Diagnostics.DebuggerHidden]
     [global::com.ms.vjsharp.cor.PInvokeHelperName("GetKeyboardLayoutName<PInvokeHelper>user32")]
   	public static bool GetKeyboardLayoutName(java.lang.StringBuffer pwszKLID) {
-        java.lang.StringBuffer anonymous0 = pwszKLID;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous0);
-        System.Text.StringBuilder urt_pwszKLID_0_ = __ret;
+        java.lang.StringBuffer pwszKLID0 = pwszKLID;
+        System.Text.StringBuilder pwszKLIDBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(pwszKLID0);
+        System.Text.StringBuilder urt_pwszKLID_0_ = pwszKLIDBuilder;
         bool urt_ret_ = GetKeyboardLayoutName_I(urt_pwszKLID_0_);
         return urt_ret_;
     }
@@ -498,8 +498,8 @@ namespace com.ms.win32 {
         int uItem = anonymous1;
         bool fByPosition = anonymous2;
         global::com.ms.win32.MENUITEMINFO lpmii = anonymous3;
-        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper a = (anonymous3 == null) ? (global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) null : ((global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) anonymous3.getUrtStruct());
-        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urt_lpmii_3_ = a;
+        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper lpmiiHelper = (anonymous3 == null) ? (global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) null : ((global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper) anonymous3.getUrtStruct());
+        global::com.ms.win32.MENUITEMINFO.MENUITEMINFOHelper urt_lpmii_3_ = lpmiiHelper;
         bool urt_ret_ = GetMenuItemInfo_I(hmenu, uItem, fByPosition, urt_lpmii_3_);
         if(anonymous3 != null)
           anonymous3.copyToJavaStruct(urt_lpmii_3_);
@@ -513,8 +513,8 @@ namespace com.ms.win32 {
         int hMenu1 = hMenu;
         int uItem2 = uItem;
         global::com.ms.win32.RECT lprcItem3 = lprcItem;
-        global::com.ms.win32.RECT.RECTHelper a = (lprcItem == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprcItem.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprcItem_3_ = a;
+        global::com.ms.win32.RECT.RECTHelper lprcItemHelper = (lprcItem == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprcItem.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprcItem_3_ = lprcItemHelper;
         bool urt_ret_ = GetMenuItemRect_I(hWnd0, hMenu1, uItem2, urt_lprcItem_3_);
         if(lprcItem != null)
           lprcItem.copyToJavaStruct(urt_lprcItem_3_);
@@ -526,12 +526,12 @@ namespace com.ms.win32 {
   	public static int GetMenuString(int hMenu, int uIDItem, java.lang.StringBuffer lpString, int nMaxCount, int uFlag) {
         int hMenu0 = hMenu;
         int uIDItem1 = uIDItem;
-        java.lang.StringBuffer anonymous2 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous2);
-        System.Text.StringBuilder anonymous2_1_ = __ret;
+        java.lang.StringBuffer lpString2 = lpString;
+        System.Text.StringBuilder lpStringBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString2);
+        System.Text.StringBuilder urt_lpString_2_ = lpStringBuilder;
         int nMaxCount3 = nMaxCount;
         int uFlag4 = uFlag;
-        int urt_ret_ = GetMenuString_I(hMenu0, uIDItem1, anonymous2_1_, nMaxCount3, uFlag4);
+        int urt_ret_ = GetMenuString_I(hMenu0, uIDItem1, urt_lpString_2_, nMaxCount3, uFlag4);
         return urt_ret_;
     }
 
@@ -543,8 +543,8 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("GetMessage_I<PInvokeHelper>user32")]
   	private static int GetMessage_I(global::com.ms.win32.MSG lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax) {
         global::com.ms.win32.MSG lpMsg0 = lpMsg;
-        global::com.ms.win32.MSG.MSGHelper a = (lpMsg == null) ? (global::com.ms.win32.MSG.MSGHelper) null : ((global::com.ms.win32.MSG.MSGHelper) lpMsg.getUrtStruct());
-        global::com.ms.win32.MSG.MSGHelper urt_lpMsg_0_ = a;
+        global::com.ms.win32.MSG.MSGHelper lpMsgHelper = (lpMsg == null) ? (global::com.ms.win32.MSG.MSGHelper) null : ((global::com.ms.win32.MSG.MSGHelper) lpMsg.getUrtStruct());
+        global::com.ms.win32.MSG.MSGHelper urt_lpMsg_0_ = lpMsgHelper;
         int hWnd1 = hWnd;
         int wMsgFilterMin2 = wMsgFilterMin;
         int wMsgFilterMax3 = wMsgFilterMax;
@@ -577,8 +577,8 @@ namespace com.ms.win32 {
     [global::com.ms.vjsharp.cor.PInvokeHelperName("GetProp<PInvokeHelper>user32")]
   	public static int GetProp(int hWnd, System.String lpString) {
         int hWnd0 = hWnd;
-        System.String anonymous1 = lpString;
-        return GetProp_I(hWnd0, anonymous1);
+        System.String lpString1 = lpString;
+        return GetProp_I(hWnd0, lpString1);
     }
 
 		/// <summary>
@@ -591,8 +591,8 @@ namespace com.ms.win32 {
         int hwnd = anonymous0;
         int fnBar = anonymous1;
         global::com.ms.win32.SCROLLINFO lpsi = anonymous2;
-        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper a = (anonymous2 == null) ? (global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) null : ((global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) anonymous2.getUrtStruct());
-        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper urt_lpsi_2_ = a;
+        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper lpsiHelper = (anonymous2 == null) ? (global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) null : ((global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper) anonymous2.getUrtStruct());
+        global::com.ms.win32.SCROLLINFO.SCROLLINFOHelper urt_lpsi_2_ = lpsiHelper;
         bool urt_ret_ = GetScrollInfo_I(hwnd, fnBar, urt_lpsi_2_);
         if(anonymous2 != null)
           anonymous2.copyToJavaStruct(urt_lpsi_2_);
@@ -619,8 +619,8 @@ namespace com.ms.win32 {
   	public static bool GetUpdateRect(int hWnd, global::com.ms.win32.RECT lpRect, bool bErase) {
         int hWnd0 = hWnd;
         global::com.ms.win32.RECT lpRect1 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lpRect_1_ = a;
+        global::com.ms.win32.RECT.RECTHelper lpRectHelper = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_1_ = lpRectHelper;
         bool bErase2 = bErase;
         bool urt_ret_ = GetUpdateRect_I(hWnd0, urt_lpRect_1_, bErase2);
         if(lpRect != null)
@@ -653,8 +653,8 @@ namespace com.ms.win32 {
   	public static bool GetWindowPlacement(int hWnd, global::com.ms.win32.WINDOWPLACEMENT lpwndpl) {
         int hWnd0 = hWnd;
         global::com.ms.win32.WINDOWPLACEMENT lpwndpl1 = lpwndpl;
-        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper a = (lpwndpl == null) ? (global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) null : ((global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) lpwndpl.getUrtStruct());
-        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper urt_lpwndpl_1_ = a;
+        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper lpwndplHelper = (lpwndpl == null) ? (global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) null : ((global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper) lpwndpl.getUrtStruct());
+        global::com.ms.win32.WINDOWPLACEMENT.WINDOWPLACEMENTHelper urt_lpwndpl_1_ = lpwndplHelper;
         bool urt_ret_ = GetWindowPlacement_I(hWnd0, urt_lpwndpl_1_);
         if(lpwndpl != null)
           lpwndpl.copyToJavaStruct(urt_lpwndpl_1_);
@@ -666,8 +666,8 @@ namespace com.ms.win32 {
   	public static bool GetWindowRect(int hWnd, global::com.ms.win32.RECT lpRect) {
         int hwnd = hWnd;
         global::com.ms.win32.RECT lpRect0 = lpRect;
-        global::com.ms.win32.RECT.RECTHelper a = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lpRectHelper = (lpRect == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lpRect.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lpRect_0_ = lpRectHelper;
         bool urt_ret_ = GetWindowRect_I(hwnd, urt_lpRect_0_);
         if(lpRect != null)
           lpRect.copyToJavaStruct(urt_lpRect_0_);
@@ -678,9 +678,9 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("GetWindowText<PInvokeHelper>user32")]
   	public static int GetWindowText(int hWnd, java.lang.StringBuffer lpString, int nMaxCount) {
         int hWnd0 = hWnd;
-        java.lang.StringBuffer anonymous1 = lpString;
-        System.Text.StringBuilder __ret = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(anonymous1);
-        System.Text.StringBuilder urt_lpString_1_ = __ret;
+        java.lang.StringBuffer lpString1 = lpString;
+        System.Text.StringBuilder lpStringBuilder = (System.Text.StringBuilder) global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToSystemStringBuilder(lpString1);
+        System.Text.StringBuilder urt_lpString_1_ = lpStringBuilder;
         int nMaxCount2 = nMaxCount;
         int urt_ret_ = GetWindowText_I(hWnd0, urt_lpString_1_, nMaxCount2);
         return urt_ret_;
@@ -695,16 +695,16 @@ namespace com.ms.win32 {
   	public static bool GrayString(int hDC, int hBrush, global::com.ms.win32.GRAYSTRINGPROC lpOutputFunc, int lpData, int nCount, int X, int Y, int nWidth, int nHeight) {
         int hDC0 = hDC;
         int hBrush1 = hBrush;
-        global::com.ms.win32.GRAYSTRINGPROC anonymous2 = lpOutputFunc;
-        System.Delegate __ret = (lpOutputFunc == null) ? (System.Delegate) null : (System.Delegate) anonymous2.getUrtCallback();
-        System.Delegate __ret_9 = __ret;
+        global::com.ms.win32.GRAYSTRINGPROC lpOutputFunc2 = lpOutputFunc;
+        System.Delegate lpOutputFuncCallback = (lpOutputFunc == null) ? (System.Delegate) null : (System.Delegate) lpOutputFunc2.getUrtCallback();
+        System.Delegate urt_lpOutputFunc_2_ = lpOutputFuncCallback;
         int lpData3 = lpData;
         int nCount4 = nCount;
         int X5 = X;
         int Y6 = Y;
         int nWidth7 = nWidth;
         int nHeight8 = nHeight;
-        bool urt_ret_ = GrayString_I(hDC0, hBrush1, __ret_9, lpData3, nCount4, X5, Y6, nWidth7, nHeight8);
+        bool urt_ret_ = GrayString_I(hDC0, hBrush1, urt_lpOutputFunc_2_, lpData3, nCount4, X5, Y6, nWidth7, nHeight8);
         return urt_ret_;
     }
 
@@ -717,8 +717,8 @@ namespace com.ms.win32 {
 		[global::com.ms.vjsharp.cor.PInvokeHelperName("InflateRect<PInvokeHelper>user32")]
   	public static bool InflateRect(global::com.ms.win32.RECT lprc, int dx, int dy) {
         global::com.ms.win32.RECT lprc1 = lprc;
-        global::com.ms.win32.RECT.RECTHelper a = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
-        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = a;
+        global::com.ms.win32.RECT.RECTHelper lprcHelper = (lprc == null) ? (global::com.ms.win32.RECT.RECTHelper) null : ((global::com.ms.win32.RECT.RECTHelper) lprc.getUrtStruct());
+        global::com.ms.win32.RECT.RECTHelper urt_lprc_0_ = lprcHelper;
         int dx2 = dx;
         int dy3 = dy;
         // dx and dy are passed unchanged. For example, a rectangle from 10 to 20 on the x axis

@@ -66,7 +66,7 @@ namespace com.ms.win32
                     this.lpfilename = global::com.ms.vjsharp.@struct.JavaStructMarshalHelper.marshalToJavaString(_helper_struct.lpfilename);
                     {
                         RECT rect;
-                        rect = (RECT)this.rc;
+                        rect = this.rc;
                         // An existing RECT object is filled in place, so any code already holding
                         // that RECT sees the new values; a new RECT is made only when rc is null.
                         if (rect != null)

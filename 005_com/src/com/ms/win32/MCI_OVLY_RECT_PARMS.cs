@@ -61,7 +61,7 @@ namespace com.ms.win32
                     this.dwCallback = _helper_struct.dwCallback;
                     {
                         RECT rect;
-                        rect = (RECT)this.rc;
+                        rect = this.rc;
                         // An existing RECT is filled in place so references to it stay valid; a
                         // new one is made only when rc is null.
                         if (rect != null)

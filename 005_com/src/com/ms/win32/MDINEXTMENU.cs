@@ -93,9 +93,9 @@ public class MDINEXTMENU: IJavaStruct {
             MDINEXTMENU.MDINEXTMENUHelper source = (MDINEXTMENU.MDINEXTMENUHelper)(_new_data);
             // The helper copy is filled first and the public fields are then read back from it, so
             // both sides end up holding the same three values.
-            _helper_struct.hmenuIn = (int)(source.hmenuIn);
-            _helper_struct.hmenuNext = (int)(source.hmenuNext);
-            _helper_struct.hwndNext = (int)(source.hwndNext);
+            _helper_struct.hmenuIn = source.hmenuIn;
+            _helper_struct.hmenuNext = source.hmenuNext;
+            _helper_struct.hwndNext = source.hwndNext;
             hmenuIn = _helper_struct.hmenuIn;
             hmenuNext = _helper_struct.hmenuNext;
             hwndNext = _helper_struct.hwndNext;

@@ -109,12 +109,12 @@ public class MEASUREITEMSTRUCT: IJavaStruct {
             MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper source = (MEASUREITEMSTRUCT.MEASUREITEMSTRUCTHelper)(_new_data);
             // Fields are copied by name, so the order of these lines does not matter. The helper
             // is filled first and the public fields are then read back from it.
-            _helper_struct.CtlID = (int)(source.CtlID);
-            _helper_struct.CtlType = (int)(source.CtlType);
-            _helper_struct.itemData = (int)(source.itemData);
-            _helper_struct.itemHeight = (int)(source.itemHeight);
-            _helper_struct.itemID = (int)(source.itemID);
-            _helper_struct.itemWidth = (int)(source.itemWidth);
+            _helper_struct.CtlID = source.CtlID;
+            _helper_struct.CtlType = source.CtlType;
+            _helper_struct.itemData = source.itemData;
+            _helper_struct.itemHeight = source.itemHeight;
+            _helper_struct.itemID = source.itemID;
+            _helper_struct.itemWidth = source.itemWidth;
             CtlID = _helper_struct.CtlID;
             CtlType = _helper_struct.CtlType;
             itemData = _helper_struct.itemData;

@@ -122,14 +122,14 @@ public class MEMORYSTATUS: IJavaStruct {
             MEMORYSTATUS.MEMORYSTATUSHelper source = (MEMORYSTATUS.MEMORYSTATUSHelper)(_new_data);
             // Fields are matched by name, so the order of these lines is free. The helper is
             // filled first, then each public field is read back from it.
-            _helper_struct.dwAvailPageFile = (int)(source.dwAvailPageFile);
-            _helper_struct.dwAvailPhys = (int)(source.dwAvailPhys);
-            _helper_struct.dwAvailVirtual = (int)(source.dwAvailVirtual);
-            _helper_struct.dwLength = (int)(source.dwLength);
-            _helper_struct.dwMemoryLoad = (int)(source.dwMemoryLoad);
-            _helper_struct.dwTotalPageFile = (int)(source.dwTotalPageFile);
-            _helper_struct.dwTotalPhys = (int)(source.dwTotalPhys);
-            _helper_struct.dwTotalVirtual = (int)(source.dwTotalVirtual);
+            _helper_struct.dwAvailPageFile = source.dwAvailPageFile;
+            _helper_struct.dwAvailPhys = source.dwAvailPhys;
+            _helper_struct.dwAvailVirtual = source.dwAvailVirtual;
+            _helper_struct.dwLength = source.dwLength;
+            _helper_struct.dwMemoryLoad = source.dwMemoryLoad;
+            _helper_struct.dwTotalPageFile = source.dwTotalPageFile;
+            _helper_struct.dwTotalPhys = source.dwTotalPhys;
+            _helper_struct.dwTotalVirtual = source.dwTotalVirtual;
             dwAvailPageFile = _helper_struct.dwAvailPageFile;
             dwAvailPhys = _helper_struct.dwAvailPhys;
             dwAvailVirtual = _helper_struct.dwAvailVirtual;

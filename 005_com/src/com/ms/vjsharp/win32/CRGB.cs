@@ -127,7 +127,7 @@ namespace com.ms.vjsharp.win32
                 _status_field = 0;
             }
 
-            return (object)result;
+            return result;
         }
         [global::com.ms.vjsharp.cor.JavaFlags(32772)]
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]

@@ -27,19 +27,16 @@ namespace com.ms.com.JCW
             {
                 global::com.ms.com.IEnumUnknown retVal_23231 = null;
                 {
-                    global::com.ms.com.IEnumUnknown bridgeTempVar_9214;
                     try
                     {
-                        bridgeTempVar_9214 = (global::com.ms.com.IEnumUnknown)_java_obj.Clone();
-                        retVal_23231 = bridgeTempVar_9214;
+                        retVal_23231 = (global::com.ms.com.IEnumUnknown)_java_obj.Clone();
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_9215 = hr;
-                        if (bridgeTempVar_9215.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_7640_27 = bridgeTempVar_9215;
+                            localException_7640_27 = hr;
                         }
                     }
                 }
@@ -48,11 +45,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_30235)
             {
-                global::System.Exception throwable_23221 = throwable_30235;
-
-                global::System.Exception throwable_23214 = throwable_30235;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_23214);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_30235);
             }
             finally
             {
@@ -86,10 +79,9 @@ namespace com.ms.com.JCW
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_9217 = hr;
-                        if (bridgeTempVar_9217.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_31983_53 = bridgeTempVar_9217;
+                            localException_31983_53 = hr;
                         }
                     }
                 }
@@ -110,11 +102,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_31983_59)
             {
-                global::System.Exception throwable_32056_60 = throwable_31983_59;
-
-                global::System.Exception throwable_31983_61 = throwable_31983_59;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_31983_61);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_31983_59);
             }
             finally
             {
@@ -140,10 +128,9 @@ namespace com.ms.com.JCW
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_9219 = hr;
-                        if (bridgeTempVar_9219.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_42269_21 = bridgeTempVar_9219;
+                            localException_42269_21 = hr;
                         }
                     }
                 }
@@ -151,11 +138,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_42269_22)
             {
-                global::System.Exception throwable_42276_23 = throwable_42269_22;
-
-                global::System.Exception throwable_42269_24 = throwable_42269_22;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_42269_24);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_42269_22);
             }
             finally
             {
@@ -182,10 +165,9 @@ namespace com.ms.com.JCW
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_9213 = hr;
-                        if (bridgeTempVar_9213.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_32320_27 = bridgeTempVar_9213;
+                            localException_32320_27 = hr;
                         }
                     }
                 }
@@ -193,11 +175,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_32320_28)
             {
-                global::System.Exception throwable_32322_29 = throwable_32320_28;
-
-                global::System.Exception throwable_32320_30 = throwable_32320_28;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_32320_30);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_32320_28);
             }
             finally
             {

@@ -79,11 +79,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_32788)
             {
-                global::System.Exception throwable_32786 = throwable_32788;
-
-                global::System.Exception throwable_32783 = throwable_32786;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_32783);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_32788);
             }
         }
 
@@ -134,11 +130,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_23043)
             {
-                global::System.Exception throwable_23084 = throwable_23043;
-
-                global::System.Exception throwable_23081 = throwable_23084;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_23081);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_23043);
             }
         }
 
@@ -152,11 +144,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_35535)
             {
-                global::System.Exception throwable_35577 = throwable_35535;
-
-                global::System.Exception throwable_35574 = throwable_35577;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_35574);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_35535);
             }
         }
 
@@ -171,11 +159,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_30343)
             {
-                global::System.Exception throwable_30383 = throwable_30343;
-
-                global::System.Exception throwable_30380 = throwable_30383;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_30380);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_30343);
             }
         }
 
@@ -325,19 +309,16 @@ namespace com.ms.com.JCW
             {
                 global::com.ms.com.IEnumVariant retVal_25836 = null;
                 {
-                    global::com.ms.com.IEnumVariant bridgeTempVar_7838;
                     try
                     {
-                        bridgeTempVar_7838 = (global::com.ms.com.IEnumVariant)_java_obj.Clone();
-                        retVal_25836 = bridgeTempVar_7838;
+                        retVal_25836 = (global::com.ms.com.IEnumVariant)_java_obj.Clone();
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_7839 = hr;
-                        if (bridgeTempVar_7839.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_2069_27 = bridgeTempVar_7839;
+                            localException_2069_27 = hr;
                         }
                     }
                 }
@@ -348,11 +329,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_42313)
             {
-                global::System.Exception throwable_25824 = throwable_42313;
-
-                global::System.Exception throwable_25368 = throwable_42313;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_25368);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_42313);
             }
             finally
             {
@@ -375,9 +352,7 @@ namespace com.ms.com.JCW
                 
                 global::com.ms.com.Variant[] tempRgvar_9889_180 = new global::com.ms.com.Variant[1];
                 {
-                    global::com.ms.com.Variant bridgeTempVar_7851;
-                    bridgeTempVar_7851 = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(rgvar);
-                    tempRgvar_9889_180[0] = bridgeTempVar_7851;
+                    tempRgvar_9889_180[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(rgvar);
                 }
                 
                 
@@ -391,10 +366,9 @@ namespace com.ms.com.JCW
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_7849 = hr;
-                        if (bridgeTempVar_7849.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_9879_53 = bridgeTempVar_7849;
+                            localException_9879_53 = hr;
                         }
                     }
                 }
@@ -414,11 +388,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_9879_57)
             {
-                global::System.Exception throwable_9943_58 = throwable_9879_57;
-
-                global::System.Exception throwable_9879_59 = throwable_9879_57;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_9879_59);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_9879_57);
             }
             finally
             {
@@ -444,10 +414,9 @@ namespace com.ms.com.JCW
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_7855 = hr;
-                        if (bridgeTempVar_7855.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_19759_21 = bridgeTempVar_7855;
+                            localException_19759_21 = hr;
                         }
                     }
                 }
@@ -455,11 +424,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_19759_22)
             {
-                global::System.Exception throwable_19767_23 = throwable_19759_22;
-
-                global::System.Exception throwable_19759_24 = throwable_19759_22;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_19759_24);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_19759_22);
             }
             finally
             {
@@ -486,10 +451,9 @@ namespace com.ms.com.JCW
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
-                        global::com.ms.com.ComSuccessException bridgeTempVar_7835 = hr;
-                        if (bridgeTempVar_7835.getHResult() != 0)
+                        if (hr.getHResult() != 0)
                         {
-                            localException_10294_27 = bridgeTempVar_7835;
+                            localException_10294_27 = hr;
                         }
                     }
                 }
@@ -497,11 +461,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_10294_28)
             {
-                global::System.Exception throwable_10296_29 = throwable_10294_28;
-
-                global::System.Exception throwable_10294_30 = throwable_10294_28;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_10294_30);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_10294_28);
             }
             finally
             {

@@ -83,11 +83,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_13767)
             {
-                global::System.Exception throwable_13810 = throwable_13767;
-
-                global::System.Exception throwable_13806 = throwable_13810;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_13806);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_13767);
             }
         }
 
@@ -103,11 +99,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_9416)
             {
-                global::System.Exception throwable_9459 = throwable_9416;
-
-                global::System.Exception throwable_9455 = throwable_9459;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_9455);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_9416);
             }
         }
 
@@ -126,11 +118,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_22236)
             {
-                global::System.Exception throwable_22279 = throwable_22236;
-
-                global::System.Exception throwable_22275 = throwable_22279;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_22275);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_22236);
             }
         }
 
@@ -151,11 +139,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_12167)
             {
-                global::System.Exception throwable_12210 = throwable_12167;
-
-                global::System.Exception throwable_12206 = throwable_12210;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_12206);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_12167);
             }
         }
 
@@ -176,11 +160,7 @@ namespace com.ms.com.JCW
             }
             catch (global::System.Exception throwable_18593)
             {
-                global::System.Exception throwable_18636 = throwable_18593;
-
-                global::System.Exception throwable_18632 = throwable_18636;
-
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_18632);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_18593);
             }
         }
 

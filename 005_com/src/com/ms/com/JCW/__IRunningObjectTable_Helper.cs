@@ -59,11 +59,10 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1675 = e;
                 // Every exception, including interop failures carrying an HRESULT, leaves as the
                 // Java-side form produced by COMMarshaller, so callers never see a raw .NET COM
                 // exception.
-                throw ((Exception)COMMarshaller.getJavaException(para_1675));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
 
@@ -206,8 +205,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1676 = e;
-                throw ((Exception)COMMarshaller.getJavaException(para_1676));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
 
@@ -224,8 +222,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1677 = e;
-                throw ((Exception)COMMarshaller.getJavaException(para_1677));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
 
@@ -260,8 +257,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1678 = e;
-                throw ((Exception)COMMarshaller.getJavaException(para_1678));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
 
@@ -281,8 +277,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1679 = e;
-                throw ((Exception)COMMarshaller.getJavaException(para_1679));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
 
@@ -313,8 +308,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1680 = e;
-                throw ((Exception)COMMarshaller.getJavaException(para_1680));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
 
@@ -330,8 +324,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1681 = e;
-                throw ((Exception)COMMarshaller.getJavaException(para_1681));
+                throw ((Exception)COMMarshaller.getJavaException(e));
             }
         }
     }

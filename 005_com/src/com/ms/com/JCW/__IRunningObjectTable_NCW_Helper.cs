@@ -53,11 +53,10 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1682 = e;
                 // The return value is still converted before a delayed success code is raised. A
                 // failure in that conversion is thrown first, but the finally block then replaces
                 // it with the delayed success code.
-                throw ((Exception)COMMarshaller.getCOMException(para_1682));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {
@@ -96,8 +95,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1683 = e;
-                throw ((Exception)COMMarshaller.getCOMException(para_1683));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {
@@ -135,8 +133,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1684 = e;
-                throw ((Exception)COMMarshaller.getCOMException(para_1684));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {
@@ -171,8 +168,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1685 = e;
-                throw ((Exception)COMMarshaller.getCOMException(para_1685));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {
@@ -207,8 +203,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1686 = e;
-                throw ((Exception)COMMarshaller.getCOMException(para_1686));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {
@@ -254,8 +249,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1687 = e;
-                throw ((Exception)COMMarshaller.getCOMException(para_1687));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {
@@ -288,8 +282,7 @@ namespace com.ms.com.JCW
             catch (System.Exception __jexcpt_1)
             {
                 System.Exception e = __jexcpt_1;
-                System.Exception para_1688 = e;
-                throw ((Exception)COMMarshaller.getCOMException(para_1688));
+                throw ((Exception)COMMarshaller.getCOMException(e));
             }
             finally
             {

@@ -22,36 +22,36 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::com.ms.com.ILWrappers.IEnumUnknown Clone(IEnumUnknown _java_obj)
         {
-            global::System.Exception localException_7640_27 = null;
+            global::System.Exception deferredException = null;
             try
             {
-                global::com.ms.com.IEnumUnknown retVal_23231 = null;
+                global::com.ms.com.IEnumUnknown retVal = null;
                 {
                     try
                     {
-                        retVal_23231 = (global::com.ms.com.IEnumUnknown)_java_obj.Clone();
+                        retVal = (global::com.ms.com.IEnumUnknown)_java_obj.Clone();
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_7640_27 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
-                global::com.ms.com.ILWrappers.IEnumUnknown auxRetVal_23231 = __IEnumUnknown_Helper.getCOMInterface(retVal_23231);
-                return auxRetVal_23231;
+                global::com.ms.com.ILWrappers.IEnumUnknown auxRetVal = __IEnumUnknown_Helper.getCOMInterface(retVal);
+                return auxRetVal;
             }
-            catch (global::System.Exception throwable_30235)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_30235);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_7640_27 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_7640_27);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -60,38 +60,38 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void Next(IEnumUnknown _java_obj, uint celt, ref object rgelt, ref uint pceltFetched)
         {
-            global::System.Exception localException_31983_53 = null;
+            global::System.Exception deferredException = null;
             try
             {
-                int tempCelt_31984_145 = (int)celt;
+                int tempCelt = (int)celt;
                 
                 
-                global::com.ms.com.IUnknown[] tempRgelt_31986_139 = new global::com.ms.com.IUnknown[1];
-                tempRgelt_31986_139[0] = null;
+                global::com.ms.com.IUnknown[] tempRgelt = new global::com.ms.com.IUnknown[1];
+                tempRgelt[0] = null;
                 
-                int[] tempPceltFetched_31992_141 = new int[1];
-                tempPceltFetched_31992_141[0] = 0;
+                int[] tempPceltFetched = new int[1];
+                tempPceltFetched[0] = 0;
                 {
                     try
                     {
-                        _java_obj.Next(tempCelt_31984_145, tempRgelt_31986_139, tempPceltFetched_31992_141);
+                        _java_obj.Next(tempCelt, tempRgelt, tempPceltFetched);
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_31983_53 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
                 
-                rgelt = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(tempRgelt_31986_139[0]);
+                rgelt = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(tempRgelt[0]);
                 
                 {
                     try
                     {
-                        pceltFetched = (uint)tempPceltFetched_31992_141[0];
+                        pceltFetched = (uint)tempPceltFetched[0];
                     }
                     catch (global::System.NullReferenceException throwable)
                     {
@@ -100,15 +100,15 @@ namespace com.ms.com.JCW
                 }
                 return;
             }
-            catch (global::System.Exception throwable_31983_59)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_31983_59);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_31983_53 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_31983_53);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void Reset(IEnumUnknown _java_obj)
         {
-            global::System.Exception localException_42269_21 = null;
+            global::System.Exception deferredException = null;
             try
             {
                 {
@@ -130,21 +130,21 @@ namespace com.ms.com.JCW
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_42269_21 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
                 return;
             }
-            catch (global::System.Exception throwable_42269_22)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_42269_22);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_42269_21 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_42269_21);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -153,35 +153,35 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void Skip(IEnumUnknown _java_obj, uint celt)
         {
-            global::System.Exception localException_32320_27 = null;
+            global::System.Exception deferredException = null;
             try
             {
-                int tempCelt_32317_143 = (int)celt;
+                int tempCelt = (int)celt;
                 {
                     try
                     {
-                        _java_obj.Skip(tempCelt_32317_143);
+                        _java_obj.Skip(tempCelt);
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_32320_27 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
                 return;
             }
-            catch (global::System.Exception throwable_32320_28)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_32320_28);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_32320_27 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_32320_27);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }

@@ -77,9 +77,9 @@ namespace com.ms.com.JCW
                 global::com.ms.com.IEnumVariant auxRetVal = getJavaCOMInterfaceWrapper(retVal);
                 return auxRetVal;
             }
-            catch (global::System.Exception throwable_32788)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_32788);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -115,22 +115,22 @@ namespace com.ms.com.JCW
         {
             try
             {
-                uint tempCelt_23041 = (uint)celt;
-                object tempRgvar_23040 = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject((rgvar != null) ? rgvar[0] : null);
-                uint tempPceltFetched_23039 = (uint)((pceltFetched != null) ? pceltFetched[0] : 0);
-                this.__obj.Next(tempCelt_23041, ref tempRgvar_23040, out tempPceltFetched_23039);
+                uint tempCelt = (uint)celt;
+                object tempRgvar = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject((rgvar != null) ? rgvar[0] : null);
+                uint tempPceltFetched = (uint)((pceltFetched != null) ? pceltFetched[0] : 0);
+                this.__obj.Next(tempCelt, ref tempRgvar, out tempPceltFetched);
                 if (rgvar != null)
                 {
-                    rgvar[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(tempRgvar_23040);
+                    rgvar[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(tempRgvar);
                 }
                 if (pceltFetched != null)
                 {
-                    pceltFetched[0] = (int)tempPceltFetched_23039;
+                    pceltFetched[0] = (int)tempPceltFetched;
                 }
             }
-            catch (global::System.Exception throwable_23043)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_23043);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -142,9 +142,9 @@ namespace com.ms.com.JCW
             {
                 this.__obj.Reset();
             }
-            catch (global::System.Exception throwable_35535)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_35535);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -154,12 +154,12 @@ namespace com.ms.com.JCW
         {
             try
             {
-                uint tempCelt_30341 = (uint)celt;
-                this.__obj.Skip(tempCelt_30341);
+                uint tempCelt = (uint)celt;
+                this.__obj.Skip(tempCelt);
             }
-            catch (global::System.Exception throwable_30343)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_30343);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -304,38 +304,38 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static global::System.Collections.IEnumerator Clone(IEnumVariant _java_obj)
         {
-            global::System.Exception localException_2069_27 = null;
+            global::System.Exception deferredException = null;
             try
             {
-                global::com.ms.com.IEnumVariant retVal_25836 = null;
+                global::com.ms.com.IEnumVariant retVal = null;
                 {
                     try
                     {
-                        retVal_25836 = (global::com.ms.com.IEnumVariant)_java_obj.Clone();
+                        retVal = (global::com.ms.com.IEnumVariant)_java_obj.Clone();
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_2069_27 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
                 
-                global::System.Collections.IEnumerator auxRetVal_25836 = (global::System.Collections.IEnumerator)(object)__IEnumVariant_Helper.getCOMInterface(retVal_25836);
+                global::System.Collections.IEnumerator auxRetVal = (global::System.Collections.IEnumerator)(object)__IEnumVariant_Helper.getCOMInterface(retVal);
                 
-                return auxRetVal_25836;
+                return auxRetVal;
             }
-            catch (global::System.Exception throwable_42313)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_42313);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_2069_27 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_2069_27);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -344,31 +344,31 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void Next(IEnumVariant _java_obj, uint celt, ref object rgvar, ref uint pceltFetched)
         {
-            global::System.Exception localException_9879_53 = null;
+            global::System.Exception deferredException = null;
             try
             {
-                int tempCelt_9880_186 = (int)celt;
+                int tempCelt = (int)celt;
                 
                 
-                global::com.ms.com.Variant[] tempRgvar_9889_180 = new global::com.ms.com.Variant[1];
+                global::com.ms.com.Variant[] tempRgvar = new global::com.ms.com.Variant[1];
                 {
-                    tempRgvar_9889_180[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(rgvar);
+                    tempRgvar[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaVariant(rgvar);
                 }
                 
                 
-                int[] tempPceltFetched_9916_182 = new int[1];
+                int[] tempPceltFetched = new int[1];
                 
                 {
                     try
                     {
-                        _java_obj.Next(tempCelt_9880_186, tempRgvar_9889_180, tempPceltFetched_9916_182);
+                        _java_obj.Next(tempCelt, tempRgvar, tempPceltFetched);
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_9879_53 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
@@ -376,8 +376,8 @@ namespace com.ms.com.JCW
                 {
                     try
                     {
-                        pceltFetched = (uint)tempPceltFetched_9916_182[0];
-                        rgvar = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(tempRgvar_9889_180[0]);
+                        pceltFetched = (uint)tempPceltFetched[0];
+                        rgvar = global::com.ms.vjsharp.com.COMMarshaller.toSystemObject(tempRgvar[0]);
                     }
                     catch (global::System.NullReferenceException throwable)
                     {
@@ -386,15 +386,15 @@ namespace com.ms.com.JCW
                 }
                 return;
             }
-            catch (global::System.Exception throwable_9879_57)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_9879_57);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_9879_53 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_9879_53);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void Reset(IEnumVariant _java_obj)
         {
-            global::System.Exception localException_19759_21 = null;
+            global::System.Exception deferredException = null;
             try
             {
                 {
@@ -416,21 +416,21 @@ namespace com.ms.com.JCW
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_19759_21 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
                 return;
             }
-            catch (global::System.Exception throwable_19759_22)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_19759_22);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_19759_21 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_19759_21);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -439,35 +439,35 @@ namespace com.ms.com.JCW
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
         public static void Skip(IEnumVariant _java_obj, uint celt)
         {
-            global::System.Exception localException_10294_27 = null;
+            global::System.Exception deferredException = null;
             try
             {
-                int tempCelt_10291_184 = (int)celt;
+                int tempCelt = (int)celt;
                 {
                     try
                     {
-                        _java_obj.Skip(tempCelt_10291_184);
+                        _java_obj.Skip(tempCelt);
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {
                         global::com.ms.com.ComSuccessException hr = throwable2;
                         if (hr.getHResult() != 0)
                         {
-                            localException_10294_27 = hr;
+                            deferredException = hr;
                         }
                     }
                 }
                 return;
             }
-            catch (global::System.Exception throwable_10294_28)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable_10294_28);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(throwable);
             }
             finally
             {
-                if(localException_10294_27 != null)
+                if(deferredException != null)
                 {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(localException_10294_27);
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }

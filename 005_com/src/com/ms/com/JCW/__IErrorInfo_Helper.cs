@@ -72,18 +72,18 @@ namespace com.ms.com.JCW
         {
             try
             {
-                string tempPBstrDescription_13764 = null;
+                string tempPBstrDescription = null;
                 
-                this.__obj.GetDescription(out tempPBstrDescription_13764);
+                this.__obj.GetDescription(out tempPBstrDescription);
                 
                 if (pBstrDescription != null)
                 {
-                    pBstrDescription[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrDescription_13764);
+                    pBstrDescription[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrDescription);
                 }
             }
-            catch (global::System.Exception throwable_13767)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_13767);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -93,13 +93,13 @@ namespace com.ms.com.JCW
         {
             try
             {
-                System.Guid tempPGUID_9408 = new System.Guid();
-                this.__obj.GetGUID(out tempPGUID_9408);
-                global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(tempPGUID_9408, pGUID);
+                System.Guid tempPGUID = new System.Guid();
+                this.__obj.GetGUID(out tempPGUID);
+                global::com.ms.vjsharp.com.COMMarshaller.toJavaGUID(tempPGUID, pGUID);
             }
-            catch (global::System.Exception throwable_9416)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_9416);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -109,16 +109,16 @@ namespace com.ms.com.JCW
         {
             try
             {
-                uint tempPdwHelpContext_22225 = (uint)((pdwHelpContext != null) ? pdwHelpContext[0] : 0);
-                this.__obj.GetHelpContext(out tempPdwHelpContext_22225);
+                uint tempPdwHelpContext = (uint)((pdwHelpContext != null) ? pdwHelpContext[0] : 0);
+                this.__obj.GetHelpContext(out tempPdwHelpContext);
                 if (pdwHelpContext != null)
                 {
-                    pdwHelpContext[0] = (int)tempPdwHelpContext_22225;
+                    pdwHelpContext[0] = (int)tempPdwHelpContext;
                 }
             }
-            catch (global::System.Exception throwable_22236)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_22236);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -128,18 +128,18 @@ namespace com.ms.com.JCW
         {
             try
             {
-                string tempPBstrHelpFile_12126 = null;
+                string tempPBstrHelpFile = null;
                 
-                this.__obj.GetHelpFile(out tempPBstrHelpFile_12126);
+                this.__obj.GetHelpFile(out tempPBstrHelpFile);
                 
                 if (pBstrHelpFile != null)
                 {
-                    pBstrHelpFile[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrHelpFile_12126);
+                    pBstrHelpFile[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrHelpFile);
                 }
             }
-            catch (global::System.Exception throwable_12167)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_12167);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -149,18 +149,18 @@ namespace com.ms.com.JCW
         {
             try
             {
-                string tempPBstrSource_18552 = null;
+                string tempPBstrSource = null;
                 
-                this.__obj.GetSource(out tempPBstrSource_18552);
+                this.__obj.GetSource(out tempPBstrSource);
                 
                 if (pBstrSource != null)
                 {
-                    pBstrSource[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrSource_18552);
+                    pBstrSource[0] = global::com.ms.vjsharp.com.COMMarshaller.toJavaString(tempPBstrSource);
                 }
             }
-            catch (global::System.Exception throwable_18593)
+            catch (global::System.Exception throwable)
             {
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable_18593);
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(throwable);
             }
         }
 
@@ -235,15 +235,15 @@ namespace com.ms.com.JCW
         {
             if (objArray != null)
             {
-                int len1_4550 = objArray.Length;
-                global::com.ms.com.ILWrappers.IErrorInfo[] sysObjArray_4552 = new global::com.ms.com.ILWrappers.IErrorInfo[len1_4550];
+                int len1 = objArray.Length;
+                global::com.ms.com.ILWrappers.IErrorInfo[] sysObjArray = new global::com.ms.com.ILWrappers.IErrorInfo[len1];
                 
-                for(int iter = 0; iter < sysObjArray_4552.Length; iter++)
+                for(int iter = 0; iter < sysObjArray.Length; iter++)
                 {
-                    sysObjArray_4552[iter] = getCOMInterface(objArray[iter]);
+                    sysObjArray[iter] = getCOMInterface(objArray[iter]);
                 }
 
-                return sysObjArray_4552;
+                return sysObjArray;
             }
             else
             {

@@ -46,8 +46,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy121 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy121);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 // This runs after the return value has been computed. Throwing here discards that
@@ -76,8 +76,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy119 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy119);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -105,8 +105,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy121 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy121);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -135,8 +135,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy120 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy120);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -164,8 +164,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy121 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy121);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -193,8 +193,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy123 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy123);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -222,8 +222,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy123 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy123);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {

@@ -95,8 +95,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy122 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(__causeCpy122);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(__causeCpy);
             }
         }
         
@@ -108,8 +108,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy121 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(__causeCpy121);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(__causeCpy);
             }
         }
         
@@ -122,8 +122,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy122 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(__causeCpy122);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(__causeCpy);
             }
         }
         

@@ -40,8 +40,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy129 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy129);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -74,8 +74,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy131 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy131);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 // Runs after the return value is set. Throwing here discards that value.
@@ -103,8 +103,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy130 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy130);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -133,8 +133,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy129 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy129);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -164,8 +164,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy130 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy130);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {
@@ -193,8 +193,8 @@ namespace com.ms.com.JCW {
             }
             catch (System.Exception __exObj) {
                 System.Exception __ca = ((System.Exception)(__exObj));
-                System.Exception __causeCpy132 = ((System.Exception)(__exObj));
-                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy132);
+                System.Exception __causeCpy = ((System.Exception)(__exObj));
+                throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__causeCpy);
             }
             finally {
                 if (throwable != null) {

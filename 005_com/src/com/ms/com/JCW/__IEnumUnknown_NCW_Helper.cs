@@ -29,7 +29,7 @@ namespace com.ms.com.JCW
                 {
                     try
                     {
-                        retVal = (global::com.ms.com.IEnumUnknown)_java_obj.Clone();
+                        retVal = _java_obj.Clone();
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {

@@ -73,7 +73,7 @@ namespace com.ms.com.JCW
         {
             try
             {
-                global::System.Collections.IEnumerator retVal = (global::System.Collections.IEnumerator)this.__obj.Clone();
+                global::System.Collections.IEnumerator retVal = this.__obj.Clone();
                 global::com.ms.com.IEnumVariant auxRetVal = getJavaCOMInterfaceWrapper(retVal);
                 return auxRetVal;
             }
@@ -311,7 +311,7 @@ namespace com.ms.com.JCW
                 {
                     try
                     {
-                        retVal = (global::com.ms.com.IEnumVariant)_java_obj.Clone();
+                        retVal = _java_obj.Clone();
                     }
                     catch (global::com.ms.com.ComSuccessException throwable2)
                     {

@@ -33,9 +33,8 @@ namespace com.ms.vjsharp.com
                 }
                 return (int)read;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -59,9 +58,8 @@ namespace com.ms.vjsharp.com
                 {
                 }
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -78,9 +76,8 @@ namespace com.ms.vjsharp.com
                 __obj.Write(buf_tmp1, len_tmp2, out written);
                 return (int)written;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -99,9 +96,8 @@ namespace com.ms.vjsharp.com
                 {
                 }
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -125,9 +121,8 @@ namespace com.ms.vjsharp.com
                 }
                 return (int)read;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -147,9 +142,8 @@ namespace com.ms.vjsharp.com
                 {
                 }
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -164,9 +158,8 @@ namespace com.ms.vjsharp.com
                 __obj.Write(buf_tmp4, len_tmp4, out written);
                 return (int)written;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -185,9 +178,8 @@ namespace com.ms.vjsharp.com
                 {
                 }
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -214,9 +206,8 @@ namespace com.ms.vjsharp.com
                 }
                 return (int)read;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -241,9 +232,8 @@ namespace com.ms.vjsharp.com
                 // exceptions.
                 return 0;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -259,9 +249,8 @@ namespace com.ms.vjsharp.com
                 __obj.WriteAt(_ulOffset_tmp2, buf_tmp6, len_tmp6, out written);
                 return (int)written;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -282,9 +271,8 @@ namespace com.ms.vjsharp.com
                 }
                 return 0;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -297,9 +285,8 @@ namespace com.ms.vjsharp.com
                 __obj.Stat(out pstatstg_tmp3, grfStatFlag_tmp1);
                 return (global::com.ms.com.STATSTG)global::com.ms.com.STATSTG.toJavaStruct(pstatstg_tmp3);
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -312,9 +299,8 @@ namespace com.ms.vjsharp.com
                 global::com.ms.com.ILWrappers.STATSTG tmp = (global::com.ms.com.ILWrappers.STATSTG)pstatstg_tmp4.getUrtStruct();
                 pstatstg = tmp;
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }
@@ -340,9 +326,8 @@ namespace com.ms.vjsharp.com
                 if (gc_snbExclude_tmp2.IsAllocated)
                     gc_snbExclude_tmp2.Free();
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(ex);
             }
         }
@@ -402,9 +387,8 @@ namespace com.ms.vjsharp.com
                 global::com.ms.com.IStorage pstgDest_tmp1 = global::com.ms.com.JCW.__IStorage_Helper.getJavaCOMInterfaceWrapper(pstgDest);
                 _java_obj.CopyTo(rgiidExclude_tmp1, snbExclude_tmp1, pstgDest_tmp1);
             }
-            catch (System.Exception jl)
+            catch (System.Exception ex)
             {
-                var ex = jl;
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(ex);
             }
         }

@@ -33,9 +33,8 @@ namespace com.ms.vjsharp.com
                 // the end was reached.
                 return (tmp[0] != 0) ? true : false;
             }
-            catch (global::com.ms.com.ComSuccessException jl)
+            catch (global::com.ms.com.ComSuccessException ex)
             {
-                var ex = jl;
                 // A success-code exception with HRESULT 0 still counts as an item fetched. Any
                 // other success code, such as 1, ends the enumeration.
                 return (ex.getHResult() == 0) ? true : false;

@@ -16,10 +16,9 @@ namespace com.ms.vjsharp.com
                 // The copy covers only buf[off..off+len). A null buffer becomes an empty array,
                 // yet len is still passed to Read unchanged.
                 var bufCopy = (buf != null) ? global::com.ms.vjsharp.com.COMMarshaller.toSystemUByteArrayWithOff(buf, off, len) : new byte[ 0];
-                byte[] buf_tmp1 = bufCopy;
                 uint len_tmp1 = (uint)len;
                 uint read = 0;
-                __obj.Read(buf_tmp1, len_tmp1, out read);
+                __obj.Read(bufCopy, len_tmp1, out read);
                 if (buf != null)
                 {
                     int j1 = off;
@@ -27,7 +26,7 @@ namespace com.ms.vjsharp.com
                     // count overwrite the caller's buffer with whatever the copy held.
                     for (int i1 = 0; i1 < len; i1++)
                     {
-                        buf[j1] = (sbyte)buf_tmp1[i1];
+                        buf[j1] = (sbyte)bufCopy[i1];
                         j1++;
                     }
                 }
@@ -70,10 +69,9 @@ namespace com.ms.vjsharp.com
                 // A null buffer becomes a one-byte array, unlike the read paths, which use an
                 // empty one.
                 var bufCopy = (buf != null) ? global::com.ms.vjsharp.com.COMMarshaller.toSystemUByteArrayWithOff(buf, off, len) : new byte[] { 0 };
-                byte[] buf_tmp1 = bufCopy;
                 uint len_tmp2 = (uint)len;
                 uint written = 0;
-                __obj.Write(buf_tmp1, len_tmp2, out written);
+                __obj.Write(bufCopy, len_tmp2, out written);
                 return (int)written;
             }
             catch (System.Exception ex)
@@ -106,16 +104,15 @@ namespace com.ms.vjsharp.com
             try
             {
                 var bufCopy = (buf != null) ? global::com.ms.vjsharp.com.COMMarshaller.toSystemUByteArrayWithOff(buf, off, len) : new byte[ 0];
-                byte[] buf_tmp3 = bufCopy;
                 uint len_tmp3 = (uint)len;
                 uint read = 0;
-                __obj.Read(buf_tmp3, len_tmp3, out read);
+                __obj.Read(bufCopy, len_tmp3, out read);
                 if (buf != null)
                 {
                     int j2 = off;
                     for (int i2 = 0; i2 < len; i2++)
                     {
-                        buf[j2] = (sbyte)buf_tmp3[i2];
+                        buf[j2] = (sbyte)bufCopy[i2];
                         j2++;
                     }
                 }
@@ -152,10 +149,9 @@ namespace com.ms.vjsharp.com
             try
             {
                 var bufCopy = (buf != null) ? global::com.ms.vjsharp.com.COMMarshaller.toSystemUByteArrayWithOff(buf, off, len) : new byte[] { 0 };
-                byte[] buf_tmp4 = bufCopy;
                 uint len_tmp4 = (uint)len;
                 uint written = 0;
-                __obj.Write(buf_tmp4, len_tmp4, out written);
+                __obj.Write(bufCopy, len_tmp4, out written);
                 return (int)written;
             }
             catch (System.Exception ex)
@@ -191,16 +187,15 @@ namespace com.ms.vjsharp.com
                 // very large COM offset.
                 ulong _ulOffset_tmp1 = (ulong)ulOffset;
                 var bufCopy = (buf != null) ? global::com.ms.vjsharp.com.COMMarshaller.toSystemUByteArrayWithOff(buf, off, len) : new byte[ 0];
-                byte[] buf_tmp5 = bufCopy;
                 uint len_tmp5 = (uint)len;
                 uint read = 0;
-                __obj.ReadAt(_ulOffset_tmp1, buf_tmp5, len_tmp5, out read);
+                __obj.ReadAt(_ulOffset_tmp1, bufCopy, len_tmp5, out read);
                 if (buf != null)
                 {
                     int j3 = off;
                     for (int i3 = 0; i3 < len; i3++)
                     {
-                        buf[j3] = (sbyte)buf_tmp5[i3];
+                        buf[j3] = (sbyte)bufCopy[i3];
                         j3++;
                     }
                 }
@@ -243,10 +238,9 @@ namespace com.ms.vjsharp.com
             {
                 ulong _ulOffset_tmp2 = (ulong)ulOffset;
                 var bufCopy = (buf != null) ? global::com.ms.vjsharp.com.COMMarshaller.toSystemUByteArrayWithOff(buf, off, len) : new byte[] { 0 };
-                byte[] buf_tmp6 = bufCopy;
                 uint len_tmp6 = (uint)len;
                 uint written = 0;
-                __obj.WriteAt(_ulOffset_tmp2, buf_tmp6, len_tmp6, out written);
+                __obj.WriteAt(_ulOffset_tmp2, bufCopy, len_tmp6, out written);
                 return (int)written;
             }
             catch (System.Exception ex)

@@ -115,8 +115,8 @@ namespace com.ms.lang {
 			
 			// One-element arrays act as out parameters for the native calls; the handle stays 0
 			// unless the call succeeds.
-			int[] aHKey = new int[((int)(1))];
-			aHKey[(int)(0)] = 0;
+			int[] aHKey = new int[1];
+			aHKey[0] = 0;
 			int[] hKey = aHKey;
 			
 			int result  = 0;
@@ -131,7 +131,7 @@ namespace com.ms.lang {
 			CodeAccessPermission.RevertAssert();
 			if (result != global::com.ms.vjsharp.windowing.win32.WinError.ERROR_SUCCESS)
 				throw new RegKeyException(VJSlibString.getString(10130));
-			__hKey = hKey[(int)(0)];
+			__hKey = hKey[0];
 			// The name is stored as the parent name plus the subkey and always ends with a
 			// separator. Later permission demands use this name as their path, so it has to be the
 			// full path.
@@ -201,8 +201,8 @@ namespace com.ms.lang {
 		/// </summary>
 		public virtual string enumKey(int idx) {
 
-			int[] aMaxKeyLen = new int[((int)(1))];
-			aMaxKeyLen[(int)(0)] = MAX_KEY_SIZE;
+			int[] aMaxKeyLen = new int[1];
+			aMaxKeyLen[0] = MAX_KEY_SIZE;
 			int[] maxKeyLen = aMaxKeyLen;
 			
 			StringBuffer key = new StringBuffer(MAX_KEY_SIZE);
@@ -225,14 +225,14 @@ namespace com.ms.lang {
 		/// RESOURCE_LIST.
 		/// </summary>
 		public virtual RegKeyEnumValue enumValue(int idx) {
-			int[] aMaxKeyValue = new int[((int)(1))];
-			aMaxKeyValue[(int)(0)] = MAX_KEY_SIZE;
+			int[] aMaxKeyValue = new int[1];
+			aMaxKeyValue[0] = MAX_KEY_SIZE;
 			int[] maxKeyValue = aMaxKeyValue;
 			
 			StringBuffer valueName = new StringBuffer(MAX_KEY_SIZE);
 			
-			int[] aType = new int[((int)(1))];
-			aType[(int)(0)] = 0;
+			int[] aType = new int[1];
+			aType[0] = 0;
 			int[] theType = aType;
 			
 			RegQueryInfo keyInfo = null;
@@ -245,17 +245,17 @@ namespace com.ms.lang {
 				return null;
 			}
 			
-			int[] aSize = new int[((int)(1))];
-			aSize[(int)(0)] = keyInfo.maxValueLen;
+			int[] aSize = new int[1];
+			aSize[0] = keyInfo.maxValueLen;
 			int[] size = aSize;
 			
-			int tamanio = size[(int)(0)];
+			int tamanio = size[0];
 
 			if (tamanio < 0)
 				throw new NegativeArraySizeException();
 			
 			sbyte[] value = new sbyte[tamanio];
-			StringBuffer valueStr = new StringBuffer(size[(int)(0)]);
+			StringBuffer valueStr = new StringBuffer(size[0]);
 			
 			__checkAccess(this, RegKey.KEYOPEN_READ);
 			PermissionObjects.UnmanagedCode.Assert();
@@ -269,16 +269,16 @@ namespace com.ms.lang {
 			// After the call, size holds the actual data length, so the buffer is cut down to that
 			// length. For example, a 4-byte DWORD read into a 64-byte buffer yields a 4-byte
 			// array.
-			tamanio = size[(int)(0)];
+			tamanio = size[0];
 			if (tamanio < 0)
 				throw new NegativeArraySizeException();
 			
 			sbyte[] valueBytes = new sbyte[tamanio];
 
-			System.arraycopy(value, 0, valueBytes, 0, size[(int)(0)]);
+			System.arraycopy(value, 0, valueBytes, 0, size[0]);
 			
 			RegKeyEnumValue ret = null;
-			switch (theType[(int)(0)]) {
+			switch (theType[0]) {
 				case 3 /* REG_BINARY */:
 					ret = new RegKeyEnumValueByteArray();
 					ret.theType = ret.REGTYPE_BINARY;
@@ -337,7 +337,7 @@ namespace com.ms.lang {
 				throw new NegativeArraySizeException();
 			
 			int[] aSize = new int[tamanio];
-			aSize[(int)(0)] = 0;
+			aSize[0] = 0;
 			int[] size = aSize;
 			
 			__checkAccess(this, RegKey.KEYOPEN_READ);
@@ -347,7 +347,7 @@ namespace com.ms.lang {
 				return null;
 			}
 			
-			tamanio = size[(int)(0)];
+			tamanio = size[0];
 			if (tamanio < 0)
 				throw new NegativeArraySizeException();
 			
@@ -388,10 +388,10 @@ namespace com.ms.lang {
 			sbyte[] valBin = __getValue(name);
 			// Data longer than 4 bytes cannot fit in an int and is rejected. Empty data reads as
 			// 0.
-			if (valBin == null || valBin.Length > (int)(4))
+			if (valBin == null || valBin.Length > 4)
 				throw new RegKeyException(VJSlibString.getString(10135));
-			if (valBin.Length == (int)(0))
-				return (int)(0);
+			if (valBin.Length == 0)
+				return 0;
 			
 			int result = __byteArrayToInt(valBin);
 			return result;
@@ -436,7 +436,7 @@ namespace com.ms.lang {
 			try {
 				// The last 2 bytes are dropped, which removes the stored terminator. For example,
 				// 10 bytes of data give a string built from 8 bytes.
-				tmp = StringImpl.createString(val, 0, global::System.Math.Max((int)(0), (int)val.Length - (int)(2)), VJSlibConsts.getString(10));
+				tmp = StringImpl.createString(val, 0, global::System.Math.Max(0, val.Length - 2), VJSlibConsts.getString(10));
 			} catch (UnsupportedEncodingException e) {
 				throw new RegKeyException(VJSlibString.getString(10137));
 			}
@@ -490,13 +490,13 @@ namespace com.ms.lang {
 		{
 			__checkAccess(this, KEYOPEN_READ);
 
-			int[] aNumValues = new int[((int)(1))];
-			aNumValues[(int)(0)] = 0;
+			int[] aNumValues = new int[1];
+			aNumValues[0] = 0;
 			int[] numValues = aNumValues;
 
 			
-			int[] aMapValueLen = new int[((int)(1))];
-			aMapValueLen[(int)(0)] = 0;
+			int[] aMapValueLen = new int[1];
+			aMapValueLen[0] = 0;
 			int[] mapValueLen = aMapValueLen;
 
 			PermissionObjects.UnmanagedCode.Assert();
@@ -516,7 +516,7 @@ namespace com.ms.lang {
 				);
 			CodeAccessPermission.RevertAssert();
 
-			return (result == WinError.ERROR_SUCCESS) ? numValues[(int)(0)] : (int)(0);
+			return (result == WinError.ERROR_SUCCESS) ? numValues[0] : 0;
 		}
 
 		[JavaThrownExceptions("1;com/ms/lang/RegKeyException;")]
@@ -525,36 +525,36 @@ namespace com.ms.lang {
 
 			StringBuffer theClass = new StringBuffer(MAX_KEY_SIZE);
 			
-			int[] aTheClassLen = new int[((int)(1))];
-			aTheClassLen[(int)(0)] = MAX_KEY_SIZE;
+			int[] aTheClassLen = new int[1];
+			aTheClassLen[0] = MAX_KEY_SIZE;
 			int[] theClassLen = aTheClassLen;
 
-			int[] aSubKeys = new int[((int)(1))];
-			aSubKeys[(int)(0)] = 0;
+			int[] aSubKeys = new int[1];
+			aSubKeys[0] = 0;
 			int[] subKeys = aSubKeys;
 
-			int[] aMaxSubKeyLen = new int[((int)(1))];
-			aMaxSubKeyLen[(int)(0)] = 0;
+			int[] aMaxSubKeyLen = new int[1];
+			aMaxSubKeyLen[0] = 0;
 			int[] maxSubKeyLen = aMaxSubKeyLen;
 
-			int[] aMaxClassLen = new int[((int)(1))];
-			aMaxClassLen[(int)(0)] = 0;
+			int[] aMaxClassLen = new int[1];
+			aMaxClassLen[0] = 0;
 			int[] maxClassLen = aMaxClassLen;
 
-			int[] aValues = new int[((int)(1))];
-			aValues[(int)(0)] = 0;
+			int[] aValues = new int[1];
+			aValues[0] = 0;
 			int[] values = aValues;
 
-			int[] aMaxValueNameLen = new int[((int)(1))];
-			aMaxValueNameLen[(int)(0)] = 0;
+			int[] aMaxValueNameLen = new int[1];
+			aMaxValueNameLen[0] = 0;
 			int[] maxValueNameLen = aMaxValueNameLen;
 
-			int[] aMaxValueLen = new int[((int)(1))];
-			aMaxValueLen[(int)(0)] = 0;
+			int[] aMaxValueLen = new int[1];
+			aMaxValueLen[0] = 0;
 			int[] maxValueLen = aMaxValueLen;
 
-			int[] aSecurityDescriptor = new int[((int)(1))];
-			aSecurityDescriptor[(int)(0)] = 0;
+			int[] aSecurityDescriptor = new int[1];
+			aSecurityDescriptor[0] = 0;
 			int[] securityDescriptor = aSecurityDescriptor;
 
 			FILETIME lastWriteTime = new FILETIME();
@@ -577,7 +577,7 @@ namespace com.ms.lang {
 			// If the class-name buffer is too small, the call is retried once with a buffer one
 			// larger than the reported length, leaving room for the terminator.
 			if (result == WinError.ERROR_MORE_DATA) {
-				theClass = new StringBuffer((theClassLen[(int)(0)] = theClassLen[(int)(0)] + 1));
+				theClass = new StringBuffer((theClassLen[0] = theClassLen[0] + 1));
 				result = UnsafeWin32Calls.RegQueryInfoKey(
 					__hKey,                 /* handle of key to query           */
 					theClass,               /* address of buffer for class name */
@@ -598,14 +598,14 @@ namespace com.ms.lang {
 				throw new RegKeyException(VJSlibString.getString(10139));
 			RegQueryInfo info = new RegQueryInfo();
 			info.lastWriteTime = __getLastWriteTime(lastWriteTime);
-			info.maxClassLen = maxClassLen[(int)(0)];
-			info.maxSubKeyLen = maxSubKeyLen[(int)(0)];
-			info.maxValueLen = maxValueLen[(int)(0)];
-			info.maxValueNameLen = maxValueNameLen[(int)(0)];
-			info.securityDescriptor = securityDescriptor[(int)(0)];
-			info.subKeys = subKeys[(int)(0)];
+			info.maxClassLen = maxClassLen[0];
+			info.maxSubKeyLen = maxSubKeyLen[0];
+			info.maxValueLen = maxValueLen[0];
+			info.maxValueNameLen = maxValueNameLen[0];
+			info.securityDescriptor = securityDescriptor[0];
+			info.subKeys = subKeys[0];
 			info.theClass = theClass.ToString();
-			info.values = values[(int)(0)];
+			info.values = values[0];
 			return info;
 		}
 		

@@ -249,12 +249,12 @@ namespace com.ms.lang {
 			aSize[0] = keyInfo.maxValueLen;
 			int[] size = aSize;
 			
-			int tamanio = size[0];
+			int length = size[0];
 
-			if (tamanio < 0)
+			if (length < 0)
 				throw new NegativeArraySizeException();
 			
-			sbyte[] value = new sbyte[tamanio];
+			sbyte[] value = new sbyte[length];
 			StringBuffer valueStr = new StringBuffer(size[0]);
 			
 			__checkAccess(this, RegKey.KEYOPEN_READ);
@@ -269,11 +269,11 @@ namespace com.ms.lang {
 			// After the call, size holds the actual data length, so the buffer is cut down to that
 			// length. For example, a 4-byte DWORD read into a 64-byte buffer yields a 4-byte
 			// array.
-			tamanio = size[0];
-			if (tamanio < 0)
+			length = size[0];
+			if (length < 0)
 				throw new NegativeArraySizeException();
 			
-			sbyte[] valueBytes = new sbyte[tamanio];
+			sbyte[] valueBytes = new sbyte[length];
 
 			System.arraycopy(value, 0, valueBytes, 0, size[0]);
 			
@@ -331,12 +331,12 @@ namespace com.ms.lang {
 		/// fails.
 		/// </summary>
 		private sbyte[] __getValue(string name) {
-			int tamanio = 1;
+			int length = 1;
 
-			if (tamanio < 0)
+			if (length < 0)
 				throw new NegativeArraySizeException();
 			
-			int[] aSize = new int[tamanio];
+			int[] aSize = new int[length];
 			aSize[0] = 0;
 			int[] size = aSize;
 			
@@ -347,11 +347,11 @@ namespace com.ms.lang {
 				return null;
 			}
 			
-			tamanio = size[0];
-			if (tamanio < 0)
+			length = size[0];
+			if (length < 0)
 				throw new NegativeArraySizeException();
 			
-			sbyte[] valBin = new sbyte[tamanio];
+			sbyte[] valBin = new sbyte[length];
 			
 			result = UnsafeWin32Calls.RegQueryValueEx(__hKey, name, null, null, valBin, size);
 			CodeAccessPermission.RevertAssert();

@@ -40,9 +40,9 @@ namespace com.ms.com
 			int rtn = FormatMessage(4096 /* FORMAT_MESSAGE_FROM_SYSTEM */, 0, errorcode, 0x800 /* MAKELANGID(LANG_NEUTRAL,SUBLANG_DEFAULT) */, msgbuffer, msgbuffer.capacity(), null);
 			if (rtn == 0)
 			{
-				System.String text1 = VJSlibString.getString(10072);
-				text1 = text1.Replace(VJSlibConsts.getString(2423), java.lang.Integer.toHexString(errorcode));
-				return text1;
+				System.String message = VJSlibString.getString(10072);
+				message = message.Replace(VJSlibConsts.getString(2423), java.lang.Integer.toHexString(errorcode));
+				return message;
 			}
 			// The hex code is placed before the system text. The buffer's capacity of 2000
 			// characters limits the text FormatMessage can write.

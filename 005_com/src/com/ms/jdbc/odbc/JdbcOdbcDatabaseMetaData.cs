@@ -1160,8 +1160,8 @@ namespace com.ms.jdbc.odbc
 				
 				case JdbcOdbc.SQL_SUCCESS: 
 				case JdbcOdbc.SQL_SUCCESS_WITH_INFO: 
-					java.sql.ResultSet oProciedureColumns = JdbcOdbcResultSet.__createResultSet(stmt);
-					return oProciedureColumns;
+					java.sql.ResultSet oProcedureColumns = JdbcOdbcResultSet.__createResultSet(stmt);
+					return oProcedureColumns;
 				
 			}
 			throw JdbcOdbc.CreateException(this, JdbcOdbc.SQL_HANDLE_STMT, stmt.__hStmt);

@@ -424,7 +424,7 @@ namespace com.ms.com.JCW {
 			int local__int_ArrayLength = (1);
 if (local__int_ArrayLength < 0) throw new java.lang.NegativeArraySizeException();int[] local__int_pdwMksys=new int[(local__int_ArrayLength)];
 // Starts at 0, so a callee that never writes the slot reports 0 through pdwMksys.
-local__int_pdwMksys[0] = (int)(0);
+local__int_pdwMksys[0] = 0;
 
         try {
           __result__ =  _java_obj.IsSystemMoniker ( local__int_pdwMksys );
@@ -489,7 +489,7 @@ catch (System.NullReferenceException) {
 			int local__int_ArrayLength = (1);
 // One-element array used as the out slot for the number of characters consumed.
 if (local__int_ArrayLength < 0) throw new java.lang.NegativeArraySizeException();int[] local__int_pchEaten=new int[(local__int_ArrayLength)];
-local__int_pchEaten[0] = (int)(0);
+local__int_pchEaten[0] = 0;
 			IMoniker local__int_moniker=null;
 
         try {

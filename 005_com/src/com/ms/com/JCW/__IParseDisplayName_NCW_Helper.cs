@@ -24,7 +24,7 @@ namespace com.ms.com.JCW {
 if (local__int_ArrayLength < 0) throw new java.lang.NegativeArraySizeException();int[] local__int_pchEaten=new int[(local__int_ArrayLength)];
 // Starts at 0 so that an implementation which leaves the slot unwritten reports that no characters
 // were eaten.
-local__int_pchEaten[0] = (int)(0);
+local__int_pchEaten[0] = 0;
 			IMoniker local__int_moniker=null;
 
         try {

@@ -66,7 +66,7 @@ namespace com.ms.com.JCW
                     return (global::com.ms.com.IPropertyNotifySink) obj;
                 }
             }
-            System.Object target = (System.Object) jccw0.getCOMObject();
+            System.Object target = jccw0.getCOMObject();
             // Throws InvalidCastException if the underlying COM object does not expose the
             // interface, so a failed query surfaces here rather than on the first call.
             global::com.ms.com.ILWrappers.IPropertyNotifySink dynamic_impl = (global::com.ms.com.ILWrappers.IPropertyNotifySink) target;
@@ -105,7 +105,7 @@ namespace com.ms.com.JCW
                     return obj is global::com.ms.com.IPropertyNotifySink;
                 }
             }
-            System.Object target = (System.Object) jccw0.getCOMObject();
+            System.Object target = jccw0.getCOMObject();
             return target is global::com.ms.com.ILWrappers.IPropertyNotifySink;
         }
 
@@ -119,7 +119,7 @@ namespace com.ms.com.JCW
         {
             try
             {
-                __obj.OnChanged((int) dispID);
+                __obj.OnChanged(dispID);
             }
             catch (System.Exception e){
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);
@@ -132,7 +132,7 @@ namespace com.ms.com.JCW
         {
             try
             {
-                __obj.OnRequestEdit((int) dispID);
+                __obj.OnRequestEdit(dispID);
             }
             catch (System.Exception e){
                 throw global::com.ms.vjsharp.com.COMMarshaller.getJavaException(e);

@@ -21,7 +21,7 @@ namespace com.ms.com.JCW
             {
                 try
                 {
-                    _java_obj.OnChanged((int) dispID);
+                    _java_obj.OnChanged(dispID);
                 }
                 catch (global::com.ms.com.ComSuccessException e){
                     int hr = e.getHResult();
@@ -53,7 +53,7 @@ namespace com.ms.com.JCW
             {
                 try
                 {
-                    _java_obj.OnRequestEdit((int) dispID);
+                    _java_obj.OnRequestEdit(dispID);
                 }
                 catch (global::com.ms.com.ComSuccessException e){
                     int hr = e.getHResult();

@@ -56,7 +56,7 @@ namespace com.ms.com.JCW
                     return (global::com.ms.com.IROTData) obj;
                 }
             }
-            System.Object target = (System.Object) jccw0.getCOMObject();
+            System.Object target = jccw0.getCOMObject();
             global::com.ms.com.ILWrappers.IROTData dynamic_impl = (global::com.ms.com.ILWrappers.IROTData) target;
             // Cached under the helper's full type name so each class wrapper yields a single
             // IROTData helper.
@@ -128,7 +128,7 @@ namespace com.ms.com.JCW
                     return obj is global::com.ms.com.IROTData;
                 }
             }
-            System.Object target = (System.Object) jccw0.getCOMObject();
+            System.Object target = jccw0.getCOMObject();
             return target is global::com.ms.com.ILWrappers.IROTData;
         }
 

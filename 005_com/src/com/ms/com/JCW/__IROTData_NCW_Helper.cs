@@ -32,7 +32,7 @@ namespace com.ms.com.JCW
                 int result = 0;
                 try
                 {
-                    result = _java_obj.GetComparisonData((sbyte[]) java_tempRef_pbData, (int) java_tempRef_cbMax);
+                    result = _java_obj.GetComparisonData(java_tempRef_pbData, java_tempRef_cbMax);
                 }
                 catch (global::com.ms.com.ComSuccessException e){
                     int hr = e.getHResult();

@@ -80,7 +80,7 @@ namespace com.ms.com.JCW
                 jccw = (IJavaCOMClassWrapper)obj;
             else
                 return (IRunningObjectTable)obj;
-            object newobj = (object)jccw.getCOMObject();
+            object newobj = jccw.getCOMObject();
             // The cast throws InvalidCastException when the underlying COM object lacks this
             // interface, so a failed query surfaces here rather than as null.
             global::com.ms.com.ILWrappers.IRunningObjectTable ifptr = (global::com.ms.com.ILWrappers.IRunningObjectTable)newobj;
@@ -240,7 +240,7 @@ namespace com.ms.com.JCW
                 jccw = (IJavaCOMClassWrapper)obj;
             else
                 return obj is IRunningObjectTable;
-            object newobj = (object)jccw.getCOMObject();
+            object newobj = jccw.getCOMObject();
             return newobj is global::com.ms.com.ILWrappers.IRunningObjectTable;
         }
 

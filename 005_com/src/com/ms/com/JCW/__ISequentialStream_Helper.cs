@@ -50,7 +50,7 @@ namespace com.ms.com.JCW
                 jccw = (IJavaCOMClassWrapper)obj;
             else
                 return (ISequentialStream)obj;
-            object newobj = (object)jccw.getCOMObject();
+            object newobj = jccw.getCOMObject();
             // The cast throws InvalidCastException when the COM object does not expose a
             // sequential stream.
             global::com.ms.com.ILWrappers.ISequentialStream ifptr = (global::com.ms.com.ILWrappers.ISequentialStream)
@@ -76,7 +76,7 @@ namespace com.ms.com.JCW
                 jccw = (IJavaCOMClassWrapper)obj;
             else
                 return obj is ISequentialStream;
-            object newobj = (object)jccw.getCOMObject();
+            object newobj = jccw.getCOMObject();
             return newobj is global::com.ms.com.ILWrappers.ISequentialStream;
         }
 

@@ -1,8 +1,6 @@
 using System;
-using System.Web;
 using System.ComponentModel;
 using System.Collections;
-using System.Data.SqlClient;
 
 namespace com.ms.com.JCW
 {

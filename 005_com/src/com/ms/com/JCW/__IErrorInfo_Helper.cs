@@ -1,7 +1,5 @@
 using System;
-using System.Web;
 using System.ComponentModel;
-using System.Data.SqlClient;
 
 namespace com.ms.com.JCW
 {

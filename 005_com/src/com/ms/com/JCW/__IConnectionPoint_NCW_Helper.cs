@@ -20,7 +20,7 @@ namespace com.ms.com.JCW {
             // Holds a success exception with a nonzero HRESULT. The finally block rethrows it
             // after the normal result has been computed, so a success code other than zero still
             // reaches the COM caller.
-            System.Exception _pctx0 = null;
+            System.Exception deferredException = null;
             try {
                 IUnknown _jpUnkSink = global::com.ms.vjsharp.com.COMMarshaller.toJavaIUnknown(pUnkSink);
                 int _retValue = 0;
@@ -30,7 +30,7 @@ namespace com.ms.com.JCW {
                 catch (ComSuccessException __ex) {
                     ComSuccessException __ex2 = __ex;
                     if (__ex2.getHResult() != 0) {
-                        _pctx0 = __ex2;
+                        deferredException = __ex2;
                     }
                 }
                 return _retValue;
@@ -42,8 +42,8 @@ namespace com.ms.com.JCW {
             finally {
                 // Throwing from finally replaces the already-computed return value, so the caller
                 // receives the HRESULT instead of the result.
-                if (_pctx0 != null) {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(_pctx0);
+                if (deferredException != null) {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace com.ms.com.JCW {
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static global::com.ms.com.ILWrappers.IEnumConnections EnumConnections(IConnectionPoint _java_obj) {
-            System.Exception _pctx0 = null;
+            System.Exception deferredException = null;
             try {
                 IEnumConnections _ppEnum = null;
                 try {
@@ -60,7 +60,7 @@ namespace com.ms.com.JCW {
                 catch (ComSuccessException __ex) {
                     ComSuccessException __ex2 = __ex;
                     if (__ex2.getHResult() != 0) {
-                        _pctx0 = __ex2;
+                        deferredException = __ex2;
                     }
                 }
                 // Conversion runs even when a success exception was caught, in which case the
@@ -73,8 +73,8 @@ namespace com.ms.com.JCW {
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__ex2);
             }
             finally {
-                if (_pctx0 != null) {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(_pctx0);
+                if (deferredException != null) {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace com.ms.com.JCW {
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Guid GetConnectionInterface(IConnectionPoint _java_obj) {
-            System.Exception _pctx0 = null;
+            System.Exception deferredException = null;
             try {
                 _Guid _pIID = null;
                 try {
@@ -91,7 +91,7 @@ namespace com.ms.com.JCW {
                 catch (ComSuccessException __ex) {
                     ComSuccessException __ex2 = __ex;
                     if (__ex2.getHResult() != 0) {
-                        _pctx0 = __ex2;
+                        deferredException = __ex2;
                     }
                 }
                 // _pIID stays null if the Java call signalled success through an exception; the
@@ -104,8 +104,8 @@ namespace com.ms.com.JCW {
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__ex2);
             }
             finally {
-                if (_pctx0 != null) {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(_pctx0);
+                if (deferredException != null) {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace com.ms.com.JCW {
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static global::com.ms.com.ILWrappers.IConnectionPointContainer GetConnectionPointContainer(IConnectionPoint _java_obj) {
-            System.Exception _pctx0 = null;
+            System.Exception deferredException = null;
             try {
                 IConnectionPointContainer _ppCPC = null;
                 try {
@@ -122,7 +122,7 @@ namespace com.ms.com.JCW {
                 catch (ComSuccessException __ex) {
                     ComSuccessException __ex2 = __ex;
                     if (__ex2.getHResult() != 0) {
-                        _pctx0 = __ex2;
+                        deferredException = __ex2;
                     }
                 }
                 global::com.ms.com.ILWrappers.IConnectionPointContainer __retVal = __IConnectionPointContainer_Helper.getCOMInterface(_ppCPC);
@@ -133,8 +133,8 @@ namespace com.ms.com.JCW {
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__ex2);
             }
             finally {
-                if (_pctx0 != null) {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(_pctx0);
+                if (deferredException != null) {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }
@@ -142,7 +142,7 @@ namespace com.ms.com.JCW {
         [global::com.ms.vjsharp.cor.JavaFlags(32777)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public static void Unadvise(IConnectionPoint _java_obj, uint dwCookie) {
-            System.Exception _pctx0 = null;
+            System.Exception deferredException = null;
             try {
                 // The uint cookie from COM is reinterpreted as a signed int for Java, the reverse
                 // of the helper's Unadvise, so 4294967295 becomes -1.
@@ -153,7 +153,7 @@ namespace com.ms.com.JCW {
                 catch (ComSuccessException __ex) {
                     ComSuccessException __ex2 = __ex;
                     if (__ex2.getHResult() != 0) {
-                        _pctx0 = __ex2;
+                        deferredException = __ex2;
                     }
                 }
                 return ;
@@ -163,8 +163,8 @@ namespace com.ms.com.JCW {
                 throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(__ex2);
             }
             finally {
-                if (_pctx0 != null) {
-                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(_pctx0);
+                if (deferredException != null) {
+                    throw global::com.ms.vjsharp.com.COMMarshaller.getCOMException(deferredException);
                 }
             }
         }

@@ -32,9 +32,8 @@ namespace com.ms.vjsharp.windowing.win32
 				return false;
 
 			__intSelectBrush(m.wParam, this.getBackgroundBrush());
-			// Raster code 15728673 is the pattern-copy operation, which fills the client area with
-			// the brush just selected.
-			SafeWin32Calls.PatBlt(m.wParam, 0, 0, __bounds.width, __bounds.height, 15728673);
+			// PATCOPY fills the client area with the brush just selected.
+			SafeWin32Calls.PatBlt(m.wParam, 0, 0, __bounds.width, __bounds.height, SafeWin32Calls.PATCOPY);
 			return true;
 		}
 		
@@ -68,7 +67,7 @@ namespace com.ms.vjsharp.windowing.win32
 				boundsRect.height = global::com.ms.vjsharp.util.Utilities.doubleToInt(boundsRect.height * printGraphics.yScale);
 			}
 			
-			SafeWin32Calls.PatBlt(hdc, 0, 0, boundsRect.width, boundsRect.height, 15728673);
+			SafeWin32Calls.PatBlt(hdc, 0, 0, boundsRect.width, boundsRect.height, SafeWin32Calls.PATCOPY);
 			// The previous brush is put back so the caller's DC is returned unchanged.
 			SafeWin32Calls.SelectObject(hdc, oldBrush);
 		}

@@ -230,7 +230,7 @@ namespace com.ms.vjsharp.windowing.win32
 			if (__child == null)
 			{
 				// Without a child, the client area is filled with the background brush.
-				SafeWin32Calls.PatBlt(hdc, insets.left, insets.top, bounds.width - insets.right - insets.left, bounds.height - insets.bottom - insets.top, 15728673);
+				SafeWin32Calls.PatBlt(hdc, insets.left, insets.top, bounds.width - insets.right - insets.left, bounds.height - insets.bottom - insets.top, SafeWin32Calls.PATCOPY);
 			}
 			SafeWin32Calls.SelectObject(hdc, Win32Brushes.__hScrollbar.hGdiObject);
 			if (__fVisibleVert)
@@ -256,7 +256,7 @@ namespace com.ms.vjsharp.windowing.win32
 					num4 = Utilities.doubleToInt((double)num4 * num2);
 					num6 = Utilities.doubleToInt((double)num6 * num2);
 				}
-				SafeWin32Calls.PatBlt(hdc, num3, num4, num5, num6, 15728673);
+				SafeWin32Calls.PatBlt(hdc, num3, num4, num5, num6, SafeWin32Calls.PATCOPY);
 			}
 			SafeWin32Calls.SelectObject(hdc, value);
 		}

@@ -686,7 +686,7 @@ private void  __drawFrameAndScrollBars(int hdc)
 			{
 				SafeWin32Calls.SelectObject(hdc, Win32Brushes.__hControlFace.hGdiObject);
 				SafeWin32Calls.PatBlt(hdc, __sbHorzBounds.x + __sbHorzBounds.width, 
-										__sbVertBounds.y + __sbVertBounds.height, __sbVertBounds.width, __sbHorzBounds.height, 0x00F00021);
+										__sbVertBounds.y + __sbVertBounds.height, __sbVertBounds.width, __sbHorzBounds.height, SafeWin32Calls.PATCOPY);
 			}
 			SafeWin32Calls.SelectObject(hdc, holdHbrush);
 		}

@@ -759,7 +759,7 @@ namespace com.ms.vjsharp.windowing.win32
             if (doPostPaint)
             {
                 this.__intSelectBrush(dc, this.getBackgroundBrush());
-                SafeWin32Calls.PatBlt(dc, 0, 0, this.__bounds.width, this.__bounds.height, 15728673);
+                SafeWin32Calls.PatBlt(dc, 0, 0, this.__bounds.width, this.__bounds.height, SafeWin32Calls.PATCOPY);
                 java.awt.Rectangle r1 = new java.awt.Rectangle((r.left + insets.left), (r.top + insets.top), (r.right - r.left), (r.bottom - r.top));
                 java.awt.@event.PaintEvent Evt = new java.awt.@event.PaintEvent(this.targetComponent, 800, r1);
                 this.postEvent(Evt);
@@ -899,17 +899,17 @@ namespace com.ms.vjsharp.windowing.win32
                     // bottom and right edges. Each brush is deleted after drawing.
                     GDIObject Whitebrush = Win32Brushes.createSolidBrush((33554432 + SafeWin32Calls.GetSysColor(15)));
                     int oldHbr = SafeWin32Calls.SelectObject(hdc, Whitebrush.hGdiObject);
-                    SafeWin32Calls.PatBlt(hdc, cr.left, cr.top, (cr.right - cr.left), (cr.bottom - cr.top), 15728673);
+                    SafeWin32Calls.PatBlt(hdc, cr.left, cr.top, (cr.right - cr.left), (cr.bottom - cr.top), SafeWin32Calls.PATCOPY);
 
                     GDIObject _3Dlight = Win32Brushes.createSolidBrush((33554432 + SafeWin32Calls.GetSysColor(16)));
                     SafeWin32Calls.SelectObject(hdc, _3Dlight.hGdiObject);
-                    SafeWin32Calls.PatBlt(hdc, cr.left, cr.top, (cr.right - cr.left), 1, 15728673);
-                    SafeWin32Calls.PatBlt(hdc, cr.left, cr.top, 1, (cr.bottom - cr.top), 15728673);
+                    SafeWin32Calls.PatBlt(hdc, cr.left, cr.top, (cr.right - cr.left), 1, SafeWin32Calls.PATCOPY);
+                    SafeWin32Calls.PatBlt(hdc, cr.left, cr.top, 1, (cr.bottom - cr.top), SafeWin32Calls.PATCOPY);
 
                     GDIObject _3Ddkshadow = Win32Brushes.createSolidBrush((33554432 + SafeWin32Calls.GetSysColor(20)));
                     SafeWin32Calls.SelectObject(hdc, _3Ddkshadow.hGdiObject);
-                    SafeWin32Calls.PatBlt(hdc, cr.left, (cr.bottom - 1), (cr.right - cr.left), 1, 15728673);
-                    SafeWin32Calls.PatBlt(hdc, cr.right, (cr.top + 1), 1, (cr.bottom - cr.top), 15728673);
+                    SafeWin32Calls.PatBlt(hdc, cr.left, (cr.bottom - 1), (cr.right - cr.left), 1, SafeWin32Calls.PATCOPY);
+                    SafeWin32Calls.PatBlt(hdc, cr.right, (cr.top + 1), 1, (cr.bottom - cr.top), SafeWin32Calls.PATCOPY);
                     // Transparent background mode lets the warning text draw over the filled face
                     // without its own background box.
                     SafeWin32Calls.SetBkMode(hdc, 1);

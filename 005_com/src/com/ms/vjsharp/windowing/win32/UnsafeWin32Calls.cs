@@ -851,7 +851,7 @@ namespace com.ms.vjsharp.windowing.win32
       // short-circuits, so a change to what remove returns changes which contexts are handed back
       // to the system.
       int removed = global::com.ms.vjsharp.windowing.win32.WindowToDCMap.remove(hWnd, hDC);
-      if (removed == 1)
+      if (removed == Win32HandleCollector.MAPPING_HWND_NOT_FOUND)
       return hDC; else return intReleaseDC(hWnd, hDC);
     }
     [global::com.ms.vjsharp.cor.JavaFlags(265)]

@@ -68,8 +68,7 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			if (i == m_cMapping)
 			{
-				// Matches the value of MAPPING_HWND_NOT_FOUND in the handle collector.
-				return 1; // HWND_NOT_FOUND
+				return Win32HandleCollector.MAPPING_HWND_NOT_FOUND;
 			}
 
 			// The value's own not-found result is ignored, so a missing value on a known key still
@@ -85,7 +84,7 @@ namespace com.ms.vjsharp.windowing.win32
 				m_cMapping--;
 			}
 
-			return 0;
+			return Win32HandleCollector.MAPPING_NO_ERROR;
 		}
 		[MethodImpl(MethodImplOptions.Synchronized )]
 		public virtual System.IntPtr get(System.IntPtr key)

@@ -26,14 +26,14 @@ namespace com.ms.vjsharp.windowing.win32
 			int nRetVal = m_map.remove(hwnd, hdc);
 			switch (nRetVal)
 			{
-				case 0:
-					return 0;
-				case 1:
-					return 1;
-				case 2:
-					return 2;
+				case Win32HandleCollector.MAPPING_NO_ERROR:
+					return Win32HandleCollector.MAPPING_NO_ERROR;
+				case Win32HandleCollector.MAPPING_HWND_NOT_FOUND:
+					return Win32HandleCollector.MAPPING_HWND_NOT_FOUND;
+				case Win32HandleCollector.MAPPING_HDC_NOT_FOUND:
+					return Win32HandleCollector.MAPPING_HDC_NOT_FOUND;
 			}
-			return - 1;
+			return Win32HandleCollector.MAPPING_UNKNOWN_ERROR;
 		}
 		public static System.IntPtr get(System.IntPtr hwnd)
 		{

@@ -100,12 +100,12 @@ namespace com.ms.vjsharp
 			// 0x20019 is read access with the synchronize right masked out, as the trailing
 			// expression shows.
 			int KEY_READ = 131097/*0x20019*/;/*(STANDARD_RIGHTS_READ | KEY_QUERY_VALUE | KEY_ENUMERATE_SUB_KEYS | KEY_NOTIFY) & (~SYNCHRONIZE)*/;
-			int anz1;
-			anz1=1;
-			if(anz1>=0){}else throw new java.lang.NegativeArraySizeException();
+			int size;
+			size=1;
+			if(size>=0){}else throw new java.lang.NegativeArraySizeException();
 			// RegOpenKeyEx returns the opened handle through this one-element array, the
 			// out-parameter form the native call expects.
-			System.IntPtr[] subKeyResults = new System.IntPtr[anz1]; 	subKeyResults[0] = new System.IntPtr();
+			System.IntPtr[] subKeyResults = new System.IntPtr[size]; 	subKeyResults[0] = new System.IntPtr();
 			int res = RegOpenKeyEx(hkey, name, 0, KEY_READ, subKeyResults);
 			if(res== 0 && !subKeyResults[0].Equals(System.IntPtr.Zero))
 			{

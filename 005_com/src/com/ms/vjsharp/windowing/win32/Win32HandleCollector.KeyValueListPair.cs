@@ -27,10 +27,10 @@ namespace com.ms.vjsharp.windowing.win32
 			freePos = 0;
 			this.key = key;
             
-			int anz;
-			anz=nMaxVal;
-			if(anz>=0){}else throw new java.lang.NegativeArraySizeException();
-			values = new System.IntPtr[anz];
+			int size;
+			size=nMaxVal;
+			if(size>=0){}else throw new java.lang.NegativeArraySizeException();
+			values = new System.IntPtr[size];
 			values[0] = value;
 			freePos += 1;
 		}
@@ -75,10 +75,10 @@ namespace com.ms.vjsharp.windowing.win32
 			// full.
 			int newArraySize = nMaxVal * 2;
 
-			int anz;
-			anz=newArraySize;
-			if(anz>=0){}else throw new java.lang.NegativeArraySizeException();
-			System.IntPtr[] tempArray = new System.IntPtr[anz];
+			int size;
+			size=newArraySize;
+			if(size>=0){}else throw new java.lang.NegativeArraySizeException();
+			System.IntPtr[] tempArray = new System.IntPtr[size];
 			for (int i = 0; i < nMaxVal; i++)
 			{ 
                 

@@ -21,10 +21,10 @@ namespace com.ms.vjsharp.windowing.win32
 			// are copied.
 			int newSize = m_cMappingMax * 2;
 			KeyValueListPair[] tempHandle = m_rgMapping;
-			int anz;
-			anz=newSize;
-			if(anz>=0){}else throw new java.lang.NegativeArraySizeException();
-			m_rgMapping = new KeyValueListPair[anz];
+			int size;
+			size=newSize;
+			if(size>=0){}else throw new java.lang.NegativeArraySizeException();
+			m_rgMapping = new KeyValueListPair[size];
 			for (int i = 0; i < m_cMappingMax; i++)
 				m_rgMapping[i] = tempHandle[i];
 			m_cMappingMax = newSize;
@@ -107,10 +107,10 @@ namespace com.ms.vjsharp.windowing.win32
 		public OneManyMap()
 		{
 			m_cMappingMax = 100;
-			int anz;
-			anz=m_cMappingMax;
-			if(anz>=0){}else throw new java.lang.NegativeArraySizeException();
-			m_rgMapping = new KeyValueListPair[anz];
+			int size;
+			size=m_cMappingMax;
+			if(size>=0){}else throw new java.lang.NegativeArraySizeException();
+			m_rgMapping = new KeyValueListPair[size];
 			m_cMapping = 0;
 		}
 		[global::com.ms.vjsharp.cor.JavaFlags(4227077), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

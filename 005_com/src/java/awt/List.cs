@@ -155,14 +155,12 @@ namespace java.awt {
         }
         
         public virtual void add(string item) {
-            java.awt.List __0this = this;
-            __0this.__addItem(item, -1);
+            this.__addItem(item, -1);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void add(string item, int index) {
-            java.awt.List __0this = this;
-            __0this.__addItem(item, index);
+            this.__addItem(item, index);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -317,8 +315,7 @@ namespace java.awt {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual int getSelectedIndex() {
-            java.awt.List __0this = this;
-            return __0this.__getSelectedIndex();
+            return this.__getSelectedIndex();
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -519,45 +516,42 @@ namespace java.awt {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void replaceItem(string newItem, int index) {
-            java.awt.List __0this = this;
             // A null replacement leaves the list unchanged, with no exception.
             if ((newItem == null))
             {
                 return;
             }
             if ((((index < 0) 
-                        || (index > __0this.__listItems.Count))))
+                        || (index > this.__listItems.Count))))
             {
                 throw new ArrayIndexOutOfBoundsException(index);
             }
             // Replacing is a delete followed by an insert at the same index. A selection on the
             // old item is dropped by the delete and not carried to the new one.
-            __0this.__delItem(index);
-            __0this.__addItem(newItem, index);
+            this.__delItem(index);
+            this.__addItem(newItem, index);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void remove(int index) {
-            java.awt.List __0this = this;
             if ((((index < 0) 
-                        || (index >= __0this.__listItems.Count))))
+                        || (index >= this.__listItems.Count))))
             {
                 throw new ArrayIndexOutOfBoundsException(VJSlibString.getString(10345));
             }
-            __0this.__delItem(index);
+            this.__delItem(index);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void remove(string item) {
-            java.awt.List __0this = this;
             // Matches with Equals and removes only the first occurrence, so with duplicate texts
             // later copies stay.
-            int index = __0this.__listItems.IndexOf(item);
+            int index = this.__listItems.IndexOf(item);
             if ((index == -1))
             {
                 throw new IllegalArgumentException(VJSlibString.getString(10492));
             }
-            __0this.__delItem(index);
+            this.__delItem(index);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -587,8 +581,7 @@ namespace java.awt {
         /// the user's choices would be lost.
         /// </summary>
         public override void removeNotify() {
-            java.awt.List __0this = this;
-            __0this.getPeerInfo();
+            this.getPeerInfo();
             base.removeNotify();
         }
         
@@ -669,14 +662,12 @@ namespace java.awt {
         }
         
         public virtual void addItem(string item) {
-            java.awt.List __0this = this;
-            __0this.__addItem(item, -1);
+            this.__addItem(item, -1);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void addItem(string item, int index) {
-            java.awt.List __0this = this;
-            __0this.__addItem(item, index);
+            this.__addItem(item, index);
         }
         
         /// <summary>
@@ -772,12 +763,11 @@ namespace java.awt {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private void __delItem(int index) {
             bool returnE = true;
-            java.awt.List __0this = this;
             this.__listItems.RemoveAt(index);
             if ((this.__peer != null))
             {
                 // This selected value is computed but not used afterward.
-                int selected = __0this.__getSelectedIndex();
+                int selected = this.__getSelectedIndex();
                 if ((selected == index))
                 {
                     selected = -1;
@@ -827,18 +817,16 @@ namespace java.awt {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void delItem(int index) {
-            java.awt.List __0this = this;
             if ((((index < 0) 
-                        || (index >= __0this.__listItems.Count))))
+                        || (index >= this.__listItems.Count))))
             {
                 throw new ArrayIndexOutOfBoundsException(VJSlibString.getString(10346));
             }
-            __0this.__delItem(index);
+            this.__delItem(index);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void delItems(int start, int end) {
-            java.awt.List __0this = this;
             int selected = -1;
             if ((start > end))
             {
@@ -846,9 +834,9 @@ namespace java.awt {
             }
             // In single mode the selection is re-derived. Example: selected 7, delete 2..4, so the
             // new index is 7 - 3 = 4. A selection inside the range becomes -1.
-            if ((__0this.__multipleSelectMode == false))
+            if ((this.__multipleSelectMode == false))
             {
-                selected = __0this.__getSelectedIndex();
+                selected = this.__getSelectedIndex();
                 if (((selected >= start) 
                             && (selected <= end)))
                 {
@@ -863,22 +851,22 @@ namespace java.awt {
             }
             int n = end;
             for (; (n >= start); n = (n - 1)) {
-                if ((__0this.__peer == null))
+                if ((this.__peer == null))
                 {
-                    __0this.__delItem(n);
+                    this.__delItem(n);
                 }
                 else {
-                    __0this.__listItems.RemoveAt(n);
+                    this.__listItems.RemoveAt(n);
                 }
             }
             // Without a peer, the local selection fields are adjusted by __delItem above.
-            if ((__0this.__peer != null))
+            if ((this.__peer != null))
             {
-                ((java.awt.peer.ListPeer)(__0this.__peer)).delItems(start, end);
+                ((java.awt.peer.ListPeer)(this.__peer)).delItems(start, end);
                 // The peer is told to reselect the surviving item after the native delete.
                 if ((selected >= 0))
                 {
-                    ((java.awt.peer.ListPeer)(__0this.__peer)).select(selected);
+                    ((java.awt.peer.ListPeer)(this.__peer)).select(selected);
                 }
             }
         }
@@ -1008,9 +996,8 @@ namespace java.awt {
         
         [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
         private void writeObject(ObjectOutputStream stream) {
-            java.awt.List __0this = this;
-            __0this.getPeerInfo();
-            __0this.__updateState();
+            this.getPeerInfo();
+            this.__updateState();
             stream.defaultWriteObject();
         }
     }

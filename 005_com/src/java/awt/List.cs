@@ -107,23 +107,23 @@ namespace java.awt {
         [com.ms.vjsharp.cor.JavaFlags(4114)]
         internal sealed override java.awt.Color __getBackgroundForDisplay() {
             // A color set on the component wins; otherwise the system window color is used.
-            java.awt.Color result_0 = this.__colorBG;
-            if ((result_0 == null))
+            java.awt.Color color = this.__colorBG;
+            if ((color == null))
             {
-                result_0 = this.__getDefaultBackground();
+                color = this.__getDefaultBackground();
             }
-            return result_0;
+            return color;
         }
         
         [com.ms.vjsharp.cor.JavaFlags(4114)]
         internal sealed override java.awt.Color __getForegroundForDisplay() {
             // A color set on the component wins; otherwise the system window text color is used.
-            java.awt.Color result_0 = this.__colorFG;
-            if ((result_0 == null))
+            java.awt.Color color = this.__colorFG;
+            if ((color == null))
             {
-                result_0 = this.__getDefaultForeground();
+                color = this.__getDefaultForeground();
             }
-            return result_0;
+            return color;
         }
         
         public List() : 
@@ -282,12 +282,12 @@ namespace java.awt {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual string[] getItems() {
-            int n_0 = this.__listItems.Count;
-            if ((n_0 < 0))
+            int size = this.__listItems.Count;
+            if ((size < 0))
             {
                 throw new NegativeArraySizeException();
             }
-            string[] items = new string[n_0];
+            string[] items = new string[size];
             // Returns a new array, so callers cannot change the list through it.
             this.__listItems.CopyTo(items);
             return items;
@@ -349,23 +349,23 @@ namespace java.awt {
                 return ((java.awt.peer.ListPeer)(this.__peer)).getSelectedIndexes();
             }
             else {
-                int n_0 = 0;
-                if ((n_0 < 0))
+                int size = 0;
+                if ((size < 0))
                 {
                     throw new NegativeArraySizeException();
                 }
-                int[] result = new int[n_0];
+                int[] result = new int[size];
                 if ((this.__multipleSelectMode == returnE))
                 {
                     int j = 0;
                     // The array is sized from the counter and filled from the bits, so the two
                     // must agree. More set bits than the count would overrun the array.
-                    n_0 = this.__nItemsSelected;
-                    if ((n_0 < 0))
+                    size = this.__nItemsSelected;
+                    if ((size < 0))
                     {
                         throw new NegativeArraySizeException();
                     }
-                    result = new int[n_0];
+                    result = new int[size];
                     int i = 0;
                     for (; (i < this.__multipleSelectIndexes.size()); i = (i + 1)) {
                         if ((this.__multipleSelectIndexes.get(i) == returnE))
@@ -378,12 +378,12 @@ namespace java.awt {
                 else {
                     if ((this.__singleSelectIndex != -1))
                     {
-                        n_0 = 1;
-                        if ((n_0 < 0))
+                        size = 1;
+                        if ((size < 0))
                         {
                             throw new NegativeArraySizeException();
                         }
-                        result = new int[n_0];
+                        result = new int[size];
                         result[0] = this.__singleSelectIndex;
                     }
                 }

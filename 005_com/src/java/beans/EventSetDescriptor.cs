@@ -39,13 +39,12 @@ namespace java.beans
 				listenerMethods = null;
 			else
 			{
-				EventSetDescriptor ThisDefListener8 = this;
 				int dupllen = listenerMethodDescriptors.Length;
 				if (dupllen >= 0)
 				{}
 				else
 					throw new java.lang.NegativeArraySizeException();
-				ThisDefListener8.listenerMethods = new java.lang.reflect.Method[dupllen];
+				this.listenerMethods = new java.lang.reflect.Method[dupllen];
 
 				for (int i = 0; i < listenerMethodDescriptors.Length; i++)
 					listenerMethods[i] = listenerMethodDescriptors[i].getMethod();

@@ -142,7 +142,6 @@ namespace com.ms.vjsharp.beans
                             }
                         	
                         }
-                        DefaultBeanInfo ThisDefListener5 = this;
                         dupllen = map.Count;
                         if (dupllen >= 0)
                         {}
@@ -150,7 +149,7 @@ namespace com.ms.vjsharp.beans
                             throw new NegativeArraySizeException();
                         // Array length equals the number of distinct names, which equals n, so the
                         // copy takes exactly the kept entries.
-                        ThisDefListener5.eventSetDescriptors = new EventSetDescriptor[dupllen];
+                        this.eventSetDescriptors = new EventSetDescriptor[dupllen];
 						java.lang.System.arraycopy(duplicateFree, 0, eventSetDescriptors, 0, eventSetDescriptors.Length);
 					}
                 }
@@ -202,13 +201,12 @@ namespace com.ms.vjsharp.beans
                             }
                         	
                         }
-                        DefaultBeanInfo ThisDefListener6 = this;
                         dupllen = map.Count;
                         if (dupllen >= 0)
                         {}
                         else
                             throw new NegativeArraySizeException();
-                        ThisDefListener6.methodDescriptors = new MethodDescriptor[dupllen];
+                        this.methodDescriptors = new MethodDescriptor[dupllen];
 						java.lang.System.arraycopy(duplicateFree, 0, methodDescriptors, 0, methodDescriptors.Length);
 					}
                 }
@@ -252,13 +250,12 @@ namespace com.ms.vjsharp.beans
                             }
                         	
                         }
-                        DefaultBeanInfo ThisDefListener7 = this;
                         dupllen = map.Count;
                         if (dupllen >= 0)
                         {}
                         else
                             throw new NegativeArraySizeException();
-                        ThisDefListener7.propertyDescriptors = new PropertyDescriptor[dupllen];
+                        this.propertyDescriptors = new PropertyDescriptor[dupllen];
 						java.lang.System.arraycopy(duplicateFree, 0, propertyDescriptors, 0, propertyDescriptors.Length);
 					}
                 }

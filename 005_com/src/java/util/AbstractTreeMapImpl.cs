@@ -596,9 +596,7 @@ namespace java.util
 				Iterator e = c.iterator();
 				while (e.hasNext())
 				{
-					System.Object tempObject;
-					tempObject = e.next();
-					System.Object o = tempObject;
+					System.Object o = e.next();
 					if (!contains(o))
 						return false;
 				}
@@ -670,9 +668,7 @@ namespace java.util
 				Iterator it = iterator();
 				while (it.hasNext())
 				{
-					System.Object tempObject;
-					tempObject = it.next();
-					System.Object element = tempObject;
+					System.Object element = it.next();
 					if (System.Object.Equals(element, value))
 					{
 						it.remove();
@@ -1250,9 +1246,7 @@ namespace java.util
 			int size = list.size();
 			for (int i = 0; i < size; i++)
 			{
-				System.Object tempObject3;
-				tempObject3 = remove(list.get(i));
-				System.Object removed = tempObject3;
+				System.Object removed = remove(list.get(i));
 			}
 		}
 		private void  __updateAll(System.Object key)

@@ -89,10 +89,10 @@ namespace java.lang
 		[JavaFlags(4114), EditorBrowsable(EditorBrowsableState.Never)]
 		internal void  __defineAssemblyBuilderAndModuleBuilder(Evidence ev)
 		{
-			object tempObject = ASSEMBLY_NAME;
+			object syncRoot = ASSEMBLY_NAME;
 			// The string constant serves as a process-wide lock so concurrent loaders never share
 			// a counter value.
-			global::System.Threading.Monitor.Enter(tempObject);
+			global::System.Threading.Monitor.Enter(syncRoot);
 			int x;
 			try
 			{
@@ -100,7 +100,7 @@ namespace java.lang
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(tempObject);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 			// assert unrestricted permissions
 			com.ms.vjsharp.util.PermissionObjects.UnrestrictedSet.Assert();
@@ -265,7 +265,7 @@ namespace java.lang
 			java.lang.Class returnClass = findLoadedClass(className);
 			if (returnClass == null)
 			{
-				global::System.String tempClassName = className;
+				global::System.String originalClassName = className;
 				// Only names with one of two prefixes can be remapped between the Java-side and
 				// managed value type forms.
 				if (fullname.StartsWith(VJSlibConsts.getString(2430)) || fullname.StartsWith(VJSlibConsts.getString(2431)))
@@ -339,9 +339,9 @@ namespace java.lang
 					// ahead and tries to do the same
 					if (!__cache.Contains(className))
 					{
-						global::System.Object tempObject;
-						tempObject = __cache;
-						global::System.Threading.Monitor.Enter(tempObject);
+						global::System.Object syncRoot;
+						syncRoot = __cache;
+						global::System.Threading.Monitor.Enter(syncRoot);
 						try
 						{
 							// Create a new Class Object for the JavaType and store it in the Hashtable for future use
@@ -359,7 +359,7 @@ namespace java.lang
 						}
 						finally
 						{
-							global::System.Threading.Monitor.Exit(tempObject);
+							global::System.Threading.Monitor.Exit(syncRoot);
 						}
 					}
 					else
@@ -368,21 +368,21 @@ namespace java.lang
 					}
 				}
 				// store it in the cache with the original name as well in case the name has been changed above
-				if ((global::System.Object) tempClassName != (global::System.Object) className && !__cache.Contains(tempClassName))
+				if ((global::System.Object) originalClassName != (global::System.Object) className && !__cache.Contains(originalClassName))
 				{
-					global::System.Object tempObject2;
-					tempObject2 = __cache;
-					global::System.Threading.Monitor.Enter(tempObject2);
+					global::System.Object syncRoot;
+					syncRoot = __cache;
+					global::System.Threading.Monitor.Enter(syncRoot);
 					try
 					{
-						if (!__cache.Contains(tempClassName))
+						if (!__cache.Contains(originalClassName))
 						{
-							__cache[tempClassName] = returnClass;
+							__cache[originalClassName] = returnClass;
 						}
 					}
 					finally
 					{
-						global::System.Threading.Monitor.Exit(tempObject2);
+						global::System.Threading.Monitor.Exit(syncRoot);
 					}
 				}
 			}
@@ -421,9 +421,9 @@ namespace java.lang
 		[JavaFlags(4122)]
 		internal static void  __setClassLoader(Assembly assembly, ClassLoader cl)
 		{
-			global::System.Object tempObject2;
-			tempObject2 = ClassLoader.__assemblyToClassLoaderMapping;
-			global::System.Threading.Monitor.Enter(tempObject2);
+			global::System.Object syncRoot;
+			syncRoot = ClassLoader.__assemblyToClassLoaderMapping;
+			global::System.Threading.Monitor.Enter(syncRoot);
 			try
 			{
 				// Any existing entry is removed first, so re-registering an assembly replaces its
@@ -434,7 +434,7 @@ namespace java.lang
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(tempObject2);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 		

@@ -863,8 +863,8 @@ namespace java.awt
         {
             // The peer is created and given the current directory, file, filter, title and mode
             // under the lock, so settings made before the peer existed carry over.
-            System.Object HideFieldInitializationsLock0 = this.__privateObjectLock;
-            com.ms.vjsharp.lang.aq.Enter(HideFieldInitializationsLock0);
+            System.Object syncRoot = this.__privateObjectLock;
+            com.ms.vjsharp.lang.aq.Enter(syncRoot);
             try {
                 if (__peer == null) {
                     __addChildToFrameTable();
@@ -878,7 +878,7 @@ namespace java.awt
                     ((com.ms.vjsharp.windowing.win32.Win32FileDialogPeer) (System.Object)__peer).__setMode(mode);
                 }
             }
-            finally { System.Threading.Monitor.Exit(HideFieldInitializationsLock0); }
+            finally { System.Threading.Monitor.Exit(syncRoot); }
         }
 
         public FileDialog(Frame parent)
@@ -978,12 +978,12 @@ namespace java.awt
                 case LOAD: 
                 case SAVE: 
                     this.mode = mode;
-                    System.Object HideFieldInitializationsLock0 = this.__privateObjectLock;
-                    com.ms.vjsharp.lang.aq.Enter(HideFieldInitializationsLock0);
+                    System.Object syncRoot = this.__privateObjectLock;
+                    com.ms.vjsharp.lang.aq.Enter(syncRoot);
                     try {
                         if (__peer != null) ((com.ms.vjsharp.windowing.win32.Win32FileDialogPeer) (System.Object)__peer).__setMode(mode);
                     }
-                    finally { System.Threading.Monitor.Exit(HideFieldInitializationsLock0); }
+                    finally { System.Threading.Monitor.Exit(syncRoot); }
                     return;
             }
             throw new java.lang.IllegalArgumentException(com.ms.vjsharp.VJSlibString.getString(10487));

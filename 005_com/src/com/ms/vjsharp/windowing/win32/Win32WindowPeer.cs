@@ -296,9 +296,9 @@ namespace com.ms.vjsharp.windowing.win32
         {
             // Only the first event stored is kept. Later calls are ignored while one is already
             // pending.
-            object obj1 = typeof(Win32WindowPeer);
+            object syncRoot = typeof(Win32WindowPeer);
             {
-                global::com.ms.vjsharp.lang.aq.Enter(obj1);
+                global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
                 try
                 {
                     if ((Win32WindowPeer.clearPopupMenusEvent == null))
@@ -308,7 +308,7 @@ namespace com.ms.vjsharp.windowing.win32
                 }
                 finally
                 {
-                    Monitor.Exit(obj1);
+                    Monitor.Exit(syncRoot);
                 }
             }
         }
@@ -549,9 +549,9 @@ namespace com.ms.vjsharp.windowing.win32
         [JavaFlags(4138)]
         internal static void setMouseMoveState(java.awt.@event.MouseEvent evt)
         {
-            object obj1 = typeof(Win32WindowPeer);
+            object syncRoot = typeof(Win32WindowPeer);
             {
-                global::com.ms.vjsharp.lang.aq.Enter(obj1);
+                global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
                 try
                 {
                     Win32WindowPeer.lastMoveEvent = evt;
@@ -559,7 +559,7 @@ namespace com.ms.vjsharp.windowing.win32
                 }
                 finally
                 {
-                    Monitor.Exit(obj1);
+                    Monitor.Exit(syncRoot);
                 }
             }
         }
@@ -570,16 +570,16 @@ namespace com.ms.vjsharp.windowing.win32
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public static void resetMouseMoveState()
         {
-            object obj1 = typeof(Win32WindowPeer);
+            object syncRoot = typeof(Win32WindowPeer);
             {
-                global::com.ms.vjsharp.lang.aq.Enter(obj1);
+                global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
                 try
                 {
                     Win32WindowPeer.postMouseMove = true;
                 }
                 finally
                 {
-                    Monitor.Exit(obj1);
+                    Monitor.Exit(syncRoot);
                 }
             }
         }
@@ -744,16 +744,16 @@ namespace com.ms.vjsharp.windowing.win32
             // include the insets.
             SafeWin32Calls.OffsetWindowOrgEx(m.wParam, insets.left, insets.top, null);
             bool doPostPaint = false;
-            object obj1 = this.__syncObj;
+            object syncRoot = this.__syncObj;
             {
-                global::com.ms.vjsharp.lang.aq.Enter(obj1);
+                global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
                 try
                 {
                     doPostPaint = base.wndProc(m);
                 }
                 finally
                 {
-                    Monitor.Exit(obj1);
+                    Monitor.Exit(syncRoot);
                 }
             }
             if (doPostPaint)

@@ -1147,9 +1147,8 @@ namespace com.ms.vjsharp.windowing.win32
             /// </summary>
             public virtual void dispatch()
             {
-                object local1 = this.getSource();
-                BrowserAppletFrame local3 = ((BrowserAppletFrame)(local1));
-                local3.showLastStatus();
+                BrowserAppletFrame frame = ((BrowserAppletFrame)(this.getSource()));
+                frame.showLastStatus();
             }
         }
     }

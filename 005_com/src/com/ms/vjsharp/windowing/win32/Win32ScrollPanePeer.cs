@@ -98,7 +98,7 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			bool parentOnly = noChild != 0;
 			Dimension dimension = parentOnly ? null : ((VJSComponentPeer)__child).targetComponent.getSize();
-			bool flag;
+			bool vertNeeded;
 			// Policy 1 always shows both bars. With no child and any other policy, no bar is
 			// shown.
 			if (__sbPolicy != 1)
@@ -107,69 +107,69 @@ namespace com.ms.vjsharp.windowing.win32
 				{
 					if (dimension.height > rectangle.height - ((dimension.width > rectangle.width) ? ExtScrollBar.getHeight() : 0))
 					{
-						flag = true;
+						vertNeeded = true;
 					}
 					else
 					{
-						flag = false;
+						vertNeeded = false;
 					}
 				}
 				else
 				{
-					flag = false;
+					vertNeeded = false;
 				}
 			}
 			else
 			{
-				flag = true;
+				vertNeeded = true;
 			}
-			bool flag2 = flag;
-			bool flag3;
+			bool showVert = vertNeeded;
+			bool horzNeeded;
 			if (__sbPolicy != 1)
 			{
 				if (!parentOnly)
 				{
 					if (dimension.width > rectangle.width - ((dimension.height > rectangle.height) ? ExtScrollBar.getWidth() : 0))
 					{
-						flag3 = true;
+						horzNeeded = true;
 					}
 					else
 					{
-						flag3 = false;
+						horzNeeded = false;
 					}
 				}
 				else
 				{
-					flag3 = false;
+					horzNeeded = false;
 				}
 			}
 			else
 			{
-				flag3 = true;
+				horzNeeded = true;
 			}
-			bool flag4 = flag3;
+			bool showHorz = horzNeeded;
 			// Bars sit 2 pixels inside the border. Each one is shortened by the other bar's size
 			// only when that other bar is shown, which leaves the corner square free.
-			Rectangle rectangle2 = new Rectangle(rectangle.width - ExtScrollBar.getWidth() - 2, 2, ExtScrollBar.getWidth(), rectangle.height - (flag4 ? ExtScrollBar.getHeight() : 0) - 4);
-			Rectangle rectangle3 = new Rectangle(2, rectangle.height - ExtScrollBar.getHeight() - 2, rectangle.width - (flag2 ? ExtScrollBar.getWidth() : 0) - 4, ExtScrollBar.getHeight());
+			Rectangle vertBounds = new Rectangle(rectangle.width - ExtScrollBar.getWidth() - 2, 2, ExtScrollBar.getWidth(), rectangle.height - (showHorz ? ExtScrollBar.getHeight() : 0) - 4);
+			Rectangle horzBounds = new Rectangle(2, rectangle.height - ExtScrollBar.getHeight() - 2, rectangle.width - (showVert ? ExtScrollBar.getWidth() : 0) - 4, ExtScrollBar.getHeight());
 			// Policy 2 hides both bars, so their bounds stay null. Callers that use the bounds
 			// must check the matching visible flag first.
 			switch (__sbPolicy)
 			{
 				case 0:
 				{
-					__fVisibleVert = flag2;
-					__sbVertBounds = (flag2 ? rectangle2 : null);
-					__fVisibleHorz = flag4;
-					__sbHorzBounds = (flag4 ? rectangle3 : null);
+					__fVisibleVert = showVert;
+					__sbVertBounds = (showVert ? vertBounds : null);
+					__fVisibleHorz = showHorz;
+					__sbHorzBounds = (showHorz ? horzBounds : null);
 					break;
 				}
 				case 1:
 				{
 					__fVisibleVert = true;
-					__sbVertBounds = rectangle2;
+					__sbVertBounds = vertBounds;
 					__fVisibleHorz = true;
-					__sbHorzBounds = rectangle3;
+					__sbHorzBounds = horzBounds;
 					break;
 				}
 				case 2:
@@ -209,22 +209,22 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			VJSComponentPeer.__drawControlBorder(hdc, bounds, false);
 			Insets insets = __getInsets();
-			double num = 1.0;
-			double num2 = 1.0;
+			double scaleX = 1.0;
+			double scaleY = 1.0;
 			// On a raster printer (technology 2), points are scaled to device pixels using logical
 			// DPI/72. Example: 600 DPI gives a factor of about 8.33.
 			if (UnsafeWin32Calls.GetDeviceCaps(hdc, 2) == 2)
 			{
-				num = UnsafeWin32Calls.GetDeviceCaps(hdc, 88) / 72.0;
-				num2 = UnsafeWin32Calls.GetDeviceCaps(hdc, 90) / 72.0;
-				insets.left = Utilities.doubleToInt((double)insets.left * num);
-				insets.top = Utilities.doubleToInt((double)insets.top * num2);
-				insets.right = Utilities.doubleToInt((double)insets.right * num);
-				insets.bottom = Utilities.doubleToInt((double)insets.bottom * num2);
-				bounds.x = Utilities.doubleToInt((double)bounds.x * num);
-				bounds.y = Utilities.doubleToInt((double)bounds.y * num2);
-				bounds.width = Utilities.doubleToInt((double)bounds.width * num);
-				bounds.height = Utilities.doubleToInt((double)bounds.height * num2);
+				scaleX = UnsafeWin32Calls.GetDeviceCaps(hdc, 88) / 72.0;
+				scaleY = UnsafeWin32Calls.GetDeviceCaps(hdc, 90) / 72.0;
+				insets.left = Utilities.doubleToInt((double)insets.left * scaleX);
+				insets.top = Utilities.doubleToInt((double)insets.top * scaleY);
+				insets.right = Utilities.doubleToInt((double)insets.right * scaleX);
+				insets.bottom = Utilities.doubleToInt((double)insets.bottom * scaleY);
+				bounds.x = Utilities.doubleToInt((double)bounds.x * scaleX);
+				bounds.y = Utilities.doubleToInt((double)bounds.y * scaleY);
+				bounds.width = Utilities.doubleToInt((double)bounds.width * scaleX);
+				bounds.height = Utilities.doubleToInt((double)bounds.height * scaleY);
 			}
 			int value = SafeWin32Calls.SelectObject(hdc, getBackgroundBrush());
 			if (__child == null)
@@ -245,18 +245,18 @@ namespace com.ms.vjsharp.windowing.win32
 			// position comes from the two bars' ends and is scaled the same way as the rest.
 			if (__fVisibleVert && __fVisibleHorz)
 			{
-				int num3 = __sbHorzBounds.x + __sbHorzBounds.width;
-				int num4 = __sbVertBounds.y + __sbVertBounds.height;
-				int num5 = __sbVertBounds.width;
-				int num6 = __sbHorzBounds.height;
-				if (num != 1.0 || num2 != 1.0)
+				int cornerX = __sbHorzBounds.x + __sbHorzBounds.width;
+				int cornerY = __sbVertBounds.y + __sbVertBounds.height;
+				int cornerWidth = __sbVertBounds.width;
+				int cornerHeight = __sbHorzBounds.height;
+				if (scaleX != 1.0 || scaleY != 1.0)
 				{
-					num3 = Utilities.doubleToInt((double)num3 * num);
-					num5 = Utilities.doubleToInt((double)num5 * num);
-					num4 = Utilities.doubleToInt((double)num4 * num2);
-					num6 = Utilities.doubleToInt((double)num6 * num2);
+					cornerX = Utilities.doubleToInt((double)cornerX * scaleX);
+					cornerWidth = Utilities.doubleToInt((double)cornerWidth * scaleX);
+					cornerY = Utilities.doubleToInt((double)cornerY * scaleY);
+					cornerHeight = Utilities.doubleToInt((double)cornerHeight * scaleY);
 				}
-				SafeWin32Calls.PatBlt(hdc, num3, num4, num5, num6, SafeWin32Calls.PATCOPY);
+				SafeWin32Calls.PatBlt(hdc, cornerX, cornerY, cornerWidth, cornerHeight, SafeWin32Calls.PATCOPY);
 			}
 			SafeWin32Calls.SelectObject(hdc, value);
 		}
@@ -369,10 +369,10 @@ namespace com.ms.vjsharp.windowing.win32
 			{
 				valueChanged = 1;
 			}
-			bool flag = valueChanged != 0;
+			bool changed = valueChanged != 0;
 			// Does nothing when the value is unchanged and the child was not resized.
 			// setScrollPosition clears __childResized.
-			if (!flag && !__childResized)
+			if (!changed && !__childResized)
 			{
 				return;
 			}
@@ -380,10 +380,10 @@ namespace com.ms.vjsharp.windowing.win32
 			int minimum = adj.getMinimum();
 			int maximum = adj.getMaximum();
 			// The visible amount is passed to the bar plus 1.
-			int num = adj.getVisibleAmount() + 1;
+			int visible = adj.getVisibleAmount() + 1;
 			ExtScrollBar extScrollBar = (adj.getOrientation() == 0) ? __sbHorz : __sbVert;
-			extScrollBar.setValues(value2, num, minimum, maximum);
-			if (flag)
+			extScrollBar.setValues(value2, visible, minimum, maximum);
+			if (changed)
 			{
 				// Repaints only the affected bar's area, offset by the absolute position. A bar
 				// that is not laid out is skipped.
@@ -455,14 +455,14 @@ namespace com.ms.vjsharp.windowing.win32
 		public override void print(Graphics g)
 		{
 			global::com.ms.vjsharp.util.PermissionObjects.SafePrintingPermission.Demand();
-			int num = __getDCfromGraphics(g);
-			if (num == 0)
+			int hdc = __getDCfromGraphics(g);
+			if (hdc == 0)
 			{
 				return;
 			}
-			int value = SafeWin32Calls.SetTextAlign(num, 0);
-			__paintMe(num, new Rectangle(__bounds));
-			SafeWin32Calls.SetTextAlign(num, value);
+			int value = SafeWin32Calls.SetTextAlign(hdc, 0);
+			__paintMe(hdc, new Rectangle(__bounds));
+			SafeWin32Calls.SetTextAlign(hdc, value);
 		}
 	}
 }

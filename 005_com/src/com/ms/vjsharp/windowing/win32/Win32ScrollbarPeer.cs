@@ -147,7 +147,7 @@ namespace com.ms.vjsharp.windowing.win32
 		[JavaFlags(4098)]
 		internal virtual void __scrollUp()
 		{
-			int num = 2;
+			int type = 2;
 			// Steps only while the value is above the minimum and clamps the result to min.
 			// Example: min 0, value 1, unit 5 gives 0.
 			if (__value > __min)
@@ -157,14 +157,14 @@ namespace com.ms.vjsharp.windowing.win32
 				{
 					__value = __min;
 				}
-				postAdjEvent(num, __value);
+				postAdjEvent(type, __value);
 			}
 		}
 
 		[JavaFlags(4098)]
 		internal virtual void __scrollDown()
 		{
-			int num = 1;
+			int type = 1;
 			// Moves down only while the visible range ends before max and clamps the result to
 			// max minus visible. Example: max 100, visible 10, value 89, unit 5 gives 90.
 			if (__value + __visible < __max)
@@ -174,15 +174,15 @@ namespace com.ms.vjsharp.windowing.win32
 				{
 					__value = __max - __visible;
 				}
-				postAdjEvent(num, __value);
+				postAdjEvent(type, __value);
 			}
 		}
 
 		[JavaFlags(4098)]
 		internal virtual void __pageUp()
 		{
-			int num = 3;
-			int num2 = __value;
+			int type = 3;
+			int oldValue = __value;
 			// The page step is clamped to min, and an event is posted only if the value actually
 			// moved.
 			__value -= __blockIncrement;
@@ -190,17 +190,17 @@ namespace com.ms.vjsharp.windowing.win32
 			{
 				__value = __min;
 			}
-			if (__value != num2)
+			if (__value != oldValue)
 			{
-				postAdjEvent(num, __value);
+				postAdjEvent(type, __value);
 			}
 		}
 
 		[JavaFlags(4098)]
 		internal virtual void __pageDown()
 		{
-			int num = 4;
-			int num2 = __value;
+			int type = 4;
+			int oldValue = __value;
 			__value += __blockIncrement;
 			// Clamps so that value + visible never passes max. Example: max 100, visible 10, value
 			// 85, block 10 gives 90.
@@ -208,9 +208,9 @@ namespace com.ms.vjsharp.windowing.win32
 			{
 				__value = __max - __visible;
 			}
-			if (__value != num2)
+			if (__value != oldValue)
 			{
-				postAdjEvent(num, __value);
+				postAdjEvent(type, __value);
 			}
 		}
 
@@ -305,21 +305,21 @@ namespace com.ms.vjsharp.windowing.win32
 		{
 			// Printing requires the printing permission before the DC is used.
 			global::com.ms.vjsharp.util.PermissionObjects.SafePrintingPermission.Demand();
-			int num = __getDCfromGraphics(g);
-			if (num == 0)
+			int hdc = __getDCfromGraphics(g);
+			if (hdc == 0)
 			{
 				return;
 			}
 			int value = this.__selectComponentFont(g);
 			// Text alignment, brush and font are put back in reverse order so the caller's DC is
 			// returned unchanged.
-			int value2 = SafeWin32Calls.SetTextAlign(num, 0);
-			int value3 = SafeWin32Calls.SelectObject(num, this.getBackgroundBrush());
+			int value2 = SafeWin32Calls.SetTextAlign(hdc, 0);
+			int value3 = SafeWin32Calls.SelectObject(hdc, this.getBackgroundBrush());
 			Rectangle rect = new Rectangle(0, 0, __bounds.width, __bounds.height);
-			sb.paintScrollBar(num, rect, __thumbTrack, __bEnabled);
-			SafeWin32Calls.SetTextAlign(num, value2);
-			SafeWin32Calls.SelectObject(num, value3);
-			this.__restoreFontInDC(num, value);
+			sb.paintScrollBar(hdc, rect, __thumbTrack, __bEnabled);
+			SafeWin32Calls.SetTextAlign(hdc, value2);
+			SafeWin32Calls.SelectObject(hdc, value3);
+			this.__restoreFontInDC(hdc, value);
 		}
 
 		[JavaFlags(4098)]

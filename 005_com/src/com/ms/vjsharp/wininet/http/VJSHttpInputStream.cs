@@ -75,8 +75,7 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				throw new java.lang.NegativeArraySizeException();
 			}
-			char[] chrArray1 = new char[i];
-			chrArray = chrArray1;
+			chrArray = new char[i];
 			if (this.fileHandle == 0)
 			{
 				this.getFileHandle();
@@ -107,8 +106,7 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				throw new java.lang.NegativeArraySizeException();
 			}
-			sbyte[] sbyteArray = new sbyte[i];
-			sbytes = sbyteArray;
+			sbytes = new sbyte[i];
 			int num = this.read(sbytes, 0, 1);
 			if (num == -1)
 			{
@@ -135,8 +133,7 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				throw new java.lang.NegativeArraySizeException();
 			}
-			char[] chrArray1 = new char[i];
-			chrArray = chrArray1;
+			chrArray = new char[i];
 			if (this.fileHandle == 0)
 			{
 				this.getFileHandle();
@@ -187,8 +184,7 @@ namespace com.ms.vjsharp.wininet.http
 				{
 					throw new java.lang.NegativeArraySizeException();
 				}
-				char[] chrArray1 = new char[i];
-				chrArray = chrArray1;
+				chrArray = new char[i];
 				this.fileHandle = WinInetWrappers.sendRequest(this.urlc.connectHandle, this.urlc.getRequestMethod(), this.file, this.urlc.requestProperty, null, 0, this.urlc.getUseCaches(), this.urlc.__isHTTPS(), chrArray, (int)chrArray.Length);
 				if (this.fileHandle == 0)
 				{

@@ -32,8 +32,7 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				throw new java.lang.NegativeArraySizeException();
 			}
-			sbyte[] sbyteArray = new sbyte[i];
-			this.buffer = sbyteArray;
+			this.buffer = new sbyte[i];
 			this.urlc = urlc;
 			this.file = file;
 		}
@@ -56,8 +55,7 @@ namespace com.ms.vjsharp.wininet.http
 				{
 					throw new java.lang.NegativeArraySizeException();
 				}
-				char[] chrArray1 = new char[i];
-				chrArray = chrArray1;
+				chrArray = new char[i];
 				string requestMethod = this.urlc.getRequestMethod();
 				// One request method is replaced by another before sending. Every other method is
 				// sent unchanged.
@@ -104,8 +102,7 @@ namespace com.ms.vjsharp.wininet.http
 				{
 					throw new java.lang.NegativeArraySizeException();
 				}
-				sbyte[] numArray2 = new sbyte[writeBufferSize];
-				this.buffer = numArray2;
+				this.buffer = new sbyte[writeBufferSize];
 				java.lang.System.arraycopy(numArray, 0, this.buffer, 0, this.totalWrite);
 			}
 			this.buffer[this.totalWrite] = (sbyte)(oneByte & 255);
@@ -134,8 +131,7 @@ namespace com.ms.vjsharp.wininet.http
 				{
 					throw new java.lang.NegativeArraySizeException();
 				}
-				sbyte[] numArray2 = new sbyte[writeBufferSize1];
-				this.buffer = numArray2;
+				this.buffer = new sbyte[writeBufferSize1];
 				java.lang.System.arraycopy(numArray, 0, this.buffer, 0, this.totalWrite);
 			}
 			for (int i = 0; i < count; i++)

@@ -237,8 +237,7 @@ namespace com.ms.vjsharp.wininet.http
 		{
 			this.getHeaders();
 			string str = global::com.ms.vjsharp.lang.StringImpl.toLowerCase(key);
-			string str1 = global::com.ms.vjsharp.lang.au.genCastToString(this.keys.get(str));
-			return str1;
+			return global::com.ms.vjsharp.lang.au.genCastToString(this.keys.get(str));
 		}
 
 		public override string getRequestProperty(string field)
@@ -303,7 +302,6 @@ namespace com.ms.vjsharp.wininet.http
 				throw new java.lang.NegativeArraySizeException();
 			}
 			char[] chrArray = new char[num1];
-			char[] chrArray1 = chrArray;
 			if (!this.connected)
 			{
 				try
@@ -325,19 +323,18 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			int[] numArray = new int[num1];
 			numArray[0] = num;
-			int[] numArray1 = numArray;
 			// Flag 22 asks for raw headers separated by CRLF, using up to 4096 characters. If the
 			// query fails the length becomes -1, the loop is skipped, and an empty header set is
 			// cached.
-			if (!global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection.HttpQueryInfo(fileHandle, 22, chrArray1, numArray1, System.IntPtr.Zero))
+			if (!global::com.ms.vjsharp.wininet.http.VJSHttpURLConnection.HttpQueryInfo(fileHandle, 22, chrArray, numArray, System.IntPtr.Zero))
 			{
-				numArray1[0] = -1;
+				numArray[0] = -1;
 			}
-			int bytesRead = numArray1[0];
+			int bytesRead = numArray[0];
 			string str = VJSlibConsts.getString(1952);
 			for (int i = 0; i < bytesRead; i = checked(i + 1))
 			{
-				char chr = chrArray1[i];
+				char chr = chrArray[i];
 				if (chr != '\r')
 				{
 					str = new java.lang.StringBuffer().append(str).append(chr).ToString();

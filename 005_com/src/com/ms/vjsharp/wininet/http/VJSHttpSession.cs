@@ -61,9 +61,9 @@ namespace com.ms.vjsharp.wininet.http
 				global::com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy = global::com.ms.vjsharp.wininet.http.VJSHttpSession.nativeInternetOpen(global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle, global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
 				if (global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0] == 0)
 				{
-					java.io.IOException num = new java.io.IOException(global::com.ms.vjsharp.lang.StringImpl.createString(global::com.ms.vjsharp.wininet.http.VJSHttpSession.err));
-					int num1 = 255;
-					if (num1 >= 0)
+					java.io.IOException exception = new java.io.IOException(global::com.ms.vjsharp.lang.StringImpl.createString(global::com.ms.vjsharp.wininet.http.VJSHttpSession.err));
+					int size = 255;
+					if (size >= 0)
 					{
 					}
 					else
@@ -72,9 +72,9 @@ namespace com.ms.vjsharp.wininet.http
 					}
 					// The error buffer is replaced after its text has been copied into the
 					// exception, so the next call starts with a fresh buffer.
-					char[] chrArray = new char[num1];
+					char[] chrArray = new char[size];
 					global::com.ms.vjsharp.wininet.http.VJSHttpSession.err = chrArray;
-					throw num;
+					throw exception;
 				}
 			}
 			this.host = host;

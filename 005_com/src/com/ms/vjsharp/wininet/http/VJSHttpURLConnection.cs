@@ -197,11 +197,11 @@ namespace com.ms.vjsharp.wininet.http
 			this.getHeaders();
 			if (posn < this.headers.size())
 			{
-				string str = global::com.ms.vjsharp.lang.au.genCastToString(this.headers.elementAt(posn));
-				int num = global::com.ms.vjsharp.lang.StringImpl.indexOf(str, 58);
-				if (num >= 0)
+				string header = global::com.ms.vjsharp.lang.au.genCastToString(this.headers.elementAt(posn));
+				int colon = global::com.ms.vjsharp.lang.StringImpl.indexOf(header, 58);
+				if (colon >= 0)
 				{
-					return global::com.ms.vjsharp.lang.StringImpl.toLowerCase(global::com.ms.vjsharp.lang.StringImpl.substring(str, 0, num));
+					return global::com.ms.vjsharp.lang.StringImpl.toLowerCase(global::com.ms.vjsharp.lang.StringImpl.substring(header, 0, colon));
 				}
 			}
 			return null;
@@ -220,15 +220,15 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			else
 			{
-				string str = global::com.ms.vjsharp.lang.au.genCastToString(this.headers.elementAt(posn));
-				int num = global::com.ms.vjsharp.lang.StringImpl.indexOf(str, 58);
-				if (num >= 0)
+				string header = global::com.ms.vjsharp.lang.au.genCastToString(this.headers.elementAt(posn));
+				int colon = global::com.ms.vjsharp.lang.StringImpl.indexOf(header, 58);
+				if (colon >= 0)
 				{
-					return global::com.ms.vjsharp.lang.StringImpl.trim(global::com.ms.vjsharp.lang.StringImpl.substring(str, checked(num + 1)));
+					return global::com.ms.vjsharp.lang.StringImpl.trim(global::com.ms.vjsharp.lang.StringImpl.substring(header, checked(colon + 1)));
 				}
 				else
 				{
-					return str;
+					return header;
 				}
 			}
 		}
@@ -236,8 +236,8 @@ namespace com.ms.vjsharp.wininet.http
 		public override string getHeaderField(string key)
 		{
 			this.getHeaders();
-			string str = global::com.ms.vjsharp.lang.StringImpl.toLowerCase(key);
-			return global::com.ms.vjsharp.lang.au.genCastToString(this.keys.get(str));
+			string lowerKey = global::com.ms.vjsharp.lang.StringImpl.toLowerCase(key);
+			return global::com.ms.vjsharp.lang.au.genCastToString(this.keys.get(lowerKey));
 		}
 
 		public override string getRequestProperty(string field)
@@ -292,16 +292,16 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				return;
 			}
-			int num = 4096;
-			int num1 = num;
-			if (num1 >= 0)
+			int bufferLength = 4096;
+			int size = bufferLength;
+			if (size >= 0)
 			{
 			}
 			else
 			{
 				throw new java.lang.NegativeArraySizeException();
 			}
-			char[] chrArray = new char[num1];
+			char[] chrArray = new char[size];
 			if (!this.connected)
 			{
 				try
@@ -313,16 +313,16 @@ namespace com.ms.vjsharp.wininet.http
 					return;
 				}
 			}
-			num1 = 1;
-			if (num1 >= 0)
+			size = 1;
+			if (size >= 0)
 			{
 			}
 			else
 			{
 				throw new java.lang.NegativeArraySizeException();
 			}
-			int[] numArray = new int[num1];
-			numArray[0] = num;
+			int[] numArray = new int[size];
+			numArray[0] = bufferLength;
 			// Flag 22 asks for raw headers separated by CRLF, using up to 4096 characters. If the
 			// query fails the length becomes -1, the loop is skipped, and an empty header set is
 			// cached.
@@ -331,20 +331,20 @@ namespace com.ms.vjsharp.wininet.http
 				numArray[0] = -1;
 			}
 			int bytesRead = numArray[0];
-			string str = VJSlibConsts.getString(1952);
+			string line = VJSlibConsts.getString(1952);
 			for (int i = 0; i < bytesRead; i = checked(i + 1))
 			{
 				char chr = chrArray[i];
 				if (chr != '\r')
 				{
-					str = new java.lang.StringBuffer().append(str).append(chr).ToString();
+					line = new java.lang.StringBuffer().append(line).append(chr).ToString();
 				}
 				else
 				{
-					this.storeHeader(str);
+					this.storeHeader(line);
 					// Skips the '\n' after each '\r'. Text after the final '\r' is not stored.
 					i = checked(i + 1);
-					str = VJSlibConsts.getString(1952);
+					line = VJSlibConsts.getString(1952);
 				}
 			}
 			this.gotHeader = true;
@@ -356,18 +356,18 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				return;
 			}
-			int num = global::com.ms.vjsharp.lang.StringImpl.indexOf(header, 58);
-			if (num >= 0)
+			int colon = global::com.ms.vjsharp.lang.StringImpl.indexOf(header, 58);
+			if (colon >= 0)
 			{
-				string str = global::com.ms.vjsharp.lang.StringImpl.toLowerCase(global::com.ms.vjsharp.lang.StringImpl.substring(header, 0, num));
-				string str1 = global::com.ms.vjsharp.lang.StringImpl.trim(global::com.ms.vjsharp.lang.StringImpl.substring(header, checked(num + 1)));
-				if (str != null)
+				string name = global::com.ms.vjsharp.lang.StringImpl.toLowerCase(global::com.ms.vjsharp.lang.StringImpl.substring(header, 0, colon));
+				string value = global::com.ms.vjsharp.lang.StringImpl.trim(global::com.ms.vjsharp.lang.StringImpl.substring(header, checked(colon + 1)));
+				if (name != null)
 				{
-					str = global::com.ms.vjsharp.lang.StringImpl.trim(str);
-					str1 = global::com.ms.vjsharp.lang.StringImpl.trim(str1);
+					name = global::com.ms.vjsharp.lang.StringImpl.trim(name);
+					value = global::com.ms.vjsharp.lang.StringImpl.trim(value);
 					// A repeated header name overwrites the earlier value in keys, while every
 					// line stays in headers.
-					this.keys.put(str, str1);
+					this.keys.put(name, value);
 				}
 			}
 			this.headers.addElement(header);

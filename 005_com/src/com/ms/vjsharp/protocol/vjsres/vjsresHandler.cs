@@ -25,17 +25,17 @@ namespace com.ms.vjsharp.protocol.vjsres
 		[global::com.ms.vjsharp.cor.JavaFlags(4)]
 		public override void parseURL(java.net.URL u, string spec, int start, int limit)
 		{
-			string str = "vjsres";
-			int num = global::com.ms.vjsharp.lang.StringImpl.indexOf(spec, "/+/", 9);
-			string str1 = new java.lang.StringBuffer().append(global::com.ms.vjsharp.lang.StringImpl.substring(spec, 9, num)).append(':').ToString();
-			int num1 = global::com.ms.vjsharp.lang.StringImpl.indexOf(spec, "/+/", num + 1);
-			string str2 = global::com.ms.vjsharp.lang.StringImpl.substring(spec, num + 3, num1);
-			string str3 = global::com.ms.vjsharp.lang.StringImpl.substring(spec, num1 + 3);
+			string protocol = "vjsres";
+			int hostEnd = global::com.ms.vjsharp.lang.StringImpl.indexOf(spec, "/+/", 9);
+			string host = new java.lang.StringBuffer().append(global::com.ms.vjsharp.lang.StringImpl.substring(spec, 9, hostEnd)).append(':').ToString();
+			int fileEnd = global::com.ms.vjsharp.lang.StringImpl.indexOf(spec, "/+/", hostEnd + 1);
+			string file = global::com.ms.vjsharp.lang.StringImpl.substring(spec, hostEnd + 3, fileEnd);
+			string @ref = global::com.ms.vjsharp.lang.StringImpl.substring(spec, fileEnd + 3);
 			// Any later "/+/" in the ref becomes "#".
-			str3 = str3.Replace("/+/", "#");
+			@ref = @ref.Replace("/+/", "#");
 			// The port is not taken from the spec; the URL's existing port is kept.
 			int port = u.getPort();
-			this.setURL(u, str, str1, port, str2, str3);
+			this.setURL(u, protocol, host, port, file, @ref);
 		}
 	}
 }

@@ -553,9 +553,9 @@ namespace java.util
 					if (o is Map.Entry)
 					{
 						Map.Entry entry = (Map.Entry) o;
-						HashItem item2 = this.map.__getHashItem(entry.getKey());
+						HashItem storedItem = this.map.__getHashItem(entry.getKey());
 						// An entry is removed only when the stored value equals the entry's value.
-						if ((item2 is Map.Entry) && object.Equals(entry.getValue(), item2.getValue()))
+						if ((storedItem is Map.Entry) && object.Equals(entry.getValue(), storedItem.getValue()))
 						{
 							item = this.map.__removeHashItem(entry.getKey());
 						}
@@ -563,25 +563,25 @@ namespace java.util
 				}
 				else
 				{
-					HashItem item3 = null;
+					HashItem lowestItem = null;
 					for (int i = 0; i < this.map.__buckets.Length; i++)
 					{
-						for (HashItem item4 = this.map.__buckets[i]; item4 != null; item4 = item4.nextItem)
+						for (HashItem candidate = this.map.__buckets[i]; candidate != null; candidate = candidate.nextItem)
 						{
-							if (object.Equals(item4.getValue(), o))
+							if (object.Equals(candidate.getValue(), o))
 							{
 								// Among keys mapped to o, the one ranked lowest by
 								// Utilities.compare is kept, and only that one mapping is removed.
-								if ((item3 == null) || (Utilities.compare(item3.getKey(), item4.getKey()) > 0))
+								if ((lowestItem == null) || (Utilities.compare(lowestItem.getKey(), candidate.getKey()) > 0))
 								{
-									item3 = item4;
+									lowestItem = candidate;
 								}
 							}
 						}
 					}
-					if (item3 != null)
+					if (lowestItem != null)
 					{
-						item = this.map.__removeHashItem(item3.getKey());
+						item = this.map.__removeHashItem(lowestItem.getKey());
 					}
 				}
 				return ((item == null) ? false : true);

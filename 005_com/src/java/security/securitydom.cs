@@ -525,8 +525,8 @@ namespace java
 				sbyte[] temp_sbyteArray;
 				// This two-element array only supplies the sbyte[] type for GetValue; its contents
 				// are never read.
-				int temp_int = 2;
-				temp_sbyteArray = new sbyte[(temp_int >= 0)?temp_int:(temp_int = 0)];
+				int size = 2;
+				temp_sbyteArray = new sbyte[(size >= 0)?size:(size = 0)];
 				m_rgbSeed = (sbyte[]) info.GetValue("m_rgbSeed", temp_sbyteArray.GetType());
 				// A missing seed leaves m_rand null, and nextBytes on such an instance would then
 				// fail until setSeed is called.
@@ -563,15 +563,15 @@ namespace java
 			{
 				System.Security.Cryptography.RNGCryptoServiceProvider rand = new System.Security.Cryptography.RNGCryptoServiceProvider();
 				sbyte[] rgbSeed;
-				byte[] temp_byteArray;
-				int temp_int_1 = nBytes;
+				byte[] bytes;
+				int size = nBytes;
 				// A negative count fails with the Java exception rather than the .NET overflow
 				// error that new byte[-1] would give; zero gives an empty array.
-				if (temp_int_1 < 0)
+				if (size < 0)
 					throw new java.lang.NegativeArraySizeException();
-				temp_byteArray = new byte[temp_int_1];
-				rand.GetBytes((byte[]) temp_byteArray);
-				rgbSeed = (sbyte[]) com.ms.vjsharp.util.Utilities.__convertUBytesToJavaBytes((byte[]) temp_byteArray);
+				bytes = new byte[size];
+				rand.GetBytes((byte[]) bytes);
+				rgbSeed = (sbyte[]) com.ms.vjsharp.util.Utilities.__convertUBytesToJavaBytes((byte[]) bytes);
 				return (sbyte[]) rgbSeed;
 			} //getSeed
 			
@@ -582,11 +582,11 @@ namespace java
 				if (rgbBytes != null)
 				{
 					sbyte[] rgbPRandom;
-					int temp_int = rgbBytes.Length;
-					rgbPRandom = new sbyte[(temp_int >= 0)?temp_int:(temp_int = 0)];
+					int size = rgbBytes.Length;
+					rgbPRandom = new sbyte[(size >= 0)?size:(size = 0)];
 					byte[] rgbTemp;
-					int temp_int_1 = rgbBytes.Length;
-					rgbTemp = new byte[(temp_int_1 >= 0)?temp_int_1:(temp_int_1 = 0)];
+					int tempSize = rgbBytes.Length;
+					rgbTemp = new byte[(tempSize >= 0)?tempSize:(tempSize = 0)];
 					// Bytes are drawn into an unsigned buffer first and then converted to Java
 					// signed bytes, since the .NET generator only fills byte[].
 					m_rand.GetBytes((byte[]) rgbTemp);
@@ -634,9 +634,9 @@ namespace java
 			
 			private static XmlNode __getRelevantNode(XmlNodeList xnl, String tag)
 			{
-				for (int temp_int = 0; temp_int < xnl.Count; temp_int++)
+				for (int i = 0; i < xnl.Count; i++)
 				{
-					XmlNode xn = xnl.Item(temp_int);
+					XmlNode xn = xnl.Item(i);
 					String nodeTag = xn.Name;
 					// The tag comparison ignores case and uses the invariant culture, so the match
 					// does not depend on the current locale; the first matching node wins, and
@@ -726,8 +726,8 @@ namespace java
 					sm.checkSecurityAccess(com.ms.vjsharp.VJSlibConsts.getString(1702));
 				com.ms.vjsharp.util.PermissionObjects.UnrestrictedSet.Demand();
 				java.security.Provider[] providers;
-				int temp_int = m_Providers.size();
-				providers = new java.security.Provider[(temp_int >= 0)?temp_int:(temp_int = 0)];
+				int size = m_Providers.size();
+				providers = new java.security.Provider[(size >= 0)?size:(size = 0)];
 				// The array is a snapshot, so reordering it does not change the registry.
 				m_Providers.copyInto(providers);
 				return (java.security.Provider[]) providers;
@@ -940,22 +940,22 @@ namespace java
 
 			public override System.String ToString()
 			{
-				String out_Renamed = com.ms.vjsharp.VJSlibConsts.getString(2514);
-				out_Renamed = new java.lang.StringBuffer((String) out_Renamed).append(m_AlgorithmName).ToString();
+				String result = com.ms.vjsharp.VJSlibConsts.getString(2514);
+				result = new java.lang.StringBuffer((String) result).append(m_AlgorithmName).ToString();
 				// A state outside 0, 2 and 3 adds no suffix.
 				switch (state)
 				{
 					case 0: 
-						out_Renamed = new java.lang.StringBuffer((String) out_Renamed).append(com.ms.vjsharp.VJSlibConsts.getString(2515)).ToString();
+						result = new java.lang.StringBuffer((String) result).append(com.ms.vjsharp.VJSlibConsts.getString(2515)).ToString();
 						break;
 					case 2: 
-						out_Renamed = new java.lang.StringBuffer((String) out_Renamed).append(com.ms.vjsharp.VJSlibConsts.getString(2516)).ToString();
+						result = new java.lang.StringBuffer((String) result).append(com.ms.vjsharp.VJSlibConsts.getString(2516)).ToString();
 						break;
 					case 3: 
-						out_Renamed = new java.lang.StringBuffer((String) out_Renamed).append(com.ms.vjsharp.VJSlibConsts.getString(2517)).ToString();
+						result = new java.lang.StringBuffer((String) result).append(com.ms.vjsharp.VJSlibConsts.getString(2517)).ToString();
 						break;
 				}
-				return (System.String) (String) out_Renamed;
+				return (System.String) (String) result;
 			} //ToString
 
 			[JavaFlags(17)]

@@ -64,10 +64,10 @@ namespace java
 			{
 				// A null name is replaced by a fixed string, and a scope suffix is added only when
 				// getScope is not null.
-				String aString = (getName() == null)?(com.ms.vjsharp.VJSlibConsts.getString(2295)):((String) getName());
-				aString = new java.lang.StringBuffer((String) aString).append((getScope() == null)?(com.ms.vjsharp.VJSlibConsts.getString(1952)):(new java.lang.StringBuffer().append(com.ms.vjsharp.VJSlibConsts.getString(2296)).append(getScope().getName()).append(com.ms.vjsharp.VJSlibConsts.getString(2297)).ToString())).ToString();
-				aString = new java.lang.StringBuffer((String) aString).append(com.ms.vjsharp.VJSlibConsts.getString(2298)).ToString();
-				return (System.String) (String) aString;
+				String aString = (getName() == null)?(com.ms.vjsharp.VJSlibConsts.getString(2295)):getName();
+				aString = new java.lang.StringBuffer(aString).append((getScope() == null)?(com.ms.vjsharp.VJSlibConsts.getString(1952)):(new java.lang.StringBuffer().append(com.ms.vjsharp.VJSlibConsts.getString(2296)).append(getScope().getName()).append(com.ms.vjsharp.VJSlibConsts.getString(2297)).ToString())).ToString();
+				aString = new java.lang.StringBuffer(aString).append(com.ms.vjsharp.VJSlibConsts.getString(2298)).ToString();
+				return aString;
 			} //ToString
 
 			private static java.security.IdentityScope m_systemScope;
@@ -171,18 +171,18 @@ namespace java
 				// passed, nulls included.
 				this.m_publicKey = null;
 				this.m_privateKey = null;
-				this.m_publicKey = (java.security.PublicKey) publicKey;
-				this.m_privateKey = (java.security.PrivateKey) privateKey;
+				this.m_publicKey = publicKey;
+				this.m_privateKey = privateKey;
 			} //KeyPair
 
 			public java.security.PrivateKey getPrivate()
 			{
-				return (java.security.PrivateKey) m_privateKey;
+				return m_privateKey;
 			} //getPrivate
 			
 			public java.security.PublicKey getPublic()
 			{
-				return (java.security.PublicKey) m_publicKey;
+				return m_publicKey;
 			} //getPublic
 
 			[JavaFlags(4227077)]
@@ -224,7 +224,7 @@ namespace java
 			{
 				// The default overload always supplies a fresh SecureRandom, which draws its own
 				// 20-byte seed.
-				initialize(strength, (java.security.SecureRandom) new java.security.SecureRandom());
+				initialize(strength, new java.security.SecureRandom());
 			} //initialize
 			
 			public abstract void initialize(int strength, java.security.SecureRandom random);
@@ -273,18 +273,18 @@ namespace java
 			public virtual sbyte[] digest()
 			{
 				m_fIncomplete = false;
-				m_rgbDigest = (sbyte[]) (sbyte[]) engineDigest();
-				return (sbyte[]) (sbyte[]) m_rgbDigest;
+				m_rgbDigest = engineDigest();
+				return m_rgbDigest;
 			} //digest
 
 			public virtual sbyte[] digest(sbyte[] input)
 			{
 				// The whole input is fed before finishing; a null input throws on input.Length
 				// before any state changes.
-				engineUpdate((sbyte[]) input, (int) 0, (int) input.Length);
+				engineUpdate(input, 0, input.Length);
 				m_fIncomplete = false;
-				m_rgbDigest = (sbyte[]) engineDigest();
-				return (sbyte[]) m_rgbDigest;
+				m_rgbDigest = engineDigest();
+				return m_rgbDigest;
 			} //digest
 			
 			[JavaFlags(17)]
@@ -306,8 +306,8 @@ namespace java
 			{
 				bool fieldsEqual = (digesta.Length == digestb.Length);
 				for (int i = 0;((fieldsEqual) && (i < digesta.Length));i++)
-					fieldsEqual = ((bool) fieldsEqual) && ((digesta[i] == digestb[i])?true:false);
-				return (bool) fieldsEqual;
+					fieldsEqual = fieldsEqual && ((digesta[i] == digestb[i])?true:false);
+				return fieldsEqual;
 			} //isEqual
 			
 			[JavaFlags(1028)]
@@ -336,13 +336,13 @@ namespace java
 				for (int index = 0; index < rgbArray.Length; index++)
 					if(rgbArray[index] >= 0 && rgbArray[index] < 16)
 					{
-						sHex = new java.lang.StringBuffer((String) sHex).append(com.ms.vjsharp.VJSlibConsts.getString(1688)).append(java.lang.Integer.toHexString((int) rgbArray[index])).ToString();
+						sHex = new java.lang.StringBuffer(sHex).append(com.ms.vjsharp.VJSlibConsts.getString(1688)).append(java.lang.Integer.toHexString((int) rgbArray[index])).ToString();
 					}
 					else
 					{
-						sHex = new java.lang.StringBuffer((String) sHex).append(java.lang.Integer.toHexString((int) rgbArray[index] & 0xff)).ToString();
+						sHex = new java.lang.StringBuffer(sHex).append(java.lang.Integer.toHexString((int) rgbArray[index] & 0xff)).ToString();
 					}
-				return (String) sHex;
+				return sHex;
 			} //toHex
 
 			public override System.String ToString()
@@ -351,26 +351,26 @@ namespace java
 				String aString = new java.lang.StringBuffer().append(com.ms.vjsharp.lang.ObjectImpl.getClass(this).getName()).append(com.ms.vjsharp.VJSlibConsts.getString(2512)).ToString();
 				// While the digest is incomplete, a fixed marker is shown in place of hex.
 				if (m_fIncomplete)
-					aString = new java.lang.StringBuffer((String) aString).append(com.ms.vjsharp.VJSlibConsts.getString(2513)).ToString();
+					aString = new java.lang.StringBuffer(aString).append(com.ms.vjsharp.VJSlibConsts.getString(2513)).ToString();
 				else
-					aString = new java.lang.StringBuffer((String) aString).append(_this.toHex((sbyte[]) m_rgbDigest)).ToString();
-				aString = new java.lang.StringBuffer((String) aString).append(com.ms.vjsharp.VJSlibConsts.getString(2312)).ToString();
-				return (System.String) (String) aString;
+					aString = new java.lang.StringBuffer(aString).append(_this.toHex(m_rgbDigest)).ToString();
+				aString = new java.lang.StringBuffer(aString).append(com.ms.vjsharp.VJSlibConsts.getString(2312)).ToString();
+				return aString;
 			} //ToString
 
 			public virtual void update(sbyte input)
 			{
-				engineUpdate((sbyte) input);
+				engineUpdate(input);
 			} //update
 
 			public virtual void update(sbyte[] input, int offset, int len)
 			{
-				engineUpdate((sbyte[]) input, (int) offset, (int) len);
+				engineUpdate(input, offset, len);
 			} //update
 
 			public virtual void update(sbyte[] input)
 			{
-				engineUpdate((sbyte[]) input, (int) 0, (int) input.Length);
+				engineUpdate(input, 0, input.Length);
 			} //update
 
 			private string m_Algorithm;
@@ -452,7 +452,7 @@ namespace java
 			{
 				// The version is appended as a double, so an integer version such as 1 prints in
 				// double form.
-				return (System.String) com.ms.vjsharp.lang.StringImpl.createString(new java.lang.StringBuffer().append(name).append(com.ms.vjsharp.VJSlibConsts.getString(2528)).append(version).ToString());
+				return com.ms.vjsharp.lang.StringImpl.createString(new java.lang.StringBuffer().append(name).append(com.ms.vjsharp.VJSlibConsts.getString(2528)).append(version).ToString());
 			} //ToString
 			private string info;
 			private string name;
@@ -505,7 +505,7 @@ namespace java
 				// seed or nextBytes would meet a null m_rand.
 				stream.defaultReadObject();
 				if (m_rgbSeed != null)
-					m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider((byte[]) com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
+					m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider(com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
 			} //readObject
 
 			public override void GetObjectData(SerializationInfo info, StreamingContext context)
@@ -531,7 +531,7 @@ namespace java
 				// A missing seed leaves m_rand null, and nextBytes on such an instance would then
 				// fail until setSeed is called.
 				if (m_rgbSeed != null)
-					m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider((byte[]) com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
+					m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider(com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
 			} //SecureRandom
 			
 			public SecureRandom():base()
@@ -539,8 +539,8 @@ namespace java
 				m_rand = null;
 				m_rgbSeed = null;
 				m_md = null;
-				m_rgbSeed = (sbyte[]) getSeed((int) 20);
-				m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider((byte[]) com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
+				m_rgbSeed = getSeed(20);
+				m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider(com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
 			} //SecureRandom
 			
 			public SecureRandom(sbyte[] rgbSeed):base()
@@ -552,7 +552,7 @@ namespace java
 				// The caller's array is kept by reference in m_rgbSeed, so later changes to it
 				// alter what gets serialized; a null seed reaches __convertToUBytes unchecked
 				// here, unlike setSeed.
-				m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider((byte[]) com.ms.vjsharp.util.Utilities.__convertToUBytes(rgbSeed));
+				m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider(com.ms.vjsharp.util.Utilities.__convertToUBytes(rgbSeed));
 			} //SecureRandom
 			
 			/// <summary>
@@ -570,9 +570,9 @@ namespace java
 				if (size < 0)
 					throw new java.lang.NegativeArraySizeException();
 				bytes = new byte[size];
-				rand.GetBytes((byte[]) bytes);
-				rgbSeed = (sbyte[]) com.ms.vjsharp.util.Utilities.__convertUBytesToJavaBytes((byte[]) bytes);
-				return (sbyte[]) rgbSeed;
+				rand.GetBytes(bytes);
+				rgbSeed = com.ms.vjsharp.util.Utilities.__convertUBytesToJavaBytes(bytes);
+				return rgbSeed;
 			} //getSeed
 			
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -589,12 +589,12 @@ namespace java
 					rgbTemp = new byte[(tempSize >= 0)?tempSize:(tempSize = 0)];
 					// Bytes are drawn into an unsigned buffer first and then converted to Java
 					// signed bytes, since the .NET generator only fills byte[].
-					m_rand.GetBytes((byte[]) rgbTemp);
-					rgbPRandom = (sbyte[]) com.ms.vjsharp.util.Utilities.__convertUBytesToJavaBytes((byte[]) rgbTemp);
+					m_rand.GetBytes(rgbTemp);
+					rgbPRandom = com.ms.vjsharp.util.Utilities.__convertUBytesToJavaBytes(rgbTemp);
 					// The copy goes element by element into the caller's array, so the caller's
 					// reference is filled in place, which is what nextBytes promises.
 					for (int index = 0; index < rgbBytes.Length; index++)
-						rgbBytes[index] = (sbyte) rgbPRandom[index];
+						rgbBytes[index] = rgbPRandom[index];
 				}
 			} //nextBytes
 
@@ -605,23 +605,23 @@ namespace java
 					throw new java.lang.NullPointerException(com.ms.vjsharp.VJSlibString.getString(10531));
 				try
 				{
-					m_md = (java.security.MessageDigest) java.security.MessageDigest.getInstance(com.ms.vjsharp.VJSlibConsts.getString(1689));
+					m_md = java.security.MessageDigest.getInstance(com.ms.vjsharp.VJSlibConsts.getString(1689));
 					// New seed material is chained onto the old one: digest(old seed || new bytes)
 					// becomes the seed, so repeated setSeed calls accumulate rather than replace.
 					if (m_rgbSeed != null)
-						m_md.update((sbyte[]) m_rgbSeed);
-					m_md.update((sbyte[]) rgbSeed);
+						m_md.update(m_rgbSeed);
+					m_md.update(rgbSeed);
 					// After this the stored seed has the digest's length, not the length of the
 					// bytes passed in.
-					m_rgbSeed = (sbyte[]) m_md.digest();
+					m_rgbSeed = m_md.digest();
 				}
 				catch (java.security.NoSuchAlgorithmException)
 				{
-					m_rgbSeed = (sbyte[]) rgbSeed;
+					m_rgbSeed = rgbSeed;
 				}
 				// The generator is rebuilt from the current seed on every call, so setSeed always
 				// takes effect for the next nextBytes.
-				m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider((byte[]) com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
+				m_rand = new System.Security.Cryptography.RNGCryptoServiceProvider(com.ms.vjsharp.util.Utilities.__convertToUBytes(m_rgbSeed));
 			} //setSeed
 		} //SecureRandom
 		
@@ -641,8 +641,8 @@ namespace java
 					// The tag comparison ignores case and uses the invariant culture, so the match
 					// does not depend on the current locale; the first matching node wins, and
 					// null means none matched.
-					if (String.Compare((String) nodeTag, (String) tag, (bool) true, System.Globalization.CultureInfo.InvariantCulture) == 0)
-						return (XmlNode) xn;
+					if (String.Compare(nodeTag, tag, true, System.Globalization.CultureInfo.InvariantCulture) == 0)
+						return xn;
 				}
 				return (XmlNode) null;
 			} //__getRelevantNode
@@ -656,14 +656,14 @@ namespace java
 				java.security.Provider provider;
 				provider = (java.security.Provider) null;
 				java.util.Enumeration e;
-				e = (java.util.Enumeration) m_Providers.elements();
-				while (((bool) e.hasMoreElements()))
+				e = m_Providers.elements();
+				while (e.hasMoreElements())
 				{
 					provider = (java.security.Provider) e.nextElement();
 					// The scan is in list order and the first provider with an equal name wins,
 					// though addProvider and insertProviderAt keep names unique anyway.
-					if (((bool) com.ms.vjsharp.lang.StringImpl.equals(provider.getName(), ProviderName)))
-						return (java.security.Provider) provider;
+					if (com.ms.vjsharp.lang.StringImpl.equals(provider.getName(), ProviderName))
+						return provider;
 				}
 				return (java.security.Provider) null;
 			} //InternalGetProvider
@@ -680,10 +680,10 @@ namespace java
 				// 0-based index, so the first provider added returns 0.
 				if (InternalGetProvider(provider.getName()) != null)
 				{
-					return (int) ((int) - 1);
+					return - 1;
 				}
 				m_Providers.addElement(provider);
-				return (int) m_Providers.size() - 1;
+				return m_Providers.size() - 1;
 			} //addProvider
 			
 			public static int insertProviderAt(java.security.Provider provider, int position)
@@ -696,14 +696,14 @@ namespace java
 				// present is refused with -1 and nothing changes.
 				if (InternalGetProvider(provider.getName()) != null)
 				{
-					return (int) ((int) - 1);
+					return - 1;
 				}
 				// The position is 1-based and clamped: 0 or less inserts at the front, past the
 				// end appends. For 3 providers, position 2 gives index 1 and position 9 gives
 				// index 3. The returned value is the 0-based index, not the position passed in.
-				int index = System.Math.Max((int) 0, System.Math.Min((int) (position - 1), (int) m_Providers.size()));
-				m_Providers.insertElementAt(provider, (int) index);
-				return (int) index;
+				int index = System.Math.Max(0, System.Math.Min(position - 1, m_Providers.size()));
+				m_Providers.insertElementAt(provider, index);
+				return index;
 			} //insertProviderAt
 			
 			public static void removeProvider(string providerName)
@@ -730,7 +730,7 @@ namespace java
 				providers = new java.security.Provider[(size >= 0)?size:(size = 0)];
 				// The array is a snapshot, so reordering it does not change the registry.
 				m_Providers.copyInto(providers);
-				return (java.security.Provider[]) providers;
+				return providers;
 			} //getProviders
 
 			public static java.security.Provider getProvider(string providerName)
@@ -739,7 +739,7 @@ namespace java
 				if (sm != null)
 					sm.checkSecurityAccess(com.ms.vjsharp.VJSlibConsts.getString(1701));
 				com.ms.vjsharp.util.PermissionObjects.UnrestrictedSet.Demand();
-				return (java.security.Provider) InternalGetProvider(providerName);
+				return InternalGetProvider(providerName);
 			} //getProvider
 			
 			public static string getProperty(string key)
@@ -748,7 +748,7 @@ namespace java
 				if (sm != null)
 					sm.checkSecurityAccess(com.ms.vjsharp.VJSlibConsts.getString(1700));
 				com.ms.vjsharp.util.PermissionObjects.UnrestrictedSet.Demand();
-				return (String) m_Properties.getProperty(key);
+				return m_Properties.getProperty(key);
 			} //getProperty
 			
 			public static void setProperty(string key, string datum)
@@ -773,11 +773,11 @@ namespace java
 				// providers are asked in list order, so an earlier provider's value hides any
 				// later one.
 				String propNameToMatch = new java.lang.StringBuffer().append(com.ms.vjsharp.VJSlibConsts.getString(1698)).append(propName).append(com.ms.vjsharp.VJSlibConsts.getString(1699)).append(algName).ToString();
-				while (((bool) providersList.hasMoreElements()))
+				while (providersList.hasMoreElements())
 				{
 					java.security.Provider p = (java.security.Provider) providersList.nextElement();
-					if (((Object) (availableAlgorithm = (String) p.getProperty(propNameToMatch))) != null)
-						return (String) availableAlgorithm;
+					if (((Object) (availableAlgorithm = p.getProperty(propNameToMatch))) != null)
+						return availableAlgorithm;
 				}
 				return (String) null;
 			} //getAlgorithmProperty
@@ -817,7 +817,7 @@ namespace java
 			[JavaFlags(4)]
 			public Signature(string algorithmName)
 			{
-				state = (int) 0;
+				state = 0;
 				m_AlgorithmName = null;
 				m_AlgorithmName = algorithmName;
 				state = 0;
@@ -840,7 +840,7 @@ namespace java
 			[JavaThrownExceptions("1;java/security/InvalidParameterException;")]
 			public System.Object getParameter(string param)
 			{
-				return (System.Object) engineGetParameter(param);
+				return engineGetParameter(param);
 			} //getParameter
 			
 			[JavaThrownExceptions("1;java/security/InvalidParameterException;")]
@@ -854,7 +854,7 @@ namespace java
 				// The state is set before the engine call, so if engineInitSign throws, the object
 				// is still left in SIGN state.
 				state = 2;
-				engineInitSign((java.security.PrivateKey) privateKey);
+				engineInitSign(privateKey);
 			} //initSign
 
 			[JavaThrownExceptions("1;java/security/InvalidKeyException;")]
@@ -878,7 +878,7 @@ namespace java
 			[JavaThrownExceptions("1;java/security/InvalidParameterException;")]
 			public void setParameter(string param, System.Object value)
 			{
-				engineSetParameter(param, (System.Object) value);
+				engineSetParameter(param, value);
 			} //setParameter
 
 			[JavaFlags(1028)]
@@ -893,7 +893,7 @@ namespace java
 				// one and only rejects UNINITIALIZED.
 				if (state != 2)
 					throw new java.security.SignatureException(com.ms.vjsharp.VJSlibString.getString(10372));
-				return (sbyte[]) engineSign();
+				return engineSign();
 			} //sign
 			
 			[JavaThrownExceptions("1;java/security/SignatureException;")]
@@ -907,7 +907,7 @@ namespace java
 				if (state == 0)
 					throw new java.security.SignatureException(com.ms.vjsharp.VJSlibString.getString(10373));
 				else
-					engineUpdate((sbyte) b);
+					engineUpdate(b);
 			} //update
 			
 			[JavaFlags(1028)]
@@ -921,7 +921,7 @@ namespace java
 				if (state == 0)
 					throw new java.security.SignatureException(com.ms.vjsharp.VJSlibString.getString(10374));
 				else
-					engineUpdate((sbyte[]) data, (int) 0, (int) data.Length);
+					engineUpdate(data, 0, data.Length);
 			} //update
 			
 			[JavaFlags(17)]
@@ -931,7 +931,7 @@ namespace java
 				if (state == 0)
 					throw new java.security.SignatureException(com.ms.vjsharp.VJSlibString.getString(10375));
 				else
-					engineUpdate((sbyte[]) data, (int) off, (int) len);
+					engineUpdate(data, off, len);
 			} //update
 
 			[JavaFlags(1028)]
@@ -941,21 +941,21 @@ namespace java
 			public override System.String ToString()
 			{
 				String result = com.ms.vjsharp.VJSlibConsts.getString(2514);
-				result = new java.lang.StringBuffer((String) result).append(m_AlgorithmName).ToString();
+				result = new java.lang.StringBuffer(result).append(m_AlgorithmName).ToString();
 				// A state outside 0, 2 and 3 adds no suffix.
 				switch (state)
 				{
 					case 0: 
-						result = new java.lang.StringBuffer((String) result).append(com.ms.vjsharp.VJSlibConsts.getString(2515)).ToString();
+						result = new java.lang.StringBuffer(result).append(com.ms.vjsharp.VJSlibConsts.getString(2515)).ToString();
 						break;
 					case 2: 
-						result = new java.lang.StringBuffer((String) result).append(com.ms.vjsharp.VJSlibConsts.getString(2516)).ToString();
+						result = new java.lang.StringBuffer(result).append(com.ms.vjsharp.VJSlibConsts.getString(2516)).ToString();
 						break;
 					case 3: 
-						result = new java.lang.StringBuffer((String) result).append(com.ms.vjsharp.VJSlibConsts.getString(2517)).ToString();
+						result = new java.lang.StringBuffer(result).append(com.ms.vjsharp.VJSlibConsts.getString(2517)).ToString();
 						break;
 				}
-				return (System.String) (String) result;
+				return result;
 			} //ToString
 
 			[JavaFlags(17)]
@@ -964,7 +964,7 @@ namespace java
 			{
 				if (state != 3)
 					throw new java.security.SignatureException(com.ms.vjsharp.VJSlibString.getString(10376));
-				return (bool) engineVerify((sbyte[]) signature);
+				return engineVerify(signature);
 			} //verify
 			
 			[JavaThrownExceptions("1;java/security/SignatureException;")]
@@ -1019,12 +1019,12 @@ namespace java
 				// The access check runs before the key is handed back, so a denied caller never
 				// receives it.
 				checkSecurityAccess(com.ms.vjsharp.VJSlibConsts.getString(1712));
-				return (java.security.PrivateKey) m_privateKey;
+				return m_privateKey;
 			} //getPrivateKey
 
 			public override System.String ToString()
 			{
-				return (System.String) new java.lang.StringBuffer().append(com.ms.vjsharp.VJSlibConsts.getString(2518)).append(getName()).ToString();
+				return new java.lang.StringBuffer().append(com.ms.vjsharp.VJSlibConsts.getString(2518)).append(getName()).ToString();
 			} //ToString
 			private java.security.PrivateKey m_privateKey;
 		} //Signer
@@ -1048,7 +1048,7 @@ namespace java
 				} //AclNotFoundException
 				
 				[JavaFlags(4)]
-				public AclNotFoundException(SerializationInfo info, StreamingContext context):base((SerializationInfo) (info), (StreamingContext) (context))
+				public AclNotFoundException(SerializationInfo info, StreamingContext context):base(info, context)
 				{
 				} //AclNotFoundException
 			} //AclNotFoundException
@@ -1066,7 +1066,7 @@ namespace java
 				} //LastOwnerException
 				
 				[JavaFlags(4)]
-				public LastOwnerException(SerializationInfo info, StreamingContext context):base((SerializationInfo) (info), (StreamingContext) (context))
+				public LastOwnerException(SerializationInfo info, StreamingContext context):base(info, context)
 				{
 				} //LastOwnerException
 			} //LastOwnerException
@@ -1084,7 +1084,7 @@ namespace java
 				} //NotOwnerException
 				
 				[JavaFlags(4)]
-				public NotOwnerException(SerializationInfo info, StreamingContext context):base((SerializationInfo) (info), (StreamingContext) (context))
+				public NotOwnerException(SerializationInfo info, StreamingContext context):base(info, context)
 				{
 				} //NotOwnerException
 			} //NotOwnerException

@@ -24,14 +24,14 @@ namespace java.text
 		/// </summary>
 		private void  InitBlock()
 		{
-			__negativePrefix = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativeSuffix = VJSlibConsts.getString(((System.Int32) 1952));
-			__positivePrefix = VJSlibConsts.getString(((System.Int32) 1952));
-			__positiveSuffix = VJSlibConsts.getString(((System.Int32) 1952));
-			__positiveInteger = VJSlibConsts.getString(((System.Int32) 1952));
-			__positiveFraction = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativeInteger = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativeFraction = VJSlibConsts.getString(((System.Int32) 1952));
+			__negativePrefix = VJSlibConsts.getString(1952);
+			__negativeSuffix = VJSlibConsts.getString(1952);
+			__positivePrefix = VJSlibConsts.getString(1952);
+			__positiveSuffix = VJSlibConsts.getString(1952);
+			__positiveInteger = VJSlibConsts.getString(1952);
+			__positiveFraction = VJSlibConsts.getString(1952);
+			__negativeInteger = VJSlibConsts.getString(1952);
+			__negativeFraction = VJSlibConsts.getString(1952);
 			__decimalSeparatorAlwaysShown = false;
 		}
 		private  DecimalFormatSymbols __decimalFormatSymbols;
@@ -436,12 +436,12 @@ namespace java.text
 		}
 		public virtual System.String toPattern()
 		{
-			System.String result = VJSlibConsts.getString(((System.Int32) 528));
+			System.String result = VJSlibConsts.getString(528);
 			// 127 is the maximum-integer value that __applyPattern always sets, and here it means
 			// no leading '#' padding is written.
 			if (__maximumIntegerDigits != 127)
 				result = __padLeft(result, '#', __maximumIntegerDigits - __minimumIntegerDigits);
-			_StringBuffer integer = new _StringBuffer(result + __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '0', __minimumIntegerDigits));
+			_StringBuffer integer = new _StringBuffer(result + __padLeft(VJSlibConsts.getString(1952), '0', __minimumIntegerDigits));
 			
 			if (__groupingSize > 0)
 			{
@@ -461,14 +461,14 @@ namespace java.text
 			System.String format = integer.ToString();
 			
 			if (__decimalSeparatorAlwaysShown || __minimumFractionDigits > 0 || __maximumFractionDigits > 0)
-				format = format + VJSlibConsts.getString(((System.Int32) 529));
+				format = format + VJSlibConsts.getString(529);
 			
-			format = format + __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '0', __minimumFractionDigits);
-			format = format + __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '#', __maximumFractionDigits - __minimumFractionDigits);
+			format = format + __padLeft(VJSlibConsts.getString(1952), '0', __minimumFractionDigits);
+			format = format + __padLeft(VJSlibConsts.getString(1952), '#', __maximumFractionDigits - __minimumFractionDigits);
 			
 			System.String pos = __positivePrefix + format + __positiveSuffix;
 			System.String neg = format + __negativeSuffix;
-			System.String minus = VJSlibConsts.getString(((System.Int32) 1952)) + __decimalFormatSymbols.getMinusSign();
+			System.String minus = VJSlibConsts.getString(1952) + __decimalFormatSymbols.getMinusSign();
 			// A negative prefix made of the minus sign plus the positive prefix is written as the
 			// positive form only. The negative subpattern after ';' is added only when the two
 			// forms differ.
@@ -477,7 +477,7 @@ namespace java.text
 			else if (!StringImpl.equals(__negativePrefix, minus))
 				neg = __negativePrefix + neg;
 			if (!StringImpl.equals(pos, neg))
-				pos = pos + VJSlibConsts.getString(((System.Int32) 530)) + __negativePrefix + format + __negativeSuffix;
+				pos = pos + VJSlibConsts.getString(530) + __negativePrefix + format + __negativeSuffix;
 			return pos;
 		}
 		[JavaFlags(18)]
@@ -503,14 +503,14 @@ namespace java.text
 			
 			__multiplier = 1;
 			__groupingSize = 0;
-			__positivePrefix = VJSlibConsts.getString(((System.Int32) 1952));
-			__positiveSuffix = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativePrefix = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativeSuffix = VJSlibConsts.getString(((System.Int32) 1952));
-			__positiveInteger = VJSlibConsts.getString(((System.Int32) 1952));
-			__positiveFraction = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativeInteger = VJSlibConsts.getString(((System.Int32) 1952));
-			__negativeFraction = VJSlibConsts.getString(((System.Int32) 1952));
+			__positivePrefix = VJSlibConsts.getString(1952);
+			__positiveSuffix = VJSlibConsts.getString(1952);
+			__negativePrefix = VJSlibConsts.getString(1952);
+			__negativeSuffix = VJSlibConsts.getString(1952);
+			__positiveInteger = VJSlibConsts.getString(1952);
+			__positiveFraction = VJSlibConsts.getString(1952);
+			__negativeInteger = VJSlibConsts.getString(1952);
+			__negativeFraction = VJSlibConsts.getString(1952);
 			__decimalSeparatorAlwaysShown = false;
 			_StringBuffer temp = new _StringBuffer();
 			int len = StringImpl.length(pat);
@@ -621,7 +621,7 @@ namespace java.text
 								// Rejects a '#' to the right of a '0' in the integer part, as in
 								// "0#". Optional digits must come before the required ones.
 								if (StringImpl.indexOf(myNumPattern, '0') >= 0 && StringImpl.lastIndexOf(myNumPattern, '#') > StringImpl.indexOf(myNumPattern, '0'))
-									throw new java.lang.IllegalArgumentException(VJSlibString.getString(((System.Int32) 10510)));
+									throw new java.lang.IllegalArgumentException(VJSlibString.getString(10510));
 								stage = SCANNING_SUFFIX;
 								if (c != '.')
 									pos--;
@@ -688,7 +688,7 @@ namespace java.text
 			// With no negative subpattern, the negative affixes are built from the positive ones.
 			if (negPattern.length() == 0)
 			{
-				__negativePrefix = VJSlibConsts.getString(((System.Int32) 514)) + __positivePrefix;
+				__negativePrefix = VJSlibConsts.getString(514) + __positivePrefix;
 				__negativeSuffix = __positiveSuffix;
 			}
 			
@@ -706,11 +706,11 @@ namespace java.text
 		/// </summary>
 		private void  __splitDouble(double dblnum, _StringBuffer _intBuffer, _StringBuffer _fracBuffer)
 		{
-			dblnum = System.Math.Round(dblnum, (System.Int32) System.Math.Min(__maximumFractionDigits, 15));  // Corrects rounding..
+			dblnum = System.Math.Round(dblnum, System.Math.Min(__maximumFractionDigits, 15));  // Corrects rounding..
 			double _numDouble = dblnum;
 			System.String _numStr = (_numDouble).ToString("F" + __maximumFractionDigits, (System.IFormatProvider)Locale.US.__getCInfo());
-			_numStr = _numStr.Replace(VJSlibConsts.getString(((System.Int32) 522)), VJSlibConsts.getString(((System.Int32) 523)));
-			_numStr = _numStr.Replace(VJSlibConsts.getString(((System.Int32) 524)), VJSlibConsts.getString(((System.Int32) 525)));
+			_numStr = _numStr.Replace(VJSlibConsts.getString(522), VJSlibConsts.getString(523));
+			_numStr = _numStr.Replace(VJSlibConsts.getString(524), VJSlibConsts.getString(525));
 			System.Char[] _chars = StringImpl.toCharArray(_numStr);
 			
 			bool _inInt = true;
@@ -728,9 +728,9 @@ namespace java.text
 			}
 			
 			// The above process will still have an appended '0' for zero numbers.
-			if (StringImpl.equals(VJSlibConsts.getString(((System.Int32) 526)), StringImpl.createString(_intBuffer)))
+			if (StringImpl.equals(VJSlibConsts.getString(526), StringImpl.createString(_intBuffer)))
 				_intBuffer.setLength(0);
-			if (StringImpl.equals(VJSlibConsts.getString(((System.Int32) 527)), StringImpl.createString(_fracBuffer)))
+			if (StringImpl.equals(VJSlibConsts.getString(527), StringImpl.createString(_fracBuffer)))
 				_fracBuffer.setLength(0);
 		}
 		
@@ -746,11 +746,11 @@ namespace java.text
 			// NaN is the only value that is not equal to itself. NaN and infinities skip scaling
 			// and digit rules.
 			if (dblnum != dblnum)
-				resBuf.append(VJSlibConsts.getString(((System.Int32) 515)));
+				resBuf.append(VJSlibConsts.getString(515));
 			else if (dblnum == System.Double.PositiveInfinity)
-				resBuf.append(__positivePrefix + VJSlibConsts.getString(((System.Int32) 516)) + __positiveSuffix);
+				resBuf.append(__positivePrefix + VJSlibConsts.getString(516) + __positiveSuffix);
 			else if (dblnum == System.Double.NegativeInfinity)
-				resBuf.append(__negativePrefix + VJSlibConsts.getString(((System.Int32) 517)) + __negativeSuffix);
+				resBuf.append(__negativePrefix + VJSlibConsts.getString(517) + __negativeSuffix);
 			
 			if (resBuf.length() > 0)
 			{
@@ -779,8 +779,8 @@ namespace java.text
 				suffix = __positiveSuffix;
 			}
 			
-			System.String format_int = VJSlibConsts.getString(((System.Int32) 518)) + __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '0', __minimumIntegerDigits);
-			System.String format_fract = __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '0', __minimumFractionDigits) + __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '#', __maximumFractionDigits - __minimumFractionDigits);
+			System.String format_int = VJSlibConsts.getString(518) + __padLeft(VJSlibConsts.getString(1952), '0', __minimumIntegerDigits);
+			System.String format_fract = __padLeft(VJSlibConsts.getString(1952), '0', __minimumFractionDigits) + __padLeft(VJSlibConsts.getString(1952), '#', __maximumFractionDigits - __minimumFractionDigits);
 			
 			_StringBuffer intBuffer = new _StringBuffer();
 			_StringBuffer fracBuffer = new _StringBuffer();
@@ -788,8 +788,8 @@ namespace java.text
 				_this.__splitDouble(dblnum, intBuffer, fracBuffer);
 			else
 			{
-				System.String tmpStr = VJSlibConsts.getString(((System.Int32) 1952)) + lnum;
-				if (StringImpl.startsWith(tmpStr, VJSlibConsts.getString(((System.Int32) 519))))
+				System.String tmpStr = VJSlibConsts.getString(1952) + lnum;
+				if (StringImpl.startsWith(tmpStr, VJSlibConsts.getString(519)))
 					tmpStr = StringImpl.substring(tmpStr, 1);
 				intBuffer.append(tmpStr);
 			}
@@ -797,7 +797,7 @@ namespace java.text
 			int _fracDigit = fracBuffer.length();
 			// Append 0's if the number of decimal digits is less than the minimum fraction digits
 			if (_fracDigit < __minimumFractionDigits)
-				fracBuffer.append(__padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '0', __minimumFractionDigits - _fracDigit));
+				fracBuffer.append(__padLeft(VJSlibConsts.getString(1952), '0', __minimumFractionDigits - _fracDigit));
 				// Round the decimal digits if the number of decimal digits is larger than the
 				// maximum fractional digits.
 			else if (__maximumFractionDigits >= 0 && _fracDigit > __maximumFractionDigits && fracBuffer.charAt(__maximumFractionDigits) > '4')
@@ -809,8 +809,8 @@ namespace java.text
 					_this.__splitDouble(_num, intBuffer, fracBuffer);
 				else
 				{
-					System.String tmpStr = VJSlibConsts.getString(((System.Int32) 1952)) + Utilities.doubleToLong(_num);
-					if (StringImpl.startsWith(tmpStr, VJSlibConsts.getString(((System.Int32) 520))))
+					System.String tmpStr = VJSlibConsts.getString(1952) + Utilities.doubleToLong(_num);
+					if (StringImpl.startsWith(tmpStr, VJSlibConsts.getString(520)))
 						tmpStr = StringImpl.substring(tmpStr, 1);
 					intBuffer.append(tmpStr);
 				}
@@ -840,7 +840,7 @@ namespace java.text
 				{
 					firstNonZero = StringImpl.length(format_int) - firstNonZero - intBuffer.length();
 					if (firstNonZero > 0)
-						intBuffer.insert(0, __padLeft(VJSlibConsts.getString(((System.Int32) 1952)), '0', firstNonZero));
+						intBuffer.insert(0, __padLeft(VJSlibConsts.getString(1952), '0', firstNonZero));
 				}
 			}
 			

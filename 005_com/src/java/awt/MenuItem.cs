@@ -204,7 +204,7 @@ namespace java.awt {
     }
 
     virtual public void setActionCommand(string command) {
-      this.__menuAction = ((string)command);
+      this.__menuAction = command;
       if ((((this.__menuShortcut != null) && ((this.peer != null))))) {
         ((com.ms.vjsharp.windowing.win32.Win32MenuItemPeer)(this.peer)).__shortcutCommand = this.__menuAction;
       }
@@ -225,7 +225,7 @@ namespace java.awt {
     /// Null clears the shortcut.
     /// </summary>
     virtual public void setShortcut(MenuShortcut shortcut) {
-      this.__menuShortcut = ((MenuShortcut)(shortcut));
+      this.__menuShortcut = shortcut;
 
       if (this.__menuShortcut != null) {
         this.__menuShortcut.__target = this;

@@ -30,7 +30,7 @@ namespace java.lang
 		}
 
 		[com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/NumberFormatException;")]
-		public Byte(global::System.String str) : this((((sbyte) parseByte(str, 10))))
+		public Byte(global::System.String str) : this(parseByte(str, 10))
 		{
 		}
 
@@ -45,7 +45,7 @@ namespace java.lang
 			// The radix is detected from the prefix and the prefix is trimmed, so a hex or octal
 			// prefix selects base 16 or 8 before the digits are parsed.
 			int radix = Number.__findRadix(str);
-			return (Byte) new Byte(parseByte(Number.__trimRadix(str, radix), radix));
+			return new Byte(parseByte(Number.__trimRadix(str, radix), radix));
 		}
 
 		public override double doubleValue()

@@ -231,7 +231,7 @@ namespace java.net
 				System.Net.EndPoint ep = new System.Net.IPEndPoint(System.Net.IPAddress.Any,0);
 				// Peek leaves the datagram queued so a later receive still gets it; the payload is
 				// thrown away.
-				int ret = (int) __oNetSocket.ReceiveFrom(new byte[4096],System.Net.Sockets.SocketFlags.Peek,ref ep);
+				int ret = __oNetSocket.ReceiveFrom(new byte[4096],System.Net.Sockets.SocketFlags.Peek,ref ep);
 				iaddr.__setIP(((System.Net.IPEndPoint) ep).Address.Address);
 
 				return ((System.Net.IPEndPoint) ep).Port;

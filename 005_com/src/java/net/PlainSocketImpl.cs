@@ -496,7 +496,7 @@ namespace java.net
 						System.Net.Sockets.LingerOption lng = (System.Net.Sockets.LingerOption) __oNetSocket.GetSocketOption(System.Net.Sockets.SocketOptionLevel.Socket, System.Net.Sockets.SocketOptionName.Linger);
 						// JDK1.2 states if linger is turned off it will return -1
 						if (lng.Enabled)
-							retVal = new java.lang.Integer((System.Int32) lng.LingerTime);
+							retVal = new java.lang.Integer(lng.LingerTime);
 						else
 							retVal = new java.lang.Integer(-1);
 						break;

@@ -77,7 +77,7 @@ if(ind > -1)
 // Adding 4 moves ind onto the colon after ".dll" or ".exe". That colon becomes "/+/", so "x.dll:r"
 // becomes "x.dll/+/r".
 ind += 4;
-extForm = new java.lang.StringBuffer().append(extForm.Substring(0, (System.Int32)(ind))).append("/+/").append(extForm.Substring(ind + 1)).ToString();
+extForm = new java.lang.StringBuffer().append(extForm.Substring(0, ind)).append("/+/").append(extForm.Substring(ind + 1)).ToString();
 }
 // Every "#" is also turned into "/+/", so a fragment becomes part of the path instead of a ref.
 if(extForm.Contains("#"))
@@ -244,8 +244,8 @@ urlThis.gethandler();
 }
 catch(java.io.IOException exception1)
 {
-java.io.IOException e = (java.io.IOException)exception1;
-java.io.IOException ioe = (java.io.IOException)e;
+java.io.IOException e = exception1;
+java.io.IOException ioe = e;
 }
 }
 [JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]

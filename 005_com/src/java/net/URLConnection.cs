@@ -210,8 +210,8 @@ PermissionObjects.UnmanagedCode.Assert();
     SByte[] data = new System.SByte[readint];
 	// Marking before the read and resetting after it means the stream's position does not move.
 	// The stream must support mark, or reset throws.
-	stream.mark((int)hax);
-	System.Int32 ret = stream.read((SByte[])data, (int)0, (int)hax);
+	stream.mark(hax);
+	System.Int32 ret = stream.read(data, 0, hax);
     stream.reset();
 	
 	readint = hax;

@@ -97,7 +97,7 @@ namespace java.awt.image {
             int row = 0;
             while (row < h) {
                 for (int col = 0; col < w; col++) {
-                    rgb[col] = model.getRGB((int)pixel[index + col]);
+                    rgb[col] = model.getRGB(pixel[index + col]);
                 }
                 index += scansize;
                 filterRGBPixels(x, y + row, w, 1, rgb, 0, w);

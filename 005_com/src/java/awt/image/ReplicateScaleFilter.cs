@@ -174,7 +174,7 @@ namespace java.awt.image {
             int ratio = tgtSize / srcSize;
             // When shrinking, or when tgtSize is below twice srcSize, the excess is |srcSize -
             // tgtSize|. Otherwise it is what remains after ratio whole copies of each entry.
-            int remainder = (ratio <= 1) ? java.lang.Math.abs((int)(srcSize - tgtSize)) : (tgtSize - srcSize * ratio);
+            int remainder = (ratio <= 1) ? java.lang.Math.abs(srcSize - tgtSize) : (tgtSize - srcSize * ratio);
             int step = 2 * remainder;
             int overflowStep = 2 * (remainder - srcSize);
             bool enlarge = (byte)((srcSize < tgtSize) ? 1 : 0) != 0;

@@ -77,7 +77,7 @@ namespace com.ms.vjsharp {
 			if (System.Environment.OSVersion.Platform.Equals((System.Enum) System.PlatformID.Win32NT)) winPath = new System.Text.StringBuilder("Software\\Microsoft\\Windows NT\\CurrentVersion\\Time Zones\\").Append(winID).ToString(); else {
 				int removeEndIdx = winID.LastIndexOf(removeEnd);
 				if (removeEndIdx <= 0) return false;
-				winPath = new System.Text.StringBuilder("Software\\Microsoft\\Windows\\CurrentVersion\\Time Zones\\").Append((System.String) winID.Substring(0, removeEndIdx)).ToString();
+				winPath = new System.Text.StringBuilder("Software\\Microsoft\\Windows\\CurrentVersion\\Time Zones\\").Append(winID.Substring(0, removeEndIdx)).ToString();
 			}
 			RegKey timeZone = null;
 			try {
@@ -148,11 +148,11 @@ namespace com.ms.vjsharp {
 			// Fallback when no table entry matches the bias.
 			currTimeZoneJavaID = "GMT";
 			int[] buf = new int[9];
-			for (int i = 0; i < (int)mappingTable.Length; i++) {
+			for (int i = 0; i < mappingTable.Length; i++) {
 				if (!GetTimeZoneDetails(mappingTable[i][0], buf)) {
 					continue;
 				}
-				int buf0 = (int)(-1 * buf[0] / 60000);
+				int buf0 = -1 * buf[0] / 60000;
 				if (buf0 == tzi.Bias) {
 					currTimeZoneJavaID = mappingTable[i][0];
 					// A bias match is kept even without a DST match, so the last entry with

@@ -19,7 +19,7 @@ namespace com.ms.vjsharp {
 		private System.Delegate deleg;
 		private GCHandle root;
 		public VJSCallback() {
-			VJSCallback thisV = (VJSCallback) this;
+			VJSCallback thisV = this;
 			System.Type thisType = (System.Type) (System.Object) thisV.GetType();
 			// The delegate type is resolved from the assembly that holds the type named by string
 			// 170.
@@ -36,7 +36,7 @@ namespace com.ms.vjsharp {
 			// The assert lets the delegate bind to a non-public method; it is reverted right after
 			// binding.
 			myReflectionPermission.Assert();
-			deleg = (System.Delegate)System.Delegate.CreateDelegate(winCallType, (System.Object)this, global::com.ms.vjsharp.VJSlibConsts.getString(175));
+			deleg = System.Delegate.CreateDelegate(winCallType, (System.Object)this, global::com.ms.vjsharp.VJSlibConsts.getString(175));
 			System.Security.CodeAccessPermission.RevertAssert();
 		}
 		public virtual void lockCallback() {

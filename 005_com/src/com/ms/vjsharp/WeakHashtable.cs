@@ -32,13 +32,13 @@ namespace com.ms.vjsharp {
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public virtual System.Object get_Item(System.Object o) {
-			System.WeakReference wr = (System.WeakReference) __table[(System.Object) o];
+			System.WeakReference wr = (System.WeakReference) __table[o];
 			System.Object value = (System.Object) null;
 			if (wr != null) {
-				value = (System.Object) wr.Target;
+				value = wr.Target;
 				// A collected entry is dropped here when read, so get_Item returns null both for a
 				// missing key and a collected value.
-				if (value == null) __table.Remove((System.Object) o);
+				if (value == null) __table.Remove(o);
 			}
 			return value;
 		}

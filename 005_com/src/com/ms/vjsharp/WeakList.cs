@@ -56,48 +56,48 @@ namespace com.ms.vjsharp {
 		internal virtual void put(System.Object structToAdd, System.IntPtr ptrToStruct) {
 			// Null is ignored, since a weak reference to null would look dead at once.
 			if (structToAdd == null) return;
-			WeakListEntry newElem = new WeakListEntry((WeakList) this);
+			WeakListEntry newElem = new WeakListEntry(this);
 			newElem.pointer = ptrToStruct;
-			newElem.weakStruct = (System.WeakReference) new System.WeakReference(structToAdd);
-			WeakListEntry curr = (WeakListEntry) __headNode;
+			newElem.weakStruct = new System.WeakReference(structToAdd);
+			WeakListEntry curr = __headNode;
 			while (curr != null) {
 				// Dead entries are unlinked while the walk moves to the tail, so the list is
 				// pruned on each put.
-				if ((bool) !curr.weakStruct.IsAlive) {
+				if (!curr.weakStruct.IsAlive) {
 					if ((WeakListEntry) curr == (WeakListEntry) this.__headNode) {
-						this.__headNode = (WeakListEntry) this.__headNode.next;
+						this.__headNode = this.__headNode.next;
 						if (this.__headNode == null) {
 							curr = null;
 							break;
 						}
-						curr = (WeakListEntry) this.__headNode;
+						curr = this.__headNode;
 						continue;
 					} else {
-						curr.previous.next = (WeakListEntry) curr.next;
-						if (curr.next != null) curr.next.previous = (WeakListEntry) curr.previous;
+						curr.previous.next = curr.next;
+						if (curr.next != null) curr.next.previous = curr.previous;
 						// Stepping back to the predecessor lets the next-null check below handle a
 						// removed tail.
-						curr = (WeakListEntry) curr.previous;
+						curr = curr.previous;
 					}
 				}
 				if (curr.next == null) {
 					break;
 				}
-				curr = (WeakListEntry) curr.next;
+				curr = curr.next;
 			}
 			// curr is null only when the list is empty or every entry was dead; the new entry then
 			// becomes the head.
-			if (curr == null) this.__headNode = (WeakListEntry) newElem; else {
-				newElem.previous = (WeakListEntry) curr;
-				curr.next = (WeakListEntry) newElem;
+			if (curr == null) this.__headNode = newElem; else {
+				newElem.previous = curr;
+				curr.next = newElem;
 			}
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		[JavaFlags(4130)]
 		internal virtual System.IntPtr get(System.Object @struct) {
 			WeakListEntry curr;
-			for (curr = (WeakListEntry) __headNode; curr != null; curr = (WeakListEntry) curr.next) {
-				System.Object o = (System.Object) curr.weakStruct.Target;
+			for (curr = __headNode; curr != null; curr = curr.next) {
+				System.Object o = curr.weakStruct.Target;
 				// Matches by Equals on the live target; an entry whose target was collected never
 				// matches.
 				if (o != null && o.Equals(@struct)) return curr.pointer;

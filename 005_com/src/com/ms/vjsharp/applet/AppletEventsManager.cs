@@ -513,7 +513,7 @@ namespace com.ms.vjsharp.applet
 				AppletMemberInfo memberInfo = (AppletMemberInfo)this.m_membersIDTable[DispIDObj];
 
                 // invoking method
-                if ((flags & (int)(DISPATCH_METHOD)) != 0 && memberInfo.method != null)
+                if ((flags & DISPATCH_METHOD) != 0 && memberInfo.method != null)
                 {
                     MethodInfo mi = memberInfo.method.__getCorMethod();
 
@@ -525,7 +525,7 @@ namespace com.ms.vjsharp.applet
                     ret = mi.Invoke(this.m_target, args);
 
                 } // getting property
-                else if ((flags & (int)(DISPATCH_PROPERTYGET)) != 0)
+                else if ((flags & DISPATCH_PROPERTYGET) != 0)
                 {
                     // check whether it is property or field
                     if ((memberInfo.memType & AppletMemberInfo.MEMBER_PROPERTY) != 0)
@@ -549,8 +549,8 @@ namespace com.ms.vjsharp.applet
                     }
 
                 } // putting property
-                else if ((flags & (int)(DISPATCH_PROPERTYPUT)) != 0 ||
-                    (flags & (int)(DISPATCH_PROPERTYPUTREF)) != 0)
+                else if ((flags & DISPATCH_PROPERTYPUT) != 0 ||
+                    (flags & DISPATCH_PROPERTYPUTREF) != 0)
                 {
                     // check whether it is property or field
                     if ((memberInfo.memType & AppletMemberInfo.MEMBER_PROPERTY) != 0)

@@ -518,7 +518,7 @@ namespace com.ms.vjsharp.lang
 				}
 			}
 
-			return c != null ? (java.lang.Class)__vjsLoadClass(name, c) : null;
+			return c != null ? __vjsLoadClass(name, c) : null;
 		}
 	}
 }

@@ -40,8 +40,8 @@ catch(java.io.InterruptedIOException exception1)
 {
 // An interrupted read ends the skip without an error. The count returned is the number of bytes
 // read before the interrupt.
-java.io.InterruptedIOException ex = (java.io.InterruptedIOException)exception1;
-java.io.InterruptedIOException exc = (java.io.InterruptedIOException)ex;
+java.io.InterruptedIOException ex = exception1;
+java.io.InterruptedIOException exc = ex;
 }
 return lSkipped;
 }
@@ -81,14 +81,14 @@ return bytesRead == 0?-1:bytesRead;
 }
 catch(System.Net.Sockets.SocketException exception1)
 {
-System.Net.Sockets.SocketException e = (System.Net.Sockets.SocketException)exception1;
-System.Net.Sockets.SocketException se = (System.Net.Sockets.SocketException)e;
+System.Net.Sockets.SocketException e = exception1;
+System.Net.Sockets.SocketException se = e;
 throw new java.net.SocketException(se.Message);
 }
 catch(System.ObjectDisposedException exception2)
 {
-System.ObjectDisposedException e = (System.ObjectDisposedException)exception2;
-System.ObjectDisposedException ode = (System.ObjectDisposedException)e;
+System.ObjectDisposedException e = exception2;
+System.ObjectDisposedException ode = e;
 throw new java.net.SocketException(ode.Message);
 }
 }

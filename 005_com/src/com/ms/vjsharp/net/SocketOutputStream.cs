@@ -21,14 +21,14 @@ __oPSImpl.writeBytes(b, off, len);
 }
 catch(System.Net.Sockets.SocketException exception1)
 {
-System.Net.Sockets.SocketException e = (System.Net.Sockets.SocketException)exception1;
-System.Net.Sockets.SocketException se = (System.Net.Sockets.SocketException)e;
+System.Net.Sockets.SocketException e = exception1;
+System.Net.Sockets.SocketException se = e;
 throw new java.net.SocketException(se.Message);
 }
 catch(System.ObjectDisposedException exception2)
 {
-System.ObjectDisposedException e = (System.ObjectDisposedException)exception2;
-System.ObjectDisposedException ode = (System.ObjectDisposedException)e;
+System.ObjectDisposedException e = exception2;
+System.ObjectDisposedException ode = e;
 throw new java.net.SocketException(ode.Message);
 }
 }

@@ -689,16 +689,16 @@ namespace com.ms.vjsharp.text
 				
 				case 2: 
 					// Throws if the group-size array is empty.
-					return (int) __nfi.CurrencyGroupSizes[0];
+					return __nfi.CurrencyGroupSizes[0];
 				
 				case 1: 
-					return (int) __nfi.PercentGroupSizes[0];
+					return __nfi.PercentGroupSizes[0];
 				
 				case 0: 
-					return (int) __nfi.NumberGroupSizes[0];
+					return __nfi.NumberGroupSizes[0];
 				
 				default: 
-					return (int) __nfi.NumberGroupSizes[0];
+					return __nfi.NumberGroupSizes[0];
 				
 			}
 		}

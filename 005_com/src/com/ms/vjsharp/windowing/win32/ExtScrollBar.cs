@@ -438,35 +438,35 @@ namespace com.ms.vjsharp.windowing.win32 {
         [JavaFlags(4130)]
         internal virtual int getOrientation()
         {
-            return (int)__orientation;
+            return __orientation;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         [JavaFlags(4130)]
         internal virtual int getValue()
         {
-            return (int)__value;
+            return __value;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         [JavaFlags(4130)]
         internal virtual int getVisible()
         {
-            return (int)__visible;
+            return __visible;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         [JavaFlags(4130)]
         internal virtual int getMax()
         {
-            return (int)__max;
+            return __max;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         [JavaFlags(4130)]
         internal virtual int getMin()
         {
-            return (int)__min;
+            return __min;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -650,7 +650,7 @@ namespace com.ms.vjsharp.windowing.win32 {
         [JavaFlags(4130)]
         internal virtual void setOrientation(int orientation)
         {
-            this.__orientation = (int)orientation;
+            this.__orientation = orientation;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -702,7 +702,7 @@ namespace com.ms.vjsharp.windowing.win32 {
         {
             // Stored as given with no clamping, unlike setValue.
             __value = value;
-            __visible = (int)visible;
+            __visible = visible;
             __min = minimum;
             __max = maximum;
         }
@@ -825,7 +825,7 @@ namespace com.ms.vjsharp.windowing.win32 {
         public virtual System.Object MemberwiseClone()
         {
             ObjectImpl.clone(this);
-            return (System.Object) base.MemberwiseClone();
+            return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]
@@ -882,11 +882,11 @@ namespace java.awt
         }
 
         public FileDialog(Frame parent)
-            : this(parent, com.ms.vjsharp.VJSlibString.getString(10339), (int)LOAD)
+            : this(parent, com.ms.vjsharp.VJSlibString.getString(10339), LOAD)
         { }
 
         public FileDialog(Frame parent, System.String title) : 
-                this(parent, title, (int)LOAD)
+                this(parent, title, LOAD)
         {
         }
 
@@ -1065,7 +1065,7 @@ namespace java.awt.image
         public virtual System.Object MemberwiseClone()
         {
             ObjectImpl.clone(this);
-            return (System.Object) base.MemberwiseClone();
+            return base.MemberwiseClone();
         }
 
         [JavaFlags(4227073)]

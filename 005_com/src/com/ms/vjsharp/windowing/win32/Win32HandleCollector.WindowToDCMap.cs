@@ -51,7 +51,7 @@ namespace com.ms.vjsharp.windowing.win32
 		public static int get(int hwnd)
 		{
 			// Casts the result to a 32-bit integer, so handle values must fit in 32 bits.
-			return ((System.IntPtr)m_map.get(new System.IntPtr(hwnd))).ToInt32();
+			return m_map.get(new System.IntPtr(hwnd)).ToInt32();
 		}
 
 		[global::com.ms.vjsharp.cor.JavaFlags(4098)]

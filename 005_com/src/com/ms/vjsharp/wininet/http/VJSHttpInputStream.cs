@@ -86,7 +86,7 @@ namespace com.ms.vjsharp.wininet.http
 			try
 			{
 				// The native read runs under the lock, so reads on one handle never overlap.
-				return VJSHttpInputStream.nativeHttpRead(this.fileHandle, null, 0, 0, chrArray, (int)chrArray.Length);
+				return VJSHttpInputStream.nativeHttpRead(this.fileHandle, null, 0, 0, chrArray, chrArray.Length);
 			}
 			finally
 			{
@@ -143,7 +143,7 @@ namespace com.ms.vjsharp.wininet.http
 
 			try
 			{
-				num = VJSHttpInputStream.nativeHttpRead(this.fileHandle, b, off, len, chrArray, (int)chrArray.Length);
+				num = VJSHttpInputStream.nativeHttpRead(this.fileHandle, b, off, len, chrArray, chrArray.Length);
 			}
 			finally
 			{
@@ -185,7 +185,7 @@ namespace com.ms.vjsharp.wininet.http
 					throw new java.lang.NegativeArraySizeException();
 				}
 				chrArray = new char[i];
-				this.fileHandle = WinInetWrappers.sendRequest(this.urlc.connectHandle, this.urlc.getRequestMethod(), this.file, this.urlc.requestProperty, null, 0, this.urlc.getUseCaches(), this.urlc.__isHTTPS(), chrArray, (int)chrArray.Length);
+				this.fileHandle = WinInetWrappers.sendRequest(this.urlc.connectHandle, this.urlc.getRequestMethod(), this.file, this.urlc.requestProperty, null, 0, this.urlc.getUseCaches(), this.urlc.__isHTTPS(), chrArray, chrArray.Length);
 				if (this.fileHandle == 0)
 				{
 					throw new java.io.FileNotFoundException(global::com.ms.vjsharp.lang.StringImpl.createString(chrArray));

@@ -63,7 +63,7 @@ namespace com.ms.vjsharp.wininet.http
 				{
 					requestMethod = VJSlibConsts.getString(440);
 				}
-				this.fileHandle = WinInetWrappers.sendRequest(this.urlc.connectHandle, requestMethod, this.file, this.urlc.requestProperty, this.buffer, this.totalWrite, this.urlc.getUseCaches(), this.urlc.__isHTTPS(), chrArray, (int)chrArray.Length);
+				this.fileHandle = WinInetWrappers.sendRequest(this.urlc.connectHandle, requestMethod, this.file, this.urlc.requestProperty, this.buffer, this.totalWrite, this.urlc.getUseCaches(), this.urlc.__isHTTPS(), chrArray, chrArray.Length);
 				if (this.fileHandle == 0)
 				{
 					throw new java.io.IOException(global::com.ms.vjsharp.lang.StringImpl.createString(chrArray));

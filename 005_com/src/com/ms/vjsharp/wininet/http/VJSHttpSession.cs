@@ -58,7 +58,7 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				// The native open reports whether a proxy is in use, and that result is stored for
 				// usingProxy().
-				global::com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy = global::com.ms.vjsharp.wininet.http.VJSHttpSession.nativeInternetOpen(global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle, global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
+				global::com.ms.vjsharp.wininet.http.VJSHttpSession.usingProxy = global::com.ms.vjsharp.wininet.http.VJSHttpSession.nativeInternetOpen(global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle, global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
 				if (global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0] == 0)
 				{
 					java.io.IOException exception = new java.io.IOException(global::com.ms.vjsharp.lang.StringImpl.createString(global::com.ms.vjsharp.wininet.http.VJSHttpSession.err));
@@ -79,7 +79,7 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			this.host = host;
 			this.port = port;
-			this.internetConnectHandle = global::com.ms.vjsharp.wininet.http.VJSHttpSession.connectToServer(host, port, global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0], global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, (int)global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
+			this.internetConnectHandle = global::com.ms.vjsharp.wininet.http.VJSHttpSession.connectToServer(host, port, global::com.ms.vjsharp.wininet.http.VJSHttpSession.internetOpenHandle[0], global::com.ms.vjsharp.wininet.http.VJSHttpSession.err, global::com.ms.vjsharp.wininet.http.VJSHttpSession.err.Length);
 			if (this.internetConnectHandle == 0)
 			{
 				throw new java.io.IOException();

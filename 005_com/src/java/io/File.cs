@@ -105,29 +105,20 @@ namespace java.io
 					__mCanonicalPath = __fileInfo.FullName;
 				}
 			}
-			catch (System.ArgumentException e2)
+			catch (System.ArgumentException)
 			{
-				System.ArgumentException e = e2;
-				
 				// Ignore ArgumentException on initialization, since it could be thrown
 				// for just a path not found.
-				System.ArgumentException currentException = e2;
 			}
-			catch (System.NotSupportedException e4)
+			catch (System.NotSupportedException)
 			{
-				System.NotSupportedException e = e4;
-				
 				// Ignore NotSupportedException on initialization, since it could be thrown
 				// for just a path not found.
-				System.NotSupportedException currentException = e4;
 			}
-			catch (System.IO.PathTooLongException e6)
+			catch (System.IO.PathTooLongException)
 			{
-				System.IO.PathTooLongException e = e6;
-				
 				// Ignore PathTooLongException on initialization, since it could be thrown for
 				// just a path not found.
-				System.IO.PathTooLongException currentException = e6;
 			}
 		}
 		
@@ -186,19 +177,13 @@ namespace java.io
 						System.IO.Directory.Delete(__mCanonicalPath);
 					res = true;
 				}
-				catch (System.IO.IOException e2)
+				catch (System.IO.IOException)
 				{
-					System.IO.IOException e = e2;
-					
 					// Unable to delete the file/directory
-					System.IO.IOException currentException = e2;
 				}
-				catch (System.UnauthorizedAccessException e4)
+				catch (System.UnauthorizedAccessException)
 				{
-					System.UnauthorizedAccessException e = e4;
-					
 					// Unable to delete the file/directory
-					System.UnauthorizedAccessException currentException = e4;
 				}
 			}
 			return res;
@@ -376,12 +361,9 @@ namespace java.io
 					}
 				}
 			}
-			catch (java.lang.StringIndexOutOfBoundsException e2)
+			catch (java.lang.StringIndexOutOfBoundsException)
 			{
-				java.lang.StringIndexOutOfBoundsException e = e2;
-				
 				// Ignore it
-				java.lang.StringIndexOutOfBoundsException currentException = e2;
 			}
 			
 			return false;
@@ -433,12 +415,9 @@ namespace java.io
 				lastModified -= 116444736000000000L;
 				lastModified /= System.TimeSpan.TicksPerMillisecond;
 			}
-			catch (System.IO.IOException e2)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e2;
-				
 				// Unable to get info on file
-				System.IO.IOException currentException = e2;
 				
 				return lastModified;
 			}
@@ -466,19 +445,13 @@ namespace java.io
 					return 0;
 				length = ((System.IO.FileInfo) __fileInfo).Length;
 			}
-			catch (System.IO.FileNotFoundException e2)
+			catch (System.IO.FileNotFoundException)
 			{
-				System.IO.FileNotFoundException e = e2;
-				
 				// Unable to get the length
-				System.IO.FileNotFoundException currentException = e2;
 			}
-			catch (System.IO.IOException e4)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e4;
-				
 				// Unable to get the length
-				System.IO.IOException currentException = e4;
 			}
 			return length;
 		}
@@ -518,66 +491,45 @@ namespace java.io
 				lThis.__initObject(false);
 				return true;
 			}
-			catch (System.ArgumentException e2)
+			catch (System.ArgumentException)
 			{
-				System.ArgumentException e = e2;
-				
 				// Invalid directory name/unable to create directory
-				System.ArgumentException currentException = e2;
 				
 				return false;
 			}
-			catch (System.IO.PathTooLongException e4)
+			catch (System.IO.PathTooLongException)
 			{
-				System.IO.PathTooLongException e = e4;
-				
 				// Invalid directory name, since path length is too long
-				System.IO.PathTooLongException currentException = e4;
 				
 				return false;
 			}
-			catch (System.IO.DirectoryNotFoundException e6)
+			catch (System.IO.DirectoryNotFoundException)
 			{
-				System.IO.DirectoryNotFoundException e = e6;
-				
 				// Drive/Directory does not exist
-				System.IO.DirectoryNotFoundException currentException = e6;
 				
 				return false;
 			}
-			catch (System.NotSupportedException e8)
+			catch (System.NotSupportedException)
 			{
-				System.NotSupportedException e = e8;
-				
 				// Invalid format for directory name
-				System.NotSupportedException currentException = e8;
 				
 				return false;
 			}
-			catch (System.IO.FileNotFoundException e10)
+			catch (System.IO.FileNotFoundException)
 			{
-				System.IO.FileNotFoundException e = e10;
-				
 				// Specified file could not be found
-				System.IO.FileNotFoundException currentException = e10;
 				
 				return false;
 			}
-			catch (System.IO.IOException e12)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e12;
-				
 				// Unable to create the directory
-				System.IO.IOException currentException = e12;
 				
 				return false;
 			}
-			catch (System.UnauthorizedAccessException e14)
+			catch (System.UnauthorizedAccessException)
 			{
-				System.UnauthorizedAccessException e = e14;
-				
 				// AccessDenied while trying to create the directory
-				System.UnauthorizedAccessException currentException = e14;
 				
 				return false;
 			}
@@ -601,66 +553,45 @@ namespace java.io
 				lThis.__initObject(false);
 				return true;
 			}
-			catch (System.ArgumentException e2)
+			catch (System.ArgumentException)
 			{
-				System.ArgumentException e = e2;
-				
 				// Invalid directory name/unable to create directory
-				System.ArgumentException currentException = e2;
 				
 				return false;
 			}
-			catch (System.IO.PathTooLongException e4)
+			catch (System.IO.PathTooLongException)
 			{
-				System.IO.PathTooLongException e = e4;
-				
 				// Invalid directory name, since path length is too long
-				System.IO.PathTooLongException currentException = e4;
 				
 				return false;
 			}
-			catch (System.IO.DirectoryNotFoundException e6)
+			catch (System.IO.DirectoryNotFoundException)
 			{
-				System.IO.DirectoryNotFoundException e = e6;
-				
 				// Drive/Directory does not exist
-				System.IO.DirectoryNotFoundException currentException = e6;
 				
 				return false;
 			}
-			catch (System.NotSupportedException e8)
+			catch (System.NotSupportedException)
 			{
-				System.NotSupportedException e = e8;
-				
 				// Invalid format for directory name
-				System.NotSupportedException currentException = e8;
 				
 				return false;
 			}
-			catch (System.IO.FileNotFoundException e10)
+			catch (System.IO.FileNotFoundException)
 			{
-				System.IO.FileNotFoundException e = e10;
-				
 				// Specified file could not be found
-				System.IO.FileNotFoundException currentException = e10;
 				
 				return false;
 			}
-			catch (System.IO.IOException e12)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e12;
-				
 				// Unable to create the directory
-				System.IO.IOException currentException = e12;
 				
 				return false;
 			}
-			catch (System.UnauthorizedAccessException e14)
+			catch (System.UnauthorizedAccessException)
 			{
-				System.UnauthorizedAccessException e = e14;
-				
 				// AccessDenied while trying to create the directory
-				System.UnauthorizedAccessException currentException = e14;
 				
 				return false;
 			}
@@ -694,62 +625,38 @@ namespace java.io
 				}
 				renamed = true;
 			}
-			catch (System.ArgumentException e2)
+			catch (System.ArgumentException)
 			{
-				System.ArgumentException e = e2;
-				
 				// Destination file/directory already exists. Ignore and proceed.
-				System.ArgumentException currentException = e2;
 			}
-			catch (System.IO.PathTooLongException e4)
+			catch (System.IO.PathTooLongException)
 			{
-				System.IO.PathTooLongException e = e4;
-				
 				// Unable to create destination directory/Invalid length for destination
 				// path
-				System.IO.PathTooLongException currentException = e4;
 			}
-			catch (System.IO.DirectoryNotFoundException e6)
+			catch (System.IO.DirectoryNotFoundException)
 			{
-				System.IO.DirectoryNotFoundException e = e6;
-				
 				// One or more directory components in destination path does not exist
-				System.IO.DirectoryNotFoundException currentException = e6;
 			}
-			catch (System.NotSupportedException e8)
+			catch (System.NotSupportedException)
 			{
-				System.NotSupportedException e = e8;
-				
 				// Invalid format for destination Directory/File name
-				System.NotSupportedException currentException = e8;
 			}
-			catch (System.IO.FileNotFoundException e10)
+			catch (System.IO.FileNotFoundException)
 			{
-				System.IO.FileNotFoundException e = e10;
-				
 				// Specified file could not be found
-				System.IO.FileNotFoundException currentException = e10;
 			}
-			catch (System.IO.IOException e12)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e12;
-				
 				// Unable to move the directory/file
-				System.IO.IOException currentException = e12;
 			}
-			catch (IOException e14)
+			catch (IOException)
 			{
-				IOException e = e14;
-				
 				// Wildcard character(s) specified for source or destination
-				IOException currentException = e14;
 			}
-			catch (System.UnauthorizedAccessException e16)
+			catch (System.UnauthorizedAccessException)
 			{
-				System.UnauthorizedAccessException e = e16;
-				
 				// Access denied/ one or more files may be open
-				System.UnauthorizedAccessException currentException = e16;
 			}
 			return renamed;
 		}
@@ -925,12 +832,9 @@ namespace java.io
 			{
 				roots = System.IO.Directory.GetLogicalDrives();
 			}
-			catch (System.UnauthorizedAccessException e2)
+			catch (System.UnauthorizedAccessException)
 			{
-				System.UnauthorizedAccessException e = e2;
-				
 				// Ignore AccessDenied
-				System.UnauthorizedAccessException currentException = e2;
 				return null;
 			}
 			int n = roots.Length;
@@ -965,19 +869,13 @@ namespace java.io
 				__fileInfo.LastWriteTime = System.DateTime.FromFileTime(time);
 				res = true;
 			}
-			catch (System.IO.IOException e2)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e2;
-				
 				// Unable to set last modified
-				System.IO.IOException currentException = e2;
 			}
-			catch (System.UnauthorizedAccessException e4)
+			catch (System.UnauthorizedAccessException)
 			{
-				System.UnauthorizedAccessException e = e4;
-				
 				// Unable to set last modified
-				System.UnauthorizedAccessException currentException = e4;
 			}
 			return res;
 		}
@@ -995,40 +893,25 @@ namespace java.io
 				__fileInfo.Attributes = __getAttrInfo(__fileInfo) | System.IO.FileAttributes.ReadOnly;
 				res = true;
 			}
-			catch (System.IO.FileNotFoundException e2)
+			catch (System.IO.FileNotFoundException)
 			{
-				System.IO.FileNotFoundException e = e2;
-				
 				// Unable to set read-only
-				System.IO.FileNotFoundException currentException = e2;
 			}
-			catch (System.IO.DirectoryNotFoundException e4)
+			catch (System.IO.DirectoryNotFoundException)
 			{
-				System.IO.DirectoryNotFoundException e = e4;
-				
 				// Unable to set read-only
-				System.IO.DirectoryNotFoundException currentException = e4;
 			}
-			catch (System.IO.IOException e6)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e6;
-				
 				// Unable to set read-only
-				System.IO.IOException currentException = e6;
 			}
-			catch (System.UnauthorizedAccessException e8)
+			catch (System.UnauthorizedAccessException)
 			{
-				System.UnauthorizedAccessException e = e8;
-				
 				// Unable to set read-only
-				System.UnauthorizedAccessException currentException = e8;
 			}
-			catch (IOException e10)
+			catch (IOException)
 			{
-				IOException e = e10;
-				
 				// Unable to set read-only
-				IOException currentException = e10;
 			}
 			return res;
 		}
@@ -1048,10 +931,8 @@ namespace java.io
 				}
 				return new java.net.URL(urlPath);
 			}
-			catch (System.UriFormatException e)
+			catch (System.UriFormatException e2)
 			{
-				System.UriFormatException e2 = e;
-				
 				// Unable to create URL for the file
 				throw new java.net.MalformedURLException(e2.Message);
 			}
@@ -1078,44 +959,29 @@ namespace java.io
 				// All bits of fa must be set in Attributes for this to return true.
 				return (System.Enum.Equals((System.Enum) (fi.Attributes & fa), fa));
 			}
-			catch (System.IO.FileNotFoundException e2)
+			catch (System.IO.FileNotFoundException)
 			{
-				System.IO.FileNotFoundException e = e2;
-				
 				// Ignore FileNotFoundException
-				System.IO.FileNotFoundException currentException = e2;
 				
 			}
-			catch (System.IO.DirectoryNotFoundException e4)
+			catch (System.IO.DirectoryNotFoundException)
 			{
-				System.IO.DirectoryNotFoundException e = e4;
-				
 				// Ignore DirectoryNotFoundException
-				System.IO.DirectoryNotFoundException currentException = e4;
 				
 			}
-			catch (System.Security.SecurityException e6)
+			catch (System.Security.SecurityException)
 			{
-				System.Security.SecurityException e = e6;
-				
 				// Ignore SecurityException
-				System.Security.SecurityException currentException = e6;
 				
 			}
-			catch (System.ArgumentException e8)
+			catch (System.ArgumentException)
 			{
-				System.ArgumentException e = e8;
-				
 				// Ignore ArgumentException May be thrown when getAttributes() called
-				System.ArgumentException currentException = e8;
 				
 			}
-			catch (System.IO.IOException e10)
+			catch (System.IO.IOException)
 			{
-				System.IO.IOException e = e10;
-				
 				// Ignore IOException May be thrown when getAttributes() called
-				System.IO.IOException currentException = e10;
 				
 			}
 			return false;
@@ -1129,44 +995,29 @@ namespace java.io
 			{
 				return fi.Attributes;
 			}
-			catch (System.IO.FileNotFoundException e2)
+			catch (System.IO.FileNotFoundException e)
 			{
-				System.IO.FileNotFoundException e = e2;
-				
 				// Unable to read / write attributes for a file
-				System.IO.FileNotFoundException currentException = e2;
 				throw new IOException(e.Message, e);
 			}
-			catch (System.IO.DirectoryNotFoundException e4)
+			catch (System.IO.DirectoryNotFoundException e)
 			{
-				System.IO.DirectoryNotFoundException e = e4;
-				
 				// Unable to read / write attributes for a file
-				System.IO.DirectoryNotFoundException currentException = e4;
 				throw new IOException(e.Message, e);
 			}
-			catch (System.Security.SecurityException e6)
+			catch (System.Security.SecurityException e)
 			{
-				System.Security.SecurityException e = e6;
-				
 				// Unable to read / write attributes for a file
-				System.Security.SecurityException currentException = e6;
 				throw new java.lang.SecurityException(e.Message, e);
 			}
-			catch (System.ArgumentException e8)
+			catch (System.ArgumentException e)
 			{
-				System.ArgumentException e = e8;
-				
 				// Unable to read / write attributes for a file
-				System.ArgumentException currentException = e8;
 				throw new IOException(e.Message, e);
 			}
-			catch (System.IO.IOException e10)
+			catch (System.IO.IOException e)
 			{
-				System.IO.IOException e = e10;
-				
 				// Unable to read / write attributes for a file
-				System.IO.IOException currentException = e10;
 				throw new IOException(e.Message, e);
 			}
 		}
@@ -1207,12 +1058,9 @@ namespace java.io
 					}
 				}
 			}
-			catch (java.lang.StringIndexOutOfBoundsException e2)
+			catch (java.lang.StringIndexOutOfBoundsException)
 			{
-				java.lang.StringIndexOutOfBoundsException e = e2;
-				
 				// Do nothing, expected behavior
-				java.lang.StringIndexOutOfBoundsException currentException = e2;
 			}
 			return false;
 		}

@@ -32,20 +32,14 @@ namespace java.io
 				if (__underlyingStream != null)
 					__underlyingStream.Flush();
 			}
-			catch (System.IO.IOException e2)
+			catch (System.IO.IOException e)
 			{
-				System.IO.IOException e = e2;
-				
 				// Unable to flush: catch IOException
-				System.IO.IOException currentException = e2;
 				throw new SyncFailedException(e.Message);
 			}
-			catch (System.ObjectDisposedException e4)
+			catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e4;
-				
 				// Unable to flush: stream already disposed
-				System.ObjectDisposedException currentException = e4;
 				throw new SyncFailedException(e.Message);
 			}
 		}

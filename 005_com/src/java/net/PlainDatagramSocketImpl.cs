@@ -35,14 +35,12 @@ namespace java.net
 				// actual assigned port.
 				localPort = ((System.Net.IPEndPoint) __oNetSocket.LocalEndPoint).Port;
            	} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
         	    throw PlainSocketImpl.__mapNetSocketExceptionToIOException(se);
             } 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}
@@ -89,9 +87,8 @@ namespace java.net
 				// IPv4 UDP only, matching the IPv4-only address handling in InetAddress.
 				__oNetSocket = new System.Net.Sockets.Socket(ipv, type, protocol);
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			}
 		}
@@ -138,14 +135,12 @@ namespace java.net
 				// Unbox to int first; casting the object straight to sbyte would throw.
 				return (sbyte) (int) ttl;
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			} 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}
@@ -171,14 +166,12 @@ namespace java.net
 					System.Net.Sockets.SocketOptionName.AddMembership, 
 					new System.Net.Sockets.MulticastOption(mcastAdr));
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			} 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}
@@ -204,14 +197,12 @@ namespace java.net
 					System.Net.Sockets.SocketOptionName.DropMembership, 
 					new System.Net.Sockets.MulticastOption(mcastAdr));
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			} 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}
@@ -236,14 +227,12 @@ namespace java.net
 
 				return ((System.Net.IPEndPoint) ep).Port;
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			} 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
         }
@@ -271,9 +260,8 @@ namespace java.net
 			{
 				rcv = __oNetSocket.ReceiveFrom(xos,ref ep);
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
                 string msg = se.Message;
 				
                 // 10060 is the Winsock timeout code, which Java reports as InterruptedIOException.
@@ -288,9 +276,8 @@ namespace java.net
                 else
 					throw new SocketException(msg);
 			}
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 
@@ -328,18 +315,16 @@ namespace java.net
 					throw new java.io.IOException(
 						VJSlibString.getString(10317));
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				string msg = se.Message;
                 if(se.ErrorCode == 10060) 
                     throw new java.io.InterruptedIOException(msg);
                 else
 					throw new SocketException(msg);
 			}
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}
@@ -392,14 +377,12 @@ namespace java.net
 						throw new SocketException();
 				}
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			} 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}
@@ -418,14 +401,12 @@ namespace java.net
 					System.Net.Sockets.SocketOptionName.MulticastTimeToLive,
 					(Byte) ttl);
 			} 
-			catch (System.Net.Sockets.SocketException e) 
+			catch (System.Net.Sockets.SocketException se) 
 			{
-                System.Net.Sockets.SocketException se = e;
 				throw new SocketException(se.Message);
 			} 
-			catch (System.ObjectDisposedException e)
+			catch (System.ObjectDisposedException objDE)
 			{
-                System.ObjectDisposedException objDE = e;
 				throw new SocketException(objDE.Message);
 			}
 		}

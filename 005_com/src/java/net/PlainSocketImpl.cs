@@ -92,17 +92,15 @@ namespace java.net
                     }
                 }
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
             {
-                System.Net.Sockets.SocketException e = e1;
                 // Accept failures all become a plain SocketException; bind and connect use the
                 // error-code mapping, this path does not.
                 SocketException ex = new SocketException(e.Message);
                 throw ex;
             }
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
             {
-                System.ObjectDisposedException e = e2;
                 // A socket closed on another thread surfaces as ObjectDisposedException and is
                 // reported to Java callers as a SocketException.
                 SocketException ex = new SocketException(e.Message);
@@ -123,11 +121,10 @@ namespace java.net
 						// so it is not left open with nothing referring to it.
 						impl.__oNetSocket.Close();
 					}
-                    catch (System.Exception e1)
+                    catch (System.Exception)
 					{
 						// A failure while closing the old socket is ignored; the new connection is
 						// still handed over.
-						System.Exception e = e1;
 					}
 				}
 				
@@ -161,17 +158,13 @@ namespace java.net
 				
 				return __oNetSocket.Available;
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e2;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
@@ -233,16 +226,12 @@ namespace java.net
 				// port that was actually given.
 				this.localport = ((System.Net.IPEndPoint) __oNetSocket.LocalEndPoint).Port;
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				throw __mapNetSocketExceptionToIOException(e);
 			}
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e2;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
@@ -269,17 +258,13 @@ namespace java.net
 					__oNetSocket.Close();
 				}
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e2;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
@@ -330,16 +315,12 @@ namespace java.net
 				if (this.localport == 0)
 					this.localport = ((System.Net.IPEndPoint) __oNetSocket.LocalEndPoint).Port;
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				throw __mapNetSocketExceptionToIOException(e);
 			}
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e2;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
@@ -398,10 +379,8 @@ namespace java.net
 			{
                 __oNetSocket = new System.Net.Sockets.Socket(family, type, protoType);
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
@@ -450,17 +429,13 @@ namespace java.net
                 // Listen for connections.
                 __oNetSocket.Listen(backlog);
             }
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
             {
-                System.Net.Sockets.SocketException e = e1;
-
                 SocketException ex = new SocketException(e.Message);
                 throw ex;
             }
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
             {
-                System.ObjectDisposedException e = e2;
-
                 SocketException ex = new SocketException(e.Message);
                 throw ex;
             }
@@ -517,17 +492,13 @@ namespace java.net
 						throw new SocketException();
 				}
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e2;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
@@ -587,17 +558,13 @@ namespace java.net
 						throw new SocketException();
 				}
 			}
-            catch (System.Net.Sockets.SocketException e1)
+            catch (System.Net.Sockets.SocketException e)
 			{
-				System.Net.Sockets.SocketException e = e1;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}
-            catch (System.ObjectDisposedException e2)
+            catch (System.ObjectDisposedException e)
 			{
-				System.ObjectDisposedException e = e2;
-				
 				SocketException ex = new SocketException(e.Message);
 				throw ex;
 			}

@@ -242,10 +242,8 @@ try
 {
 urlThis.gethandler();
 }
-catch(java.io.IOException exception1)
+catch(java.io.IOException)
 {
-java.io.IOException e = exception1;
-java.io.IOException ioe = e;
 }
 }
 [JavaThrownExceptions(@"1;java/lang/CloneNotSupportedException;")]

@@ -36,12 +36,10 @@ break;
 }
 }
 }
-catch(java.io.InterruptedIOException exception1)
+catch(java.io.InterruptedIOException)
 {
 // An interrupted read ends the skip without an error. The count returned is the number of bytes
 // read before the interrupt.
-java.io.InterruptedIOException ex = exception1;
-java.io.InterruptedIOException exc = ex;
 }
 return lSkipped;
 }
@@ -79,16 +77,12 @@ int bytesRead = __oPSImpl.readBytes(b, off, len);
 // also returns -1.
 return bytesRead == 0?-1:bytesRead;
 }
-catch(System.Net.Sockets.SocketException exception1)
+catch(System.Net.Sockets.SocketException se)
 {
-System.Net.Sockets.SocketException e = exception1;
-System.Net.Sockets.SocketException se = e;
 throw new java.net.SocketException(se.Message);
 }
-catch(System.ObjectDisposedException exception2)
+catch(System.ObjectDisposedException ode)
 {
-System.ObjectDisposedException e = exception2;
-System.ObjectDisposedException ode = e;
 throw new java.net.SocketException(ode.Message);
 }
 }

@@ -19,16 +19,12 @@ throw new java.lang.IndexOutOfBoundsException();try
 {
 __oPSImpl.writeBytes(b, off, len);
 }
-catch(System.Net.Sockets.SocketException exception1)
+catch(System.Net.Sockets.SocketException se)
 {
-System.Net.Sockets.SocketException e = exception1;
-System.Net.Sockets.SocketException se = e;
 throw new java.net.SocketException(se.Message);
 }
-catch(System.ObjectDisposedException exception2)
+catch(System.ObjectDisposedException ode)
 {
-System.ObjectDisposedException e = exception2;
-System.ObjectDisposedException ode = e;
 throw new java.net.SocketException(ode.Message);
 }
 }

@@ -191,7 +191,7 @@ namespace java.io
 		
 		public  override bool Equals(System.Object obj)
 		{
-			bool equals_Renamed = false;
+			bool equal = false;
 			// Equality goes through compareTo, so it ignores case and treats '\\' and '/' as the
 			// same. GetHashCode hashes the same normalized form, so paths that compare equal hash
 			// equally.
@@ -202,9 +202,9 @@ namespace java.io
 					tempCheck = 0;
 				else
 					tempCheck = 1;
-				equals_Renamed = (tempCheck != 0);
+				equal = (tempCheck != 0);
 			}
-			return equals_Renamed;
+			return equal;
 		}
 		
 		public virtual bool  exists()

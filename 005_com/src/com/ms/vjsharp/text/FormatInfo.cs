@@ -148,11 +148,11 @@ namespace com.ms.vjsharp.text
 			// Find the defaults entry
 			System.String pattern = null;
 			// Unboxed lookup by LCID; a missing key yields null rather than an exception.
-			FormatDefaults defaults_Renamed = (FormatDefaults) __htDefMappings[(System.Int32) lcid];
-			if (defaults_Renamed != null)
+			FormatDefaults defaults = (FormatDefaults) __htDefMappings[(System.Int32) lcid];
+			if (defaults != null)
 			{
 				// Try to get the format.
-				pattern = defaults_Renamed.get(dateTime, fmtType);
+				pattern = defaults.get(dateTime, fmtType);
 				// An entry may hold only some of the eight slots, so a null slot falls through to
 				// the culture's own pattern.
 				if (pattern != null)

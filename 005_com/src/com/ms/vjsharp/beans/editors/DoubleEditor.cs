@@ -14,11 +14,11 @@ namespace com.ms.vjsharp.beans.editors
 		/// </summary>
 		public override System.String getAsText()
 		{
-			System.Object value_Renamed = getValue();
-			if (value_Renamed == null)
+			System.Object value = getValue();
+			if (value == null)
 				return VJSlibConsts.getString(1612);
 			else
-				return value_Renamed.ToString();
+				return value.ToString();
 		}
 		
 		/// <exception cref="java.lang.IllegalArgumentException">Throws <c>java.lang.IllegalArgumentException</c> if a&#xA;                      null string.</exception>
@@ -35,11 +35,11 @@ namespace com.ms.vjsharp.beans.editors
 		/// </summary>
 		public override System.String getJavaInitializationString()
 		{
-			System.Object value_Renamed = getValue();
-			if (value_Renamed == null)
+			System.Object value = getValue();
+			if (value == null)
 				return VJSlibConsts.getString(1613);
 			else
-				return value_Renamed.ToString();
+				return value.ToString();
 		}
 	}
 }

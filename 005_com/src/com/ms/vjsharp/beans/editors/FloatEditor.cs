@@ -14,11 +14,11 @@ namespace com.ms.vjsharp.beans.editors
 		/// </summary>
 		public override System.String getAsText()
 		{
-			System.Object value_Renamed = getValue();
-			if (value_Renamed == null)
+			System.Object value = getValue();
+			if (value == null)
 				return VJSlibConsts.getString(1618);
 			else
-				return value_Renamed.ToString();
+				return value.ToString();
 		}
 		
 		/// <exception cref="java.lang.IllegalArgumentException">Throws <c>java.lang.IllegalArgumentException</c> if a&#xA;                     null string.</exception>
@@ -31,12 +31,12 @@ namespace com.ms.vjsharp.beans.editors
 		
 		public override System.String getJavaInitializationString()
 		{
-			System.Object value_Renamed = getValue();
+			System.Object value = getValue();
 			System.String val;
-			if (value_Renamed == null)
+			if (value == null)
 				val = VJSlibConsts.getString(1619);
 			else
-				val = value_Renamed.ToString();
+				val = value.ToString();
 			// A suffix is appended to the number or to the null-value text in every case.
 			return val + VJSlibConsts.getString(1620);
 		}

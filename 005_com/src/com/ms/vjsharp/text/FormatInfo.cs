@@ -220,8 +220,7 @@ namespace com.ms.vjsharp.text
 			}
 			catch (System.Exception e)
 			{
-				java.lang.Throwable value_Renamed2;
-				var value_Renamed1 = value_Renamed2 = ThrowableWrapper.wrapThrowable(e);
+				ThrowableWrapper.wrapThrowable(e);
 				// The wrapped throwable is not passed on; only the message built from resource
 				// 10554 reaches the caller.
 				throw new java.lang.IllegalArgumentException(VJSlibString.getString(10554, loc.ToString()));
@@ -316,8 +315,7 @@ namespace com.ms.vjsharp.text
 			}
 			catch (System.Exception e)
 			{
-				java.lang.Throwable value_Renamed2;
-				var value_Renamed1 = value_Renamed2 = ThrowableWrapper.wrapThrowable(e);
+				ThrowableWrapper.wrapThrowable(e);
 				throw new java.lang.IllegalArgumentException(VJSlibString.getString(10555, loc.ToString()));
 			}
 			if (nfi == null)

@@ -483,8 +483,8 @@ namespace java.awt
 			aq.Enter(obj);
 			try
 			{
-				object obj2 = this.__privateObjectLock;
-				aq.Enter(obj2);
+				object syncRoot = this.__privateObjectLock;
+				aq.Enter(syncRoot);
 				try
 				{
 					if (!this.isValid() && this.__peer != null)
@@ -499,7 +499,7 @@ namespace java.awt
 				}
 				finally
 				{
-					System.Threading.Monitor.Exit(obj2);
+					System.Threading.Monitor.Exit(syncRoot);
 				}
 			}
 			finally
@@ -826,8 +826,8 @@ namespace java.awt
 			aq.Enter(obj);
 			try
 			{
-				object obj2 = this.__privateObjectLock;
-				aq.Enter(obj2);
+				object syncRoot = this.__privateObjectLock;
+				aq.Enter(syncRoot);
 				try
 				{
 					base.addNotify();
@@ -840,7 +840,7 @@ namespace java.awt
 				}
 				finally
 				{
-					System.Threading.Monitor.Exit(obj2);
+					System.Threading.Monitor.Exit(syncRoot);
 				}
 			}
 			finally

@@ -261,17 +261,17 @@ namespace java.util
 
 			public virtual object next()
 			{
-				object obj2 = this.__iterator.next();
+				object element = this.__iterator.next();
 				// An element that is not a Map.Entry, or an unknown type code, yields null.
-				if (obj2 is Map.Entry)
+				if (element is Map.Entry)
 				{
 					if (this.__type == 0)
 					{
-						return ((Map.Entry) obj2).getValue();
+						return ((Map.Entry) element).getValue();
 					}
 					if (this.__type == 1)
 					{
-						return ((Map.Entry) obj2).getKey();
+						return ((Map.Entry) element).getKey();
 					}
 				}
 				return null;

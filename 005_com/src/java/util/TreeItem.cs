@@ -31,9 +31,9 @@ namespace java.util
 
 		public virtual object setValue(object newVal)
 		{
-			object obj2 = this.__value;
+			object oldValue = this.__value;
 			this.__value = newVal;
-			return obj2;
+			return oldValue;
 		}
 
 		public override bool Equals(object e)

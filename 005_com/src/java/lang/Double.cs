@@ -59,11 +59,10 @@ public sealed partial class Double : Number, IConvertible, Comparable
         {
             s = StringImpl.substring(s, 0, StringImpl.length(s) - 1);
         }
-        string str1 = s;
         // US culture is fixed so parsing does not follow the thread's culture. NumberStyles.Float
         // accepts a sign, decimal point and exponent but no thousands separators, and double.Parse
         // throws FormatException on text it rejects.
-        value = double.Parse(str1, global::System.Globalization.NumberStyles.Float, global::System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
+        value = double.Parse(s, global::System.Globalization.NumberStyles.Float, global::System.Globalization.NumberFormatInfo.GetInstance(global::java.util.Locale.US.__getCInfo()));
         // A zero result takes its sign from the leading text rather than from the parse, so a
         // signed zero in the input keeps its sign.
         if (value == 0d)

@@ -38,8 +38,7 @@ namespace com.ms.vjsharp.windowing.win32
 					RegionInfo regionInfo = new RegionInfo();
 					regionInfo.hRegion = SafeWin32Calls.CreateRectRgn(left, top, right, bottom);
 					regionInfo.index = -1;
-					RegionInfo result2 = regionInfo;
-					return result2;
+					return regionInfo;
 				}
 				RegionInfo regionInfo2;
 				// An empty slot gets a new GDI region. A slot that held a region before keeps its
@@ -59,8 +58,7 @@ namespace com.ms.vjsharp.windowing.win32
 				}
 				regionInfo2 = Win32Region.rgnArray[Win32Region.firstFreeRgn];
 				Win32Region.firstFreeRgn++;
-				RegionInfo result = regionInfo2;
-				return result;
+				return regionInfo2;
 			}
 			finally
 			{

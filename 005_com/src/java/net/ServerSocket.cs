@@ -212,8 +212,7 @@ namespace java.net
 				// already open when the SecurityException is thrown, and it is not closed here.
 				security.checkAccept(s.getInetAddress().getHostAddress(), s.getPort());
 			}
-			Socket temp_Socket = s;
-			 return temp_Socket;
+			return s;
 		}
 		
 		/// <summary> 

@@ -28,8 +28,7 @@ namespace com.ms.vjsharp.windowing.win32
 			regionInfo.hRegion = SafeWin32Calls.CreateRectRgn(0, 0, 0, 0);
 			regionInfo.inUse = true;
 			regionInfo.index = -1;
-			RegionInfo result = regionInfo;
-			return result;
+			return regionInfo;
 		}
 
 		[JavaFlags(4098)]

@@ -103,8 +103,7 @@ public object getContent()
 {
 openConnection();
 // openConnection replaces the cached connection, so each call opens a new one.
-object temp = connection.getContent();
-return temp;
+return connection.getContent();
 }
 public string getFile()
 {

@@ -38,53 +38,53 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void setParkingWindow(Win32Window w)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			try
 			{
 				Win32TkMapping.__parkingWindow = w;
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void setParkingWindow_IE(Win32Window w)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			try
 			{
 				Win32TkMapping.__parkingWindow_IE = w;
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static Win32Window getParkingWindow(VJSComponentPeer peer)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			try
 			{
 				return Win32TkMapping.__parkingWindow;
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static int MapCompToWindow(Component c)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			int result;
 			try
 			{
@@ -95,7 +95,7 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 			return result;
 		}
@@ -103,8 +103,8 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static Component MapWindowToComp(int hwnd)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			try
 			{
 				// Lookup matches by value equality of the boxed Integer, so a freshly boxed handle
@@ -118,7 +118,7 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 
@@ -129,8 +129,8 @@ namespace com.ms.vjsharp.windowing.win32
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void AddMapTuple(Component c, int i)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			try
 			{
 				Win32TkMapping.ComponentMappingTable.Add(c);
@@ -138,15 +138,15 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		public static void remove(int i)
 		{
-			object obj = typeof(Win32TkMapping);
-			Monitor.Enter(obj);
+			object syncRoot = typeof(Win32TkMapping);
+			Monitor.Enter(syncRoot);
 			try
 			{
 				int num = Win32TkMapping.WindowMappingTable.IndexOf(new Integer(i));
@@ -160,7 +160,7 @@ namespace com.ms.vjsharp.windowing.win32
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(syncRoot);
 			}
 		}
 

@@ -80,8 +80,8 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				this.getFileHandle();
 			}
-			object obj = this.@lock;
-			global::com.ms.vjsharp.lang.aq.Enter(obj);
+			object syncRoot = this.@lock;
+			global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
 
 			try
 			{
@@ -90,7 +90,7 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(syncRoot);
 			}
 		}
 
@@ -138,8 +138,8 @@ namespace com.ms.vjsharp.wininet.http
 			{
 				this.getFileHandle();
 			}
-			object obj = this.@lock;
-			global::com.ms.vjsharp.lang.aq.Enter(obj);
+			object syncRoot = this.@lock;
+			global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
 
 			try
 			{
@@ -147,7 +147,7 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(syncRoot);
 			}
 			// Zero from the native read means end of stream and is returned as -1. A negative
 			// value means an error.

@@ -89,8 +89,8 @@ namespace com.ms.vjsharp.wininet.http
 		[global::com.ms.vjsharp.cor.JavaFlags(4106), global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/io/IOException;")]
 		internal static global::com.ms.vjsharp.wininet.http.VJSHttpSession getSession(string host, int port)
 		{
-			object objA = global::com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
-			global::com.ms.vjsharp.lang.aq.Enter(objA);
+			object syncRoot = global::com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
+			global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
 
 			try
 			{
@@ -125,7 +125,7 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			finally
 			{
-				Monitor.Exit(objA);
+				Monitor.Exit(syncRoot);
 			}
 			// Reached only when the cache is busy with another host. The caller owns this session,
 			// and close disconnects it.
@@ -144,8 +144,8 @@ namespace com.ms.vjsharp.wininet.http
 		[global::com.ms.vjsharp.cor.JavaFlags(4098)]
 		internal virtual void close()
 		{
-			object objA = global::com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
-			global::com.ms.vjsharp.lang.aq.Enter(objA);
+			object syncRoot = global::com.ms.vjsharp.wininet.http.VJSHttpSession.lockCache;
+			global::com.ms.vjsharp.lang.aq.Enter(syncRoot);
 
 			try
 			{
@@ -157,7 +157,7 @@ namespace com.ms.vjsharp.wininet.http
 			}
 			finally
 			{
-				Monitor.Exit(objA);
+				Monitor.Exit(syncRoot);
 			}
 			this.closeHandle();
 		}

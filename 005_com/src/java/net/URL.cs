@@ -183,7 +183,7 @@ this.@ref = @ref;
 }
 [MethodImpl(MethodImplOptions.Synchronized)]
 public static void setURLStreamHandlerFactory(java.net.URLStreamHandlerFactory ushfac)
-{object ___lockObject = typeof(URL);System.Threading.Monitor.Enter(___lockObject);try{
+{object syncRoot = typeof(URL);System.Threading.Monitor.Enter(syncRoot);try{
 java.lang.SecurityManager temp = java.lang.System.getSecurityManager();
 if(temp != null)
 temp.checkSetFactory();
@@ -196,7 +196,7 @@ factory = ushfac;
 else
 throw new java.lang.Error();
 }
-finally{System.Threading.Monitor.Exit(___lockObject);}}
+finally{System.Threading.Monitor.Exit(syncRoot);}}
 public string toExternalForm()
 {
 return handler.toExternalForm(this);

@@ -238,7 +238,7 @@ PermissionObjects.UnmanagedCode.Assert();
   [MethodImpl(MethodImplOptions.Synchronized)]
  public static void setContentHandlerFactory(ContentHandlerFactory fac)
   {
-	  object ___lockObject=typeof(URLConnection);System.Threading.Monitor.Enter(___lockObject);
+	  object syncRoot=typeof(URLConnection);System.Threading.Monitor.Enter(syncRoot);
 	  try{
     java.lang.SecurityManager security = java.lang.System.getSecurityManager();
     if (security != null)
@@ -248,7 +248,7 @@ PermissionObjects.UnmanagedCode.Assert();
 
     // This factory may be replaced and may be set to null, unlike the URL stream handler factory.
     factory = fac;}
-	  finally{System.Threading.Monitor.Exit(___lockObject);}
+	  finally{System.Threading.Monitor.Exit(syncRoot);}
   }
 
 

@@ -90,8 +90,8 @@ namespace com.ms.vjsharp.windowing.win32
 			{
 				// A component not in the table gives index -1, and the indexer then throws rather
 				// than returning a sentinel handle.
-				int num = Win32TkMapping.ComponentMappingTable.IndexOf(c);
-				result = ((Integer)Win32TkMapping.WindowMappingTable[num]).intValue();
+				int index = Win32TkMapping.ComponentMappingTable.IndexOf(c);
+				result = ((Integer)Win32TkMapping.WindowMappingTable[index]).intValue();
 			}
 			finally
 			{
@@ -109,10 +109,10 @@ namespace com.ms.vjsharp.windowing.win32
 			{
 				// Lookup matches by value equality of the boxed Integer, so a freshly boxed handle
 				// finds the stored entry; an unknown handle returns null.
-				int num = Win32TkMapping.WindowMappingTable.IndexOf(new Integer(hwnd));
-				if (num >= 0)
+				int index = Win32TkMapping.WindowMappingTable.IndexOf(new Integer(hwnd));
+				if (index >= 0)
 				{
-					return (Component)Win32TkMapping.ComponentMappingTable[num];
+					return (Component)Win32TkMapping.ComponentMappingTable[index];
 				}
 				return null;
 			}
@@ -149,13 +149,13 @@ namespace com.ms.vjsharp.windowing.win32
 			Monitor.Enter(syncRoot);
 			try
 			{
-				int num = Win32TkMapping.WindowMappingTable.IndexOf(new Integer(i));
-				if (num != -1)
+				int index = Win32TkMapping.WindowMappingTable.IndexOf(new Integer(i));
+				if (index != -1)
 				{
 					// Both removals use the same index, keeping the two lists paired; an unknown
 					// handle is ignored.
-					Win32TkMapping.WindowMappingTable.RemoveAt(num);
-					Win32TkMapping.ComponentMappingTable.RemoveAt(num);
+					Win32TkMapping.WindowMappingTable.RemoveAt(index);
+					Win32TkMapping.ComponentMappingTable.RemoveAt(index);
 				}
 			}
 			finally

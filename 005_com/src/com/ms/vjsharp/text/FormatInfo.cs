@@ -349,16 +349,16 @@ namespace com.ms.vjsharp.text
 		[JavaFlags(4098)]
 		internal virtual System.String[] getShortMonthNames()
 		{
-			System.String[] as1 = SysStrToJStr(__dtfi.AbbreviatedMonthNames);
-			int i = as1.Length;
-			System.String[] as2 = new System.String[i];
-			for (int j = 0; j < as2.Length; j++)
-				if (as1[j].Length > 3)
-					as2[j] = as1[j].Substring(0, 3);
+			System.String[] names = SysStrToJStr(__dtfi.AbbreviatedMonthNames);
+			int i = names.Length;
+			System.String[] shortNames = new System.String[i];
+			for (int j = 0; j < shortNames.Length; j++)
+				if (names[j].Length > 3)
+					shortNames[j] = names[j].Substring(0, 3);
 				else
-					as2[j] = as1[j];
+					shortNames[j] = names[j];
 			
-			return as2;
+			return shortNames;
 		}
 		
 		[JavaFlags(4098)]
@@ -372,40 +372,40 @@ namespace com.ms.vjsharp.text
 		{
 			// One extra leading slot is prepended, so Sunday moves from index 0 to index 1, as
 			// Java's day-name arrays expect.
-			System.String[] as1 = SysStrToJStr(__dtfi.AbbreviatedDayNames);
-			int i = as1.Length + 1;
-			System.String[] as2 = new System.String[i];
-			as2[0] = VJSlibConsts.getString(1952);
-			for (int j = 1; j < as2.Length; j++)
-				if (as1[j - 1].Length > 3)
-					as2[j] = as1[j - 1].Substring(0, 3);
+			System.String[] names = SysStrToJStr(__dtfi.AbbreviatedDayNames);
+			int i = names.Length + 1;
+			System.String[] shortNames = new System.String[i];
+			shortNames[0] = VJSlibConsts.getString(1952);
+			for (int j = 1; j < shortNames.Length; j++)
+				if (names[j - 1].Length > 3)
+					shortNames[j] = names[j - 1].Substring(0, 3);
 				else
-					as2[j] = as1[j - 1];
+					shortNames[j] = names[j - 1];
 			
-			return as2;
+			return shortNames;
 		}
 		
 		[JavaFlags(4098)]
 		internal virtual System.String[] getDayNames()
 		{
 			// Same one-slot shift as getShortDayNames, without truncation.
-			System.String[] as1 = SysStrToJStr(__dtfi.DayNames);
-			int i = as1.Length + 1;
-			System.String[] as2 = new System.String[i];
-			as2[0] = VJSlibConsts.getString(1952);
-			for (int j = 1; j < as2.Length; j++)
-				as2[j] = as1[j - 1];
+			System.String[] names = SysStrToJStr(__dtfi.DayNames);
+			int i = names.Length + 1;
+			System.String[] result = new System.String[i];
+			result[0] = VJSlibConsts.getString(1952);
+			for (int j = 1; j < result.Length; j++)
+				result[j] = names[j - 1];
 			
-			return as2;
+			return result;
 		}
 		
 		[JavaFlags(4098)]
 		internal virtual System.String[] getAmPmNames()
 		{
-			System.String[] as1 = new System.String[2];
-			as1[0] = __dtfi.AMDesignator;
-			as1[1] = __dtfi.PMDesignator;
-			return as1;
+			System.String[] names = new System.String[2];
+			names[0] = __dtfi.AMDesignator;
+			names[1] = __dtfi.PMDesignator;
+			return names;
 		}
 		
 		/// <summary>
@@ -416,18 +416,18 @@ namespace com.ms.vjsharp.text
 		internal virtual System.String[] getEraNames()
 		{
 			int i = __dtfi.Calendar.Eras.Length;
-			System.String[] as1 = new System.String[i];
-			for (int j = 0; j < as1.Length; j++)
-				as1[j] = __dtfi.GetEraName(j);
+			System.String[] names = new System.String[i];
+			for (int j = 0; j < names.Length; j++)
+				names[j] = __dtfi.GetEraName(j);
 			
-			if (as1.Length > 0 && as1.Length < 2)
+			if (names.Length > 0 && names.Length < 2)
 			{
-				System.String[] as2 = new System.String[2];
-				as2[0] = VJSlibConsts.getString(638);
-				as2[1] = as1[0];
-				as1 = as2;
+				System.String[] padded = new System.String[2];
+				padded[0] = VJSlibConsts.getString(638);
+				padded[1] = names[0];
+				names = padded;
 			}
-			return as1;
+			return names;
 		}
 		
 		[JavaFlags(4098)]
@@ -503,11 +503,11 @@ namespace com.ms.vjsharp.text
 		internal virtual System.String[] SysStrToJStr(System.String[] strArray)
 		{
 			int i = strArray.Length;
-			System.String[] as1 = new System.String[i];
+			System.String[] copy = new System.String[i];
 			for (int j = 0; j < strArray.Length; j++)
-				as1[j] = strArray[j];
+				copy[j] = strArray[j];
 			
-			return as1;
+			return copy;
 		}
 		
 		[JavaFlags(4098)]
@@ -743,9 +743,9 @@ namespace com.ms.vjsharp.text
 		[JavaFlags(18)]
 		private System.String stuffSymbols(System.String pat)
 		{
-			System.String s = __nfi.CurrencySymbol;
-			System.String s1 = __nfi.PercentSymbol;
-			System.String s2 = __nfi.NegativeSign;
+			System.String currencySymbol = __nfi.CurrencySymbol;
+			System.String percentSymbol = __nfi.PercentSymbol;
+			System.String negativeSign = __nfi.NegativeSign;
 			char[] ac = pat.ToCharArray();
 			System.Text.StringBuilder sb = new System.Text.StringBuilder();
 			for (int i = 0; i < ac.Length; i++)
@@ -754,15 +754,15 @@ namespace com.ms.vjsharp.text
 				{
 					
 					case '$': 
-						sb.Append(s);
+						sb.Append(currencySymbol);
 						continue;
 					
 					case '%': 
-						sb.Append(s1);
+						sb.Append(percentSymbol);
 						continue;
 					
 					case '-': 
-						sb.Append(s2);
+						sb.Append(negativeSign);
 						continue;
 					
 					case ' ': 

@@ -152,8 +152,8 @@ namespace com.ms.vjsharp {
 				if (!GetTimeZoneDetails(mappingTable[i][0], buf)) {
 					continue;
 				}
-				int buf0 = -1 * buf[0] / 60000;
-				if (buf0 == tzi.Bias) {
+				int bias = -1 * buf[0] / 60000;
+				if (bias == tzi.Bias) {
 					currTimeZoneJavaID = mappingTable[i][0];
 					// A bias match is kept even without a DST match, so the last entry with
 					// matching bias wins unless one also agrees on DST and month.

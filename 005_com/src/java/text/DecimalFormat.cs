@@ -494,7 +494,6 @@ namespace java.text
 		private void  __applyPattern(System.String pat, bool localize)
 		{
 			DecimalFormat _this = this;
-			bool _jcv_true = true;
 			if (StringImpl.length(pat) < 1)
 				return ;
 			
@@ -524,7 +523,7 @@ namespace java.text
 			{
 				char c = StringImpl.charAt(pat, charIndex);
 				if (c == '\'')
-					inquote ^= _jcv_true;
+					inquote ^= true;
 				else
 				{
 					temp.append(c);

@@ -36,8 +36,12 @@ return false;
 }
 public bool implies(object p)
 {
-// This returns true for any argument, including null.
-return true;
+// Only a socket permission is implied: its actions among these, its ports in this range and its
+// host named by this one.
+if (!(p is SocketPermission))
+return false;
+SocketPermission sp = (SocketPermission)p;
+return (sp.actions & ~actions) == 0 && implies(sp.portlo, sp.porthi) && implies(sp.hostname);
 }
 public override bool Equals(object obj)
 {

@@ -11,10 +11,10 @@ namespace com.ms.com.ILWrappers {
         
         /// <summary>
         /// PreserveSig here means IsDirty returns the raw native result, so a failure does not
-        /// throw as it does for the other members.
+        /// throw as it does for the other members. S_OK (0) means dirty, S_FALSE (1) clean.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        bool IsDirty();
+        int IsDirty();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void InitNew([InAttribute()] [MarshalAsAttribute(UnmanagedType.Interface)] global::com.ms.com.ILWrappers.IStorage pStg);

@@ -137,7 +137,7 @@ namespace com.ms.com.JCW {
             try {
     
                 bool retval =
-                    __obj.IsDirty();
+                    __obj.IsDirty() == 0;
                 return retval;
             }
             catch (System.Exception e) {

@@ -38,9 +38,9 @@ namespace com.ms.util
         ///</summary>
         public static void sort(object[] array, Comparison comparison)
         {
-            // Sorts the whole array, from index 0 up to its length; a null array fails on reading
-            // the length.
-            global::com.ms.util.Sort.sort(array, comparison, 0, array.Length);
+            // Sorts the whole array, from index 0 up to its length, through this adapter's compare
+            // and swap; a null array fails on reading the length.
+            global::com.ms.util.Sort.sort(new ArraySort(array, comparison), comparison, 0, array.Length);
         }
         
         [global::com.ms.vjsharp.cor.JavaFlags(4)]

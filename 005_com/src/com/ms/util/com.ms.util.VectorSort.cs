@@ -31,8 +31,9 @@ namespace com.ms.util
         
         public static void sort(java.util.Vector vector, Comparison comparison)
         {
-            // Sorts the whole vector, from index 0 up to its current size.
-            global::com.ms.util.Sort.sort(vector, comparison, 0, vector.size());
+            // Sorts the whole vector, from index 0 up to its current size, through this adapter's
+            // compare and swap.
+            global::com.ms.util.Sort.sort(new VectorSort(vector, comparison), comparison, 0, vector.size());
         }
         
         [global::com.ms.vjsharp.cor.JavaFlags(4)]

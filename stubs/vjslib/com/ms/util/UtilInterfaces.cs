@@ -46,6 +46,15 @@ namespace com.ms.util
     {
         public static void sort(object data, Comparison comparison, int start, int end)
         {
+            // An insertion sort of [start, end) through the adapter that data is.
+            Sort adapter = (Sort)data;
+            for (int i = start + 1; i < end; i++)
+            {
+                for (int j = i; j > start && adapter.compare(j - 1, j) > 0; j--)
+                {
+                    adapter.swap(j - 1, j);
+                }
+            }
         }
 
         public abstract int compare(int p, int q);

@@ -103,6 +103,15 @@ namespace com.ms.win32
 			this._helper_struct = _obj;
 		}
 
+		/// <summary>
+		/// Frees the native memory that getAddr allocates.
+		/// </summary>
+		~ENPROTECTED()
+		{
+			if (!IntPtr.Zero.Equals(this._addr_of_struct_fld))
+				Marshal.FreeHGlobal(this._addr_of_struct_fld);
+		}
+
 		public virtual object MemberwiseClone()
 		{
 			ObjectImpl.clone(this);
@@ -163,7 +172,7 @@ namespace com.ms.win32
 		public virtual IntPtr getAddr()
 		{
 			// Allocates native memory for the helper once and reuses that address on later calls;
-			// the address is kept in a field.
+			// the address is kept in a field, and the finalizer frees it.
 			if (this._addr_of_struct_fld.Equals((object)IntPtr.Zero))
 			{
 				this._addr_of_struct_fld = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ENPROTECTEDHelper)));

@@ -74,6 +74,17 @@ public class TC_ITEMHEADER
         this._helper_struct = _obj;
     }
 
+    /// <summary>
+    /// Releases the pin that getAddr takes, so the helper can be collected.
+    /// </summary>
+    ~TC_ITEMHEADER()
+    {
+        if (this._gc_handle_fld.IsAllocated)
+        {
+            this._gc_handle_fld.Free();
+        }
+    }
+
     [JavaFlags(0x408005)]
     [JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
     public virtual Object MemberwiseClone()
@@ -133,8 +144,8 @@ public class TC_ITEMHEADER
     [EditorBrowsable(EditorBrowsableState.Never)]
     public virtual System.IntPtr getAddr()
     {
-        // The helper is pinned only once. The returned address stays stable for the life of this
-        // object.
+        // The helper is pinned only once. The returned address stays stable until this object is
+        // finalized, which frees the pin.
         if (this._addr_of_struct_fld.Equals(System.IntPtr.Zero))
         {
             this._gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc(this._helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);

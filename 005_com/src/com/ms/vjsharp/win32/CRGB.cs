@@ -37,6 +37,14 @@ namespace com.ms.vjsharp.win32
         {
             this._helper_struct = _obj;
         }
+        ~CRGB()
+        {
+            // Releases the pin that getAddr takes, so the helper can be collected.
+            if (_gc_handle_fld.IsAllocated)
+            {
+                _gc_handle_fld.Free();
+            }
+        }
 
         // --- Methods ---
         [global::com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]
@@ -91,7 +99,8 @@ namespace com.ms.vjsharp.win32
         public System.IntPtr getAddr()
         {
             // The helper is pinned on the first call only, and that address is reused, so native
-            // code always sees the same location.
+            // code always sees the same location. The pin is released when this object is
+            // finalized.
             if (_addr_of_struct_fld.Equals(System.IntPtr.Zero))
             {
                 _gc_handle_fld = System.Runtime.InteropServices.GCHandle.Alloc((object)_helper_struct, System.Runtime.InteropServices.GCHandleType.Pinned);

@@ -88,6 +88,15 @@ namespace com.ms.vjsharp.win32
 		}
 		
 		/// <summary>
+		/// Releases the pin that getAddr takes, so the helper can be collected.
+		/// </summary>
+		~MSG()
+		{
+			if (_gc_handle_fld.IsAllocated)
+				_gc_handle_fld.Free();
+		}
+		
+		/// <summary>
 		/// A shallow copy, so the clone shares the same helper, pinned handle and cached address as
 		/// the original.
 		/// </summary>
@@ -157,7 +166,7 @@ namespace com.ms.vjsharp.win32
 		[JavaFlags(32769), EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual IntPtr getAddr()
 		{
-			// Pin once; every later call reuses the same address.
+			// Pin once; every later call reuses the same address until the finalizer frees the pin.
 			if (_addr_of_struct_fld.Equals(IntPtr.Zero))
 			{
 				_gc_handle_fld = global::System.Runtime.InteropServices.GCHandle.Alloc(_helper_struct, global::System.Runtime.InteropServices.GCHandleType.Pinned);

@@ -98,8 +98,8 @@ namespace java
 			
 			/// <summary>
 			/// A view, not a copy. Reads are forwarded to the wrapped collection, so later changes
-			/// made through the original reference show through. remove throws
-			/// UnsupportedOperationException.
+			/// made through the original reference show through. remove, removeAll, retainAll,
+			/// clear and the iterator's remove throw UnsupportedOperationException.
 			/// </summary>
 			[System.Serializable]
 			[com.ms.vjsharp.cor.JavaFlags(42)]
@@ -120,9 +120,21 @@ namespace java
 				{
 					throw new java.lang.UnsupportedOperationException();
 				}
+				public override bool removeAll(java.util.Collection c)
+				{
+					throw new java.lang.UnsupportedOperationException();
+				}
+				public override bool retainAll(java.util.Collection c)
+				{
+					throw new java.lang.UnsupportedOperationException();
+				}
+				public override void  clear()
+				{
+					throw new java.lang.UnsupportedOperationException();
+				}
 				public override java.util.Iterator iterator()
 				{
-					return collection.iterator();
+					return new java.util.Collections.UnModifiableIterator(collection.iterator());
 				}
 				public override bool contains(System.Object e)
 				{
@@ -147,6 +159,36 @@ namespace java
 				public override System.Object[] toArray(System.Object[] arr)
 				{
 					return collection.toArray(arr);
+				}
+			}
+			
+			/// <summary>
+			/// An iterator or list iterator of a wrapped collection that reads through and whose
+			/// remove throws UnsupportedOperationException.
+			/// </summary>
+			[com.ms.vjsharp.cor.JavaFlags(42)]
+			[com.ms.vjsharp.cor.JavaInterfaces("1;java/util/ListIterator;")]
+			private class UnModifiableIterator
+				: java.util.ListIterator
+			{
+				private java.util.Iterator iterator;
+				[com.ms.vjsharp.cor.JavaFlags(4098)]
+				internal UnModifiableIterator(java.util.Iterator it)
+					: base()
+				{
+					iterator = it;
+				}
+				public virtual bool hasNext()
+				{
+					return iterator.hasNext();
+				}
+				public virtual System.Object next()
+				{
+					return iterator.next();
+				}
+				public virtual void  remove()
+				{
+					throw new java.lang.UnsupportedOperationException();
 				}
 			}
 			
@@ -183,15 +225,15 @@ namespace java
 				}
 				public virtual java.util.List subList(int fromIx, int toIx)
 				{
-					return list.subList(fromIx, toIx);
+					return new java.util.Collections.UnModifiableList(list.subList(fromIx, toIx));
 				}
 				public virtual java.util.ListIterator listIterator()
 				{
-					return list.listIterator();
+					return new java.util.Collections.UnModifiableIterator(list.listIterator());
 				}
 				public virtual java.util.ListIterator listIterator(int ix)
 				{
-					return list.listIterator(ix);
+					return new java.util.Collections.UnModifiableIterator(list.listIterator(ix));
 				}
 				/// <summary>
 				/// Every index-based change throws UnsupportedOperationException. Reads by index
@@ -256,15 +298,15 @@ namespace java
 				}
 				public override java.util.Set entrySet()
 				{
-					return map.entrySet();
+					return new java.util.Collections.UnModifiableSet(map.entrySet());
 				}
 				public override java.util.Set keySet()
 				{
-					return map.keySet();
+					return new java.util.Collections.UnModifiableSet(map.keySet());
 				}
 				public override java.util.Collection values()
 				{
-					return map.values();
+					return new java.util.Collections.UnModifiableCollection(map.values());
 				}
 			}
 			
@@ -314,15 +356,15 @@ namespace java
 				}
 				public virtual java.util.SortedMap headMap(System.Object toV)
 				{
-					return sortedmap.headMap(toV);
+					return new java.util.Collections.UnModifiableSortedMap(sortedmap.headMap(toV));
 				}
 				public virtual java.util.SortedMap tailMap(System.Object fromV)
 				{
-					return sortedmap.tailMap(fromV);
+					return new java.util.Collections.UnModifiableSortedMap(sortedmap.tailMap(fromV));
 				}
 				public virtual java.util.SortedMap subMap(System.Object fromV, System.Object toV)
 				{
-					return sortedmap.subMap(fromV, toV);
+					return new java.util.Collections.UnModifiableSortedMap(sortedmap.subMap(fromV, toV));
 				}
 				public virtual java.util.Comparator comparator()
 				{
@@ -355,15 +397,15 @@ namespace java
 				}
 				public virtual java.util.SortedSet headSet(System.Object toV)
 				{
-					return sortedset.headSet(toV);
+					return new java.util.Collections.UnModifiableSortedSet(sortedset.headSet(toV));
 				}
 				public virtual java.util.SortedSet tailSet(System.Object fromV)
 				{
-					return sortedset.tailSet(fromV);
+					return new java.util.Collections.UnModifiableSortedSet(sortedset.tailSet(fromV));
 				}
 				public virtual java.util.SortedSet subSet(System.Object fromV, System.Object toV)
 				{
-					return sortedset.subSet(fromV, toV);
+					return new java.util.Collections.UnModifiableSortedSet(sortedset.subSet(fromV, toV));
 				}
 				public virtual java.util.Comparator comparator()
 				{

@@ -232,25 +232,40 @@ namespace java.util
 			}
 
 			/// <summary>
-			/// Built on the owner again: the lower bound comes from this view, and toV is taken
-			/// against the whole owner set rather than this view's range.
+			/// Built on the owner again: the lower bound comes from this view, and toV must lie
+			/// within this view's range.
 			/// </summary>
 			public virtual SortedSet headSet(object toV)
 			{
+				this.__checkInView(toV);
 				return this.owner.subSet(this._lowerBound, toV);
 			}
 
 			public virtual SortedSet tailSet(object fromV)
 			{
-				// Keeps this view's upper bound. fromV is taken against the whole owner set.
+				// Keeps this view's upper bound. fromV must lie within this view's range.
+				this.__checkInView(fromV);
 				return this.owner.subSet(fromV, this._upperBound);
 			}
 
 			public virtual SortedSet subSet(object fromV, object toV)
 			{
-				// Neither of this view's bounds applies; the range is taken against the whole
-				// owner set.
+				// Both bounds must lie within this view's range.
+				this.__checkInView(fromV);
+				this.__checkInView(toV);
 				return this.owner.subSet(fromV, toV);
+			}
+
+			/// <summary>
+			/// Rejects a bound below this view's lower bound or above its upper bound; the upper
+			/// bound itself is accepted.
+			/// </summary>
+			private void __checkInView(object v)
+			{
+				if ((this.owner.__treeSet.__checkBounds(v, this._lowerBound, AbstractTreeMapImpl.MAX_KEY) != 0) || ((this._upperBound != AbstractTreeMapImpl.MAX_KEY) && (Utilities.compare(this.comparator(), v, this._upperBound) > 0)))
+				{
+					throw new java.lang.IllegalArgumentException();
+				}
 			}
 
 			public virtual Comparator comparator()

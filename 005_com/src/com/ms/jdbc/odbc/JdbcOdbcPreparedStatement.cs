@@ -252,9 +252,9 @@ namespace com.ms.jdbc.odbc{
 		[JavaThrownExceptions("1;java/sql/SQLException;")]public virtual void  setBigDecimal(int parameterIndex, java.math.BigDecimal x){
 			global::com.ms.jdbc.odbc.JdbcOdbcPreparedStatement self;
 			self = this;
-			// Rounds to a whole number (scale 0, mode 3 is ROUND_FLOOR in java.math), so scale is
-			// always 0 afterwards; for example 12.7 becomes 12 and -12.3 becomes -13.
-			x = x.setScale(0, 3);
+			// Only a negative scale is raised to 0, which rounds nothing (mode 3 is ROUND_FLOOR in
+			// java.math); a fraction keeps its digits, so 12.7 is sent as 127 with scale 1.
+			x = x.setScale(java.lang.Math.max(x.scale(), 0), 3);
 			int scale = x.scale();
 			int sign = x.signum();
 			// The sign is taken apart and the magnitude kept, so the bytes sent are unsigned and

@@ -101,8 +101,8 @@ namespace com.ms.vjsharp.beans.editors
 		}
 		
 		/// <summary>
-		/// Maps the chosen name back to a Color; a name that matches none of the compared strings
-		/// leaves value null and setValue is still called with it.
+		/// Maps the chosen name back to a Color; a name that matches none of the compared strings,
+		/// such as the first entry, leaves the current value as it is.
 		/// </summary>
 		public virtual void  itemStateChanged(ItemEvent evt)
 		{
@@ -137,7 +137,8 @@ namespace com.ms.vjsharp.beans.editors
 				value = Color.blue;
 				
 			
-			setValue(value);  // also does repaints
+			if (value != null)
+				setValue(value);  // also does repaints
 		}
 		
 		/// <summary>

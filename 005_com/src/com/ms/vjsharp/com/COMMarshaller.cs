@@ -47,8 +47,8 @@ public static readonly Type[] __saTypes =
 
 /// <summary>
 /// COM VARTYPE codes matching __saTypes by index. For example, bool maps to 11 (VT_BOOL), both
-/// sbyte and byte map to 17 (VT_UI1), string maps to 8 (VT_BSTR), and Object maps to 13
-/// (VT_UNKNOWN).
+/// sbyte and byte map to 17 (VT_UI1), string maps to 8 (VT_BSTR), and Object maps to 12
+/// (VT_VARIANT).
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
 public static readonly int[] __vtTypes = 
@@ -67,7 +67,7 @@ public static readonly int[] __vtTypes =
 	7, 
 	6, 
 	8, 
-	13
+	12
 };
 
 /// <summary>
@@ -757,8 +757,9 @@ public static void toJavaVariant(Object sysObj, global::com.ms.com.Variant javaV
 		}
 	}
 
-	// Types not in the table, including IntPtr, fall back to VT_UNKNOWN (13).
-	if (_baseType == -1)
+	// Types not in the table, including IntPtr, fall back to VT_UNKNOWN (13), and so does a plain
+	// Object that is no array.
+	if (_baseType == -1 || (_baseType == 12 && !(sysObj is Array)))
 	{
 		_baseType = 13;
 	}

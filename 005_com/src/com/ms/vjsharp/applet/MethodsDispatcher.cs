@@ -25,9 +25,10 @@ namespace com.ms.vjsharp.applet
 
 		public MethodsDispatcher(MethodsQueue mq, Viewer v)
 		{
-			// Locks on the same class object that UnloadAppDomain uses, so a new worker clears the
-			// done flag before any unload check can see it set.
+			// Locks on the same class object that UnloadAppDomain uses, so a new worker is counted
+			// and clears the done flag before any unload check can see it set.
 			System.Threading.Monitor.Enter(java.lang.Class.FromType(typeof (AppDomainStub)));
+			System.Threading.Interlocked.Increment(ref numThreads);
 			AppDomainStub.AllMethodDispatchersDone = false;
 			System.Threading.Monitor.Exit(java.lang.Class.FromType(typeof (AppDomainStub)));
 			this.mq = mq;
@@ -40,7 +41,6 @@ namespace com.ms.vjsharp.applet
 			// Asserts full permission so the applet calls made below can pass the security stack
 			// walk.
 			PermissionObjects.UnrestrictedSet.Assert();
-			System.Threading.Interlocked.Increment(ref numThreads);
 			try
 			{
 				object[] method = null;
@@ -61,14 +61,15 @@ namespace com.ms.vjsharp.applet
 			}
 			finally
 			{
-				// Only the last worker to finish marks all workers done and requests the unload.
+				// Only the last worker to finish marks all workers done and requests the unload. The
+				// count drops under the constructor's lock, so a worker created meanwhile is counted.
+				System.Threading.Monitor.Enter(java.lang.Class.FromType(typeof (AppDomainStub)));
 				if (System.Threading.Interlocked.Decrement(ref numThreads) == 0)
 				{
-					System.Threading.Monitor.Enter(java.lang.Class.FromType(typeof (AppDomainStub)));
 					AppDomainStub.AllMethodDispatchersDone = true;
 					AppDomainStub.UnloadAppDomain();
-					System.Threading.Monitor.Exit(java.lang.Class.FromType(typeof (AppDomainStub)));
 				}
+				System.Threading.Monitor.Exit(java.lang.Class.FromType(typeof (AppDomainStub)));
 			}
 		}
 

@@ -642,12 +642,13 @@ namespace com.ms.lang {
 
 			sbyte[] value;
 			try {
-				// The string is encoded with the charset from VJSlibConsts and stored as REG_SZ
-				// with the encoded length as its size.
+				// The string is encoded with the charset from VJSlibConsts and stored as REG_SZ,
+				// with two zero bytes after it as the terminator that getStringValue drops.
 				value = StringImpl.getBytes(val, VJSlibConsts.getString(11));
 			} catch (UnsupportedEncodingException e) {
 				throw new RegKeyException(VJSlibString.getString(10142));
 			}
+			global::System.Array.Resize(ref value, value.Length + 2);
 			PermissionObjects.UnmanagedCode.Assert();
 			int result = UnsafeWin32Calls.RegSetValueEx(
 				__hKey,
